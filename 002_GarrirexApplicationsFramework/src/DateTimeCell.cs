@@ -1,0 +1,110 @@
+using System;
+using System.Windows.Forms;
+
+namespace Garrirex.Applications.Framework
+{
+    /// <summary>
+    /// Represents a DataGridViewCell that contains a DateTime value and displays it
+    /// using a DateTimeEditingControl
+    /// </summary>
+    public class DateTimeCell : DataGridViewTextBoxCell
+    {
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public DateTimeCell()
+            : base()
+        {
+            // Every cell built by this constructor, including the column template, shows values in
+            // the shared configured date-time format.
+            this.Style.Format = Configuration.DateTimeFormat;
+        }
+
+        /// <summary>
+        /// Dispose
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+            // The editing control belongs to the grid, but this cell also disposes it, even when
+            // disposing is false.
+            if (editingControl != null)
+            {
+                editingControl.Dispose();
+                editingControl = null;
+            }
+        }
+
+        /// <summary>
+        /// Set value of the editing control to the current cell value.
+        /// </summary>
+        public override void InitializeEditingControl(int rowIndex,
+            object initialFormattedValue,
+            DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            // Set the value of the editing control to the current cell value.
+            base.InitializeEditingControl(rowIndex, initialFormattedValue,
+                dataGridViewCellStyle);
+            // The as-cast leaves the field null if the grid hosts a different editing control, and
+            // the steps below are then skipped.
+            editingControl = this.DataGridView.EditingControl as DateTimeEditingControl;
+
+            if (editingControl != null)
+            {
+                // For null or DBNull the control keeps whatever value it held before, so it may
+                // show a value from an earlier edit.
+                if (this.Value != null && this.Value != DBNull.Value)
+                {
+                    // The direct cast throws if the value is not a boxed DateTime.
+                    editingControl.Value = (DateTime)this.Value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Get editing control type
+        /// </summary>
+        public override Type EditType
+        {
+            get
+            {
+                return typeof(Framework.DateTimeEditingControl);
+            }
+        }
+
+        /// <summary>
+        /// Get value type of the value that this cell contains
+        /// </summary>
+        public override Type ValueType
+        {
+            get
+            {
+                return typeof(DateTime);
+            }
+        }
+
+        /// <summary>
+        /// Get default value for a new cell. In this case this is the current date.
+        /// </summary>
+        public override object DefaultNewRowValue
+        {
+            get
+            {
+                // Evaluated on each read, so every new row gets the time at which it is created.
+                return DateTime.Now;
+            }
+        }
+
+        /// <summary>
+        /// Override ToString function to provide real cell value.
+        /// </summary>
+        /// <returns>The cell value as text</returns>
+        public override string ToString()
+        {
+            // DBNull is not null, so it gives DBNull's own text, not an empty string.
+            return Value == null ? string.Empty : Value.ToString();
+        }
+
+        private DateTimeEditingControl editingControl;
+    }
+}

@@ -1,0 +1,15 @@
+namespace Garrirex.Drasalix.AccessWebService
+{
+    /// <summary>
+    /// NONE means no operation has started; explicit values fix its meaning.
+    /// </summary>
+    public enum WSStatus
+    {
+        CANCELLED = 3,
+        ERROR_OCCURED = 1,
+        FINISHED = 5,
+        IN_PROGRESS = 2,
+        NONE = 0,
+        TIMED_OUT = 4
+    }
+}

@@ -1,0 +1,3 @@
+namespace Garrirex.Applications.Generic.DbfReporting
+{
+}

@@ -1,0 +1,38 @@
+using Garrirex.Applications.Reporting;
+using Garrirex.Applications.CodeNomenclatures;
+using Garrirex.Applications.Framework.WinForms;
+using Garrirex.Applications.CodeNomenclatures.Generic;
+using Garrirex.Interface;
+using Garrirex.Framework.Dimensions;
+using Garrirex.Applications.Framework.Journal;
+using Garrirex.Applications.Framework;
+using Garrirex.Common;
+using Garrirex;
+using System.Windows.Forms;
+using Garrirex.ToolBox;
+using Garrirex.ToolBox.Translate;
+using Garrirex.Applications.PhysicianOffice;
+
+namespace Garrirex.Applications.Generic
+{
+    class UpdateValidatorClinic : IUpdateValidator
+    {
+        #region IUpdateValidator Members
+
+        public bool CanUpdate(UPDATEBLE_OBJECT updatebleObject, int objectId)
+        {
+            // Only physician records go through a further check; every other object type is
+            // editable, and objectId is then ignored.
+            return ((updatebleObject != UPDATEBLE_OBJECT.PHYSICIAN) || (CanUpdatePhysician(objectId)));
+        }
+
+        /// <summary>
+        /// Always returns true, so physicianId is never consulted.
+        /// </summary>
+        public bool CanUpdatePhysician(int physicianId)
+        {
+            return true;
+        }
+        #endregion
+    }
+}

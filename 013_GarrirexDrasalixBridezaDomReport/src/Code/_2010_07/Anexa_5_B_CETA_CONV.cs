@@ -1,0 +1,18 @@
+using Garrirex.Applications.Framework;
+using Garrirex.Applications.Reporting.Crystal;
+
+namespace Garrirex.Drasalix.BridezaDom.Reports.Code._2010_07
+{
+    [Garrirex.Applications.Reporting.Crystal.Report(IsBulkExportable = true)]
+    public class Anexa_5_B_CETA_CONV : Garrirex.Drasalix.BridezaDom.Reports.Code._2010_07.Anexa_5_B
+    {
+        /// <summary>
+        /// Restricts the report to the CETA_CONV category and sets the header subtitle to
+        /// "Conventii".
+        /// </summary>
+        protected override void FillData(int year, int month)
+        {
+            FillData(year, month, "CETA_CONV", "Conventii");
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Garrirex.Applications.Framework;
+using Garrirex.Applications.Generic.Mappings;
+using System.Xml.Serialization;
+using System.Windows.Forms;
+namespace Garrirex.Applications.Generic
+{ 
+    /// <summary>
+    /// Gives callers the backup/restore processor through the IBackupRestore interface.
+    /// </summary>
+    public static class BackUpRestoreFactory
+    {
+        public static IBackupRestore CreateBackUpRestoreProcessor()
+        {
+            return new BackupRestoreProcessor();
+        }
+    }
+
+}

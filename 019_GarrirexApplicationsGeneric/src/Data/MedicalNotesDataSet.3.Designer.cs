@@ -1,0 +1,856 @@
+namespace Garrirex.Applications.Generic.Data {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    public partial class MedicalNotesDataSet : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class MedicalNotesBySerialRow : global::System.Data.DataRow {
+            
+            private MedicalNotesBySerialDataTable tableMedicalNotesBySerial;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MedicalNotesBySerialRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMedicalNotesBySerial = ((MedicalNotesBySerialDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    return ((int)(this[this.tableMedicalNotesBySerial.IDColumn]));
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HOSPITAL_CODE {
+                get {
+                    try {
+                        return ((string)(this[this.tableMedicalNotesBySerial.HOSPITAL_CODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HOSPITAL_CODE\' in table \'MedicalNotesBySerial\' is DBNull" +
+                                ".", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.HOSPITAL_CODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string STENCIL_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tableMedicalNotesBySerial.STENCIL_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'STENCIL_NO\' in table \'MedicalNotesBySerial\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.STENCIL_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CONTRACT_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tableMedicalNotesBySerial.CONTRACT_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CONTRACT_NO\' in table \'MedicalNotesBySerial\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.CONTRACT_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SERIAL_CODE {
+                get {
+                    try {
+                        return ((string)(this[this.tableMedicalNotesBySerial.SERIAL_CODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SERIAL_CODE\' in table \'MedicalNotesBySerial\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.SERIAL_CODEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SERIAL_NUMBER {
+                get {
+                    try {
+                        return ((string)(this[this.tableMedicalNotesBySerial.SERIAL_NUMBERColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SERIAL_NUMBER\' in table \'MedicalNotesBySerial\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.SERIAL_NUMBERColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime MEDICAL_NOTE_DATA {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableMedicalNotesBySerial.MEDICAL_NOTE_DATAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MEDICAL_NOTE_DATA\' in table \'MedicalNotesBySerial\' is DBNull" +
+                                ".", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.MEDICAL_NOTE_DATAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int INVESTIGATION_TYPE {
+                get {
+                    try {
+                        return ((int)(this[this.tableMedicalNotesBySerial.INVESTIGATION_TYPEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INVESTIGATION_TYPE\' in table \'MedicalNotesBySerial\' is D" +
+                                "BNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.INVESTIGATION_TYPEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PID {
+                get {
+                    try {
+                        return ((string)(this[this.tableMedicalNotesBySerial.PIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PID\' in table \'MedicalNotesBySerial\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.PIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PERSON_CATEGORY_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableMedicalNotesBySerial.PERSON_CATEGORY_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PERSON_CATEGORY_ID\' in table \'MedicalNotesBySerial\' is" +
+                                " DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.PERSON_CATEGORY_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PREZUMTIVE_DISEASE_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableMedicalNotesBySerial.PREZUMTIVE_DISEASE_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PREZUMTIVE_DISEASE_ID\' in table \'MedicalNotesBySerial\'" +
+                                " is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.PREZUMTIVE_DISEASE_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RECOMMENDED_SPECIALITY {
+                get {
+                    try {
+                        return ((int)(this[this.tableMedicalNotesBySerial.RECOMMENDED_SPECIALITYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RECOMMENDED_SPECIALITY\' in table \'MedicalNotesBySerial" +
+                                "\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.RECOMMENDED_SPECIALITYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PERSON_FIRST_NAME {
+                get {
+                    try {
+                        return ((string)(this[this.tableMedicalNotesBySerial.PERSON_FIRST_NAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PERSON_FIRST_NAME\' in table \'MedicalNotesBySerial\' is" +
+                                " DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.PERSON_FIRST_NAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PERSON_LAST_NAME {
+                get {
+                    try {
+                        return ((string)(this[this.tableMedicalNotesBySerial.PERSON_LAST_NAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PERSON_LAST_NAME\' in table \'MedicalNotesBySerial\' is D" +
+                                "BNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.PERSON_LAST_NAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PERSON_ORG_UNIT_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableMedicalNotesBySerial.PERSON_ORG_UNIT_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PERSON_ORG_UNIT_ID\' in table \'MedicalNotesBySerial\' i" +
+                                "s DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.PERSON_ORG_UNIT_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string REG_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tableMedicalNotesBySerial.REG_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'REG_NO\' in table \'MedicalNotesBySerial\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.REG_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime REG_DATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableMedicalNotesBySerial.REG_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'REG_DATE\' in table \'MedicalNotesBySerial\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.REG_DATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool INCORRECT_DATA {
+                get {
+                    try {
+                        return ((bool)(this[this.tableMedicalNotesBySerial.INCORRECT_DATAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INCORRECT_DATA\' in table \'MedicalNotesBySerial\' is DB" +
+                                "Null.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.INCORRECT_DATAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime REPORTING_DATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableMedicalNotesBySerial.REPORTING_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'REPORTING_DATE\' in table \'MedicalNotesBySerial\' is D" +
+                                "BNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesBySerial.REPORTING_DATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHOSPITAL_CODENull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.HOSPITAL_CODEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHOSPITAL_CODENull() {
+                this[this.tableMedicalNotesBySerial.HOSPITAL_CODEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSTENCIL_NONull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.STENCIL_NOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSTENCIL_NONull() {
+                this[this.tableMedicalNotesBySerial.STENCIL_NOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCONTRACT_NONull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.CONTRACT_NOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCONTRACT_NONull() {
+                this[this.tableMedicalNotesBySerial.CONTRACT_NOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSERIAL_CODENull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.SERIAL_CODEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSERIAL_CODENull() {
+                this[this.tableMedicalNotesBySerial.SERIAL_CODEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSERIAL_NUMBERNull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.SERIAL_NUMBERColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSERIAL_NUMBERNull() {
+                this[this.tableMedicalNotesBySerial.SERIAL_NUMBERColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMEDICAL_NOTE_DATANull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.MEDICAL_NOTE_DATAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMEDICAL_NOTE_DATANull() {
+                this[this.tableMedicalNotesBySerial.MEDICAL_NOTE_DATAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsINVESTIGATION_TYPENull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.INVESTIGATION_TYPEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetINVESTIGATION_TYPENull() {
+                this[this.tableMedicalNotesBySerial.INVESTIGATION_TYPEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPIDNull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.PIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPIDNull() {
+                this[this.tableMedicalNotesBySerial.PIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPERSON_CATEGORY_IDNull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.PERSON_CATEGORY_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPERSON_CATEGORY_IDNull() {
+                this[this.tableMedicalNotesBySerial.PERSON_CATEGORY_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPREZUMTIVE_DISEASE_IDNull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.PREZUMTIVE_DISEASE_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPREZUMTIVE_DISEASE_IDNull() {
+                this[this.tableMedicalNotesBySerial.PREZUMTIVE_DISEASE_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRECOMMENDED_SPECIALITYNull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.RECOMMENDED_SPECIALITYColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRECOMMENDED_SPECIALITYNull() {
+                this[this.tableMedicalNotesBySerial.RECOMMENDED_SPECIALITYColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPERSON_FIRST_NAMENull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.PERSON_FIRST_NAMEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPERSON_FIRST_NAMENull() {
+                this[this.tableMedicalNotesBySerial.PERSON_FIRST_NAMEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPERSON_LAST_NAMENull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.PERSON_LAST_NAMEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPERSON_LAST_NAMENull() {
+                this[this.tableMedicalNotesBySerial.PERSON_LAST_NAMEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPERSON_ORG_UNIT_IDNull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.PERSON_ORG_UNIT_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPERSON_ORG_UNIT_IDNull() {
+                this[this.tableMedicalNotesBySerial.PERSON_ORG_UNIT_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREG_NONull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.REG_NOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREG_NONull() {
+                this[this.tableMedicalNotesBySerial.REG_NOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREG_DATENull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.REG_DATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREG_DATENull() {
+                this[this.tableMedicalNotesBySerial.REG_DATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsINCORRECT_DATANull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.INCORRECT_DATAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetINCORRECT_DATANull() {
+                this[this.tableMedicalNotesBySerial.INCORRECT_DATAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsREPORTING_DATENull() {
+                return this.IsNull(this.tableMedicalNotesBySerial.REPORTING_DATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetREPORTING_DATENull() {
+                this[this.tableMedicalNotesBySerial.REPORTING_DATEColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class PhysiciansRow : global::System.Data.DataRow {
+            
+            private PhysiciansDataTable tablePhysicians;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PhysiciansRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePhysicians = ((PhysiciansDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    return ((int)(this[this.tablePhysicians.IDColumn]));
+                }
+                set {
+                    this[this.tablePhysicians.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NAME {
+                get {
+                    try {
+                        return ((string)(this[this.tablePhysicians.NAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NAME\' in table \'Physicians\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePhysicians.NAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PID {
+                get {
+                    try {
+                        return ((string)(this[this.tablePhysicians.PIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PID\' in table \'Physicians\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePhysicians.PIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string STENCIL_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tablePhysicians.STENCIL_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'STENCIL_NO\' in table \'Physicians\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePhysicians.STENCIL_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int COMPANY_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tablePhysicians.COMPANY_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'COMPANY_ID\' in table \'Physicians\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePhysicians.COMPANY_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime VALID_FROM {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePhysicians.VALID_FROMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VALID_FROM\' in table \'Physicians\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePhysicians.VALID_FROMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime VALID_TO {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePhysicians.VALID_TOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'VALID_TO\' in table \'Physicians\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePhysicians.VALID_TOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PARENT_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tablePhysicians.PARENT_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PARENT_ID\' in table \'Physicians\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePhysicians.PARENT_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNAMENull() {
+                return this.IsNull(this.tablePhysicians.NAMEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNAMENull() {
+                this[this.tablePhysicians.NAMEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPIDNull() {
+                return this.IsNull(this.tablePhysicians.PIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPIDNull() {
+                this[this.tablePhysicians.PIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSTENCIL_NONull() {
+                return this.IsNull(this.tablePhysicians.STENCIL_NOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSTENCIL_NONull() {
+                this[this.tablePhysicians.STENCIL_NOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCOMPANY_IDNull() {
+                return this.IsNull(this.tablePhysicians.COMPANY_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCOMPANY_IDNull() {
+                this[this.tablePhysicians.COMPANY_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVALID_FROMNull() {
+                return this.IsNull(this.tablePhysicians.VALID_FROMColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVALID_FROMNull() {
+                this[this.tablePhysicians.VALID_FROMColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVALID_TONull() {
+                return this.IsNull(this.tablePhysicians.VALID_TOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVALID_TONull() {
+                this[this.tablePhysicians.VALID_TOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPARENT_IDNull() {
+                return this.IsNull(this.tablePhysicians.PARENT_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPARENT_IDNull() {
+                this[this.tablePhysicians.PARENT_IDColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class MedicalNoteDiagnosticsRow : global::System.Data.DataRow {
+            
+            private MedicalNoteDiagnosticsDataTable tableMedicalNoteDiagnostics;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MedicalNoteDiagnosticsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMedicalNoteDiagnostics = ((MedicalNoteDiagnosticsDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    return ((int)(this[this.tableMedicalNoteDiagnostics.IDColumn]));
+                }
+                set {
+                    this[this.tableMedicalNoteDiagnostics.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DISEASE_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableMedicalNoteDiagnostics.DISEASE_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DISEASE_ID\' in table \'MedicalNoteDiagnostics\' is DBNull" +
+                                ".", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNoteDiagnostics.DISEASE_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MEDICAL_NOTE_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableMedicalNoteDiagnostics.MEDICAL_NOTE_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MEDICAL_NOTE_ID\' in table \'MedicalNoteDiagnostics\' is" +
+                                " DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNoteDiagnostics.MEDICAL_NOTE_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Medical_NotesRow Medical_NotesRow {
+                get {
+                    return ((Medical_NotesRow)(this.GetParentRow(this.Table.ParentRelations["FK_Medical_Notes_MedicalNoteDiagnostics"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["FK_Medical_Notes_MedicalNoteDiagnostics"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDISEASE_IDNull() {
+                return this.IsNull(this.tableMedicalNoteDiagnostics.DISEASE_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDISEASE_IDNull() {
+                this[this.tableMedicalNoteDiagnostics.DISEASE_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMEDICAL_NOTE_IDNull() {
+                return this.IsNull(this.tableMedicalNoteDiagnostics.MEDICAL_NOTE_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMEDICAL_NOTE_IDNull() {
+                this[this.tableMedicalNoteDiagnostics.MEDICAL_NOTE_IDColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class MedicalNotesDiagnosticsListRow : global::System.Data.DataRow {
+            
+            private MedicalNotesDiagnosticsListDataTable tableMedicalNotesDiagnosticsList;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MedicalNotesDiagnosticsListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMedicalNotesDiagnosticsList = ((MedicalNotesDiagnosticsListDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    return ((int)(this[this.tableMedicalNotesDiagnosticsList.IDColumn]));
+                }
+                set {
+                    this[this.tableMedicalNotesDiagnosticsList.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DISEASE_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableMedicalNotesDiagnosticsList.DISEASE_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DISEASE_ID\' in table \'MedicalNotesDiagnosticsList\' is " +
+                                "DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesDiagnosticsList.DISEASE_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int MEDICAL_NOTE_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tableMedicalNotesDiagnosticsList.MEDICAL_NOTE_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MEDICAL_NOTE_ID\' in table \'MedicalNotesDiagnosticsList\' " +
+                                "is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesDiagnosticsList.MEDICAL_NOTE_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CODE {
+                get {
+                    try {
+                        return ((string)(this[this.tableMedicalNotesDiagnosticsList.CODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CODE\' in table \'MedicalNotesDiagnosticsList\' is DBNu" +
+                                "ll.", e);
+                    }
+                }
+                set {
+                    this[this.tableMedicalNotesDiagnosticsList.CODEColumn] = value;
+                }
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,15 @@
+using Garrirex.Applications.Generic.ErrorPages;
+
+namespace Garrirex.Applications.Generic
+{
+    /// <summary>
+    /// Returns the error processor that this application uses.
+    /// </summary>
+    public static class ErrorProcessorFactory
+    {
+        public static IErrorProcessor CreateErrorProcessor()
+        {
+            return new ErrorProcessorMF();
+        }
+    }
+}

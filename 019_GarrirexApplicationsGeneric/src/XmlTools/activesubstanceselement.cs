@@ -1,0 +1,74 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using System.Xml;
+using Garrirex.Applications.Framework;
+
+namespace Garrirex.Applications.Generic.XmlTools
+{
+	/// <summary>
+	/// Summary description for ActiveSubstances.
+	/// </summary>
+	public class ActivesubstancesElement : XmlCatalogUpdater
+	{
+		public const string TAG_NAME = "ACTIVESUBSTANCES";
+        public const string TABLE_NAME = "ACTIVE_SUBSTANCES";
+
+		private string code;
+		private DateTime? validFrom = null;
+		private DateTime? validTo = null;
+
+		public ActivesubstancesElement() : base(TAG_NAME, TABLE_NAME)
+		{
+		}
+
+		protected override void Flush()
+		{
+			code = null;
+			validFrom = null;
+			validTo = null;
+		}
+
+		protected override void Read(XmlReader reader)
+		{
+			switch (reader.Name.ToUpper())
+			{
+				case "CODE":
+					code = reader.Value;
+					break;
+				case "VALIDFROM":
+					validFrom = XmlConvertorUtils.ConvertToDateTime(reader.Value);
+					break;
+				case "VALIDTO":
+					validTo = XmlConvertorUtils.ConvertToDateTime(reader.Value);
+					break;
+			}
+		}
+
+		protected override void Update(OleDbCommand dbCmd)
+		{
+			dbCmd.CommandText =
+                "UPDATE [" + TABLE_NAME + "] " +
+                "SET [DESCRIPTION] = ? , " +
+                "[VALID_FROM] = ? , " +
+				"[VALID_TO] = ? " +
+                " WHERE [CODE] = ? ";
+            dbCmd.Parameters.AddWithValue("DESCRIPTION",XmlConvertorUtils.ConvertToDBValue( code ));
+            dbCmd.Parameters.AddWithValue("VALID_FROM",XmlConvertorUtils.ConvertToDBValue(validFrom ));
+            dbCmd.Parameters.AddWithValue("VALID_TO",XmlConvertorUtils.ConvertToDBValue(validTo ));
+            dbCmd.Parameters.AddWithValue("CODE",XmlConvertorUtils.ConvertToDBValue(code ));
+		}
+
+		protected override void Insert(OleDbCommand dbCmd)
+		{
+			dbCmd.CommandText = 
+                "INSERT INTO [" + TABLE_NAME + "]" +
+					"( [CODE], [DESCRIPTION], [VALID_FROM], [VALID_TO] ) " +
+					"VALUES( ?, ?, ?, ? )";
+            dbCmd.Parameters.AddWithValue( "CODE", XmlConvertorUtils.ConvertToDBValue( code ) );
+            dbCmd.Parameters.AddWithValue( "DESCRIPTION", XmlConvertorUtils.ConvertToDBValue( code ) );
+            dbCmd.Parameters.AddWithValue( "VALID_FROM", XmlConvertorUtils.ConvertToDBValue( validFrom ) );
+            dbCmd.Parameters.AddWithValue( "VALID_TO", XmlConvertorUtils.ConvertToDBValue( validTo ) );
+		}
+	}
+}

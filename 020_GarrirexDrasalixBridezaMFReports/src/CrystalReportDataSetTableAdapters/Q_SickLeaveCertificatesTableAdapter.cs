@@ -1,0 +1,408 @@
+namespace Garrirex.Drasalix.BridezaMF.Reports.Data.CrystalReportDataSetTableAdapters {
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public class Q_SickLeaveCertificatesTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public Q_SickLeaveCertificatesTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                // The field is assigned before the loop below, because touching CommandCollection
+                // for the first time builds the commands from this.Connection, and they must pick
+                // up the new value. Reading Adapter here also builds it if needed. InitAdapter
+                // sets no insert, delete or update commands, so those null checks skip them.
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.OleDb.OleDbCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            // Rows come back in the adapter's default result table "Table" and are mapped onto
+            // Q_SickLeaveCertificates. Every column in the select lists needs a mapping here under
+            // the same name.
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "Q_SickLeaveCertificates";
+            tableMapping.ColumnMappings.Add("ID", "ID");
+            tableMapping.ColumnMappings.Add("CONVENTION_ID", "CONVENTION_ID");
+            tableMapping.ColumnMappings.Add("COMPANY_ID", "COMPANY_ID");
+            tableMapping.ColumnMappings.Add("PERSON_ID", "PERSON_ID");
+            tableMapping.ColumnMappings.Add("STENCIL_NO", "STENCIL_NO");
+            tableMapping.ColumnMappings.Add("SERIAL_CODE", "SERIAL_CODE");
+            tableMapping.ColumnMappings.Add("SERIAL_NO", "SERIAL_NO");
+            tableMapping.ColumnMappings.Add("VALID_MONTH", "VALID_MONTH");
+            tableMapping.ColumnMappings.Add("VALID_YEAR", "VALID_YEAR");
+            tableMapping.ColumnMappings.Add("INDEMNIFICATION_ID", "INDEMNIFICATION_ID");
+            tableMapping.ColumnMappings.Add("EMERGENCY_CODE", "EMERGENCY_CODE");
+            tableMapping.ColumnMappings.Add("CONTAGIOUS_CODE", "CONTAGIOUS_CODE");
+            tableMapping.ColumnMappings.Add("REGISTER_NO", "REGISTER_NO");
+            tableMapping.ColumnMappings.Add("HOSPITAL_DEPARTMENT", "HOSPITAL_DEPARTMENT");
+            tableMapping.ColumnMappings.Add("AMB_ISSUE_DATE", "AMB_ISSUE_DATE");
+            tableMapping.ColumnMappings.Add("AMB_VALID_FROM", "AMB_VALID_FROM");
+            tableMapping.ColumnMappings.Add("AMB_VALID_TO", "AMB_VALID_TO");
+            tableMapping.ColumnMappings.Add("AMB_DIAG_CODE", "AMB_DIAG_CODE");
+            tableMapping.ColumnMappings.Add("AMB_DIAG_TYPE", "AMB_DIAG_TYPE");
+            tableMapping.ColumnMappings.Add("EXT_ISSUE_DATE", "EXT_ISSUE_DATE");
+            tableMapping.ColumnMappings.Add("EXT_VALID_FROM", "EXT_VALID_FROM");
+            tableMapping.ColumnMappings.Add("EXT_VALID_TO", "EXT_VALID_TO");
+            tableMapping.ColumnMappings.Add("EXT_DIAG_CODE", "EXT_DIAG_CODE");
+            tableMapping.ColumnMappings.Add("EXT_DIAG_TYPE", "EXT_DIAG_TYPE");
+            tableMapping.ColumnMappings.Add("EXPERT_CERT_NO", "EXPERT_CERT_NO");
+            tableMapping.ColumnMappings.Add("EXPERT_CERT_DATE", "EXPERT_CERT_DATE");
+            tableMapping.ColumnMappings.Add("EXPERT_STENCIL_NO", "EXPERT_STENCIL_NO");
+            tableMapping.ColumnMappings.Add("MATERN_STENCIL_NO", "MATERN_STENCIL_NO");
+            tableMapping.ColumnMappings.Add("CHIEF_STENCIL_NO", "CHIEF_STENCIL_NO");
+            tableMapping.ColumnMappings.Add("IS_CONTINUATION", "IS_CONTINUATION");
+            tableMapping.ColumnMappings.Add("CONT_SERIAL_CODE", "CONT_SERIAL_CODE");
+            tableMapping.ColumnMappings.Add("CONT_SERIAL_NO", "CONT_SERIAL_NO");
+            tableMapping.ColumnMappings.Add("DUPLICATED_COUNT", "DUPLICATED_COUNT");
+            tableMapping.ColumnMappings.Add("VALIDATE", "VALIDATE");
+            tableMapping.ColumnMappings.Add("CONVENTION_NO", "CONVENTION_NO");
+            tableMapping.ColumnMappings.Add("INDEMNIFICATION_CODE", "INDEMNIFICATION_CODE");
+            tableMapping.ColumnMappings.Add("ORG_UNIT_CODE", "ORG_UNIT_CODE");
+            tableMapping.ColumnMappings.Add("COMP_ORG_UNIT", "COMP_ORG_UNIT");
+            tableMapping.ColumnMappings.Add("AMB_DAYS", "AMB_DAYS");
+            tableMapping.ColumnMappings.Add("EXT_DAYS", "EXT_DAYS");
+            tableMapping.ColumnMappings.Add("DIAGNOSTIC_CODE", "DIAGNOSTIC_CODE");
+            tableMapping.ColumnMappings.Add("SERIAL", "SERIAL");
+            tableMapping.ColumnMappings.Add("PersonPid", "PersonPid");
+            tableMapping.ColumnMappings.Add("DESCRIPTION", "DESCRIPTION");
+            tableMapping.ColumnMappings.Add("RECTIFICATIVE_TYPE", "RECTIFICATIVE_TYPE");
+            tableMapping.ColumnMappings.Add("D_SERIA", "D_SERIA");
+            tableMapping.ColumnMappings.Add("D_NUMAR", "D_NUMAR");
+            tableMapping.ColumnMappings.Add("BIS", "BIS");
+            tableMapping.ColumnMappings.Add("REPORT_SEQUENCE", "REPORT_SEQUENCE");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            // The connection string is read from application settings, and it is read only when
+            // the connection is first needed.
+            this._connection.ConnectionString = global::Garrirex.Drasalix.BridezaMF.Reports.Properties.Settings.Default.accessConnectionStringString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            // Index 0 returns all records, index 1 filters by convention, month, year and report
+            // sequence, and index 2 filters by date range. The Fill and GetData methods pick a
+            // command by its index, so changing the order breaks them.
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[3];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            // AMB_DAYS adds one day to AMB_VALID_TO before taking the difference, so both end days
+            // are counted, while EXT_DAYS is the plain difference. For example, a period from the
+            // 3rd to the 5th gives AMB_DAYS 3 and EXT_DAYS 2. DIAGNOSTIC_CODE uses AMB_DIAG_CODE
+            // and falls back to EXT_DIAG_CODE only when the first is null. SERIAL joins the two
+            // parts with '+', so a null SERIAL_CODE or SERIAL_NO makes the whole SERIAL null. The
+            // inner joins drop any certificate that has no matching CONVENTIONS or
+            // SICK_LEAVES_INDEMNIFICATIONS row. This command has no WHERE and no DISTINCT, and its
+            // ORG_UNIT_CODE is the person's unit code taken as is, with no mapping.
+            this._commandCollection[0].CommandText = @"SELECT     PID_SICK_LEAVES.ID, PID_SICK_LEAVES.CONVENTION_ID, PID_SICK_LEAVES.COMPANY_ID, PID_SICK_LEAVES.PERSON_ID, 
+                      PID_SICK_LEAVES.STENCIL_NO, PID_SICK_LEAVES.SERIAL_CODE, PID_SICK_LEAVES.SERIAL_NO, PID_SICK_LEAVES.VALID_MONTH, 
+                      PID_SICK_LEAVES.VALID_YEAR, PID_SICK_LEAVES.INDEMNIFICATION_ID, PID_SICK_LEAVES.EMERGENCY_CODE, 
+                      PID_SICK_LEAVES.CONTAGIOUS_CODE, PID_SICK_LEAVES.REGISTER_NO, PID_SICK_LEAVES.HOSPITAL_DEPARTMENT, 
+                      PID_SICK_LEAVES.AMB_ISSUE_DATE, PID_SICK_LEAVES.AMB_VALID_FROM, PID_SICK_LEAVES.AMB_VALID_TO, 
+                      PID_SICK_LEAVES.AMB_DIAG_CODE, PID_SICK_LEAVES.AMB_DIAG_TYPE, PID_SICK_LEAVES.EXT_ISSUE_DATE, 
+                      PID_SICK_LEAVES.EXT_VALID_FROM, PID_SICK_LEAVES.EXT_VALID_TO, PID_SICK_LEAVES.EXT_DIAG_CODE, PID_SICK_LEAVES.EXT_DIAG_TYPE, 
+                      PID_SICK_LEAVES.EXPERT_CERT_NO, PID_SICK_LEAVES.EXPERT_CERT_DATE, PID_SICK_LEAVES.EXPERT_STENCIL_NO, 
+                      PID_SICK_LEAVES.MATERN_STENCIL_NO, PID_SICK_LEAVES.CHIEF_STENCIL_NO, PID_SICK_LEAVES.IS_CONTINUATION, 
+                      PID_SICK_LEAVES.CONT_SERIAL_CODE, PID_SICK_LEAVES.CONT_SERIAL_NO, PID_SICK_LEAVES.DUPLICATED_COUNT, 
+                      PID_SICK_LEAVES.VALIDATE, CONVENTIONS.SERIAL_NO AS CONVENTION_NO, 
+                      SICK_LEAVES_INDEMNIFICATIONS.CODE AS INDEMNIFICATION_CODE, ORG_UNITS.CODE AS ORG_UNIT_CODE, 
+                      CONV_ORG_UNITS.NAME AS COMP_ORG_UNIT, DATEDIFF('d', PID_SICK_LEAVES.AMB_VALID_FROM, DATEADD('d', 1, 
+                      PID_SICK_LEAVES.AMB_VALID_TO)) AS AMB_DAYS, DATEDIFF('d', PID_SICK_LEAVES.EXT_VALID_FROM, PID_SICK_LEAVES.EXT_VALID_TO) 
+                      AS EXT_DAYS, IIF(ISNULL(PID_SICK_LEAVES.AMB_DIAG_CODE), PID_SICK_LEAVES.EXT_DIAG_CODE, PID_SICK_LEAVES.AMB_DIAG_CODE) 
+                      AS DIAGNOSTIC_CODE, PID_SICK_LEAVES.SERIAL_CODE + '/' + PID_SICK_LEAVES.SERIAL_NO AS SERIAL, PERSONS.PID AS PersonPid, 
+                      ORG_UNITS.DESCRIPTION, PID_SICK_LEAVES.RECTIFICATIVE_TYPE, PID_SICK_LEAVES.D_SERIA, PID_SICK_LEAVES.D_NUMAR, 
+                      PID_SICK_LEAVES.BIS, PID_SICK_LEAVES.REPORT_SEQUENCE
+FROM         (((((PID_SICK_LEAVES INNER JOIN
+                      CONVENTIONS ON PID_SICK_LEAVES.CONVENTION_ID = CONVENTIONS.ID) INNER JOIN
+                      SICK_LEAVES_INDEMNIFICATIONS ON PID_SICK_LEAVES.INDEMNIFICATION_ID = SICK_LEAVES_INDEMNIFICATIONS.ID)  LEFT OUTER JOIN
+                      PERSONS ON PID_SICK_LEAVES.PERSON_ID = PERSONS.PERSON_ID) LEFT OUTER JOIN
+                      ORG_UNITS ON PERSONS.ORG_UNIT_ID = ORG_UNITS.ID) LEFT OUTER JOIN
+                      ORG_UNITS CONV_ORG_UNITS ON CONVENTIONS.ORG_UNIT_ID = CONV_ORG_UNITS.ID)"
+;
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = @"SELECT DISTINCT     PID_SICK_LEAVES.ID, PID_SICK_LEAVES.CONVENTION_ID, PID_SICK_LEAVES.COMPANY_ID, PID_SICK_LEAVES.PERSON_ID, 
+                      PID_SICK_LEAVES.STENCIL_NO, PID_SICK_LEAVES.SERIAL_CODE, PID_SICK_LEAVES.SERIAL_NO, PID_SICK_LEAVES.VALID_MONTH, 
+                      PID_SICK_LEAVES.VALID_YEAR, PID_SICK_LEAVES.INDEMNIFICATION_ID, PID_SICK_LEAVES.EMERGENCY_CODE, 
+                      PID_SICK_LEAVES.CONTAGIOUS_CODE, PID_SICK_LEAVES.REGISTER_NO, PID_SICK_LEAVES.HOSPITAL_DEPARTMENT, 
+                      PID_SICK_LEAVES.AMB_ISSUE_DATE, PID_SICK_LEAVES.AMB_VALID_FROM, PID_SICK_LEAVES.AMB_VALID_TO, 
+                      PID_SICK_LEAVES.AMB_DIAG_CODE, PID_SICK_LEAVES.AMB_DIAG_TYPE, PID_SICK_LEAVES.EXT_ISSUE_DATE, 
+                      PID_SICK_LEAVES.EXT_VALID_FROM, PID_SICK_LEAVES.EXT_VALID_TO, PID_SICK_LEAVES.EXT_DIAG_CODE, PID_SICK_LEAVES.EXT_DIAG_TYPE, 
+                      PID_SICK_LEAVES.EXPERT_CERT_NO, PID_SICK_LEAVES.EXPERT_CERT_DATE, PID_SICK_LEAVES.EXPERT_STENCIL_NO, 
+                      PID_SICK_LEAVES.MATERN_STENCIL_NO, PID_SICK_LEAVES.CHIEF_STENCIL_NO, PID_SICK_LEAVES.IS_CONTINUATION, 
+                      PID_SICK_LEAVES.CONT_SERIAL_CODE, PID_SICK_LEAVES.CONT_SERIAL_NO, PID_SICK_LEAVES.DUPLICATED_COUNT, 
+                      PID_SICK_LEAVES.VALIDATE, CONVENTIONS.SERIAL_NO AS CONVENTION_NO, SICK_LEAVES_INDEMNIFICATIONS.CODE AS INDEMNIFICATION_CODE, 
+                      RIGHT(IIf(ISNULL([PID_ORG_UNIT_MAPPINGS].[REPORTING_CODE]), IIf(ISNULL([PID_ORG_UNITS].[CODE]), IIf(ISNULL([CONV_ORG_UNIT_MAPPINGS].[REPORTING_CODE]), [CONV_ORG_UNITS].[CODE], [CONV_ORG_UNIT_MAPPINGS].[REPORTING_CODE]), [PID_ORG_UNITS].[CODE]), [PID_ORG_UNIT_MAPPINGS].[REPORTING_CODE]), 2)  AS ORG_UNIT_CODE,
+                      CONV_ORG_UNITS.NAME AS COMP_ORG_UNIT, DATEDIFF('d', PID_SICK_LEAVES.AMB_VALID_FROM, DATEADD('d', 1, 
+                      PID_SICK_LEAVES.AMB_VALID_TO)) AS AMB_DAYS, DATEDIFF('d', PID_SICK_LEAVES.EXT_VALID_FROM, PID_SICK_LEAVES.EXT_VALID_TO) 
+                      AS EXT_DAYS, IIF(ISNULL(PID_SICK_LEAVES.AMB_DIAG_CODE), PID_SICK_LEAVES.EXT_DIAG_CODE, PID_SICK_LEAVES.AMB_DIAG_CODE) 
+                      AS DIAGNOSTIC_CODE, PID_SICK_LEAVES.SERIAL_CODE + '/' + PID_SICK_LEAVES.SERIAL_NO AS SERIAL, PERSONS.PID AS PersonPid, 
+                      PID_ORG_UNITS.DESCRIPTION, PID_SICK_LEAVES.RECTIFICATIVE_TYPE, PID_SICK_LEAVES.D_SERIA, PID_SICK_LEAVES.D_NUMAR, 
+                      PID_SICK_LEAVES.BIS, PID_SICK_LEAVES.REPORT_SEQUENCE,[PID_ORG_UNIT_MAPPINGS].[REPORTING_CODE]
+FROM         (((((((PID_SICK_LEAVES INNER JOIN
+                      CONVENTIONS ON PID_SICK_LEAVES.CONVENTION_ID = CONVENTIONS.ID) INNER JOIN
+                      SICK_LEAVES_INDEMNIFICATIONS ON PID_SICK_LEAVES.INDEMNIFICATION_ID = SICK_LEAVES_INDEMNIFICATIONS.ID) LEFT OUTER JOIN
+                      PERSONS ON PID_SICK_LEAVES.PERSON_ID = PERSONS.PERSON_ID) LEFT OUTER JOIN
+                      ORG_UNITS  AS PID_ORG_UNITS  ON  PERSONS.ORG_UNIT_ID = PID_ORG_UNITS.ID) LEFT  JOIN
+                      ORG_UNITS_MAPPINGS AS  PID_ORG_UNIT_MAPPINGS  ON  PID_ORG_UNITS.CODE = PID_ORG_UNIT_MAPPINGS.ORG_UNIT_CODE)   LEFT  JOIN
+                      ORG_UNITS AS CONV_ORG_UNITS ON CONVENTIONS.ORG_UNIT_ID = CONV_ORG_UNITS.ID)    LEFT  JOIN
+                      ORG_UNITS_MAPPINGS AS  CONV_ORG_UNIT_MAPPINGS  ON  CONV_ORG_UNITS.CODE = CONV_ORG_UNIT_MAPPINGS.ORG_UNIT_CODE)   
+WHERE       (PID_SICK_LEAVES.VALID_MONTH = ?) AND (PID_SICK_LEAVES.VALID_YEAR = ?) AND (PID_SICK_LEAVES.CONVENTION_ID = ?)
+                      AND (PID_SICK_LEAVES.REPORT_SEQUENCE = ?)
+                      AND (PID_ORG_UNIT_MAPPINGS.REPORTING_CODE IS NULL OR PID_ORG_UNIT_MAPPINGS.REPORTING_CODE IS NOT NULL AND PID_ORG_UNIT_MAPPINGS.REPORTING_CODE  NOT LIKE '[_]%[_]%')
+                      AND (CONV_ORG_UNIT_MAPPINGS.REPORTING_CODE IS NULL OR CONV_ORG_UNIT_MAPPINGS.REPORTING_CODE IS NOT NULL AND CONV_ORG_UNIT_MAPPINGS.REPORTING_CODE  NOT LIKE '[_]%[_]%')"
+;
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("VALID_MONTH", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VALID_MONTH", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("VALID_YEAR", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VALID_YEAR", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("CONVENTION_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "CONVENTION_ID", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("REPORT_SEQUENCE", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "REPORT_SEQUENCE", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            // Selects a record when its VALID_MONTH/VALID_YEAR month overlaps the
+            // startDate..endDate range. The first day of the following month must come after
+            // startDate, and the first day of the record's month must come before endDate.
+            // DATESERIAL turns month 13 into January of the next year, so December records are
+            // matched the same way. For example, with startDate on the 15th of month 3 and endDate
+            // on the 10th of month 4, records of months 3 and 4 match and month 5 does not. An
+            // endDate that falls exactly on the 1st of a month leaves that month out, because the
+            // difference is 0 rather than below 0. The joins, DISTINCT, ORG_UNIT_CODE chain and
+            // underscore filter are the same as in command 1.
+            this._commandCollection[2].CommandText = @"SELECT DISTINCT     PID_SICK_LEAVES.ID, PID_SICK_LEAVES.CONVENTION_ID, PID_SICK_LEAVES.COMPANY_ID, PID_SICK_LEAVES.PERSON_ID, 
+                      PID_SICK_LEAVES.STENCIL_NO, PID_SICK_LEAVES.SERIAL_CODE, PID_SICK_LEAVES.SERIAL_NO, PID_SICK_LEAVES.VALID_MONTH, 
+                      PID_SICK_LEAVES.VALID_YEAR, PID_SICK_LEAVES.INDEMNIFICATION_ID, PID_SICK_LEAVES.EMERGENCY_CODE, 
+                      PID_SICK_LEAVES.CONTAGIOUS_CODE, PID_SICK_LEAVES.REGISTER_NO, PID_SICK_LEAVES.HOSPITAL_DEPARTMENT, 
+                      PID_SICK_LEAVES.AMB_ISSUE_DATE, PID_SICK_LEAVES.AMB_VALID_FROM, PID_SICK_LEAVES.AMB_VALID_TO, 
+                      PID_SICK_LEAVES.AMB_DIAG_CODE, PID_SICK_LEAVES.AMB_DIAG_TYPE, PID_SICK_LEAVES.EXT_ISSUE_DATE, 
+                      PID_SICK_LEAVES.EXT_VALID_FROM, PID_SICK_LEAVES.EXT_VALID_TO, PID_SICK_LEAVES.EXT_DIAG_CODE, PID_SICK_LEAVES.EXT_DIAG_TYPE, 
+                      PID_SICK_LEAVES.EXPERT_CERT_NO, PID_SICK_LEAVES.EXPERT_CERT_DATE, PID_SICK_LEAVES.EXPERT_STENCIL_NO, 
+                      PID_SICK_LEAVES.MATERN_STENCIL_NO, PID_SICK_LEAVES.CHIEF_STENCIL_NO, PID_SICK_LEAVES.IS_CONTINUATION, 
+                      PID_SICK_LEAVES.CONT_SERIAL_CODE, PID_SICK_LEAVES.CONT_SERIAL_NO, PID_SICK_LEAVES.DUPLICATED_COUNT, 
+                      PID_SICK_LEAVES.VALIDATE, CONVENTIONS.SERIAL_NO AS CONVENTION_NO, SICK_LEAVES_INDEMNIFICATIONS.CODE AS INDEMNIFICATION_CODE, 
+                      RIGHT(IIf(ISNULL([PID_ORG_UNIT_MAPPINGS].[REPORTING_CODE]), IIf(ISNULL([PID_ORG_UNITS].[CODE]), IIf(ISNULL([CONV_ORG_UNIT_MAPPINGS].[REPORTING_CODE]), [CONV_ORG_UNITS].[CODE], [CONV_ORG_UNIT_MAPPINGS].[REPORTING_CODE]), [PID_ORG_UNITS].[CODE]), [PID_ORG_UNIT_MAPPINGS].[REPORTING_CODE]), 2)  AS ORG_UNIT_CODE,
+                      CONV_ORG_UNITS.NAME AS COMP_ORG_UNIT, DATEDIFF('d', PID_SICK_LEAVES.AMB_VALID_FROM, DATEADD('d', 1, 
+                      PID_SICK_LEAVES.AMB_VALID_TO)) AS AMB_DAYS, DATEDIFF('d', PID_SICK_LEAVES.EXT_VALID_FROM, PID_SICK_LEAVES.EXT_VALID_TO) 
+                      AS EXT_DAYS, IIF(ISNULL(PID_SICK_LEAVES.AMB_DIAG_CODE), PID_SICK_LEAVES.EXT_DIAG_CODE, PID_SICK_LEAVES.AMB_DIAG_CODE) 
+                      AS DIAGNOSTIC_CODE, PID_SICK_LEAVES.SERIAL_CODE + '/' + PID_SICK_LEAVES.SERIAL_NO AS SERIAL, PERSONS.PID AS PersonPid, 
+                      PID_ORG_UNITS.DESCRIPTION, PID_SICK_LEAVES.RECTIFICATIVE_TYPE, PID_SICK_LEAVES.D_SERIA, PID_SICK_LEAVES.D_NUMAR, 
+                      PID_SICK_LEAVES.BIS, PID_SICK_LEAVES.REPORT_SEQUENCE,[PID_ORG_UNIT_MAPPINGS].[REPORTING_CODE]
+FROM         (((((((PID_SICK_LEAVES INNER JOIN
+                      CONVENTIONS ON PID_SICK_LEAVES.CONVENTION_ID = CONVENTIONS.ID) INNER JOIN
+                      SICK_LEAVES_INDEMNIFICATIONS ON PID_SICK_LEAVES.INDEMNIFICATION_ID = SICK_LEAVES_INDEMNIFICATIONS.ID) LEFT OUTER JOIN
+                      PERSONS ON PID_SICK_LEAVES.PERSON_ID = PERSONS.PERSON_ID) LEFT OUTER JOIN
+                      ORG_UNITS  AS PID_ORG_UNITS  ON  PERSONS.ORG_UNIT_ID = PID_ORG_UNITS.ID) LEFT  JOIN
+                      ORG_UNITS_MAPPINGS AS  PID_ORG_UNIT_MAPPINGS  ON  PID_ORG_UNITS.CODE = PID_ORG_UNIT_MAPPINGS.ORG_UNIT_CODE)   LEFT  JOIN
+                      ORG_UNITS AS CONV_ORG_UNITS ON CONVENTIONS.ORG_UNIT_ID = CONV_ORG_UNITS.ID)    LEFT  JOIN
+                      ORG_UNITS_MAPPINGS AS  CONV_ORG_UNIT_MAPPINGS  ON  CONV_ORG_UNITS.CODE = CONV_ORG_UNIT_MAPPINGS.ORG_UNIT_CODE)   
+WHERE     (DATEDIFF('d', [1?], DATESERIAL(PID_SICK_LEAVES.VALID_YEAR, PID_SICK_LEAVES.VALID_MONTH + 1, 1)) > 0)" +
+                "\r\n\t\t\t\t\t\t\t\t\t\t  AND (DATEDIFF('d', [2?], DATESERIAL(PID_SICK_LEAVES.VALID_YEAR, PID_SICK_LEAVES.VALID_MONTH, 1)) < 0) " + @"
+                      AND (PID_ORG_UNIT_MAPPINGS.REPORTING_CODE IS NULL OR PID_ORG_UNIT_MAPPINGS.REPORTING_CODE IS NOT NULL AND PID_ORG_UNIT_MAPPINGS.REPORTING_CODE NOT LIKE '[_]%[_]%') 
+                      AND (CONV_ORG_UNIT_MAPPINGS.REPORTING_CODE IS NULL OR CONV_ORG_UNIT_MAPPINGS.REPORTING_CODE IS NOT NULL AND CONV_ORG_UNIT_MAPPINGS.REPORTING_CODE NOT LIKE '[_]%[_]%')"
+;
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            // OLE DB binds these values by position, not by name, so startDate must stay first,
+            // matching the first placeholder in the WHERE.
+            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("startDate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("endDate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(CrystalReportDataSet.Q_SickLeaveCertificatesDataTable dataTable) {
+            // All methods share one adapter and reassign its SelectCommand and parameter values on
+            // each call. Use one instance for one call at a time.
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            // ClearBeforeFill defaults to true in the constructor. When it is false, the rows
+            // returned are appended to whatever the table already holds. The return value is the
+            // number of rows added.
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual CrystalReportDataSet.Q_SickLeaveCertificatesDataTable GetData() {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            // A new table is always created here, so ClearBeforeFill has no effect on the GetData
+            // methods.
+            CrystalReportDataSet.Q_SickLeaveCertificatesDataTable dataTable = new CrystalReportDataSet.Q_SickLeaveCertificatesDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByConventionYearMonth(CrystalReportDataSet.Q_SickLeaveCertificatesDataTable dataTable, System.Nullable<int> VALID_MONTH, System.Nullable<int> VALID_YEAR, int CONVENTION_ID, System.Nullable<int> REPORT_SEQUENCE) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            // A missing month, year or sequence is sent as DBNull. Because the WHERE compares with
+            // '=', a null never equals anything, so any null argument returns no rows instead of
+            // widening the selection.
+            if ((VALID_MONTH.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(VALID_MONTH.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((VALID_YEAR.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(VALID_YEAR.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            // CONVENTION_ID is not nullable, so this parameter always gets a value.
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(CONVENTION_ID));
+            if ((REPORT_SEQUENCE.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((int)(REPORT_SEQUENCE.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual CrystalReportDataSet.Q_SickLeaveCertificatesDataTable GetDataByConventionYearMonth(System.Nullable<int> VALID_MONTH, System.Nullable<int> VALID_YEAR, int CONVENTION_ID, System.Nullable<int> REPORT_SEQUENCE) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            if ((VALID_MONTH.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(VALID_MONTH.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            if ((VALID_YEAR.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(VALID_YEAR.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(CONVENTION_ID));
+            if ((REPORT_SEQUENCE.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[3].Value = ((int)(REPORT_SEQUENCE.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            CrystalReportDataSet.Q_SickLeaveCertificatesDataTable dataTable = new CrystalReportDataSet.Q_SickLeaveCertificatesDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int FillByStartDateEndDate(CrystalReportDataSet.Q_SickLeaveCertificatesDataTable dataTable, System.DateTime startDate, System.DateTime endDate) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((System.DateTime)(startDate));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(endDate));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual CrystalReportDataSet.Q_SickLeaveCertificatesDataTable GetDataByStartDateEndDate(System.DateTime startDate, System.DateTime endDate) {
+            this.Adapter.SelectCommand = this.CommandCollection[2];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((System.DateTime)(startDate));
+            this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(endDate));
+            CrystalReportDataSet.Q_SickLeaveCertificatesDataTable dataTable = new CrystalReportDataSet.Q_SickLeaveCertificatesDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,63 @@
+using System.Data.OleDb;
+using System.Xml;
+using Garrirex.Applications.Framework;
+
+namespace Garrirex.Applications.Generic.XmlTools
+{
+	/// <summary>
+	/// Upserts person types one record at a time, keyed on CODE.
+	/// </summary>
+	public class PersonTypesElement : XmlCatalogUpdater
+	{
+		public const string TAG_NAME = "PERSONTYPES";
+		public const string TABLE_NAME = "PERSON_TYPES";
+
+		private string code;
+		private string description;
+		private bool? isForeign = null;
+
+		public PersonTypesElement() : base( TAG_NAME, TABLE_NAME ){
+		}
+
+		/// <summary>
+		/// Clears every field between records, so a value from one record never carries into the
+		/// next.
+		/// </summary>
+		protected override void Flush(){
+			code = null;
+			description = null;
+			isForeign = null;
+		}
+
+		protected override void Read( XmlReader reader ){
+			switch( reader.Name.ToUpper() ){
+				case "CODE":
+					code = reader.Value;
+					break;
+				case "DESCRIPTION":
+					description = reader.Value;
+					break;
+				case "ISFOREIGN":
+					// ISFOREIGN is converted to a nullable bool; a missing attribute stays null.
+					isForeign = XmlConvertorUtils.ConvertToBool( reader.Value );
+					break;
+			}
+		}
+
+		protected override void Update( OleDbCommand dbCmd ){
+			dbCmd.CommandText = "UPDATE PERSON_TYPES SET DESCRIPTION = ? , IS_FOREIGN = ? WHERE CODE = ?";
+
+			dbCmd.Parameters.AddWithValue( "DESCRIPTION", XmlConvertorUtils.ConvertToDBValue( description ) );
+			dbCmd.Parameters.AddWithValue( "IS_FOREIGN", XmlConvertorUtils.ConvertToDBValue( isForeign ) );
+			dbCmd.Parameters.AddWithValue( "CODE", XmlConvertorUtils.ConvertToDBValue( code ) );
+		}
+
+		protected override void Insert( OleDbCommand dbCmd ){
+			dbCmd.CommandText = "INSERT INTO PERSON_TYPES( CODE, DESCRIPTION, IS_FOREIGN ) VALUES( ? , ? , ? )";
+
+			dbCmd.Parameters.AddWithValue( "CODE", XmlConvertorUtils.ConvertToDBValue( code ) );
+			dbCmd.Parameters.AddWithValue( "DESCRIPTION", XmlConvertorUtils.ConvertToDBValue( description ) );
+			dbCmd.Parameters.AddWithValue( "IS_FOREIGN", XmlConvertorUtils.ConvertToDBValue( isForeign ) );
+		}
+	}
+}

@@ -1,0 +1,74 @@
+using System.ComponentModel;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+using CrystalDecisions.ReportSource;
+
+namespace Garrirex.Drasalix.BridezaStoma.Reports.Reports._2009
+{
+    /// <summary>
+    /// 2009 wrapper over rptAnexa2f.rpt. It shares its class name with the wrapper in the parent
+    /// namespace, so the namespace decides which one is built.
+    /// </summary>
+    public class rptAnexa2f : ReportClass
+    {
+        public rptAnexa2f()
+        {
+        }
+
+        /// <summary>
+        /// Same resource string as the other rptAnexa2f. The setter is empty.
+        /// </summary>
+        public override string ResourceName
+        {
+            get { return "rptAnexa2f.rpt"; }
+
+            set { }
+        }
+
+        /// <summary>
+        /// Sections 0 to 5 by position. Reordering or deleting a section in the .rpt shifts what
+        /// each name returns, or raises an index error.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section Section1
+        {
+            get { return ReportDefinition.Sections[0]; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section ReportHeaderSection2
+        {
+            get { return ReportDefinition.Sections[1]; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section Section2
+        {
+            get { return ReportDefinition.Sections[2]; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section Section3
+        {
+            get { return ReportDefinition.Sections[3]; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section Section4
+        {
+            get { return ReportDefinition.Sections[4]; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section Section5
+        {
+            get { return ReportDefinition.Sections[5]; }
+        }
+    }
+}
