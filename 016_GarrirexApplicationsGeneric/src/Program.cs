@@ -77,7 +77,7 @@ namespace Garrirex.Applications.Generic
                         if (ex.Message.ToUpperInvariant().Contains("CANNOT OPEN DATABASE REQUESTED IN LOGIN"))
                         {
                             Log.WriteInfo("MSSQL Login has been messed up with. Proceeding with repair");
-                            Database.RepairMSSQLLogin();
+                            Database.RepairMsSqlLogin();
                             continue;
                         }
                     }
