@@ -373,6 +373,78 @@ namespace Garrirex.Applications.Generic.Properties {
             }
         }
         
+        internal static string ImportCustomListImportTypeText {
+            get {
+                return ResourceManager.GetString("ImportCustomListImportTypeText", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsFinishedText {
+            get {
+                return ResourceManager.GetString("ImportCustomListsFinishedText", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsImportFileText {
+            get {
+                return ResourceManager.GetString("ImportCustomListsImportFileText", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsImportImportOfflineText {
+            get {
+                return ResourceManager.GetString("ImportCustomListsImportImportOfflineText", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsImportOnlineText {
+            get {
+                return ResourceManager.GetString("ImportCustomListsImportOnlineText", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsOfflineImportDetails {
+            get {
+                return ResourceManager.GetString("ImportCustomListsOfflineImportDetails", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsOnlineImportDetails {
+            get {
+                return ResourceManager.GetString("ImportCustomListsOnlineImportDetails", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsOnlineURLText {
+            get {
+                return ResourceManager.GetString("ImportCustomListsOnlineURLText", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsProgressStatusText {
+            get {
+                return ResourceManager.GetString("ImportCustomListsProgressStatusText", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsWizardProgressText {
+            get {
+                return ResourceManager.GetString("ImportCustomListsWizardProgressText", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsWizardTitle {
+            get {
+                return ResourceManager.GetString("ImportCustomListsWizardTitle", resourceCulture);
+            }
+        }
+        
+        internal static string ImportCustomListsWizardTitleText {
+            get {
+                return ResourceManager.GetString("ImportCustomListsWizardTitleText", resourceCulture);
+            }
+        }
+        
         internal static string ImportDeduction_DeductionWillBeSavedInPDFFormat {
             get {
                 return ResourceManager.GetString("ImportDeduction_DeductionWillBeSavedInPDFFormat", resourceCulture);

@@ -443,6 +443,12 @@ namespace Garrirex.Applications.Generic.Properties {
             }
         }
         
+        internal static string MessageCataloguesMinDateRequiresUpdate {
+            get {
+                return ResourceManager.GetString("MessageCataloguesMinDateRequiresUpdate", resourceCulture);
+            }
+        }
+        
         internal static string MessageChangePacientOriginAndDelete {
             get {
                 return ResourceManager.GetString("MessageChangePacientOriginAndDelete", resourceCulture);

@@ -163,6 +163,12 @@ namespace Garrirex.Applications.Generic.Properties {
             }
         }
         
+        internal static string Operation_AdobeAcrobatNotConfigured {
+            get {
+                return ResourceManager.GetString("Operation_AdobeAcrobatNotConfigured", resourceCulture);
+            }
+        }
+        
         internal static string Operation_Failed {
             get {
                 return ResourceManager.GetString("Operation_Failed", resourceCulture);
