@@ -275,6 +275,18 @@ namespace Garrirex.Applications.Generic.Properties {
             }
         }
         
+        internal static string ElistedRelativeName {
+            get {
+                return ResourceManager.GetString("ElistedRelativeName", resourceCulture);
+            }
+        }
+        
+        internal static string ElistedRelativePID {
+            get {
+                return ResourceManager.GetString("ElistedRelativePID", resourceCulture);
+            }
+        }
+        
         internal static string EmployedPhysicianIsNewCommer {
             get {
                 return ResourceManager.GetString("EmployedPhysicianIsNewCommer", resourceCulture);
@@ -509,9 +521,33 @@ namespace Garrirex.Applications.Generic.Properties {
             }
         }
         
+        internal static string EnlistedRelativeFirstName {
+            get {
+                return ResourceManager.GetString("EnlistedRelativeFirstName", resourceCulture);
+            }
+        }
+        
+        internal static string EnlistedRelativeGroupBox {
+            get {
+                return ResourceManager.GetString("EnlistedRelativeGroupBox", resourceCulture);
+            }
+        }
+        
+        internal static string EnlistedReltiveCoInsured {
+            get {
+                return ResourceManager.GetString("EnlistedReltiveCoInsured", resourceCulture);
+            }
+        }
+        
         internal static string EnlistedText {
             get {
                 return ResourceManager.GetString("EnlistedText", resourceCulture);
+            }
+        }
+        
+        internal static string Error_NoteForPersonNotEnlisted {
+            get {
+                return ResourceManager.GetString("Error_NoteForPersonNotEnlisted", resourceCulture);
             }
         }
         
