@@ -83,11 +83,7 @@ namespace Garrirex.Applications.Framework
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
 			if (!e.Cancel && DialogResult == DialogResult.OK)
-			{
-				// The focused editor is validated first so its bindings write its value.
-				if (!Validate())
-					e.Cancel = true;
-			}
+				WriteFocusedBindings();
 			if (!e.Cancel)
 			{
 				foreach (DataValidator validator in DataValidator.ValidatorsOf(this))
@@ -102,6 +98,25 @@ namespace Garrirex.Applications.Framework
 			base.OnFormClosing(e);
 			if (e.Cancel)
 				DialogResult = DialogResult.None;
+		}
+
+		/// <summary>
+		/// The edit still in the focused control (written on leaving it) goes to its data source,
+		/// as when focus moves to the OK button.
+		/// </summary>
+		private void WriteFocusedBindings()
+		{
+			Control control = ActiveControl;
+			while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
+				control = ((ContainerControl)control).ActiveControl;
+			for (; control != null && control != this; control = control.Parent)
+			{
+				foreach (Binding binding in control.DataBindings)
+				{
+					if (binding.IsBinding && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation)
+						binding.WriteValue();
+				}
+			}
 		}
 	}
 }

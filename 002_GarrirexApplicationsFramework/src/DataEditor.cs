@@ -34,6 +34,15 @@ namespace Garrirex.Applications.Framework
 		/// </summary>
 		public class ListLoadingEventArgs : CancelEventArgs
 		{
+			public ListLoadingEventArgs()
+			{
+			}
+
+			public ListLoadingEventArgs(bool cancel)
+				: base(cancel)
+			{
+			}
+
 			public string CheckBoxText { get; set; }
 			public bool CheckBoxState { get; set; }
 		}
@@ -195,7 +204,24 @@ namespace Garrirex.Applications.Framework
 		{
 			listItems = new ObjectCollection(this);
 			Size = new Size(150, 22);
+			DataBindings.CollectionChanged += DataBindings_CollectionChanged;
 			BuildEditor();
+		}
+
+		/// <summary>
+		/// An emptied editor writes a null (DBNull) to a non-text data field.
+		/// </summary>
+		private void DataBindings_CollectionChanged(object sender, CollectionChangeEventArgs e)
+		{
+			Binding binding = e.Element as Binding;
+			if (e.Action == CollectionChangeAction.Add && binding != null)
+				binding.Parse += Binding_Parse;
+		}
+
+		private static void Binding_Parse(object sender, ConvertEventArgs e)
+		{
+			if (e.Value is string && ((string)e.Value).Trim().Length == 0 && e.DesiredType != typeof(string))
+				e.Value = DBNull.Value;
 		}
 
 		#region Properties
