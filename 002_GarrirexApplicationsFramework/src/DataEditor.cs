@@ -177,6 +177,8 @@ namespace Garrirex.Applications.Framework
 
 		private string text = string.Empty;
 		private int selectedIndex = -1;
+		private bool listStale;
+		private bool listRefreshPending;
 		private bool loadingList;
 		private bool lookupPending;
 		private int updating;
@@ -482,7 +484,11 @@ namespace Garrirex.Applications.Framework
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public int ListSelectedIndex
 		{
-			get { return selectedIndex; }
+			get
+			{
+				EnsureListCurrent();
+				return selectedIndex;
+			}
 			set
 			{
 				IList list = GetList();
@@ -514,6 +520,7 @@ namespace Garrirex.Applications.Framework
 			{
 				if (IsListKind)
 				{
+					EnsureListCurrent();
 					IList list = GetList();
 					if (list != null && selectedIndex >= 0 && selectedIndex < list.Count)
 						return ItemDisplayText(list[selectedIndex]);
@@ -559,6 +566,7 @@ namespace Garrirex.Applications.Framework
 					case EditorKind.Combo:
 					case EditorKind.Selector:
 					case EditorKind.Ellipsis:
+						EnsureListCurrent();
 						IList list = GetList();
 						if (list != null && selectedIndex >= 0 && selectedIndex < list.Count)
 						{
@@ -654,7 +662,7 @@ namespace Garrirex.Applications.Framework
 			string title = string.IsNullOrEmpty(selectorText) ? Properties.Resources.SelectorDialogText : selectorText;
 			SelectorColumn[] columns = listSelectorColumns.Count > 0 ? listSelectorColumns.ToArray() : DefaultColumns();
 			bool isChecked = e.CheckBoxState;
-			object chosen = SelectorDialog.Select(FindForm(), list, columns, title, e.CheckBoxText, ref isChecked, SelectorCheckedChanged, AddNewRow, EditRow, selectedIndex);
+			object chosen = SelectorDialog.Select(FindForm(), list, columns, title, e.CheckBoxText, ref isChecked, SelectorCheckedChanged, AddNewRow, EditRow, ListSelectedIndex);
 			listChecked = isChecked;
 			list = GetList();
 			int index = -1;
@@ -687,7 +695,7 @@ namespace Garrirex.Applications.Framework
 		/// </summary>
 		public void SetDefaultItem()
 		{
-			if (selectedIndex < 0)
+			if (ListSelectedIndex < 0)
 				SetDefaultItem(DefaultItem.First);
 		}
 
@@ -940,6 +948,8 @@ namespace Garrirex.Applications.Framework
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			base.OnHandleCreated(e);
+			if (listStale)
+				OnListChanged();
 			if (lookupPending)
 				LookupValue();
 		}
@@ -1256,6 +1266,7 @@ namespace Garrirex.Applications.Framework
 
 		internal void OnListChanged()
 		{
+			listStale = false;
 			if (IsListKind)
 			{
 				int oldIndex = selectedIndex;
@@ -1269,11 +1280,37 @@ namespace Garrirex.Applications.Framework
 				ShowText();
 		}
 
+		/// <summary>
+		/// A list filled row by row is looked at once, after the filling.
+		/// </summary>
 		private void List_ListChanged(object sender, ListChangedEventArgs e)
 		{
-			OnListChanged();
+			listStale = true;
+			if (IsHandleCreated && !listRefreshPending)
+			{
+				listRefreshPending = true;
+				BeginInvoke(new MethodInvoker(delegate
+				{
+					listRefreshPending = false;
+					if (listStale)
+						OnListChanged();
+				}));
+			}
 			if (ListDataSourceChanged != null)
 				ListDataSourceChanged(this, e);
+		}
+
+		/// <summary>
+		/// Finds the value again in a list changed since it was last looked at.
+		/// </summary>
+		private void EnsureListCurrent()
+		{
+			if (listStale)
+			{
+				listStale = false;
+				if (IsListKind)
+					selectedIndex = FindValue(GetList());
+			}
 		}
 
 		private ListLoadingEventArgs RaiseListLoading()
@@ -1359,6 +1396,7 @@ namespace Garrirex.Applications.Framework
 
 		private void RefreshComboItems()
 		{
+			EnsureListCurrent();
 			IList list = GetList();
 			comboBox.BeginUpdate();
 			try
