@@ -163,7 +163,7 @@ namespace Garrirex.Drasalix.AccessWebService
             {
                 // The worker is passed in so that DownloadedFile can report progress through it.
                 df = new DownloadedFile(cp.pathToTempOp, tmpFileName, cp.pathToFinalFile, cp.urlToDownload, cp.downloadSize, worker);
-                df.Authentication(enable: true, user: cp.user, pass: cp.pass);
+                df.Authentication(enable: true, user: cp.user, pswd: cp.pass);
 
                 var i = 0;
                 // There are at most RETRY_COUNT calls to ResumeDownload, 50 in all. The loop stops
@@ -719,7 +719,7 @@ namespace Garrirex.Drasalix.AccessWebService
                     // are appended in order.
                     for (long pos = 0; pos < length && (i = br.Read(buffer, 0, 1024)) > 0; pos += i)
                     {
-                        str += Convert.ToBase64String(buffer);
+                        str += Convert.ToBase64String(buffer, 0, i);
                     }
 
                     br.Close();

@@ -4,7 +4,7 @@ using System.IO;
 using System.Xml.Serialization;
 using ICSharpCode.SharpZipLib.BZip2;
 using ICSharpCode.SharpZipLib.Core;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using Garrirex.Drasalix.AccessWebService.Properties;
 
 namespace Garrirex.Drasalix.AccessWebService {
