@@ -10,6 +10,9 @@ namespace Garrirex.Drasalix.AccessWebService
         FINISHED = 5,
         IN_PROGRESS = 2,
         NONE = 0,
-        TIMED_OUT = 4
+        TIMED_OUT = 4,
+        /// <summary>Named by the Generic ImportWizard; WebServerCommand never sets it (a 401
+        /// reply ends in ERROR_OCCURED with the WebServiceAccessUnauthorized message).</summary>
+        ErrorInvalidLoginPassword = 6
     }
 }

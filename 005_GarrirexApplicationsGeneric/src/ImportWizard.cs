@@ -2137,7 +2137,7 @@ namespace Garrirex.Applications.Generic
 
                                     // The web call runs asynchronously. It is polled every 500 ms,
                                     // and a cancel request is checked after each wait.
-                                    while (wsc.GetCommandStatus() == WSStatus.Unknown)
+                                    while (wsc.GetCommandStatus() == WSStatus.IN_PROGRESS)
                                     {
                                         Thread.Sleep(500);
                                         
@@ -2155,10 +2155,10 @@ namespace Garrirex.Applications.Generic
                                             // rather than as an error.
                                             throw new UserCanceledException();
 
-                                        case WSStatus.Error:
+                                        case WSStatus.ERROR_OCCURED:
                                             throw new Exception(Resources.WebExceptionMessage);
 
-                                        case WSStatus.Timeout:
+                                        case WSStatus.TIMED_OUT:
                                             throw new OperationTimeoutException();
 
                                         default:
@@ -2243,7 +2243,7 @@ namespace Garrirex.Applications.Generic
                                     wsc.GetCatalogues(workProp.fileFolder, workProp.fileFolder,
                                         workProp.moduleType, workProp.startDate);
 
-                                    while (wsc.GetCommandStatus() == WSStatus.Unknown)
+                                    while (wsc.GetCommandStatus() == WSStatus.IN_PROGRESS)
                                     {
                                         Thread.Sleep(500);
 
@@ -2258,10 +2258,10 @@ namespace Garrirex.Applications.Generic
                                         case WSStatus.ErrorInvalidLoginPassword:
                                             throw new UserCanceledException();
 
-                                        case WSStatus.Error:
+                                        case WSStatus.ERROR_OCCURED:
                                             throw new Exception(Resources.WebExceptionMessage);
 
-                                        case WSStatus.Timeout:
+                                        case WSStatus.TIMED_OUT:
                                             throw new OperationTimeoutException();
 
                                         default:
@@ -2341,7 +2341,7 @@ namespace Garrirex.Applications.Generic
                         wsc.GetReportingResult(workProp.fileName, workProp.fileFolder, workProp.fileFolder);
 
                         // this loop detects the end of the execution
-                        while (wsc.GetCommandStatus() == WSStatus.Unknown)
+                        while (wsc.GetCommandStatus() == WSStatus.IN_PROGRESS)
                         {
                             Thread.Sleep(500);
 
@@ -2356,10 +2356,10 @@ namespace Garrirex.Applications.Generic
                             case WSStatus.ErrorInvalidLoginPassword:
                                 throw new UserCanceledException();
 
-                            case WSStatus.Error:
+                            case WSStatus.ERROR_OCCURED:
                                 throw new BusinessException(Resources.WebExceptionMessage);
 
-                            case WSStatus.Timeout:
+                            case WSStatus.TIMED_OUT:
                                 throw new OperationTimeoutException();
 
                             default:
@@ -2409,7 +2409,7 @@ namespace Garrirex.Applications.Generic
                                         AuditInfo.CompanyCode
                                     );
 
-                                    while (wsc.GetCommandStatus() == WSStatus.Unknown)
+                                    while (wsc.GetCommandStatus() == WSStatus.IN_PROGRESS)
                                     {
                                         Thread.Sleep(500);
 
@@ -2424,10 +2424,10 @@ namespace Garrirex.Applications.Generic
                                         case WSStatus.ErrorInvalidLoginPassword:
                                             throw new UserCanceledException();
 
-                                        case WSStatus.Error:
+                                        case WSStatus.ERROR_OCCURED:
                                             throw new BusinessException(Resources.WebExceptionMessage);
 
-                                        case WSStatus.Timeout:
+                                        case WSStatus.TIMED_OUT:
                                             throw new OperationTimeoutException();
 
                                         default:

@@ -250,7 +250,7 @@ namespace Garrirex.Applications.Generic
                             // Polls every 500 ms. Cancellation is signalled by throwing, so
                             // RunWorkerCompleted sees e.Error holding UserCanceledException, not
                             // e.Cancelled.
-                            while (cmd.GetCommandStatus() == WSStatus.Working)
+                            while (cmd.GetCommandStatus() == WSStatus.IN_PROGRESS)
                             {
                                 Thread.Sleep(500);
                                 if (worker.CancellationPending)
@@ -260,11 +260,11 @@ namespace Garrirex.Applications.Generic
                             }
                             switch (cmd.GetCommandStatus())
                             {
-                                case WSStatus.Aborted:
+                                case WSStatus.CANCELLED:
                                     throw new UserCanceledException();
-                                case WSStatus.Error:
+                                case WSStatus.ERROR_OCCURED:
                                     throw new Exception("A aparut o eroare la accesarea serviciului Web. Verificati logul pentru detalii!!!");
-                                case WSStatus.TimeoutExpired:
+                                case WSStatus.TIMED_OUT:
                                     throw new OperationTimeoutException();
                                 default:
                                     //only one file should have been generated to synchronize the database

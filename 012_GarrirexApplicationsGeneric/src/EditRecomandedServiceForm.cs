@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Garrirex.Drasalix.AccessWebService.Dom;
+using Garrirex.Drasalix.AccessWebService;
 using Garrirex.Applications.Framework;
 using Forms = System.Windows.Forms;
 using Garrirex.Applications.Generic.Data;

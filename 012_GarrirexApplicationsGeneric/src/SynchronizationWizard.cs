@@ -1066,7 +1066,7 @@ namespace Garrirex.Applications.Generic
                             command.GetDecizions(properties.fileFolder, properties.fileFolder, properties.moduleType, requestContent);
                             // Polls every 500 ms. Cancellation is checked only between polls, so a
                             // stop request can take up to half a second to take effect.
-                            while (command.GetCommandStatus() == Garrirex.Drasalix.AccessWebService.WSStatus.Running)
+                            while (command.GetCommandStatus() == Garrirex.Drasalix.AccessWebService.WSStatus.IN_PROGRESS)
                             {
                                 Thread.Sleep(500);
                                 if (worker.CancellationPending)
@@ -1078,11 +1078,11 @@ namespace Garrirex.Applications.Generic
                             // other final status falls through to reading the result files.
                             switch (command.GetCommandStatus())
                             {
-                                case Garrirex.Drasalix.AccessWebService.WSStatus.Canceled:
+                                case Garrirex.Drasalix.AccessWebService.WSStatus.CANCELLED:
                                     throw new UserCanceledException();
-                                case Garrirex.Drasalix.AccessWebService.WSStatus.Error:
+                                case Garrirex.Drasalix.AccessWebService.WSStatus.ERROR_OCCURED:
                                     throw new BusinessException("A aparut o eroare la accesarea serviciului web! Verificati logul pentru detalii.");
-                                case Garrirex.Drasalix.AccessWebService.WSStatus.Timedout:
+                                case Garrirex.Drasalix.AccessWebService.WSStatus.TIMED_OUT:
                                     throw new OperationTimeoutException();
                             }
 

@@ -56,7 +56,7 @@ namespace Garrirex.Applications.Generic
                     
                     ZipBag zb = new ZipBag();
                     
-                    zb.packingMethod = ZipMethod.OnlyFiles;
+                    zb.packingMethod = ZipMethod.JavaZip;
                     // The archive always holds exactly two entries, the database copy first and
                     // the hash second; Restore relies on this order.
                     zb.deflatedFileNames = new string[2];
@@ -127,7 +127,7 @@ namespace Garrirex.Applications.Generic
 
                     ZipBag zb = new ZipBag();
 
-                    zb.packingMethod = ZipMethod.OnlyFiles;
+                    zb.packingMethod = ZipMethod.JavaZip;
 
                     if (workerInstance.CancellationPending)
                         throw new UserCanceledException();

@@ -108,7 +108,7 @@ namespace Garrirex.Applications.Generic.XmlTools
         private bool ZipFiles(string[] fileNames, string outFileName)
         {
             ZipBag bag = new ZipBag();
-            bag.packingMethod = ZipMethod.Pack;
+            bag.packingMethod = ZipMethod.JavaZip;
             bag.packedFilePath = FileUtils.GetExportFolder();
             bag.deflatedFilesPath = FileUtils.GetExportFolder();
             bag.deflatedFileNames = new string[fileNames.Length];
