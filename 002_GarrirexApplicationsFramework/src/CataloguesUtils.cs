@@ -29,7 +29,7 @@ namespace Garrirex.Applications.Framework
 	            bool opened = Database.Open();
 	            try
 	            {
-                    using( OleDbDataReader reader = Database.ExecuteReader( command ) )
+                    using( OleDbDataReader reader = (OleDbDataReader)Database.ExecuteReader( command ) )
                     {
                         try
                         {

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Garrirex.Applications.Framework.Properties;
 
 
 namespace Garrirex.Applications.Framework

@@ -126,6 +126,14 @@ namespace Garrirex.Applications.Framework
 			}
 		}
 
+		/// <summary>
+		/// Drops a table of the current database (within the active transaction, if any).
+		/// </summary>
+		public static void DropTable(string tableName)
+		{
+			ExecuteCommand(string.Format("DROP TABLE [{0}]", tableName));
+		}
+
 		public static object ExecuteScalar(string commandText)
 		{
 			using (DbCommand command = CreateCommand(commandText))
@@ -1968,6 +1976,46 @@ ALTER TABLE [dbo].[DATABASE_VERSION]
 					progressDialog.ShowDialog();
 				}
 			}
+		}
+
+		/// <summary>
+		/// Checks and repairs the current database, then shrinks it, in background, once the user
+		/// confirms.
+		/// </summary>
+		public static void BackgroundRepairDatabase()
+		{
+			if (Messages.ShowConfirm(Properties.Resources.MessageConfirmRepairDatabase))
+			{
+				using (var progressDialog = new ProgressDialog(RepairCurrentDatabaseBackgroundWorkerTask, DatabaseName))
+				{
+					progressDialog.Text = Properties.Resources.CompactAndRepairDatabaseProgressDialogText;
+					progressDialog.AllowCancellation = false;
+					progressDialog.ShowDialog();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Repairs (RepairMsSqlDatabase) and compacts (ShrinkDatabase) the database given as argument.
+		/// </summary>
+		private static void RepairCurrentDatabaseBackgroundWorkerTask(object sender, DoWorkEventArgs e)
+		{
+			var worker = (BackgroundWorker)sender;
+			var databaseName = (string)e.Argument;
+
+			Thread.CurrentThread.Priority = ThreadPriority.Lowest;
+			Configuration.SetupCulture();
+
+			Log.WriteInfo(@"Beginning database compact & repair...");
+			worker.ReportProgress(10, Properties.Resources.DatabaseRepairProcessStart);
+
+			worker.ReportProgress(30, Properties.Resources.DatabaseRepairingInProgress);
+			RepairMsSqlDatabase();
+
+			worker.ReportProgress(60, Properties.Resources.DatabaseCompactingInProgress);
+			ShrinkDatabase(databaseName);
+
+			worker.ReportProgress(90, Properties.Resources.DatabaseRepairProcessFinish);
 		}
 
 		/// <summary>

@@ -445,7 +445,7 @@ namespace Garrirex.Applications.Framework
             if (!Path.IsPathRooted(folderName))
             {
                 // relative to application path
-                folderName = Path.Combine(Utils.ApplicationPath, folderName);
+                folderName = Path.Combine(Utils.ApplicationPath(), folderName);
             }
             return folderName;
         }

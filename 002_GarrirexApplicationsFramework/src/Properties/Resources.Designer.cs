@@ -708,6 +708,18 @@ namespace Garrirex.Applications.Framework.Properties {
             }
         }
         
+        public static string FormDatabase_ServerInstance {
+            get {
+                return ResourceManager.GetString("FormDatabase_ServerInstance", resourceCulture);
+            }
+        }
+        
+        public static string FormDatabase_ServerName {
+            get {
+                return ResourceManager.GetString("FormDatabase_ServerName", resourceCulture);
+            }
+        }
+        
         public static string GenderBisexual {
             get {
                 return ResourceManager.GetString("GenderBisexual", resourceCulture);
@@ -904,6 +916,30 @@ namespace Garrirex.Applications.Framework.Properties {
         public static string MessageAllowDataLossWarning {
             get {
                 return ResourceManager.GetString("MessageAllowDataLossWarning", resourceCulture);
+            }
+        }
+        
+        public static string MessageContractExpired {
+            get {
+                return ResourceManager.GetString("MessageContractExpired", resourceCulture);
+            }
+        }
+        
+        public static string MessageContractExpiredAdmin {
+            get {
+                return ResourceManager.GetString("MessageContractExpiredAdmin", resourceCulture);
+            }
+        }
+        
+        public static string MessageLogonFailed {
+            get {
+                return ResourceManager.GetString("MessageLogonFailed", resourceCulture);
+            }
+        }
+        
+        public static string MessageUserLocked {
+            get {
+                return ResourceManager.GetString("MessageUserLocked", resourceCulture);
             }
         }
         

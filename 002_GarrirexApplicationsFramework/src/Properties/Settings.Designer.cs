@@ -289,6 +289,18 @@ namespace Garrirex.Applications.Framework.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool UserLocked {
+            get {
+                return ((bool)(this["UserLocked"]));
+            }
+            set {
+                this["UserLocked"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool LoginShowAdvancedOptionsCheck {
             get {
                 return ((bool)(this["LoginShowAdvancedOptionsCheck"]));

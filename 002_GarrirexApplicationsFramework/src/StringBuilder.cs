@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+
+namespace Garrirex.Applications.Framework
+{
+	/// <summary>
+	/// Collects text parts and joins them with <see cref="Separator"/> (none by default) when the
+	/// text is read; disposing it drops the parts.
+	/// </summary>
+	public class StringBuilder : IDisposable
+	{
+		private readonly List<string> parts = new List<string>();
+
+		public StringBuilder()
+		{
+			Separator = string.Empty;
+		}
+
+		/// <summary>
+		/// Gets or sets the text put between two parts.
+		/// </summary>
+		public string Separator { get; set; }
+
+		/// <summary>
+		/// Gets the parts joined with the separator.
+		/// </summary>
+		public string Text
+		{
+			get { return string.Join(Separator ?? string.Empty, parts); }
+		}
+
+		public StringBuilder Append(string value)
+		{
+			parts.Add(value ?? string.Empty);
+			return this;
+		}
+
+		public StringBuilder AppendLine(string value)
+		{
+			parts.Add((value ?? string.Empty) + Environment.NewLine);
+			return this;
+		}
+
+		public override string ToString()
+		{
+			return Text;
+		}
+
+		public void Dispose()
+		{
+			parts.Clear();
+		}
+	}
+}
