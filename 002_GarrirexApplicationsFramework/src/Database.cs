@@ -1984,7 +1984,7 @@ ALTER TABLE [dbo].[DATABASE_VERSION]
 		/// </summary>
 		public static void BackgroundRepairDatabase()
 		{
-			if (Messages.ShowConfirm(Properties.Resources.MessageConfirmRepairDatabase))
+			if (Messages.ShowConfirm(string.Format(Properties.Resources.MessageConfirmRepairDatabase, DatabaseName)))
 			{
 				using (var progressDialog = new ProgressDialog(RepairCurrentDatabaseBackgroundWorkerTask, DatabaseName))
 				{
