@@ -300,7 +300,7 @@ namespace Garrirex.Applications.Framework
 			return command;
 		}
 
-		private static string GetAdminConnectionString(string defaultDatabase = null)
+		public static string GetAdminConnectionString(string defaultDatabase = null)
 		{
 			var cnnString = string.Format("Provider=SQLOLEDB;Data Source={0};Initial Catalog={2};User ID=sa;Password={1};Connect Timeout=30;Persist Security Info=True;",
 										  connection == null ? Configuration.ApplicationDataSource : connection.DataSource,
@@ -1787,6 +1787,47 @@ ALTER TABLE [dbo].[DATABASE_VERSION]
 			IsInitilized = InitializeConnection(selectedDatabase);
 
 			return true;
+		}
+
+		/// <summary>
+		/// Describes a database by the first row the query returns on it (its values joined with
+		/// " - "); the database is a file (Jet) or a database of the current server. Null when the
+		/// query returns nothing or fails.
+		/// </summary>
+		public static string GetDatabaseDescription(string database, string query)
+		{
+			try
+			{
+				using (var command = File.Exists(database) ? GetJetConnection(database).CreateCommand() : CreateAdminCommand(null, database))
+				{
+					command.CommandText = query;
+					command.Connection.Open();
+					try
+					{
+						using (var reader = command.ExecuteReader())
+						{
+							if (!reader.Read())
+								return null;
+							var values = new List<string>();
+							for (int i = 0; i < reader.FieldCount; i++)
+							{
+								if (!reader.IsDBNull(i))
+									values.Add(Convert.ToString(reader.GetValue(i)));
+							}
+							return string.Join(" - ", values);
+						}
+					}
+					finally
+					{
+						command.Connection.Close();
+					}
+				}
+			}
+			catch (Exception e)
+			{
+				Log.WriteError(e);
+				return null;
+			}
 		}
 
 		public static bool CreateNewDatabase(bool forRestore)

@@ -20,6 +20,16 @@ namespace Garrirex.Applications.Framework {
 			}
 		}
 
+		/// <summary>
+		/// Shows the dialog for a new record and returns the id it was saved with; Database.NULLID
+		/// when the user cancels.
+		/// </summary>
+		public static int ShowDialogNew<TForm>() where TForm: DataDialog, new() {
+			using (TForm tForm = new TForm()) {
+				return ShowDialog(tForm) == DialogResult.OK ? tForm.databaseId : Database.NULLID;
+			}
+		}
+
 		public static TForm CreateDialog<TForm>() where TForm: DataDialog, new() {
 			return new TForm();
 		}
