@@ -41,6 +41,19 @@ namespace Garrirex.Applications.Framework
 			return this;
 		}
 
+		/// <summary>
+		/// Tells whether a part holds the value (as the whole part or within it).
+		/// </summary>
+		public bool Contains(string value)
+		{
+			foreach (var part in parts)
+			{
+				if (part.Contains(value))
+					return true;
+			}
+			return false;
+		}
+
 		public override string ToString()
 		{
 			return Text;
