@@ -24,6 +24,12 @@ namespace Garrirex.Applications.Framework
 		public const string DP_DD_MM_YYYY = "dd-MM-yyyy";
 		public const string DP_DDMMYYYY_HHMM_24H = "ddMMyyyy_HHmm";
 
+		/// <summary>
+		/// Gets or sets the operating date: the date the user works on, chosen at login (today
+		/// until then).
+		/// </summary>
+		public static DateTime OperateDate { get; set; } = DateTime.Today;
+
 		public static DateTime NULL_DATE
 		{
 			get { return DateTime.MinValue; }
