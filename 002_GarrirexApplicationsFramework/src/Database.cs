@@ -126,6 +126,14 @@ namespace Garrirex.Applications.Framework
 			}
 		}
 
+		/// <summary>
+		/// Drops a table of the current database (within the active transaction, if any).
+		/// </summary>
+		public static void DropTable(string tableName)
+		{
+			ExecuteCommand(string.Format("DROP TABLE [{0}]", tableName));
+		}
+
 		public static object ExecuteScalar(string commandText)
 		{
 			using (DbCommand command = CreateCommand(commandText))
@@ -292,7 +300,7 @@ namespace Garrirex.Applications.Framework
 			return command;
 		}
 
-		private static string GetAdminConnectionString(string defaultDatabase = null)
+		public static string GetAdminConnectionString(string defaultDatabase = null)
 		{
 			var cnnString = string.Format("Provider=SQLOLEDB;Data Source={0};Initial Catalog={2};User ID=sa;Password={1};Connect Timeout=30;Persist Security Info=True;",
 										  connection == null ? Configuration.ApplicationDataSource : connection.DataSource,
@@ -1781,6 +1789,47 @@ ALTER TABLE [dbo].[DATABASE_VERSION]
 			return true;
 		}
 
+		/// <summary>
+		/// Describes a database by the first row the query returns on it (its values joined with
+		/// " - "); the database is a file (Jet) or a database of the current server. Null when the
+		/// query returns nothing or fails.
+		/// </summary>
+		public static string GetDatabaseDescription(string database, string query)
+		{
+			try
+			{
+				using (var command = File.Exists(database) ? GetJetConnection(database).CreateCommand() : CreateAdminCommand(null, database))
+				{
+					command.CommandText = query;
+					command.Connection.Open();
+					try
+					{
+						using (var reader = command.ExecuteReader())
+						{
+							if (!reader.Read())
+								return null;
+							var values = new List<string>();
+							for (int i = 0; i < reader.FieldCount; i++)
+							{
+								if (!reader.IsDBNull(i))
+									values.Add(Convert.ToString(reader.GetValue(i)));
+							}
+							return string.Join(" - ", values);
+						}
+					}
+					finally
+					{
+						command.Connection.Close();
+					}
+				}
+			}
+			catch (Exception e)
+			{
+				Log.WriteError(e);
+				return null;
+			}
+		}
+
 		public static bool CreateNewDatabase(bool forRestore)
 		{
 			var existingDbs = new SqlServerDatabaseDescriptor().GetDatabases(false);
@@ -1968,6 +2017,46 @@ ALTER TABLE [dbo].[DATABASE_VERSION]
 					progressDialog.ShowDialog();
 				}
 			}
+		}
+
+		/// <summary>
+		/// Checks and repairs the current database, then shrinks it, in background, once the user
+		/// confirms.
+		/// </summary>
+		public static void BackgroundRepairDatabase()
+		{
+			if (Messages.ShowConfirm(string.Format(Properties.Resources.MessageConfirmRepairDatabase, DatabaseName)))
+			{
+				using (var progressDialog = new ProgressDialog(RepairCurrentDatabaseBackgroundWorkerTask, DatabaseName))
+				{
+					progressDialog.Text = Properties.Resources.CompactAndRepairDatabaseProgressDialogText;
+					progressDialog.AllowCancellation = false;
+					progressDialog.ShowDialog();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Repairs (RepairMsSqlDatabase) and compacts (ShrinkDatabase) the database given as argument.
+		/// </summary>
+		private static void RepairCurrentDatabaseBackgroundWorkerTask(object sender, DoWorkEventArgs e)
+		{
+			var worker = (BackgroundWorker)sender;
+			var databaseName = (string)e.Argument;
+
+			Thread.CurrentThread.Priority = ThreadPriority.Lowest;
+			Configuration.SetupCulture();
+
+			Log.WriteInfo(@"Beginning database compact & repair...");
+			worker.ReportProgress(10, Properties.Resources.DatabaseRepairProcessStart);
+
+			worker.ReportProgress(30, Properties.Resources.DatabaseRepairingInProgress);
+			RepairMsSqlDatabase();
+
+			worker.ReportProgress(60, Properties.Resources.DatabaseCompactingInProgress);
+			ShrinkDatabase(databaseName);
+
+			worker.ReportProgress(90, Properties.Resources.DatabaseRepairProcessFinish);
 		}
 
 		/// <summary>
