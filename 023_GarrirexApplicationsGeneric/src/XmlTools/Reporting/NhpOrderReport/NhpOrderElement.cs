@@ -13,7 +13,7 @@ using Garrirex.Applications.Generic.Properties;
 
 using System.Windows.Forms;
 using System.ComponentModel;
-using AccessWebService;
+using Garrirex.Drasalix.AccessWebService;
 
 #pragma warning disable 162
 

@@ -9,7 +9,7 @@ using Garrirex.Applications.Generic;
 using Garrirex.Applications.Generic.Properties;
 
 using System.Windows.Forms;
-using AccessWebService;
+using Garrirex.Drasalix.AccessWebService;
 
 #pragma warning disable 162
 namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport
