@@ -6,9 +6,9 @@ using iTextSharp.text.pdf;
 
 using Garrirex.Applications.Framework;
 
-namespace Garrirex.Applications.Reporting
+namespace Garrirex.Applications.Reporting.Printing.Crystal
 {
-    public static class PDFConcat
+    public static partial class PDFConcat
     {
         /// <summary>
         /// Writes the pages of every existing file in filesToConcat to fileName, in list order.
@@ -19,7 +19,7 @@ namespace Garrirex.Applications.Reporting
             if ( filesToConcat.Count == 0 ) return;
 
             int totalPageNumber = 0;
-            List<Dictionary<string, Object>> bookmarkCollector = new List<Dictionary<string, Object>>();
+            List<System.util.INullValueDictionary<string, Object>> bookmarkCollector = new List<System.util.INullValueDictionary<string, Object>>();
             
             String outputFile = fileName;
 
@@ -33,7 +33,7 @@ namespace Garrirex.Applications.Reporting
                     PdfReader pdfReaderFile = new PdfReader( file );
                     int pagesCount = pdfReaderFile.NumberOfPages;
 
-                    IList<Dictionary<String, Object>> bookmarks = SimpleBookmark.GetBookmark( pdfReaderFile );
+                    IList<System.util.INullValueDictionary<String, Object>> bookmarks = SimpleBookmark.GetBookmark( pdfReaderFile );
                     if ( bookmarks != null )
                     {
                         if ( totalPageNumber != 0 )

@@ -4,6 +4,7 @@ using System.Linq;
 using Garrirex.Applications.Framework;
 using System.IO;
 using System.Windows.Forms;
+using Garrirex.Applications.Reporting.Printing.Crystal;
 namespace Garrirex.Applications.Reporting
 {
     public static class ReportingUtils
@@ -339,6 +340,22 @@ namespace Garrirex.Applications.Reporting
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Exports every bulk-exportable report of the period into pdfFilePath and opens it.
+        /// </summary>
+        public static void ExportPDF(DateTime dateStart, DateTime dateEnd, string pdfFilePath)
+        {
+            ExportToPdf(new ReportParameters(dateStart, dateEnd), pdfFilePath);
+        }
+
+        /// <summary>
+        /// Prints every bulk-exportable report of the period that has data.
+        /// </summary>
+        public static void ExportToPrinter(DateTime dateStart, DateTime dateEnd)
+        {
+            ExportToPrinter(new ReportParameters(dateStart, dateEnd));
         }
 
         /// <summary>

@@ -12,6 +12,8 @@ namespace Garrirex.Applications.Reporting.Crystal
 
         public Drasalix.Brideza.Common.Enums.ReportingEnums.FilterReportsByProjects FilterReportsByProjects { get; set; } 
 
+        public ReportingEnums.CanBeExportedFor CanBeExportedFor { get; set; }
+
         public ReportAttribute()
         {
             // Reports are left out of bulk export unless they set IsBulkExportable to true.

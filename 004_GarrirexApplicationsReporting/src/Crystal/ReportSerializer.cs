@@ -10,11 +10,8 @@ using CrystalDecisions.CrystalReports.Engine;
 
 using Garrirex.Applications.Framework;
 
-using Garrirex.Applications.Shell;
-
 using Garrirex.Applications.Reporting.Properties;
 
-using Garrirex.Applications.Shell.Unity;
 namespace Garrirex.Applications.Reporting.Crystal
 {
     public static class ReportSerializer

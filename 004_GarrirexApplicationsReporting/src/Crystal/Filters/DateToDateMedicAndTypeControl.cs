@@ -54,7 +54,7 @@ namespace Garrirex.Applications.Reporting.Crystal.Filters
         /// </summary>
         private void PopulateTypeTable()
         {
-            DataTable dtType = new DataTable { Locale = Configuration.ApplicationCultureInfo };
+            DataTable dtType = new DataTable { Locale = Framework.Configuration.ApplicationCultureInfo };
             DataColumn id = new DataColumn("ID", typeof(int));
             DataColumn name = new DataColumn("NAME", typeof(string));
 

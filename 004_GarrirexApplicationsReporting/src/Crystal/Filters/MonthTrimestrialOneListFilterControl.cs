@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Reporting.ExecutionModule;
-using Garrirex.Applications.Reporting.ExecutionModule.Reports;
 
 
 namespace Garrirex.Applications.Reporting.Crystal.Filters

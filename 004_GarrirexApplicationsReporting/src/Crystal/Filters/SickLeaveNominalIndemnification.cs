@@ -18,7 +18,7 @@ namespace Garrirex.Applications.Reporting.Crystal.Filters
         /// Lists the declaration types offered by dataEditorDeclarationType; its Locale follows the
         /// application culture.
         /// </summary>
-        private readonly DataTable definitionTypesDataTable = new DataTable("DefinitionTypes") { Locale = Configuration.ApplicationCultureInfo };
+        private readonly DataTable definitionTypesDataTable = new DataTable("DefinitionTypes") { Locale = Framework.Configuration.ApplicationCultureInfo };
 
         public SickLeaveNominalIndemnification()
         {
