@@ -34,7 +34,7 @@ namespace Garrirex.Applications.Reporting
         /// <summary>
         /// The list GetSortedList returns: an ArrayList whose enumerator yields ReportIdentification.
         /// </summary>
-        public class ReportIdentificationList : ArrayList
+        public class ReportIdentificationList : ArrayList, IEnumerable<ReportIdentification>
         {
             public new IEnumerator<ReportIdentification> GetEnumerator()
             {
