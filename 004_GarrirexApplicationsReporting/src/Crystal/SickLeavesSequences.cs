@@ -86,7 +86,7 @@ namespace Garrirex.Applications.Reporting.Crystal
             // lblMedic
             // 
             this.lblMedic.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-            this.lblMedic.Location = new System.Drawing.Point(170, 3);
+            this.lblMedic.Location = new System.Drawing.Point(235, 3);
             this.lblMedic.Name = "lblMedic";
             this.lblMedic.Size = new System.Drawing.Size(90, 17);
             this.lblMedic.TabIndex = 13;
@@ -94,7 +94,7 @@ namespace Garrirex.Applications.Reporting.Crystal
             // 
             // dataEditorPhysicians
             // 
-            this.dataEditorPhysicians.Location = new System.Drawing.Point(265, 3);
+            this.dataEditorPhysicians.Location = new System.Drawing.Point(330, 3);
             this.dataEditorPhysicians.Name = "dataEditorPhysicians";
             this.dataEditorPhysicians.Size = new System.Drawing.Size(220, 19);
             this.dataEditorPhysicians.Style = Garrirex.Applications.Framework.DataEditorStyle.List;
@@ -103,7 +103,7 @@ namespace Garrirex.Applications.Reporting.Crystal
             // lblSequence
             // 
             this.lblSequence.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-            this.lblSequence.Location = new System.Drawing.Point(170, 31);
+            this.lblSequence.Location = new System.Drawing.Point(235, 31);
             this.lblSequence.Name = "lblSequence";
             this.lblSequence.Size = new System.Drawing.Size(90, 17);
             this.lblSequence.TabIndex = 15;
@@ -111,7 +111,7 @@ namespace Garrirex.Applications.Reporting.Crystal
             // 
             // dataEditorSequence
             // 
-            this.dataEditorSequence.Location = new System.Drawing.Point(265, 31);
+            this.dataEditorSequence.Location = new System.Drawing.Point(330, 31);
             this.dataEditorSequence.Name = "dataEditorSequence";
             this.dataEditorSequence.Size = new System.Drawing.Size(220, 19);
             this.dataEditorSequence.Style = Garrirex.Applications.Framework.DataEditorStyle.List;
@@ -124,7 +124,7 @@ namespace Garrirex.Applications.Reporting.Crystal
             this.Controls.Add(this.dataEditorPhysicians);
             this.Controls.Add(this.lblMedic);
             this.Name = "SickLeavesSequences";
-            this.Size = new System.Drawing.Size(500, 55);
+            this.Size = new System.Drawing.Size(565, 55);
             this.ResumeLayout(false);
         }
     }

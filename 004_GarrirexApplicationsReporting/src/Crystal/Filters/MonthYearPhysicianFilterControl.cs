@@ -30,7 +30,7 @@ namespace Garrirex.Applications.Reporting.Crystal.Filters
             // lblMedic
             // 
             this.lblMedic.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-            this.lblMedic.Location = new System.Drawing.Point(170, 3);
+            this.lblMedic.Location = new System.Drawing.Point(235, 3);
             this.lblMedic.Name = "lblMedic";
             this.lblMedic.Size = new System.Drawing.Size(90, 17);
             this.lblMedic.TabIndex = 13;
@@ -41,7 +41,7 @@ namespace Garrirex.Applications.Reporting.Crystal.Filters
             this.dataEditorPhysicians.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
             this.dataEditorPhysicians.ListDisplayMember = "NAME";
             this.dataEditorPhysicians.ListValueMember = "ID";
-            this.dataEditorPhysicians.Location = new System.Drawing.Point(265, 3);
+            this.dataEditorPhysicians.Location = new System.Drawing.Point(330, 3);
             this.dataEditorPhysicians.Name = "dataEditorPhysicians";
             this.dataEditorPhysicians.Size = new System.Drawing.Size(220, 19);
             this.dataEditorPhysicians.Style = Garrirex.Applications.Framework.DataEditorStyle.ListSelector;
@@ -52,7 +52,7 @@ namespace Garrirex.Applications.Reporting.Crystal.Filters
             this.Controls.Add(this.dataEditorPhysicians);
             this.Controls.Add(this.lblMedic);
             this.Name = "MonthYearPhysicianFilterControl";
-            this.Size = new System.Drawing.Size(500, 55);
+            this.Size = new System.Drawing.Size(565, 55);
             this.ResumeLayout(false);
         }
     }
