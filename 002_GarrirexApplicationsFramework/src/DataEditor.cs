@@ -923,8 +923,12 @@ namespace Garrirex.Applications.Framework
 				return;
 			if (!editBackColor.IsEmpty)
 				control.BackColor = editBackColor;
+			else
+				control.ResetBackColor();
 			if (!editForeColor.IsEmpty)
 				control.ForeColor = editForeColor;
+			else
+				control.ResetForeColor();
 		}
 
 		protected override void OnPaint(PaintEventArgs e)

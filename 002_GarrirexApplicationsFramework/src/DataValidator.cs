@@ -334,9 +334,11 @@ namespace Garrirex.Applications.Framework
 			string field = FieldName(control, rule);
 			DataEditor editor = control as DataEditor;
 			string text = control.Text ?? string.Empty;
-			bool hasValue = editor != null ? editor.HasValue && text.Trim().Length != 0 : text.Trim().Length != 0;
-			if (!hasValue)
+			if (text.Trim().Length == 0)
 				return rule.Required ? string.Format(Properties.Resources.ValidatorRequiredFieldMessage, field) : null;
+			// A date or number editor holding text that is no date or number.
+			if (editor != null && editor.Value == null)
+				return string.Format(Properties.Resources.ValidatorConvertionErrorMessage, field, text);
 
 			if (rule.MinLength > 0 && text.Length < rule.MinLength)
 				return string.Format(Properties.Resources.ValidatorMinLengthMessage, field, rule.MinLength);
