@@ -662,7 +662,9 @@ namespace Garrirex.Applications.Framework
 			string title = string.IsNullOrEmpty(selectorText) ? Properties.Resources.SelectorDialogText : selectorText;
 			SelectorColumn[] columns = listSelectorColumns.Count > 0 ? listSelectorColumns.ToArray() : DefaultColumns();
 			bool isChecked = e.CheckBoxState;
-			object chosen = SelectorDialog.Select(FindForm(), list, columns, title, e.CheckBoxText, ref isChecked, SelectorCheckedChanged, AddNewRow, EditRow, ListSelectedIndex);
+			// A form not shown yet (the selector may open before its dialog) owns no window.
+			Form owner = FindForm();
+			object chosen = SelectorDialog.Select(owner != null && owner.Visible ? owner : null, list, columns, title, e.CheckBoxText, ref isChecked, SelectorCheckedChanged, AddNewRow, EditRow, ListSelectedIndex);
 			listChecked = isChecked;
 			list = GetList();
 			int index = -1;
