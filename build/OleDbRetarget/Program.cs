@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Mono.Cecil;
+using Mono.Cecil.Cil;
 
 static class Program
 {
@@ -44,6 +45,7 @@ static class Program
             AssemblyResolver = resolver,
             ReadSymbols = withSymbols,
             SymbolStream = withSymbols ? new MemoryStream(pdbBytes) : null,
+            SymbolReaderProvider = withSymbols ? new PortablePdbReaderProvider() : null,
         });
 
         var systemData = module.AssemblyReferences.FirstOrDefault(r => r.Name == "System.Data");
@@ -90,7 +92,7 @@ static class Program
         {
             var output = new MemoryStream();
             var pdbOutput = withSymbols ? new MemoryStream() : null;
-            module.Write(output, new WriterParameters { WriteSymbols = withSymbols, SymbolStream = pdbOutput });
+            module.Write(output, new WriterParameters { WriteSymbols = withSymbols, SymbolStream = pdbOutput, SymbolWriterProvider = withSymbols ? new PortablePdbWriterProvider() : null });
             module.Dispose();
             File.WriteAllBytes(target, output.ToArray());
             if (withSymbols)
