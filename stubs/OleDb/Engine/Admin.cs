@@ -22,6 +22,7 @@ namespace OleDbSqlite
             var a = t[0];
             var b = t.Count > 1 ? t[1] : null;
             if (a.IsWord("BACKUP", "RESTORE", "DBCC", "KILL", "USE", "GRANT", "REVOKE", "DENY", "CHECKPOINT", "RECONFIGURE")) return true;
+            if (a.IsWord("BULK") && t.Count > 1 && t[1].IsWord("INSERT")) return true;
             if (b == null) return false;
             if (a.IsWord("CREATE", "ALTER", "DROP") && b.IsWord("DATABASE", "LOGIN", "USER", "ROLE", "SCHEMA", "AUTHORIZATION")) return true;
             if (a.IsWord("SET")) return true;
@@ -69,6 +70,7 @@ namespace OleDbSqlite
                 return;
             }
             if (a.IsWord("BACKUP")) { Backup(t, s, f); return; }
+            if (a.IsWord("BULK")) { BulkInsert(t, s, f); return; }
             if (a.IsWord("RESTORE")) { Restore(t, s, f); return; }
             if (a.IsWord("DBCC")) { Dbcc(t, s, f); return; }
             var what = t[1];
@@ -332,6 +334,59 @@ namespace OleDbSqlite
             }
             server.SetSingleUser(name, false);
         }
+
+        // ------------------------------------------------------------------ BULK INSERT
+
+        /// <summary>BULK INSERT t FROM 'file' WITH (FIRSTROW = n, DATAFILETYPE = 'widechar', FIELDTERMINATOR = '\t', ROWTERMINATOR = '\r\n', ...)</summary>
+        static void BulkInsert(List<Token> t, Session s, Frame f)
+        {
+            int k = 2;
+            var table = NameOrValue(t, ref k, s, f);
+            int from = t.FindIndex(x => x.IsWord("FROM"));
+            int p = from + 1;
+            var path = Paths.Local(NameOrValue(t, ref p, s, f));
+            var options = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            var with = t.Skip(p).FirstOrDefault(x => x.Kind == TokenKind.Group);
+            if (with != null)
+                foreach (var part in SqlTranslator.SplitTopLevel(with.Children, ","))
+                    if (part.Count >= 3 && part[1].IsOp("=")) { int q = 2; options[part[0].Text] = NameOrValue(part, ref q, s, f); }
+                    else if (part.Count == 1) options[part[0].Text] = "1";
+            if (!File.Exists(path)) throw Errors.Server(4860, "Cannot bulk load. The file \"" + path + "\" does not exist.");
+            var encoding = options.TryGetValue("DATAFILETYPE", out var type) && type.StartsWith("widechar", StringComparison.OrdinalIgnoreCase) ? System.Text.Encoding.Unicode : System.Text.Encoding.Default;
+            var field = options.TryGetValue("FIELDTERMINATOR", out var ft) ? Unescape(ft) : "\t";
+            var rowTerminator = options.TryGetValue("ROWTERMINATOR", out var rt) ? Unescape(rt) : "\n";
+            int firstRow = options.TryGetValue("FIRSTROW", out var fr) ? int.Parse(fr) : 1;
+            var text = File.ReadAllText(path, encoding);
+            var rows = text.Split(new[] { rowTerminator == "\n" ? "\n" : rowTerminator }, StringSplitOptions.None);
+            var columns = new List<string>();
+            using (var cmd = s.Sqlite.CreateCommand())
+            {
+                cmd.CommandText = "SELECT name FROM pragma_table_info(@a0)";
+                cmd.Parameters.Add(new SqliteParameter("@a0", table));
+                using (var r = cmd.ExecuteReader()) while (r.Read()) columns.Add(r.GetString(0));
+            }
+            if (columns.Count == 0) throw Errors.Server(4701, "Cannot find the object \"" + table + "\" because it does not exist or you do not have permissions.");
+            int count = 0;
+            using (var cmd = s.Sqlite.CreateCommand())
+            {
+                if (s.Transaction != null) cmd.Transaction = s.Transaction;
+                cmd.CommandText = "INSERT INTO " + Ddl.Quote(table) + " VALUES (" + string.Join(", ", columns.Select((c, i) => "@c" + i)) + ")";
+                var ps = columns.Select((c, i) => { var prm = new SqliteParameter("@c" + i); cmd.Parameters.Add(prm); return prm; }).ToArray();
+                for (int r = firstRow - 1; r < rows.Length; r++)
+                {
+                    var line = rows[r].TrimEnd('\r');
+                    if (line.Length == 0) continue;
+                    var values = line.Split(new[] { field }, StringSplitOptions.None);
+                    for (int i = 0; i < ps.Length; i++)
+                        ps[i].Value = i < values.Length && values[i].Length > 0 ? FileSource.Normalize(values[i]) : DBNull.Value;
+                    count += cmd.ExecuteNonQuery();
+                }
+            }
+            s.LastRowCount = count;
+            f.Result.Affected(count);
+        }
+
+        static string Unescape(string s) => s.Replace("\\t", "\t").Replace("\\r", "\r").Replace("\\n", "\n");
 
         // ------------------------------------------------------------------ DBCC
 

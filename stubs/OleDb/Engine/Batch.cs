@@ -175,7 +175,7 @@ namespace OleDbSqlite
                 }
                 if (tk.IsWord("DELETE", "UPDATE", "INSERT"))
                 {
-                    if (prev.IsWord("ON") || prev.IsOp(",") || prev.IsWord("FOR", "AFTER", "OF")) continue;
+                    if (prev.IsWord("ON") || prev.IsOp(",") || prev.IsWord("FOR", "AFTER", "OF", "BULK")) continue;
                     if (first.IsWord("WITH") && !sawSet) { sawSet = true; continue; }
                     break;
                 }

@@ -302,15 +302,24 @@ namespace OleDbSqlite
             }
         }
 
+        static readonly System.Text.RegularExpressions.Regex IsoDate = new System.Text.RegularExpressions.Regex(@"^\d{4}-\d{2}-\d{2}([T ]\d{2}:\d{2}(:\d{2}(\.\d+)?)?)?$");
+
+        /// <summary>A date written in a file (2010-01-01, 2010-01-01T10:00:00) as the stand-in stores dates.</summary>
+        public static object Normalize(string s)
+        {
+            if (IsoDate.IsMatch(s) && DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out var d)) return Values.FormatDate(d);
+            return s;
+        }
+
         /// <summary>A field: quoted text stays text, a bare number is a number, an empty field is Null.</summary>
         static object TextField(KeyValuePair<bool, string> v)
         {
-            if (v.Key) return v.Value;
+            if (v.Key) return Normalize(v.Value);
             var s = v.Value.Trim();
             if (s.Length == 0) return DBNull.Value;
             if (long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out var l) && !(s.Length > 1 && s[0] == '0')) return l;
             if (double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out var d) && s.IndexOf('.') > 0 && !(s.Length > 1 && s[0] == '0' && s[1] != '.')) return d;
-            return s;
+            return Normalize(s);
         }
 
         /// <summary>Splits a line; the key says whether the field was quoted.</summary>

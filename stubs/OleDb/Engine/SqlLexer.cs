@@ -98,6 +98,12 @@ namespace OleDbSqlite
                     i = end + 1;
                     if (name.StartsWith("?") || name.StartsWith("@"))
                         list.Add(new Token(TokenKind.Param, "[" + name + "]") { Index = paramIndex++ });
+                    else if (name.TrimStart().StartsWith("SELECT ", System.StringComparison.OrdinalIgnoreCase) || name.TrimStart().StartsWith("SELECT\r", System.StringComparison.OrdinalIgnoreCase) || name.TrimStart().StartsWith("SELECT\n", System.StringComparison.OrdinalIgnoreCase))
+                    {
+                        // Jet's [SELECT ...]. AS alias subquery
+                        list.Add(Token.Group(Lex(name, ref paramIndex)));
+                        if (i < n && sql[i] == '.') i++;
+                    }
                     else
                         list.Add(new Token(TokenKind.Ident, name));
                     continue;

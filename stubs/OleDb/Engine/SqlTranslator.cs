@@ -34,16 +34,19 @@ namespace OleDbSqlite
         static bool IsBoundary(Token t)
         {
             if (t.Kind == TokenKind.Op) return ComparisonOps.Contains(t.Text);
-            if (t.Kind == TokenKind.Word && !t.Raw) return BoundaryWords.Contains(t.Text);
+            if (t.Kind == TokenKind.Word) return t.Raw || BoundaryWords.Contains(t.Text);
             return false;
         }
 
         static bool IsOperand(Token t)
         {
             if (t.Kind == TokenKind.Op) return false;
-            if (t.Kind == TokenKind.Word && !t.Raw && BoundaryWords.Contains(t.Text)) return false;
+            if (t.Kind == TokenKind.Word && (t.Raw || BoundaryWords.Contains(t.Text))) return false;
             return true;
         }
+
+        /// <summary>SQLite text that stands as one operand.</summary>
+        static Token RawExpr(string sql) => new Token(TokenKind.Group, "RAW") { Children = new List<Token> { Token.RawText(sql) } };
 
         // ------------------------------------------------------------------ entry
 
@@ -228,7 +231,7 @@ namespace OleDbSqlite
             var whereClause = where >= 0 ? stmt.GetRange(where + 1, stmt.Count - where - 1) : null;
             List<Token> source;
             string table, qualifier;
-            bool jetJoin = ContainsJoin(target);
+            bool jetJoin = ContainsJoin(target) || target.Any(t => t.IsOp(","));
             if (from >= 0)
             {
                 source = stmt.GetRange(from + 1, (where >= 0 ? where : stmt.Count) - from - 1);
@@ -511,7 +514,7 @@ namespace OleDbSqlite
                 int end = list.Count;
                 for (int j = k; j < list.Count; j++)
                     if (list[j].IsWord("UNION", "EXCEPT", "INTERSECT")) { end = j; break; }
-                list.Insert(end, Token.RawText("LIMIT"));
+                list.Insert(end, new Token(TokenKind.Word, "LIMIT"));
                 list.Insert(end + 1, count);
             }
         }
@@ -537,14 +540,14 @@ namespace OleDbSqlite
                         case "@@DATEFIRST": sql = "7"; break;
                         default: sql = "NULL"; break;
                     }
-                    list[i] = Token.RawText(sql);
+                    list[i] = RawExpr(sql);
                     continue;
                 }
                 if (t.Kind != TokenKind.Word || t.Raw) continue;
                 switch (t.Text.ToUpperInvariant())
                 {
                     case "CURRENT_TIMESTAMP":
-                        list[i] = Token.RawText("J_NOW()"); break;
+                        list[i] = RawExpr("J_NOW()"); break;
                     case "MOD":
                         if (i > 0 && IsOperand(list[i - 1])) list[i] = new Token(TokenKind.Op, "%");
                         break;
@@ -612,7 +615,7 @@ namespace OleDbSqlite
             switch (name)
             {
                 case "ISNULL":
-                    if (n == 1) return Token.Group(Concat(a[0], L(Token.RawText("IS NULL"))));
+                    if (n == 1) return Token.Group(Concat(a[0], L(new Token(TokenKind.Word, "IS"), new Token(TokenKind.Word, "NULL"))));
                     if (n == 2) return Call("IFNULL", a[0], a[1]);
                     break;
                 case "NZ":
@@ -757,6 +760,7 @@ namespace OleDbSqlite
                 if (k + 2 < list.Count && !IsBoundary(list[k + 2])) continue;
                 int start = k - 1;
                 while (start > 0 && !IsBoundary(list[start - 1])) start--;
+                if (start > 0 && (list[start - 1].IsWord("SET") || list[start - 1].IsOp(","))) continue;
                 var left = list.GetRange(start, k - start);
                 bool isTrue = value.IsWord("TRUE") ^ !op.IsOp("=");
                 list.RemoveRange(start, k + 2 - start);
