@@ -71,7 +71,7 @@ INSERT OR IGNORE INTO syslogins (name, createdate, sysadmin) VALUES ('sa', '2000
         public static SqliteConnection OpenFile(string path)
         {
             FunctionRegistry.EnsureRegistered();
-            var c = new SqliteConnection("Data Source=" + path + ";Version=3;DateTimeFormat=ISO8601");
+            var c = new SqliteConnection("Data Source=" + path + ";Version=3;DateTimeFormat=ISO8601;Default Timeout=30" + (path == ":memory:" ? "" : ";Journal Mode=WAL"));
             c.Open();
             using (var cmd = c.CreateCommand())
             {
@@ -151,7 +151,7 @@ INSERT OR IGNORE INTO syslogins (name, createdate, sysadmin) VALUES ('sa', '2000
         {
             using (var cmd = c.CreateCommand())
             {
-                cmd.CommandText = "PRAGMA journal_mode = WAL; CREATE TABLE IF NOT EXISTS __procedures (name NVARCHAR(128) COLLATE NOCASE PRIMARY KEY, parameters NTEXT, body NTEXT, created DATETIME)";
+                cmd.CommandText = "CREATE TABLE IF NOT EXISTS __procedures (name NVARCHAR(128) COLLATE NOCASE PRIMARY KEY, parameters NTEXT, body NTEXT, created DATETIME)";
                 cmd.ExecuteNonQuery();
             }
         }

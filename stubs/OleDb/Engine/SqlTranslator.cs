@@ -29,6 +29,8 @@ namespace OleDbSqlite
             "ASC", "DESC", "LIMIT", "EXISTS", "COLLATE", "EXCEPT", "INTERSECT", "RETURN", "PRINT", "DEFAULT", "OVER", "PARTITION"
         };
 
+        static readonly System.Text.RegularExpressions.Regex IsoDate = new System.Text.RegularExpressions.Regex(@"^\d{4}-\d{2}-\d{2}([T ]\d{2}:\d{2}(:\d{2}(\.\d{1,7})?)?)?$");
+
         static readonly HashSet<string> ComparisonOps = new HashSet<string> { "=", "<>", "!=", "<", ">", "<=", ">=", "!<", "!>", ",", ";" };
 
         static bool IsBoundary(Token t)
@@ -571,6 +573,10 @@ namespace OleDbSqlite
             for (int i = 0; i < list.Count; i++)
             {
                 var t = list[i];
+                // a date written as text ('2010-01-01') is stored and compared the way dates are
+                if (t.Kind == TokenKind.String && t.Text.Length >= 10 && t.Text.Length <= 27 && IsoDate.IsMatch(t.Text)
+                    && DateTime.TryParse(t.Text, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var date))
+                    list[i] = new Token(TokenKind.String, Values.FormatDate(date));
                 if (t.Kind == TokenKind.Op && t.Text == "\\") list[i] = new Token(TokenKind.Op, "/");
                 // old hint syntax: table (NOLOCK)
                 if (t.Kind == TokenKind.Group && t.Children.Count == 1 && t.Children[0].IsWord("NOLOCK")) { list.RemoveAt(i); i--; }
