@@ -9,14 +9,14 @@ namespace OleDbSqlite
     internal static class Values
     {
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
-        static readonly Regex CanonicalDate = new Regex(@"^\d{4}-\d{2}-\d{2}( \d{2}:\d{2}:\d{2}(\.\d{1,7})?)?$", RegexOptions.Compiled);
+        static readonly Regex CanonicalDate = new Regex(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}(\.\d{1,7})?$", RegexOptions.Compiled);
 
         public static string FormatDate(DateTime d)
         {
             return d.Millisecond != 0 ? d.ToString("yyyy-MM-dd HH:mm:ss.fff", Inv) : d.ToString("yyyy-MM-dd HH:mm:ss", Inv);
         }
 
-        public static bool LooksLikeDate(string s) => s != null && s.Length >= 10 && s.Length <= 27 && CanonicalDate.IsMatch(s);
+        public static bool LooksLikeDate(string s) => s != null && s.Length >= 19 && s.Length <= 27 && CanonicalDate.IsMatch(s);
 
         static readonly string[] JetFormats =
         {
