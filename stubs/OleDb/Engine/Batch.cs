@@ -155,7 +155,7 @@ namespace OleDbSqlite
                 if (tk.IsOp(";")) break;
                 if (tk.IsWord("CASE")) { caseDepth++; continue; }
                 if (tk.IsWord("END") && caseDepth > 0) { caseDepth--; continue; }
-                if (!IsStart(tk)) continue;
+                if (caseDepth > 0 || !IsStart(tk)) continue;
                 var prev = t[j - 1];
                 if (grantLike && !tk.IsWord("GO", "IF", "BEGIN", "END", "ELSE")) continue;
                 if (tk.IsWord("WITH")) continue;
