@@ -423,7 +423,7 @@ namespace Garrirex.Applications.Framework
 		{
 			DbParameter parameter = command.CreateParameter();
 			parameter.ParameterName = parameterName;
-			parameter.Value = value;
+			parameter.Value = value ?? DBNull.Value;
 			command.Parameters.Add(parameter);
 			return parameter;
 		}
