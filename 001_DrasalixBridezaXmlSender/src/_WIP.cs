@@ -207,7 +207,7 @@ namespace Drasalix.Brideza.XmlSender {
         /// </summary>
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://ws.reporting.example/services/ReportingWS")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8088/services/ReportingWS")]
         public string ConfiguredWebServiceUrl {
             get {
                 return ((string)(this["ConfiguredWebServiceUrl"]));

@@ -12,7 +12,7 @@ namespace Drasalix.Brideza.XmlSender.Data
         /// <summary>
         /// Create a new instance of ActivationKey
         /// </summary>
-        public ActivationKey(string[] serialParts)
+        public ActivationKey(params string[] serialParts)
         {
             if (serialParts == null)
             {
