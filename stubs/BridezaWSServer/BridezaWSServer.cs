@@ -1,7 +1,8 @@
 // Stand-in for the insurer's web server (the Axis SOAP services under /svapntws/services/ and the
 // secured file download beside them). A loopback HttpListener: SOAP 1.1 services are registered
-// by path with one handler per web method (BridezaWSMethods.cs registers BridezaWS), plain HTTP
-// endpoints by path; every request needs Basic authentication, files are served from
+// by path with one handler per web method (BridezaWSMethods.cs registers BridezaWS, ReportingWSMethods.cs
+// the reporting service and OCSP token endpoint 001 calls), plain HTTP
+// endpoints by path; every request needs Basic authentication (save endpoints added as anonymous), files are served from
 // <data>/downloads with byte ranges. Used by `mono bin/BridezaWSServer.exe` and by tests in-process.
 using System;
 using System.Collections.Concurrent;
@@ -27,6 +28,8 @@ namespace Garrirex.Stubs.BridezaWS
         public string Operation;
         public string User;
         public List<XElement> Parameters;
+        /// <summary>The HTTP headers of the call (ReportingWS reads its OCSP token there).</summary>
+        public System.Collections.Specialized.NameValueCollection Headers;
 
         public string Arg(int index)
         {
@@ -61,6 +64,7 @@ namespace Garrirex.Stubs.BridezaWS
 
         private readonly Dictionary<string, Service> services = new Dictionary<string, Service>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, Action<HttpListenerContext>> handlers = new Dictionary<string, Action<HttpListenerContext>>(StringComparer.OrdinalIgnoreCase);
+        private readonly HashSet<string> anonymous = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private HttpListener listener;
         private Thread loop;
 
@@ -79,6 +83,7 @@ namespace Garrirex.Stubs.BridezaWS
             UserName = userName;
             Password = password;
             BridezaWSMethods.Register(this);
+            ReportingWSMethods.Register(this);
         }
 
         public string BaseUrl { get { return "http://127.0.0.1:" + Port; } }
@@ -94,6 +99,9 @@ namespace Garrirex.Stubs.BridezaWS
 
         /// <summary>A plain HTTP endpoint (any method) at an exact path; it sees authenticated calls only.</summary>
         public void AddHandler(string path, Action<HttpListenerContext> handler) { handlers[path] = handler; }
+
+        /// <summary>A plain HTTP endpoint that also takes calls without Basic authentication (it checks its caller itself).</summary>
+        public void AddHandler(string path, Action<HttpListenerContext> handler, bool anonymousAccess) { handlers[path] = handler; if (anonymousAccess) anonymous.Add(path); }
 
         public void Start()
         {
@@ -144,7 +152,7 @@ namespace Garrirex.Stubs.BridezaWS
                 Service service;
                 bool known = services.TryGetValue(path, out service);
                 string user = Authenticate(req);
-                if (user == null)
+                if (user == null && !anonymous.Contains(path))
                 {
                     ctx.Response.AddHeader("WWW-Authenticate", "Basic realm=\"BridezaWS\"");
                     WriteText(ctx, 401, "Unauthorized");
@@ -205,7 +213,7 @@ namespace Garrirex.Stubs.BridezaWS
             object result;
             try
             {
-                result = op(new SoapCall { Server = this, Operation = name, User = user, Parameters = call.Elements().ToList() });
+                result = op(new SoapCall { Server = this, Operation = name, User = user, Parameters = call.Elements().ToList(), Headers = ctx.Request.Headers });
             }
             catch (SoapFault f)
             {
