@@ -17,9 +17,6 @@ namespace Drasalix.Brideza.WebServices {
         /// the radix fails with FormatException.
         /// </summary>
         public static BigInteger Parse(string text, int radix) {
-            if (radix < 2 || radix > 36) {
-                throw new ArgumentOutOfRangeException("radix");
-            }
             System.Numerics.BigInteger result = System.Numerics.BigInteger.Zero;
             foreach (char c in text.Trim()) {
                 int digit = Char.IsDigit(c) ? c - '0' : Char.IsLetter(c) ? Char.ToUpperInvariant(c) - 'A' + 10 : radix;

@@ -4,15 +4,11 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace Drasalix.Brideza.WebServices.Interfaces {
     /// <summary>
-    /// What a web service call needs to know about its caller: the account (user name and
-    /// password), the client certificate, the addresses of the services and the token the OCSP
-    /// service hands out for the certificate.
+    /// What a web service call needs to know about its caller: the account, the client
+    /// certificate, the addresses of the services and the token the OCSP service hands out for
+    /// the certificate.
     /// </summary>
     public interface ICredentialsProvider {
-        string Username { get; set; }
-
-        string Password { get; set; }
-
         X509Certificate2 Certificate { get; set; }
 
         /// <summary>
@@ -31,9 +27,5 @@ namespace Drasalix.Brideza.WebServices.Interfaces {
         /// address when no type is given.
         /// </summary>
         Uri GetServiceUri(Type serviceType = null);
-
-        void SetServiceUri(Type serviceType, Uri uri);
-
-        void ClearTokensAndCookies();
     }
 }

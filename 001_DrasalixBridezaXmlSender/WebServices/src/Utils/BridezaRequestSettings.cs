@@ -13,7 +13,7 @@ namespace Drasalix.Brideza.WebServices.Utils {
         /// <summary>
         /// Milliseconds to wait for an answer (and for each read of its body).
         /// </summary>
-        public static int Timeout = 100000;
+        private const int Timeout = 100000;
 
         public static HttpWebRequest CreateRequest(Uri uri, X509Certificate2 certificate) {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(uri);
