@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
@@ -1248,6 +1248,13 @@ namespace Garrirex.Applications.Framework
 				return (IList)source;
 			if (source is IListSource)
 				return ((IListSource)source).GetList();
+			if (source is IEnumerable)
+				{
+				var items = new ArrayList();
+				foreach (object item in (IEnumerable)source)
+					items.Add(item);
+				return items;
+			}
 			return null;
 		}
 
