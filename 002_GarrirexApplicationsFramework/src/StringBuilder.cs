@@ -35,6 +35,14 @@ namespace Garrirex.Applications.Framework
 			return this;
 		}
 
+		/// <summary>
+		/// Adds an empty part (an empty line when the parts are joined with line breaks).
+		/// </summary>
+		public StringBuilder Append()
+		{
+			return Append(string.Empty);
+		}
+
 		public StringBuilder AppendLine(string value)
 		{
 			parts.Add((value ?? string.Empty) + Environment.NewLine);
