@@ -6,7 +6,6 @@ using System.Net;
 using System.Windows.Forms;
 using System.Xml;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.Collections;
 using Garrirex.Drasalix.BridezaDbfToEmail.Properties;
 
 namespace Garrirex.Drasalix.BridezaDbfToEmail
