@@ -1472,7 +1472,7 @@ namespace Garrirex.Drasalix.BridezaDbfToEmail
                 // Archive data
                 worker.ReportProgress(20, "Arhivare fisiere de date pentru raportare...");
                 ZipBag zipBag = new ZipBag();
-                zipBag.packingMethod = ZipMethod.DeflateAndStore;
+                zipBag.packingMethod = ZipMethod.JavaZip;
                 zipBag.deflatedFilesPath = tempFolder;
                 zipBag.deflatedFileNames = properties.selectedFiles;
                 zipBag.packedFilePath = tempFolder;
