@@ -4,7 +4,8 @@ using System.Collections.Generic;
 namespace Garrirex.Applications.Framework
 {
 	/// <summary>
-	/// Collects text parts and joins them with <see cref="Separator"/> (none by default) when the
+	/// Collects text parts and joins them with <see cref="Separator"/> (a line break by default:
+	/// the e-mail bodies of FileUtils and the error logs of ReportingUtils read as lines) when the
 	/// text is read; disposing it drops the parts.
 	/// </summary>
 	public class StringBuilder : IDisposable
@@ -13,7 +14,7 @@ namespace Garrirex.Applications.Framework
 
 		public StringBuilder()
 		{
-			Separator = string.Empty;
+			Separator = Environment.NewLine;
 		}
 
 		/// <summary>
