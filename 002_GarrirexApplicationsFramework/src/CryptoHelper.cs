@@ -401,7 +401,7 @@ namespace Garrirex.Applications.Framework
             byte[] IV;
             IV = new byte[8]; 
     
-            byte[] keyRC2 = passwordDerivedBytes.CryptDeriveKey("RC2", "MD5", 128, IV);
+            byte[] keyRC2 = Garrirex.Stubs.CryptoApi.CryptoApi.CryptDeriveKey(key, "RC2", "MD5", 128, IV);
     
             //RC2 encryption class
             using (RC2 rc2 = RC2.Create())
@@ -420,7 +420,7 @@ namespace Garrirex.Applications.Framework
             byte[] IV = new byte[IV_3DES.Length];
             IV_3DES.CopyTo(IV, 0);
 			PasswordDeriveBytes passwordDerivedBytes = new PasswordDeriveBytes(key, salt);
-			byte[] keyTrippleDES = passwordDerivedBytes.CryptDeriveKey("TripleDES", "SHA1", 0, IV);
+			byte[] keyTrippleDES = Garrirex.Stubs.CryptoApi.CryptoApi.CryptDeriveKey(key, "TripleDES", "SHA1", 0, IV);
             using (TripleDES tripleDES = TripleDES.Create())
             {
                 tripleDES.Mode = CipherMode.CBC;
