@@ -309,11 +309,13 @@ namespace Garrirex.Applications.Framework
 		}
 
 		/// <summary>
-		/// Applies the control's rules, lets ControlValidating handlers decide, and marks it.
+		/// Applies the control's rules, lets ControlValidating handlers decide, and marks it. A
+		/// disabled or hidden control passes: a wizard checks only the page shown, and a form that
+		/// shows one of two editors (DbfToEmail's export folder or e-mail address) only that one.
 		/// </summary>
 		private bool Check(Control control, Rule rule, bool textChanging, bool formClosing, out string message, out bool handled)
 		{
-			message = control.Enabled ? CheckRules(control, rule) : null;
+			message = control.Enabled && control.Visible ? CheckRules(control, rule) : null;
 			ControlValidatingEventArgs e = new ControlValidatingEventArgs(control, message == null, textChanging, formClosing);
 			if (ControlValidating != null)
 				ControlValidating(this, e);

@@ -246,6 +246,10 @@ namespace Garrirex.Applications.Framework
 			if (oldIndex >= 0 && oldIndex < pages.Count && oldIndex != index)
 				pages[oldIndex].Visible = false;
 			selectedIndex = index;
+			// a page comes with Back and Next enabled; what a page's handlers disable (during the
+			// work of a progress page) holds until the next switch, so a finish page can close
+			nextEnabled = true;
+			buttonBack.Enabled = true;
 			UpdateButtons();
 			page.SelectNextControl(page, true, true, true, true);
 
