@@ -4,6 +4,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Data.OleDb;
 using System.IO;
+using Garrirex.Applications.Framework;
 
 namespace Garrirex.Tools.DbfToXml
 {

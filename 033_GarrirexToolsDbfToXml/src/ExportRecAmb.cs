@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
 using System.IO;
+using Garrirex.Applications.Framework;
 
 namespace Garrirex.Tools.DbfToXml
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using Garrirex.Applications.Framework;
 
 
 namespace Garrirex.Tools.DbfToXml

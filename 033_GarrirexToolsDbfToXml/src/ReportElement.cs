@@ -1,5 +1,6 @@
 using Garrirex.Tools.DbfToXml.Properties;
 using System.Xml;
+using Garrirex.Applications.Framework;
 
 namespace Garrirex.Tools.DbfToXml
 {
