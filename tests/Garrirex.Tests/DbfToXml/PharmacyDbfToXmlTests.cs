@@ -1,0 +1,226 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using Garrirex.Applications.Framework;
+using Garrirex.Tools.DbfToXml;
+using Xunit;
+using DbfToXmlSettings = Garrirex.Tools.DbfToXml.Properties.Settings;
+
+namespace Garrirex.Tests.DbfToXml
+{
+    /// <summary>
+    /// 033 DbfToXml: a pharmacy DBF (with its PHSOURCE and PHPATYPE lookup tables) made here with
+    /// the framework's DbfWriter, converted through the program's own export classes, written and
+    /// checked against the schema the program ships.
+    /// </summary>
+    public class PharmacyDbfToXmlTests : IDisposable
+    {
+        private static readonly XNamespace Ns = "http://localhost";
+        private readonly string folder;
+
+        public PharmacyDbfToXmlTests()
+        {
+            folder = Path.Combine(Path.GetTempPath(), "dbfxml-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            // the schemas ship beside the program; the runner is not in that folder
+            DbfToXmlSettings.Default["XSDSchemaFolder"] = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Validation schema");
+            WriteLookupTables();
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void PharmacyDbf_ConvertsToReportXmlThatValidates()
+        {
+            WritePharmacyTable("FARMACII", false);
+            var prop = Header();
+            var connection = new DbfConnection(folder);
+            var dataSet = new DataSet();
+            var worker = new BackgroundWorker();
+
+            ExportFarmacy.BuildDataSet(new[] { Path.Combine(folder, "FARMACII.DBF") }, ref connection, ref dataSet, ref worker, ref prop);
+
+            string xmlFile = Path.Combine(folder, "FARM_RO111_20240301_1200.xml");
+            using (var form = new MainForm())
+            {
+                typeof(MainForm).GetMethod("WriteXML", BindingFlags.NonPublic | BindingFlags.Instance, null,
+                        new[] { typeof(DataSet).MakeByRefType(), typeof(string), typeof(string) }, null)
+                    .Invoke(form, new object[] { dataSet, xmlFile, DbfToXmlSettings.Default.XmlnsFarmacy });
+            }
+            Assert.True(new XmlFileValidator().ValidateWithSchema(xmlFile, DbfToXmlSettings.Default.ReportSchemaFileForFarmacy));
+
+            var report = XDocument.Load(xmlFile).Root;
+            Assert.Equal(Ns + "report", report.Name);
+            Assert.Equal("CAS-B", (string)report.Attribute("insuranceHouse"));
+            var prescriptions = report.Elements(Ns + "prescriptions").ToList();
+            Assert.Equal(new[] { "1001", "2001" }, prescriptions.Select(p => (string)p.Attribute("no")));
+
+            var first = prescriptions[0];
+            Assert.Equal("7", (string)first.Attribute("source"));                       // PHSOURCE lookup
+            Assert.Equal("CAS-CJ", (string)first.Attribute("patientInsuranceHouse"));
+            Assert.Equal("3", (string)first.Attribute("nhpNo"));                        // from the 'P3' drug line
+            Assert.Equal("1", (string)first.Attribute("approvedByComission"));
+            var drugs = first.Elements(Ns + "prescriptionDrugs").ToList();
+            Assert.Equal(2, drugs.Count);
+            Assert.Null(drugs[1].Attribute("diseaseCategoryCode"));                     // 'P' codes move to the prescription
+            Assert.Equal("0", (string)drugs[0].Attribute("byProtocol"));
+            Assert.Equal("25.00", (string)drugs[0].Attribute("retailValue"));
+            Assert.Equal("OTC", (string)drugs[1].Attribute("copaymentListType"));
+            Assert.Null(drugs[0].Attribute("personPID"));                              // key columns hidden on drugs
+            Assert.Equal("AOPSNA", (string)prescriptions[1].Attribute("patientInsuranceHouse"));
+        }
+
+        [Fact]
+        public void BulkPharmacyDbf_WritesOneValidatedXmlPerPharmacy()
+        {
+            WritePharmacyTable("FARMBULK", false);
+            var prop = Header();
+            var connection = new FoxProConnection(folder);
+            var worker = new BackgroundWorker { WorkerReportsProgress = true };
+            string output = Path.Combine(folder, "out");
+            Directory.CreateDirectory(output);
+
+            ExportFarmacyBulk.BuildDataSet(new[] { Path.Combine(folder, "FARMBULK.DBF") }, ref connection, ref worker, ref prop,
+                DbfToXmlSettings.Default.XmlnsFarmacy, DbfToXmlSettings.Default.XmlCodeForFarmacy, output);
+
+            var files = Directory.GetFiles(output).Select(Path.GetFileName).OrderBy(f => f).ToList();
+            Assert.Equal(2, files.Count);
+            Assert.StartsWith("FARM_RO111_20240301_", files[0]);
+            Assert.StartsWith("FARM_RO222_20240301_", files[1]);
+
+            var report = XDocument.Load(Path.Combine(output, files[0])).Root;
+            Assert.Equal("Farmacia Unu", (string)report.Attribute("pharmacy"));
+            Assert.Equal("C-11", (string)report.Attribute("contractNo"));
+            var prescription = Assert.Single(report.Elements(Ns + "prescriptions"));
+            Assert.Equal("1800101223344", (string)prescription.Attribute("personPID"));
+            Assert.Equal("2024-02-10", (string)prescription.Attribute("prescriptionDate"));
+            Assert.Equal(2, prescription.Elements(Ns + "prescriptionDrugs").Count());
+        }
+
+        [Fact]
+        public void RepeatedPrescriptionKey_IsReportedWithTheKey()
+        {
+            WritePharmacyTable("FARMDUP", true);
+            var prop = Header();
+            var connection = new DbfConnection(folder);
+            var dataSet = new DataSet();
+            var worker = new BackgroundWorker();
+
+            var error = Assert.Throws<Exception>(() =>
+                ExportFarmacy.BuildDataSet(new[] { Path.Combine(folder, "FARMDUP.DBF") }, ref connection, ref dataSet, ref worker, ref prop));
+            Assert.Contains("Seria: AB Numarul:1001 CNP:1800101223344 se dubleaza", error.Message);
+        }
+
+        [Fact]
+        public void ReportWithoutNamespace_FailsValidation()
+        {
+            string xmlFile = Path.Combine(folder, "plain.xml");
+            File.WriteAllText(xmlFile, "<report pharmacy=\"X\"><prescriptions no=\"1\" /></report>");
+
+            var error = Assert.Throws<Exception>(() => new XmlFileValidator().ValidateWithSchema(xmlFile, DbfToXmlSettings.Default.ReportSchemaFileForFarmacy));
+            Assert.Contains(xmlFile, error.Message);
+        }
+
+        private static WorkerProperties Header()
+        {
+            return new WorkerProperties
+            {
+                operation = ReportTypes.Farmacy,
+                InsuranceHouseCode = "CAS-B",
+                reportDate = new DateTime(2024, 3, 1),
+                startDate = new DateTime(2024, 2, 1),
+                endDate = new DateTime(2024, 2, 29),
+                MedicalUnitName = "Farmacia Unu",
+                FiscalCode = "RO111",
+                ContractNumber = "C-11",
+            };
+        }
+
+        private void WriteLookupTables()
+        {
+            using (var writer = new DbfWriter(Path.Combine(folder, "PHSOURCE.DBF")))
+            {
+                writer.Open(new[] { new DbfField("COD_BRIDEZA", DbfFieldTypes.Numeric, 4), new DbfField("COD_DBF", DbfFieldTypes.Character, 5) });
+                writer.AddField("COD_BRIDEZA", 1); writer.AddField("COD_DBF", "7"); writer.WriteRecord(true);
+            }
+            WholeFieldName(Path.Combine(folder, "PHSOURCE.DBF"), "COD_BRIDEZA");
+            using (var writer = new DbfWriter(Path.Combine(folder, "PHPATYPE.DBF")))
+            {
+                writer.Open(new[] { new DbfField("COD_BRIDEZA", DbfFieldTypes.Character, 5), new DbfField("COD_DBF", DbfFieldTypes.Character, 5) });
+                writer.AddField("COD_BRIDEZA", "A"); writer.AddField("COD_DBF", "ASIG"); writer.WriteRecord(true);
+            }
+            WholeFieldName(Path.Combine(folder, "PHPATYPE.DBF"), "COD_BRIDEZA");
+        }
+
+        /// <summary>
+        /// The lookup tables name their field with all 11 bytes of the dBase field name (no
+        /// terminator); DbfWriter keeps 10 characters, so the 11th is put back in the header.
+        /// </summary>
+        private static void WholeFieldName(string path, string name)
+        {
+            byte[] bytes = File.ReadAllBytes(path);
+            for (int p = 32; bytes[p] != 0x0D; p += 32)
+            {
+                if (System.Text.Encoding.ASCII.GetString(bytes, p, 10) == name.Substring(0, 10))
+                    bytes[p + 10] = (byte)name[10];
+            }
+            File.WriteAllBytes(path, bytes);
+        }
+
+        /// <summary>
+        /// Two pharmacies: RO111 with one prescription of two drug lines, RO222 with one of one
+        /// line; with <paramref name="repeatKey"/> a third line repeats the first prescription's key
+        /// with another issue date.
+        /// </summary>
+        private void WritePharmacyTable(string name, bool repeatKey)
+        {
+            var c = DbfFieldTypes.Character;
+            var n = DbfFieldTypes.Numeric;
+            var d = DbfFieldTypes.Date;
+            using (var writer = new DbfWriter(Path.Combine(folder, name + ".DBF")))
+            {
+                writer.Open(new[]
+                {
+                    new DbfField("DENFARM", c, 30), new DbfField("COD_FISCAL", c, 10), new DbfField("CONTRACT", c, 10), new DbfField("SUBUNIT", c, 5),
+                    new DbfField("RETSERIE", c, 5), new DbfField("RETNUMAR", c, 10), new DbfField("MEDPARAFA", c, 8), new DbfField("MEDCONTR", c, 10),
+                    new DbfField("SURSARP", c, 2), new DbfField("CASAASIGUR", c, 6), new DbfField("RETFELPAC", c, 2), new DbfField("CODBOALA", c, 5),
+                    new DbfField("PRESCRIERE", d), new DbfField("ELIBERARE", d), new DbfField("BONFISCAL", c, 10), new DbfField("DATAFACT", d),
+                    new DbfField("SERIEFACT", c, 5), new DbfField("NUMARFACT", c, 10), new DbfField("PARAFASPEC", c, 8), new DbfField("RETTIP", c, 2),
+                    new DbfField("CNP", c, 13), new DbfField("TARA", c, 3), new DbfField("APROBARE", n, 1), new DbfField("FOAIEOBS", c, 10),
+                    new DbfField("NRZILEDIAB", n, 3), new DbfField("POZITIA", n, 2), new DbfField("TIPLISTA", c, 3), new DbfField("PROCCOMP", n, 10),
+                    new DbfField("BOALACIM", c, 6), new DbfField("MEDICAMENT", c, 10), new DbfField("CANT", n, 10), new DbfField("PRET", n, 10),
+                    new DbfField("PRETCOMP", n, 10), new DbfField("FURN_DN", c, 1), new DbfField("TIPDIAG", c, 1), new DbfField("PROCTVA", n, 10),
+                    new DbfField("FURN_VAL", n, 10), new DbfField("CANT_AMB", n, 10), new DbfField("PRET_AMB", n, 10),
+                });
+                Line(writer, "Farmacia Unu", "RO111", "C-11", "AB", "1001", "1800101223344", "CJ", "11", new DateTime(2024, 2, 12), 1, "1", 2, 12.5m, "N", 1);
+                Line(writer, "Farmacia Unu", "RO111", "C-11", "AB", "1001", "1800101223344", "CJ", "P3", new DateTime(2024, 2, 12), 2, "3", 1, 8m, "D", 0);
+                Line(writer, "Farmacia Doi", "RO222", "C-22", "CD", "2001", "2900202334455", "AOPSNA", "12", new DateTime(2024, 2, 20), 1, "2", 3, 4m, "N", 0);
+                if (repeatKey)
+                    Line(writer, "Farmacia Unu", "RO111", "C-11", "AB", "1001", "1800101223344", "CJ", "11", new DateTime(2024, 2, 13), 3, "1", 1, 5m, "N", 0);
+            }
+        }
+
+        private static void Line(DbfWriter writer, string pharmacy, string fiscalCode, string contract, string series, string number, string pid,
+            string insuranceHouse, string disease, DateTime issued, int position, string listType, int quantity, decimal price, string byProtocol, int approved)
+        {
+            writer.AddField("DENFARM", pharmacy); writer.AddField("COD_FISCAL", fiscalCode); writer.AddField("CONTRACT", contract); writer.AddField("SUBUNIT", "1");
+            writer.AddField("RETSERIE", series); writer.AddField("RETNUMAR", number); writer.AddField("MEDPARAFA", "A1234"); writer.AddField("MEDCONTR", "MC-1");
+            writer.AddField("SURSARP", "1"); writer.AddField("CASAASIGUR", insuranceHouse); writer.AddField("RETFELPAC", "A"); writer.AddField("CODBOALA", disease);
+            writer.AddField("PRESCRIERE", new DateTime(2024, 2, 10)); writer.AddField("ELIBERARE", issued); writer.AddField("BONFISCAL", "B" + number);
+            writer.AddField("DATAFACT", new DateTime(2024, 2, 28)); writer.AddField("SERIEFACT", "F"); writer.AddField("NUMARFACT", "77");
+            writer.AddField("RETTIP", "N"); writer.AddField("CNP", pid); writer.AddField("TARA", "RO"); writer.AddField("APROBARE", approved);
+            writer.AddField("POZITIA", position); writer.AddField("TIPLISTA", listType); writer.AddField("PROCCOMP", 50); writer.AddField("BOALACIM", "I10");
+            writer.AddField("MEDICAMENT", "W" + position + number); writer.AddField("CANT", quantity); writer.AddField("PRET", price); writer.AddField("PRETCOMP", 4);
+            writer.AddField("FURN_DN", byProtocol); writer.AddField("TIPDIAG", "A"); writer.AddField("PROCTVA", 9); writer.AddField("FURN_VAL", 0);
+            writer.AddField("CANT_AMB", 1); writer.AddField("PRET_AMB", price);
+            writer.WriteRecord(true);
+        }
+    }
+}
