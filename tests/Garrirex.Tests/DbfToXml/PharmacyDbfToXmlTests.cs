@@ -67,6 +67,7 @@ namespace Garrirex.Tests.DbfToXml
             Assert.Equal("CAS-CJ", (string)first.Attribute("patientInsuranceHouse"));
             Assert.Equal("3", (string)first.Attribute("nhpNo"));                        // from the 'P3' drug line
             Assert.Equal("1", (string)first.Attribute("approvedByComission"));
+            Assert.Equal("2024-02-12", (string)first.Attribute("issueDate"));              // FORMAT(...,"yyyy-MM-dd")
             var drugs = first.Elements(Ns + "prescriptionDrugs").ToList();
             Assert.Equal(2, drugs.Count);
             Assert.Null(drugs[1].Attribute("diseaseCategoryCode"));                     // 'P' codes move to the prescription
