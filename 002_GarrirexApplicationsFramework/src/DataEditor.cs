@@ -34,6 +34,15 @@ namespace Garrirex.Applications.Framework
 		/// </summary>
 		public class ListLoadingEventArgs : CancelEventArgs
 		{
+			public ListLoadingEventArgs()
+			{
+			}
+
+			public ListLoadingEventArgs(bool cancel)
+				: base(cancel)
+			{
+			}
+
 			public string CheckBoxText { get; set; }
 			public bool CheckBoxState { get; set; }
 		}
@@ -168,6 +177,8 @@ namespace Garrirex.Applications.Framework
 
 		private string text = string.Empty;
 		private int selectedIndex = -1;
+		private bool listStale;
+		private bool listRefreshPending;
 		private bool loadingList;
 		private bool lookupPending;
 		private int updating;
@@ -195,7 +206,24 @@ namespace Garrirex.Applications.Framework
 		{
 			listItems = new ObjectCollection(this);
 			Size = new Size(150, 22);
+			DataBindings.CollectionChanged += DataBindings_CollectionChanged;
 			BuildEditor();
+		}
+
+		/// <summary>
+		/// An emptied editor writes a null (DBNull) to a non-text data field.
+		/// </summary>
+		private void DataBindings_CollectionChanged(object sender, CollectionChangeEventArgs e)
+		{
+			Binding binding = e.Element as Binding;
+			if (e.Action == CollectionChangeAction.Add && binding != null)
+				binding.Parse += Binding_Parse;
+		}
+
+		private static void Binding_Parse(object sender, ConvertEventArgs e)
+		{
+			if (e.Value is string && ((string)e.Value).Trim().Length == 0 && e.DesiredType != typeof(string))
+				e.Value = DBNull.Value;
 		}
 
 		#region Properties
@@ -456,7 +484,11 @@ namespace Garrirex.Applications.Framework
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public int ListSelectedIndex
 		{
-			get { return selectedIndex; }
+			get
+			{
+				EnsureListCurrent();
+				return selectedIndex;
+			}
 			set
 			{
 				IList list = GetList();
@@ -488,6 +520,7 @@ namespace Garrirex.Applications.Framework
 			{
 				if (IsListKind)
 				{
+					EnsureListCurrent();
 					IList list = GetList();
 					if (list != null && selectedIndex >= 0 && selectedIndex < list.Count)
 						return ItemDisplayText(list[selectedIndex]);
@@ -533,6 +566,7 @@ namespace Garrirex.Applications.Framework
 					case EditorKind.Combo:
 					case EditorKind.Selector:
 					case EditorKind.Ellipsis:
+						EnsureListCurrent();
 						IList list = GetList();
 						if (list != null && selectedIndex >= 0 && selectedIndex < list.Count)
 						{
@@ -628,7 +662,9 @@ namespace Garrirex.Applications.Framework
 			string title = string.IsNullOrEmpty(selectorText) ? Properties.Resources.SelectorDialogText : selectorText;
 			SelectorColumn[] columns = listSelectorColumns.Count > 0 ? listSelectorColumns.ToArray() : DefaultColumns();
 			bool isChecked = e.CheckBoxState;
-			object chosen = SelectorDialog.Select(FindForm(), list, columns, title, e.CheckBoxText, ref isChecked, SelectorCheckedChanged, AddNewRow, EditRow, selectedIndex);
+			// A form not shown yet (the selector may open before its dialog) owns no window.
+			Form owner = FindForm();
+			object chosen = SelectorDialog.Select(owner != null && owner.Visible ? owner : null, list, columns, title, e.CheckBoxText, ref isChecked, SelectorCheckedChanged, AddNewRow, EditRow, ListSelectedIndex);
 			listChecked = isChecked;
 			list = GetList();
 			int index = -1;
@@ -661,7 +697,7 @@ namespace Garrirex.Applications.Framework
 		/// </summary>
 		public void SetDefaultItem()
 		{
-			if (selectedIndex < 0)
+			if (ListSelectedIndex < 0)
 				SetDefaultItem(DefaultItem.First);
 		}
 
@@ -889,8 +925,12 @@ namespace Garrirex.Applications.Framework
 				return;
 			if (!editBackColor.IsEmpty)
 				control.BackColor = editBackColor;
+			else
+				control.ResetBackColor();
 			if (!editForeColor.IsEmpty)
 				control.ForeColor = editForeColor;
+			else
+				control.ResetForeColor();
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
@@ -914,6 +954,8 @@ namespace Garrirex.Applications.Framework
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			base.OnHandleCreated(e);
+			if (listStale)
+				OnListChanged();
 			if (lookupPending)
 				LookupValue();
 		}
@@ -1230,6 +1272,7 @@ namespace Garrirex.Applications.Framework
 
 		internal void OnListChanged()
 		{
+			listStale = false;
 			if (IsListKind)
 			{
 				int oldIndex = selectedIndex;
@@ -1243,11 +1286,37 @@ namespace Garrirex.Applications.Framework
 				ShowText();
 		}
 
+		/// <summary>
+		/// A list filled row by row is looked at once, after the filling.
+		/// </summary>
 		private void List_ListChanged(object sender, ListChangedEventArgs e)
 		{
-			OnListChanged();
+			listStale = true;
+			if (IsHandleCreated && !listRefreshPending)
+			{
+				listRefreshPending = true;
+				BeginInvoke(new MethodInvoker(delegate
+				{
+					listRefreshPending = false;
+					if (listStale)
+						OnListChanged();
+				}));
+			}
 			if (ListDataSourceChanged != null)
 				ListDataSourceChanged(this, e);
+		}
+
+		/// <summary>
+		/// Finds the value again in a list changed since it was last looked at.
+		/// </summary>
+		private void EnsureListCurrent()
+		{
+			if (listStale)
+			{
+				listStale = false;
+				if (IsListKind)
+					selectedIndex = FindValue(GetList());
+			}
 		}
 
 		private ListLoadingEventArgs RaiseListLoading()
@@ -1333,6 +1402,7 @@ namespace Garrirex.Applications.Framework
 
 		private void RefreshComboItems()
 		{
+			EnsureListCurrent();
 			IList list = GetList();
 			comboBox.BeginUpdate();
 			try
