@@ -65,6 +65,13 @@ namespace System.Data.OleDb
                     else
                         for (int i = 0; i < n; i++) liveTypes[i] = liveDeclared[i] ?? FallbackType(live, i);
                 }
+                for (int i = 0; session != null && i < n; i++)
+                {
+                    var type = session.ProviderType(liveTypes[i]);
+                    if (type == liveTypes[i]) continue;
+                    liveTypes[i] = liveDeclared[i] = type;
+                    if (prefetched != null) prefetched[i] = Session.Coerce(prefetched[i], type);
+                }
                 return true;
             }
             return false;

@@ -518,6 +518,17 @@ namespace OleDbSqlite
         /// <summary>The .NET type of a column from its declared type; null when it has none (an expression).</summary>
         public static Type DeclaredType(SqliteDataReader r, int i) => Values.TypeOfDeclared(r.GetDataTypeName(i));
 
+        /// <summary>
+        /// The type a column reads as through this provider: the Visual FoxPro driver gives numbers
+        /// (N and F fields, numeric expressions such as <c>0 AS x</c>) as DBTYPE_NUMERIC, a Decimal.
+        /// </summary>
+        public Type ProviderType(Type type)
+        {
+            if (Info.Kind == ProviderKind.FoxPro && (type == typeof(int) || type == typeof(long) || type == typeof(double)))
+                return typeof(decimal);
+            return type;
+        }
+
         public static object RawValue(SqliteDataReader r, int i)
         {
             try { return r.GetValue(i); }
@@ -578,8 +589,8 @@ namespace OleDbSqlite
             }
             for (int i = 0; i < n; i++)
             {
-                set.Types[i] = declared[i] ?? TypeOfValues(set.Rows.Select(row => row[i]));
-                if (declared[i] == null)
+                set.Types[i] = ProviderType(declared[i] ?? TypeOfValues(set.Rows.Select(row => row[i])));
+                if (declared[i] == null || set.Types[i] != declared[i])
                     foreach (var row in set.Rows) row[i] = Coerce(row[i], set.Types[i]);
             }
             return set;
