@@ -573,7 +573,8 @@ namespace OleDbSqlite
         protected override object Run(object[] a)
         {
             if (!Date(Arg(a, 0), out var d)) return "";
-            return a.Length > 1 && Long(a[1]) == 1 ? d.ToString("yyyyMMdd", Inv) : d.ToString("MM/dd/yyyy", Inv);
+            // SET DATE BRITISH, SET CENTURY ON: the only caller (033 ExportFarmCI) reads dd/MM/yyyy
+            return a.Length > 1 && Long(a[1]) == 1 ? d.ToString("yyyyMMdd", Inv) : d.ToString("dd/MM/yyyy", Inv);
         }
     }
 
