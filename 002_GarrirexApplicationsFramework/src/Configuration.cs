@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Diagnostics;
@@ -312,6 +312,21 @@ namespace Garrirex.Applications.Framework
 				}
 				return applicationSettings;
 			}
+		}
+
+		/// <summary>
+		/// Mono writes the user settings that were read but never changed as empty values when settings
+		/// are saved; this gives them their default text before each save, so that they keep it.
+		/// </summary>
+		/// <param name="settings">The settings class, from its constructor.</param>
+		public static void KeepUnchangedUserSettings(ApplicationSettingsBase settings)
+		{
+			settings.SettingsSaving += (sender, e) =>
+			{
+				foreach (SettingsPropertyValue value in settings.PropertyValues)
+					if (!value.IsDirty && value.SerializedValue == null)
+						value.SerializedValue = value.Property.DefaultValue;
+			};
 		}
 
 		/// <summary>

@@ -1,0 +1,11 @@
+namespace Garrirex.Tools.DbfToXml.Properties {
+    
+    
+    // Handles events of the settings class.
+    internal sealed partial class Settings {
+        
+        public Settings() {
+            global::Garrirex.Applications.Framework.Configuration.KeepUnchangedUserSettings(this);
+        }
+    }
+}
