@@ -13,10 +13,8 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class MedicalServicesDataset : global::System.Data.DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MedicalServicesDesfasuratorLunarRow : global::System.Data.DataRow {
             
-            private MedicalServicesDesfasuratorLunarDataTable tableMedicalServicesDesfasuratorLunar;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsD29Null() {

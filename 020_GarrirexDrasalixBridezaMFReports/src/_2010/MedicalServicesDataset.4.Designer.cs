@@ -10,7 +10,6 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010 {
         ///</summary>
         public partial class MedicalServicesDesfasuratorLunarRow : global::System.Data.DataRow {
             
-            private MedicalServicesDesfasuratorLunarDataTable tableMedicalServicesDesfasuratorLunar;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PARENT_ID {
