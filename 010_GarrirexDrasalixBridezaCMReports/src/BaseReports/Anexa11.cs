@@ -3,7 +3,6 @@ using System;
 using CrystalDecisions.CrystalReports.Engine;
 using Garrirex.Drasalix.BridezaCM.Reports.Data;
 using Garrirex.Applications.Reporting.Crystal;
-using Garrirex.Drasalix.BridezaCM.Reports.ReportDefinitions;
 
 using CrystalDecisions.Shared;
 
