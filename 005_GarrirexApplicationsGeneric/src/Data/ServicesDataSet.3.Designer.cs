@@ -6,7 +6,6 @@ namespace Garrirex.Applications.Generic.Data {
     ///</summary>
     public partial class ServicesDataSet : global::System.Data.DataSet {
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class VEHICLE_TYPES_EMERG_CATEGRow : global::System.Data.DataRow {
     
     		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -15,10 +15,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class LatestSickLeavesRow : global::System.Data.DataRow {
             
-            private LatestSickLeavesDataTable tableLatestSickLeaves;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVALID_MONTHNull() {

@@ -8,13 +8,6 @@ using System.Collections.Generic;
 
 namespace Garrirex.Applications.Generic.Data
 {
-  [Serializable]
-  [System.ComponentModel.DesignerCategory("code")]
-  [System.ComponentModel.ToolboxItem(true)]
-  [System.Xml.Serialization.XmlSchemaProvider("GetTypedDataSetSchema")]
-  [System.Xml.Serialization.XmlRoot("SickLeaveDataSet")]
-  [System.ComponentModel.Design.HelpKeyword("vs.data.DataSet")]
-  [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
   public partial class SickLeaveDataSet : DataSet
   {
     private SickLeaveConventionsDataTable tableSickLeaveConventions;

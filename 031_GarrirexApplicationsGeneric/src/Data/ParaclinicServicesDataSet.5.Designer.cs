@@ -443,7 +443,6 @@ namespace Garrirex.Applications.Generic.Data {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ParaclinicServicesRow : global::System.Data.DataRow {
             
-            private ParaclinicServicesDataTable tableParaclinicServices;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ParaclinicServicesRow(global::System.Data.DataRowBuilder rb) : 
