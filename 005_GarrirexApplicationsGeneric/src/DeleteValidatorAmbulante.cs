@@ -15,7 +15,7 @@ namespace Garrirex.Applications.Generic
 		/// </summary>
 		public bool CanDelete(DELETABLE_OBJECT deletableObject, int objectId)
 		{
-			if (deletableObject == DELETABLE_OBJECT.PATIENT)
+			if (deletableObject == DELETABLE_OBJECT.PERSON)
 			{
 				return CanDeletePerson(objectId);
 			}

@@ -6,7 +6,6 @@ using Garrirex.Interface;
 using Garrirex.Framework.Dimensions;
 using Garrirex.Applications.Framework.Journal;
 using Garrirex.Applications.Framework;
-using Garrirex.Common;
 using Garrirex;
 using System.Windows.Forms;
 using Garrirex.ToolBox;

@@ -17,7 +17,7 @@ namespace Garrirex.Applications.Generic
 		{
 			// Only insured and foreign persons are checked; every other object type may always be
 			// deleted.
-			if ( deletableObject == DELETABLE_OBJECT.PACIENT )
+			if ( deletableObject == DELETABLE_OBJECT.PERSON )
 				return CanDeletePerson( objectId );
 			else if ( deletableObject == DELETABLE_OBJECT.FOREIGN_PERSON )
 				return CanDeleteForeignPerson( objectId );

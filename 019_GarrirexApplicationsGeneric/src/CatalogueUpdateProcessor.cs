@@ -6,6 +6,7 @@ using System.Xml;
 using System.Net;
 using Garrirex.Applications.Generic.XmlUtils;
 using Garrirex.Applications.Generic.XmlTools;
+using Garrirex.Drasalix.AccessWebService;
 
 namespace Garrirex.Applications.Generic
 {
@@ -282,7 +283,7 @@ namespace Garrirex.Applications.Generic
             {
                 worker.ReportProgress(10, Properties.Resources.WizardMessageExtractingArchive);
                 ZipBag zb = new ZipBag();
-                zb.packingMethod = ZipMethod.MSGZ;
+                zb.packingMethod = ZipMethod.JavaZip;
                 zb.packedFilePath = updateFile;
                 zb.deflatedFilesPath = FileUtils.GetImportFolder();
                 zb.packedFileNames = new String[1] { updateFile };

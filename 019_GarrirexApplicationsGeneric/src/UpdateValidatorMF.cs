@@ -1,6 +1,5 @@
 using Garrirex.Data.Common;
 
-using Garrirex.Applications.Common;
 
 namespace Garrirex.Applications.Generic
 {

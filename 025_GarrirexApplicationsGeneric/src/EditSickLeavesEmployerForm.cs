@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Garrirex.Applications.Common.Reports;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Generic.Data;

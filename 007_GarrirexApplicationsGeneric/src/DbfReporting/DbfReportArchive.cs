@@ -4,6 +4,7 @@ using System.ComponentModel;
 using Garrirex.Applications.Framework;
 using System.Data.OleDb;
 using System.IO;
+using Garrirex.Drasalix.AccessWebService;
 
 
 namespace Garrirex.Applications.Generic.DbfReporting
@@ -136,7 +137,7 @@ namespace Garrirex.Applications.Generic.DbfReporting
             // Packs the exported file into dbfArchiveName inside the same directory. The method's
             // result is the zip step's result.
             ZipBag zipBag = new ZipBag();
-            zipBag.packingMethod = ZipMethod.CreateOrOpen;
+            zipBag.packingMethod = ZipMethod.JavaZip;
             zipBag.deflatedFilesPath = fileDirectory;
             zipBag.deflatedFileNames = new string[] { Path.GetFileName(attachementZIPFile) };
             zipBag.packedFilePath = fileDirectory;

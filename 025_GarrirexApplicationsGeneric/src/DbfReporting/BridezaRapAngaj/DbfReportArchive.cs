@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using Garrirex.Drasalix.BridezaRapAngaj;
 using System.ComponentModel;
+using Garrirex.Drasalix.AccessWebService;
 
 namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 {
@@ -130,7 +131,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 
 			//Preparam sa inglobam fisierul ZIP rezultat
 			ZipBag bag = new ZipBag();
-			bag.packingMethod = ZipMethod.Deflate;
+			bag.packingMethod = ZipMethod.JavaZip;
 
 			//Parametri fisiere de lucru
 			bag.deflatedFilesPath = pathOutputFiles;
