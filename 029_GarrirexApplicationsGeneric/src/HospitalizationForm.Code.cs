@@ -232,9 +232,9 @@ namespace Garrirex.Applications.Generic
 
         void LoadSeries()
         {
-            string serialCode;
-            string serialNumber;
-            if (SeriesDataSet.LoadSeries(Settings.Default.MedicalNotesSeries, out serialCode, out serialNumber))
+            string serialCode = null;
+            string serialNumber = null;
+            if (SeriesDataSet.LoadSeries(Settings.Default.MedicalNotesSeries, ref serialCode, ref serialNumber))
             {
                 this.serialCodeDataEditor.Text = serialCode;
                 this.serialNumberDataEditor.Text = serialNumber;
