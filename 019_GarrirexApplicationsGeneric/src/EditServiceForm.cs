@@ -1857,7 +1857,7 @@ namespace Garrirex.Applications.Generic
 						bindingSourcePhysicianStencils.Current as MedicalServiceDataSet.PhysiciansRow;
 					if (physiciansRow != null)
 					{
-						if (!EnlistedPersonsListDataSet.IsPersonEnlisted(issueDate, physiciansRow.ID, this.databaseId))
+						if (!EnlistedPersonsListDataSet.IsPersonEnlisted(issueDate, physiciansRow.ID, PersonId))
 						{
 							Messages.ShowWarning(Properties.ResourcesMF.ServiceForNotEnlistedPersonMessage);
 							e.IsValid = false;
