@@ -96,7 +96,7 @@ namespace Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters 
         public virtual int Update(global::System.Data.DataRow[] dataRows) { return this.Adapter.Update(dataRows); }
         internal void SetupActiveTransaction() { global::Garrirex.Applications.Framework.Database.SetupTransaction(this.Adapter); }
         internal void ResolveAutoIncrementFields() { global::Garrirex.Applications.Framework.Database.SetupAutoIncrementHandler(this.Adapter); }
-        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } }
+        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
         private object Execute(global::System.Data.OleDb.OleDbCommand command, bool scalar, params object[] values) {
             this.SetParameters(command, values);
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -215,7 +215,7 @@ namespace Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters 
         public virtual MedicalServiceDataSet.MedicalServicesDataTable GetDataByPermanency(System.Nullable<System.DateTime> DATE1, System.Nullable<System.DateTime> DATE2) { this.Adapter.SelectCommand = this.CommandCollection[9]; this.SetParameters(this.Adapter.SelectCommand, new object[] { DATE1, DATE2, DATE1, DATE2 }); MedicalServiceDataSet.MedicalServicesDataTable dataTable = new MedicalServiceDataSet.MedicalServicesDataTable(); this.Adapter.Fill(dataTable); return dataTable; }
         public virtual int FillByPerCapita(MedicalServiceDataSet.MedicalServicesDataTable dataTable, System.Nullable<System.DateTime> DATE1, System.Nullable<System.DateTime> DATE2, System.Nullable<System.DateTime> DATE3, System.Nullable<System.DateTime> DATE4) { this.Adapter.SelectCommand = this.CommandCollection[10]; this.SetParameters(this.Adapter.SelectCommand, new object[] { DATE1, DATE2, DATE3, DATE4 }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         public virtual int FillByTBC(MedicalServiceDataSet.MedicalServicesDataTable dataTable, System.Nullable<System.DateTime> DATE1, System.Nullable<System.DateTime> DATE2) { this.Adapter.SelectCommand = this.CommandCollection[11]; this.SetParameters(this.Adapter.SelectCommand, new object[] { DATE1, DATE2, DATE1, DATE2 }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
-        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } }
+        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class MedicalPackageTableAdapter : global::System.ComponentModel.Component {
@@ -255,7 +255,7 @@ namespace Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters 
         public virtual int Fill(MedicalServiceDataSet.MedicalPackageDataTable dataTable) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] {  }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         public virtual int FillByBasePackage(MedicalServiceDataSet.MedicalPackageDataTable dataTable) { this.Adapter.SelectCommand = this.CommandCollection[1]; this.SetParameters(this.Adapter.SelectCommand, new object[] {  }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         public virtual int FillByServiceCategory(MedicalServiceDataSet.MedicalPackageDataTable dataTable, string CODE) { this.Adapter.SelectCommand = this.CommandCollection[2]; this.SetParameters(this.Adapter.SelectCommand, new object[] { CODE }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
-        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } }
+        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class PhysiciansTableAdapter : global::System.ComponentModel.Component {
@@ -298,7 +298,7 @@ namespace Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters 
         public virtual int FillByDate(MedicalServiceDataSet.PhysiciansDataTable dataTable, System.Nullable<System.DateTime> VALID_FROM, System.Nullable<System.DateTime> VALID_TO) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { VALID_FROM, VALID_TO }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         public virtual string GetPhysicianByPerson(string PID) { object returnValue = this.Execute(this.CommandCollection[1], true, PID); if (((returnValue == null) || (returnValue.GetType() == typeof(global::System.DBNull)))) { return null; } else { return global::System.Convert.ToString(returnValue); } }
         public virtual string GetPhysicianByPersonID(System.Nullable<int> PERSON_ID) { object returnValue = this.Execute(this.CommandCollection[2], true, PERSON_ID); if (((returnValue == null) || (returnValue.GetType() == typeof(global::System.DBNull)))) { return null; } else { return global::System.Convert.ToString(returnValue); } }
-        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } }
+        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
         private object Execute(global::System.Data.OleDb.OleDbCommand command, bool scalar, params object[] values) {
             this.SetParameters(command, values);
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -342,7 +342,7 @@ namespace Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters 
         }
         public virtual int Fill(MedicalServiceDataSet.PersonTypesDataTable dataTable) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] {  }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         public virtual System.Nullable<int> GetPersonTypeIdByCode(string CODE) { object returnValue = this.Execute(this.CommandCollection[1], true, CODE); if (((returnValue == null) || (returnValue.GetType() == typeof(global::System.DBNull)))) { return new System.Nullable<int>(); } else { return new System.Nullable<int>(global::System.Convert.ToInt32(returnValue)); } }
-        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } }
+        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
         private object Execute(global::System.Data.OleDb.OleDbCommand command, bool scalar, params object[] values) {
             this.SetParameters(command, values);
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
@@ -388,7 +388,7 @@ namespace Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters 
         }
         public virtual int Fill(MedicalServiceDataSet.PersonCategoriesDataTable dataTable) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] {  }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         public virtual int FillByPerson(MedicalServiceDataSet.PersonCategoriesDataTable dataTable, System.Nullable<int> PERSON_ID, System.Nullable<System.DateTime> VALID_FROM) { this.Adapter.SelectCommand = this.CommandCollection[1]; this.SetParameters(this.Adapter.SelectCommand, new object[] { PERSON_ID, VALID_FROM, VALID_FROM }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
-        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } }
+        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class PIDSecondaryImmunizationsTableAdapter : global::System.ComponentModel.Component {
@@ -443,7 +443,7 @@ namespace Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters 
         public virtual int Update(global::System.Data.DataRow[] dataRows) { return this.Adapter.Update(dataRows); }
         internal void SetupActiveTransaction() { global::Garrirex.Applications.Framework.Database.SetupTransaction(this.Adapter); }
         internal void ResolveAutoIncrementFields() { global::Garrirex.Applications.Framework.Database.SetupAutoIncrementHandler(this.Adapter); }
-        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } }
+        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class DiagnosticTypesTableAdapter : global::System.ComponentModel.Component {
@@ -480,7 +480,7 @@ namespace Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters 
         }
         public virtual int Fill(MedicalServiceDataSet.DiagnosticTypesDataTable dataTable) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] {  }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         public virtual int FillByServiceId(MedicalServiceDataSet.DiagnosticTypesDataTable dataTable, System.Nullable<int> ID) { this.Adapter.SelectCommand = this.CommandCollection[1]; this.SetParameters(this.Adapter.SelectCommand, new object[] { ID }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
-        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } }
+        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class DiagnosticsTableAdapter : global::System.ComponentModel.Component {
@@ -517,6 +517,6 @@ namespace Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters 
         }
         public virtual int Fill(MedicalServiceDataSet.DiagnosticsDataTable dataTable) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] {  }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         public virtual int FillByServiceId(MedicalServiceDataSet.DiagnosticsDataTable dataTable, System.Nullable<int> ID) { this.Adapter.SelectCommand = this.CommandCollection[1]; this.SetParameters(this.Adapter.SelectCommand, new object[] { ID }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
-        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } }
+        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
 }
