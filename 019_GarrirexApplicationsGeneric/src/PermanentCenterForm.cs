@@ -124,9 +124,9 @@ namespace Garrirex.Applications.Generic {
             }
 
             Int32 contractID = Convert.ToInt32(dataEditorContractNo.Value);
-            // Any result other than None counts as a change, so the list is refreshed even after a
-            // cancel. Editing below refreshes only on OK.
-            if (EditPermanentCenterForm.DisplayNew(contractID) != DialogResult.None) {
+            // DisplayNew gives the new record's id, or 0 when cancelled; the list is refreshed
+            // when a record was added. Editing below refreshes only on OK.
+            if (EditPermanentCenterForm.DisplayNew(contractID) != 0) {
                 RefreshData();
             }
         }
