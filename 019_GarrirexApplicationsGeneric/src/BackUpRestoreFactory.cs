@@ -1,5 +1,4 @@
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Mappings;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 namespace Garrirex.Applications.Generic

@@ -1,4 +1,3 @@
-using Garrirex.Applications.Generic.Mappings;
 
 namespace Garrirex.Applications.Generic
 {

@@ -1596,7 +1596,7 @@ namespace Garrirex.Applications.Generic
 	                                                                 ? null
 	                                                                 : new DateTime?(personCategoriesRow2.VALID_TO);
 
-	                                        if (ControlUtils.CheckOverlappingPeriods(startDate, endDate, startDate2, endDate2))
+	                                        if (DateUtils.CheckOverlappingPeriods(startDate, endDate, startDate2, endDate2))
 	                                        {
 	                                            e.Handled = true;
 	                                            e.IsValid = false;

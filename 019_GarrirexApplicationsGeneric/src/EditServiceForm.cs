@@ -746,7 +746,6 @@ namespace Garrirex.Applications.Generic
 					DataRowView drv = (DataRowView)pidMedicalServiceBindingSource.List[0];
 					pidMedicalServicesRow = (Data.MedicalServiceDataSet.PIDMedicalServicesRow) drv.Row;
 
-					using (Data.ForeignPersonsListDataSet foreignPersonsListDataSet = new ForeignPersonsListDataSet())
 					{
 						if (!pidMedicalServicesRow.IsF_PERSON_IDNull())
 						{
@@ -769,7 +768,6 @@ namespace Garrirex.Applications.Generic
 						}
 					}
 
-					using (Data.PersonsListDataSet personsListDataSet = new PersonsListDataSet())
 					{
 						personsListDataSet.LoadDataSet(medicalServiceDataSet.GetPersonId(databaseId));
 						if (personsListDataSet.PersonsList.Count > 0)
@@ -2349,12 +2347,12 @@ namespace Garrirex.Applications.Generic
 			if (((this.dataEditorMedicalCode.Value).ToString()) ==
 				Properties.Settings.Default.ControlInsuredExamCodeChild)
 			{
-				return (age.Months >= 24 && age.Months < 216);
+				return (age.TotalMonths >= 24 && age.TotalMonths < 216);
 			}
 			else if (((this.dataEditorMedicalCode.Value).ToString()) ==
 				Properties.Settings.Default.ControlInsuredExamCodeMature)
 			{
-				return age.Months >= 216;
+				return age.TotalMonths >= 216;
 			}
 
 			return true;

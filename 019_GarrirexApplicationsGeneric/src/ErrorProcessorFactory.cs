@@ -1,4 +1,3 @@
-using Garrirex.Applications.Generic.ErrorPages;
 
 namespace Garrirex.Applications.Generic
 {

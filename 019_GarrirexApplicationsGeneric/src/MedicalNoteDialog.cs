@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
 using Garrirex.Applications.Generic.Properties;
-using Garrirex.Applications.Generic.Reporting;
 using CrystalDecisions.CrystalReports.Engine;
 using Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters;
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Reporting;
 using Garrirex.Applications.Generic.Data;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Generic.Data.EnlistedDataSetTableAdapters;

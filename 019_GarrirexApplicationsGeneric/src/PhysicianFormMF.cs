@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Garrirex.Applications.Generic.Mappers;
-using Garrirex.Applications.Generic.Managers;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Framework;
 

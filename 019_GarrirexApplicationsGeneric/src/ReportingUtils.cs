@@ -4,7 +4,6 @@ using Garrirex.Applications.Generic.Data;
 using System.Xml;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Services.Reporting;
 using System.Xml.Schema;
 
 namespace Garrirex.Applications.Generic

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.Security;
+using static Garrirex.Applications.Framework.Security;
 using Garrirex.Applications.Generic.Data;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Reporting;
@@ -1330,7 +1330,7 @@ namespace Garrirex.Applications.Generic
                     // oldStartDateText is parsed with Configuration.DateFormat, so the editor text
                     // must be in that format. During load the old text has not been captured yet,
                     // which is why inLoad skips this branch.
-                    DateTime oldStartDate = DateTime.ParseExact(oldStartDateText, Configuration.DateFormat, System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat);
+                    DateTime oldStartDate = DateTime.ParseExact(oldStartDateText, Framework.Configuration.DateFormat, System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat);
                     // Moving the start from on or after CoCa2010Date to before it pulls the end
                     // back to the day before that date, so an edited period does not span it. The
                     // mirrored check in the end handler needs the old end to be before the date,
@@ -1358,7 +1358,7 @@ namespace Garrirex.Applications.Generic
                 {
                     // oldEndDateText is parsed with Configuration.DateFormat. It is skipped during
                     // load, before any previous end text has been recorded.
-                    DateTime oldEndDate = DateTime.ParseExact(oldEndDateText, Configuration.DateFormat, System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat);
+                    DateTime oldEndDate = DateTime.ParseExact(oldEndDateText, Framework.Configuration.DateFormat, System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat);
                     // Moving the end from before CoCa2010Date to on or after it pushes the start
                     // up to that date, so an edited period does not span it. The mirrored check in
                     // the start handler needs the old start to be on or after the date, so this

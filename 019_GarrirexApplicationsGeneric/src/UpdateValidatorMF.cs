@@ -1,6 +1,4 @@
-using Garrirex.Data.Common;
 
-using Garrirex.Applications.Common;
 
 namespace Garrirex.Applications.Generic
 {

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections;
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Log;
 
 
 namespace Garrirex.Applications.Generic.XmlTools

@@ -3,13 +3,9 @@ using System.Xml;
 using System.Data.OleDb;
 using System.Windows.Forms;
 
-using Garrirex.Windows.Forms;
 using Garrirex.Applications.Generic;
 using Garrirex.Applications.Reporting;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Mappings;
-using Garrirex.Applications.Generic.Catalogs;
-using Garrirex.Applications.Generic.Queries.Viewers;
 using Garrirex.Applications.Generic.XmlTools;
 
 namespace Garrirex.Applications.Generic.XmlTools

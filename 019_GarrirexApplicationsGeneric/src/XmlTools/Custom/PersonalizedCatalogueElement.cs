@@ -3,7 +3,6 @@ using System.Xml;
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Properties;
-using Garrirex.Applications.Generic.Xml;
 using System.ComponentModel;
 
 namespace Garrirex.Applications.Generic.XmlTools.Custom

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.UserInterface;
 using Garrirex.Applications.Generic.Properties;
 
 using System.Data.OleDb;

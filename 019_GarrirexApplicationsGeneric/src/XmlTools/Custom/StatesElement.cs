@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Properties;
-using Garrirex.Applications.Generic.XmlTools.Interface;
 
 namespace Garrirex.Applications.Generic.XmlTools.Custom
 {

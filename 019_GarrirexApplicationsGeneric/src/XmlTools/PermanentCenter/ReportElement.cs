@@ -6,12 +6,7 @@ using Garrirex.Applications.Generic.XmlTools;
 using System.ComponentModel;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Generic.Data;
-using Garrirex.Applications.Data;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Data.OleDb;
-using Garrirex.Applications.Generic.Services.Synchronization;
-using Garrirex.Applications.Generic.Services.Export;
-using Garrirex.Applications.Data.DataAccess;
 
 namespace  Garrirex.Applications.Generic.XmlTools.PermanentCenter
 {

@@ -2,7 +2,6 @@ using System;
 using Garrirex.Applications.Generic.XmlTools;
 using System.Xml;
 using System.Data.OleDb;
-using Garrirex.Applications.Generic.Xml.Import;
 using Garrirex.Applications.Generic.XmlTools.Reporting;
 
 namespace Garrirex.Applications.Generic.XmlTools.Reporting

@@ -245,7 +245,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
     /// </summary>
     string IErrorDescriptor.GetDescription(OleDbConnection connection)
     {
-      StringBuilder builder = new StringBuilder();
+      System.Text.StringBuilder builder = new System.Text.StringBuilder();
       builder.Append("Cardul de sanatate ");
       OleDbCommand command = connection.CreateCommand();
       Database.SetupTransaction(command);

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlTypes;
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Exceptions;
 
 
 namespace Garrirex.Applications.Generic.XmlTools.Reporting

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.Database;
+using static Garrirex.Applications.Framework.Database;
 
 namespace Garrirex.Applications.Generic.XmlTools.Reporting
 {

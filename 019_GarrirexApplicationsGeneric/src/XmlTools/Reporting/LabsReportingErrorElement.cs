@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Data.OleDb;
 using Garrirex.Applications.Generic.Properties;
-using Garrirex.Applications.Generic.Xml;
 using Garrirex.Applications.Framework;
 
 namespace Garrirex.Applications.Generic.XmlTools.Reporting

@@ -1,9 +1,7 @@
 using System.Xml;
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.ExtendedConfig;
 using Garrirex.Applications.Generic.XmlTools;
-using Garrirex.Applications.Generic.Reporting;
 using System;
 
 namespace Garrirex.Applications.Generic.XmlTools.Reporting

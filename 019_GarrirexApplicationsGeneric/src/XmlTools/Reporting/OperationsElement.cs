@@ -3,7 +3,6 @@ using Garrirex.Applications.Generic.XmlTools;
 using System.Xml;
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Xml.Import;
 using Garrirex.Applications.Generic.XmlTools.Reporting;
 
 namespace Garrirex.Applications.Generic.XmlTools.Reporting

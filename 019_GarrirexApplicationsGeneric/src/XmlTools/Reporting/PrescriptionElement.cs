@@ -12,7 +12,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
     /// prescriptions query; a null field means the column was NULL, and the attribute for it is
     /// left out of the XML.
     /// </summary>
-    class PrescriptionElement
+    public class PrescriptionElement
     {
         public const string TAG_NAME = "prescription";
         public const string TAG_ATTR_PID = "pid";

@@ -5,7 +5,6 @@ using System.Data;
 using Garrirex.Applications.Framework;
 using System.Xml;
 using System.Xml.Schema;
-using Garrirex.Drasalix.Reporting.Data;
 
 namespace Garrirex.Applications.Generic.XmlTools.Reporting {
     class RelativeElement : IErrorDescriptor, IStateDescriptor {

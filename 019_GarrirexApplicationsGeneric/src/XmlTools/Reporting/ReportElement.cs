@@ -16,7 +16,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
     /// <example>
     /// <report appKey=... appID=... rapDate=... startFrom =... endTo=...>
     /// </example>
-    internal class ReportElement
+    public class ReportElement
     {
         /// <summary>
         /// Denumirea tagului

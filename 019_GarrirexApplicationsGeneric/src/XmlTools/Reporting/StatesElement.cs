@@ -2,7 +2,7 @@ using System.Xml;
 using Garrirex.Applications.Framework;
 using System;
 using System.Data.OleDb;
-using Garrirex.Applications.Framework.Database;
+using static Garrirex.Applications.Framework.Database;
 
 namespace Garrirex.Applications.Generic.XmlTools.Reporting
 {
