@@ -998,7 +998,7 @@ namespace Garrirex.Applications.Generic
 
 		void OpenCompanyDialog()
 		{
-			CompanyFormMF.Display();
+			CompanyForm.Display();
 		}
 
 		void OpenPhysiciansListDialog()
