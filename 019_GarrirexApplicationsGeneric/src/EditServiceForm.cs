@@ -746,6 +746,7 @@ namespace Garrirex.Applications.Generic
 					DataRowView drv = (DataRowView)pidMedicalServiceBindingSource.List[0];
 					pidMedicalServicesRow = (Data.MedicalServiceDataSet.PIDMedicalServicesRow) drv.Row;
 
+					using (Data.ForeignPersonsListDataSet foreignPersonsListDataSet = new ForeignPersonsListDataSet())
 					{
 						if (!pidMedicalServicesRow.IsF_PERSON_IDNull())
 						{
@@ -768,6 +769,7 @@ namespace Garrirex.Applications.Generic
 						}
 					}
 
+					using (Data.PersonsListDataSet personsListDataSet = new PersonsListDataSet())
 					{
 						personsListDataSet.LoadDataSet(medicalServiceDataSet.GetPersonId(databaseId));
 						if (personsListDataSet.PersonsList.Count > 0)

@@ -9,6 +9,7 @@ namespace Garrirex.Applications.Generic
         /// </summary>
         public static void SetWSUserAndPassword(ref WorkerProperties wp)
         {
+            using (Data.ActivationKeysDataSet ds = new Garrirex.Applications.Generic.Data.ActivationKeysDataSet())
             {
                 string activationKey = null;
                 string userKey = null;

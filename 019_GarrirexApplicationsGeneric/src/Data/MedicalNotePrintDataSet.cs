@@ -310,10 +310,12 @@ namespace Garrirex.Applications.Generic.Data {
 
 		public void LoadDataSet(int medicalNoteID, DateTime issueDate) {
 			using (new Garrirex.Applications.Framework.WaitCursor()) {
+				using (MedicalNotePrintDataSetTableAdapters.ReportHeaderTableAdapter headerAdapter = new MedicalNotePrintDataSetTableAdapters.ReportHeaderTableAdapter()) {
 					headerAdapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 					headerAdapter.ClearBeforeFill = true;
 					headerAdapter.Fill(ReportHeader, issueDate, new DateTime?(issueDate), issueDate, new DateTime?(issueDate), issueDate, new DateTime?(issueDate));
 				}
+				using (MedicalNotePrintDataSetTableAdapters.PrescriptionTableAdapter prescriptionAdapter = new MedicalNotePrintDataSetTableAdapters.PrescriptionTableAdapter()) {
 					prescriptionAdapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 					prescriptionAdapter.ClearBeforeFill = true;
 					prescriptionAdapter.Fill(Prescription, issueDate, new DateTime?(issueDate), medicalNoteID);
@@ -323,6 +325,7 @@ namespace Garrirex.Applications.Generic.Data {
 					diagnosticsAdapter.ClearBeforeFill = true;
 					diagnosticsAdapter.Fill(SecondaryDiagnostics, medicalNoteID);
 				}
+				using (MedicalNotePrintDataSetTableAdapters.MedicalNoteTableAdapter noteAdapter = new MedicalNotePrintDataSetTableAdapters.MedicalNoteTableAdapter()) {
 					noteAdapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 					noteAdapter.ClearBeforeFill = true;
 					noteAdapter.Fill(MedicalNote, medicalNoteID);
@@ -335,10 +338,12 @@ namespace Garrirex.Applications.Generic.Data {
 
 		public void FillTestData() {
 			using (new Garrirex.Applications.Framework.WaitCursor()) {
+				using (MedicalNotePrintDataSetTableAdapters.ReportHeaderTableAdapter headerAdapter = new MedicalNotePrintDataSetTableAdapters.ReportHeaderTableAdapter()) {
 					headerAdapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 					headerAdapter.ClearBeforeFill = true;
 					headerAdapter.FillTestData(ReportHeader);
 				}
+				using (MedicalNotePrintDataSetTableAdapters.PrescriptionTableAdapter prescriptionAdapter = new MedicalNotePrintDataSetTableAdapters.PrescriptionTableAdapter()) {
 					prescriptionAdapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 					prescriptionAdapter.ClearBeforeFill = true;
 					prescriptionAdapter.FillTestData(Prescription);
@@ -348,6 +353,7 @@ namespace Garrirex.Applications.Generic.Data {
 					diagnosticsAdapter.ClearBeforeFill = true;
 					diagnosticsAdapter.FillTestData(SecondaryDiagnostics);
 				}
+				using (MedicalNotePrintDataSetTableAdapters.MedicalNoteTableAdapter noteAdapter = new MedicalNotePrintDataSetTableAdapters.MedicalNoteTableAdapter()) {
 					noteAdapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 					noteAdapter.ClearBeforeFill = true;
 					noteAdapter.FillTestData(MedicalNote);
