@@ -137,7 +137,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 			try
 			{
                 Database.BeginTransaction();
-                var personalizedCatalogues = new PersonalizedCatalogueElement(properties.workerInstance);
+                var personalizedCatalogues = new Custom.PersonalizedCatalogueElement(properties.workerInstance);
                 personalizedCatalogues.phisicianStencilNo = properties.phisicianStencilNo;
 				personalizedCatalogues.Importer(fileName, Database.Connection, true);
                 // The flag is true when the import wrote no employee records, so the caller can

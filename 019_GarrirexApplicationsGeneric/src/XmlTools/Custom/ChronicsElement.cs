@@ -113,7 +113,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                             {
                                 switch (reader.Name.ToUpperInvariant())
                                 {
-                                    case JustifyDocElement.TAG_NAME:
+                                    case JustifyDocElement.CHILD_TAG_NAME:
                                         // The row is written before nested documents are read. A
                                         // new document id is then applied with a second update
                                         // that matches person and code across all start dates.

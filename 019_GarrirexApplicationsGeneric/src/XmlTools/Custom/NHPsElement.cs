@@ -116,7 +116,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                             {
                                 switch (reader.Name.ToUpperInvariant())
                                 {
-                                    case (JustifyDocElement.TAG_NAME):
+                                    case (JustifyDocElement.CHILD_TAG_NAME):
                                         // A JUSTIFYDOC child that yields an ID replaces the link
                                         // already stored for this person and programme.
                                         int? newJustifyDocId = JustifyDocElement.Reader(reader, connection, inHealthProgram);
