@@ -133,9 +133,12 @@ namespace Garrirex.Applications.Generic.Data {
         /// false when the exam would be recorded twice (the caller warns on false).
         /// </summary>
         public static bool IsDupicatesServices(string pid, string code, int year, int currentServiceId) {
-            object count = Garrirex.Applications.Framework.Database.ExecuteScalar(
+            object count;
+            using (System.Data.OleDb.OleDbCommand command = Command(
                 "SELECT COUNT(*) FROM PID_SERVICES WHERE PID = ? AND SERVICE_CODE = ? AND ISSUE_DATE >= ? AND ISSUE_DATE < ? AND ID <> ?",
-                pid, code, new DateTime(year, 1, 1), new DateTime(year + 1, 1, 1), currentServiceId);
+                pid, code, new DateTime(year, 1, 1), new DateTime(year + 1, 1, 1), currentServiceId)) {
+                count = Garrirex.Applications.Framework.Database.ExecuteScalar(command);
+            }
             return count == null || count is DBNull || Convert.ToInt32(count) == 0;
         }
 
@@ -148,9 +151,12 @@ namespace Garrirex.Applications.Generic.Data {
                 return null;
             }
             DateTime startMonth = date.Date.AddDays(-(date.Day - 1));
-            object id = Garrirex.Applications.Framework.Database.ExecuteScalar(
+            object id;
+            using (System.Data.OleDb.OleDbCommand command = Command(
                 "SELECT TOP 1 ID FROM PID_SERVICES WHERE SERVICE_CODE = ? AND PERSON_ID = ? AND IS_CATAGRAPH = ? AND ISSUE_DATE >= ? AND ISSUE_DATE < ? ORDER BY ISSUE_DATE",
-                code, personId, true, startMonth, startMonth.AddMonths(1));
+                code, personId, true, startMonth, startMonth.AddMonths(1))) {
+                id = Garrirex.Applications.Framework.Database.ExecuteScalar(command);
+            }
             return (id == null || id is DBNull) ? (int?)null : Convert.ToInt32(id);
         }
 
@@ -159,10 +165,23 @@ namespace Garrirex.Applications.Generic.Data {
         /// </summary>
         public void ConvertCatagraphy(string code, string packageCode, string stencilNo, string contractNo, string examRegisterNo,
                                       DateTime? issueDate, int? personTypeId, int catagraphyId) {
-            Garrirex.Applications.Framework.Database.ExecuteCommand(
+            using (System.Data.OleDb.OleDbCommand command = Command(
                 "UPDATE PID_SERVICES SET IS_CATAGRAPH = ?, SERVICE_CODE = ?, PACKAGE_CODE = ?, STENCIL_NO = ?, CONTRACT_NO = ?, EXAM_REGISTER_NO = ?, ISSUE_DATE = ?, PERSON_TYPE_ID = ? WHERE ID = ?",
-                false, code, (object)packageCode ?? DBNull.Value, (object)stencilNo ?? DBNull.Value, (object)contractNo ?? DBNull.Value,
-                (object)examRegisterNo ?? DBNull.Value, (object)issueDate ?? DBNull.Value, (object)personTypeId ?? DBNull.Value, catagraphyId);
+                false, code, packageCode, stencilNo, contractNo, examRegisterNo, issueDate, personTypeId, catagraphyId)) {
+                Garrirex.Applications.Framework.Database.ExecuteCommand(command);
+            }
+        }
+
+        /// <summary>
+        /// A command on the framework connection with its ? parameters bound in order (null as DBNull).
+        /// </summary>
+        private static System.Data.OleDb.OleDbCommand Command(string commandText, params object[] values) {
+            System.Data.OleDb.OleDbCommand command = Garrirex.Applications.Framework.Database.Connection.CreateCommand();
+            command.CommandText = commandText;
+            for (int i = 0; i < values.Length; i++) {
+                command.Parameters.AddWithValue("P" + i, values[i] ?? DBNull.Value);
+            }
+            return command;
         }
 
         /// <summary>
