@@ -692,7 +692,7 @@ namespace Garrirex.Applications.Generic.Data
           tmp_valid_to = endDate < row.AMB_VALID_TO ?
             endDate : row.AMB_VALID_TO;
 
-          ambDays += DateUtils.GetDateDiff(DateDiffPart.Days,
+          ambDays += DateUtils.GetDateDiff(DateDiffPart.Day,
            tmp_valid_from, tmp_valid_to) + 1;
         }
 
@@ -712,7 +712,7 @@ namespace Garrirex.Applications.Generic.Data
           tmp_valid_to = endDate < row.EXT_VALID_TO ?
             endDate : row.EXT_VALID_TO;
 
-          inPatDays += DateUtils.GetDateDiff(DateDiffPart.Days,
+          inPatDays += DateUtils.GetDateDiff(DateDiffPart.Day,
            tmp_valid_from, tmp_valid_to) + 1;
         }
       }
@@ -746,7 +746,7 @@ namespace Garrirex.Applications.Generic.Data
           tmp_valid_to = endDate < row.AMB_VALID_TO ?
             endDate : row.AMB_VALID_TO;
 
-          ambDays += DateUtils.GetDateDiff(DateDiffPart.Days,
+          ambDays += DateUtils.GetDateDiff(DateDiffPart.Day,
            tmp_valid_from, tmp_valid_to) + 1;
         }
 
@@ -763,7 +763,7 @@ namespace Garrirex.Applications.Generic.Data
           tmp_valid_to = endDate < row.EXT_VALID_TO ?
             endDate : row.EXT_VALID_TO;
 
-          inPatDays += DateUtils.GetDateDiff(DateDiffPart.Days,
+          inPatDays += DateUtils.GetDateDiff(DateDiffPart.Day,
            tmp_valid_from, tmp_valid_to) + 1;
         }
       }
