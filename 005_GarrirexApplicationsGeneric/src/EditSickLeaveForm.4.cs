@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Controllers;
 using Garrirex.Applications.Generic.Data;
 
 #endregion

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
-using Garrirex.Applications.Generic.Providers;
 using Garrirex.Applications.Generic.Properties;
 
 namespace Garrirex.Applications.Generic

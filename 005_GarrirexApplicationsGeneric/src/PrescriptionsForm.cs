@@ -14,7 +14,6 @@ using System.IO;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
 using Garrirex.Applications.Generic.Properties;
-using Garrirex.Applications.Generic.Views;
 using Garrirex.Drasalix.AccessWebService;
 
 #endregion

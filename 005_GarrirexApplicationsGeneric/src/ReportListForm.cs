@@ -397,14 +397,14 @@ namespace Garrirex.Applications.Generic
             DateTime filterFrom = (startDateDataEditor.Text == string.Empty) ? DateTime.Now.Date : (DateTime)startDateDataEditor.Value;
             DateTime filterTo = (endDateDataEditor.Text == string.Empty) ? DateTime.Now.Date : (DateTime)endDateDataEditor.Value;
 
-            AvailableReports = Configuration.GetSortedList(filterFrom, filterTo);
+            AvailableReports = Reporting.Configuration.GetSortedList(filterFrom, filterTo);
             // The table is cleared before refilling so that a refresh replaces the rows instead of
             // adding duplicates.
             availableReportsList.ReportsList.Clear();
-            Configuration.ReportIdentification availableReports;
+            Reporting.Configuration.ReportIdentification availableReports;
             for (Int32 i = 0; i < AvailableReports.Count; i++)
             {
-                availableReports = (Configuration.ReportIdentification)AvailableReports[i];
+                availableReports = (Reporting.Configuration.ReportIdentification)AvailableReports[i];
 
                 Garrirex.Applications.Generic.Data.AvailableReportsList.ReportsListRow dRow = availableReportsList.ReportsList.NewReportsListRow();
 
@@ -450,7 +450,7 @@ namespace Garrirex.Applications.Generic
                 // list must not be rebuilt or reordered between filling the table and using it
                 // here. Sorting the binding source is fine because it reorders views, not Id
                 // values.
-                Type type = ((Configuration.ReportIdentification)AvailableReports[rl.Id]).ReportClass;
+                Type type = ((Reporting.Configuration.ReportIdentification)AvailableReports[rl.Id]).ReportClass;
                 // The report type comes from configuration and is created with its parameterless
                 // constructor, so every configured class needs one.
                 report = (BaseReport)Activator.CreateInstance(type);
@@ -460,7 +460,7 @@ namespace Garrirex.Applications.Generic
                 report.FilterFrom = (startDateDataEditor.Text == string.Empty) ? DateTime.Now.Date : (DateTime)startDateDataEditor.Value;
                 report.FilterTo = (endDateDataEditor.Text == string.Empty) ? DateTime.Now.Date : (DateTime)endDateDataEditor.Value;
                 
-                report.ReportSource = ((Configuration.ReportIdentification)AvailableReports[rl.Id]).ReportSource;
+                report.ReportSource = ((Reporting.Configuration.ReportIdentification)AvailableReports[rl.Id]).ReportSource;
 
                 report.Show();
             }
@@ -488,7 +488,7 @@ namespace Garrirex.Applications.Generic
 
                     // Same index mapping as in PrintPreviewReport: rl.Id must match the current
                     // contents of AvailableReports.
-                    Type type = ((Configuration.ReportIdentification)AvailableReports[rl.Id]).ReportClass;
+                    Type type = ((Reporting.Configuration.ReportIdentification)AvailableReports[rl.Id]).ReportClass;
                     report = (BaseReport)Activator.CreateInstance(type);
 
                     GC.Collect(2);
@@ -497,7 +497,7 @@ namespace Garrirex.Applications.Generic
                     report.FilterFrom = (startDateDataEditor.Text == string.Empty) ? DateTime.Now.Date : (DateTime)startDateDataEditor.Value;
                     report.FilterTo = (endDateDataEditor.Text == string.Empty) ? DateTime.Now.Date : (DateTime)endDateDataEditor.Value;
 
-                    report.ReportSource = ((Configuration.ReportIdentification)AvailableReports[rl.Id]).ReportSource;
+                    report.ReportSource = ((Reporting.Configuration.ReportIdentification)AvailableReports[rl.Id]).ReportSource;
 
                     // The data must be filtered before ReportHasData is read, otherwise the check
                     // has nothing to test. Only reports with data are sent to the printer; an
@@ -548,7 +548,7 @@ namespace Garrirex.Applications.Generic
                     DateTime filterTo = ((endDateDataEditor.Text == string.Empty) || (endDateDataEditor.Value == System.DBNull.Value)) ? DateTime.Today : (DateTime)endDateDataEditor.Value;
                     // This exports every report for the range, not only the selected row, so it
                     // does not need a current selection.
-                    ReportingUtils.ExportPDF(filterFrom, filterTo, FileUtils.GetPdfReportingFile());
+                    Reporting.ReportingUtils.ExportPDF(filterFrom, filterTo, FileUtils.GetPdfReportingFile());
                 }
             }
             catch(Exception ex)

@@ -9,7 +9,7 @@ using CrystalDecisions.Windows.Forms;
 
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
-using Garrirex.Applications.Framework.Configuration;
+using static Garrirex.Applications.Framework.Configuration;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Generic.Reports;
 

@@ -1,4 +1,3 @@
-using Garrirex.Applications.Generic.UI;
 
 namespace Garrirex.Applications.Generic
 {

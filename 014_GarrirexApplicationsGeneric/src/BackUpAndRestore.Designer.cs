@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Garrirex.Applications.Generic.EventArguments;
-using Garrirex.Applications.Framework.Database;
+using static Garrirex.Applications.Framework.Database;
 using System.ComponentModel;
 using Garrirex.Applications.Framework;
 using System.IO;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Garrirex.Applications.Generic.EventArguments;
-using Garrirex.Applications.Framework.Database;
+using static Garrirex.Applications.Framework.Database;
 using System.ComponentModel;
 using Garrirex.Applications.Framework;
 using System.Threading;
@@ -383,10 +383,10 @@ namespace Garrirex.Applications.Generic
                     // The worker is passed by reference so that the processor can report progress
                     // and observe cancellation. Any exception thrown here surfaces as e.Error in
                     // RunWorkerCompleted.
-                    e.Result = properties.processor.BackUp(properties.fileName, ref properties.workerInstance);
+                    e.Result = properties.processor.Backup(properties.fileName, ref properties.workerInstance);
                     break;
                 case BackupRestoreOperations.RESTORE:
-                    e.Result = properties.processor.Restore(properties.fileName, true, ref properties.workerInstance);
+                    e.Result = properties.processor.Restore(properties.fileName, RestoreMode.Overwrite, ref properties.workerInstance);
                     break;
                 default:
                     break;

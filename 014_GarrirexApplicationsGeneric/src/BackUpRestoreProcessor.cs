@@ -53,14 +53,20 @@ namespace Garrirex.Applications.Generic
 			}
 		}
 
-		public bool BackUp(string fileName, ref BackgroundWorker workerInstance)
+		// A restore replaces the whole database; rows are never appended.
+		public bool SupportsAppendRestore()
+		{
+			return false;
+		}
+
+		public bool Backup(string fileName, ref BackgroundWorker workerInstance)
 		{
 			try
 			{
 				Log.WriteInfo("Beginning Backup");
 				workerInstance.ReportProgress(20, Garrirex.Applications.Generic.Properties.Resources.Backup_ProcessStart);
 
-				string connectionString = Database.GetSAConnectionString();
+				string connectionString = Database.GetAdminConnectionString();
 
 				OleDbConnection connection = new OleDbConnection(connectionString);
 				connection.Open();
@@ -178,10 +184,10 @@ namespace Garrirex.Applications.Generic
 			return true;
 		}
 
-		public bool Restore(string fileName, bool overwrite, ref BackgroundWorker workerInstance)
+		public bool Restore(string fileName, RestoreMode restoreMode, ref BackgroundWorker workerInstance)
 		{
 			workerInstance.ReportProgress(20, Garrirex.Applications.Generic.Properties.Resources.Backup_ProcessStart);
-			string connectionString = Database.GetSAConnectionString();
+			string connectionString = Database.GetAdminConnectionString();
 
 			OleDbConnection connection = new OleDbConnection(connectionString);
 			// Closes the application's own connection so that it does not hold the database open

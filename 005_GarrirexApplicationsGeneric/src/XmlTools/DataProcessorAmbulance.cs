@@ -230,10 +230,10 @@ namespace Garrirex.Applications.Generic.XmlTools
                 switch(exportReportsOption)
                 {
                     case ExportReportsTypes.ExportReportsToPDFFiles:
-                        ReportingUtils.ExportPDF(reportingFrom, reportingTo, FileUtils.GetPdfReportingFile());
+                        Reporting.ReportingUtils.ExportPDF(reportingFrom, reportingTo, FileUtils.GetPdfReportingFile());
                         break;
                     case ExportReportsTypes.ExportReportsToPrinter:
-                        ReportingUtils.ExportToPrinter(reportingFrom, reportingTo);
+                        Reporting.ReportingUtils.ExportToPrinter(reportingFrom, reportingTo);
                         break;
                 }
                 return true;

@@ -15,10 +15,10 @@ namespace Garrirex.Applications.Generic.XmlTools
 		[FieldTypesAttribute]
 		enum EmployeeCategories
 		{
-			code = FieldTypes.STRING,
-			description = FieldTypes.STRING,
-			validFrom = FieldTypes.DATETIME,
-			validTo = FieldTypes.DATETIME,
+			code = FieldTypes.Text,
+			description = FieldTypes.Text,
+			validFrom = FieldTypes.DateTime,
+			validTo = FieldTypes.DateTime,
 		}
 		#region Constructors
 		public EmployeeCategoriesBulkElement()

@@ -24,10 +24,10 @@ namespace Garrirex.Applications.Generic.XmlTools
     [FieldTypesAttribute]
     enum Infectocontagiousdiseases
     {
-      code = FieldTypes.TypeText,
-      description = FieldTypes.TypeText,
-      validFrom = FieldTypes.TypeDate,
-      validTo = FieldTypes.TypeDate,
+      code = FieldTypes.Text,
+      description = FieldTypes.Text,
+      validFrom = FieldTypes.DateTime,
+      validTo = FieldTypes.DateTime,
     }
 
     #region Constructors

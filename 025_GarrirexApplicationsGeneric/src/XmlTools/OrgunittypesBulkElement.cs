@@ -14,8 +14,8 @@ namespace Garrirex.Applications.Generic.XmlTools
 		[FieldTypesAttribute]
 		enum Orgunittypes
 		{
-			code = FieldTypes.STRING,
-			description = FieldTypes.STRING,
+			code = FieldTypes.Text,
+			description = FieldTypes.Text,
 		}
 		#region Constructors
 		public OrgunittypesBulkElement()

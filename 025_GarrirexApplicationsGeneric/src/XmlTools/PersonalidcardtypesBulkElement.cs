@@ -24,11 +24,11 @@ namespace Garrirex.Applications.Generic.XmlTools
     [FieldTypesAttribute]
     enum Personalidcardtypes
     {
-      code = FieldTypes.TypeText,
-      name = FieldTypes.TypeText,
-      category = FieldTypes.TypeText,
-      validFrom = FieldTypes.TypeDate,
-      validTo = FieldTypes.TypeDate,
+      code = FieldTypes.Text,
+      name = FieldTypes.Text,
+      category = FieldTypes.Text,
+      validFrom = FieldTypes.DateTime,
+      validTo = FieldTypes.DateTime,
     }
 
     #region Constructors

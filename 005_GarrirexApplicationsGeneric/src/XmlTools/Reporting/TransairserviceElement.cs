@@ -6,7 +6,7 @@ using System.Data;
 using System.Data.OleDb;
 
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.Database;
+using static Garrirex.Applications.Framework.Database;
 using Garrirex.Applications.Generic.Data;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Generic.XmlTools.Reporting;

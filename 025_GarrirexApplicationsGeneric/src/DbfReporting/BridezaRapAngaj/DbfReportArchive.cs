@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using Garrirex.Applications.Framework;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using Garrirex.Drasalix.BridezaRapAngaj;
 using System.ComponentModel;
 using Garrirex.Drasalix.AccessWebService;
 
