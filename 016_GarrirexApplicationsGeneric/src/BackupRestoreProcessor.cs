@@ -74,7 +74,7 @@ namespace Garrirex.Applications.Generic
 
                 // The SA login is needed because dump devices and BACKUP are server-level
                 // operations.
-                string connectionString = Database.GetSAConnectionString();
+                string connectionString = Database.GetAdminConnectionString();
 
                 OleDbConnection conn = new OleDbConnection(connectionString);
                 conn.Open();
@@ -187,7 +187,7 @@ namespace Garrirex.Applications.Generic
         public bool Restore(string fileName, RestoreMode restoreMode, ref BackgroundWorker workerInstance)
         {
             workerInstance.ReportProgress(20, Garrirex.Applications.Generic.Properties.Resources.Backup_ProcessStart);
-            string connectionString = Database.GetSAConnectionString();
+            string connectionString = Database.GetAdminConnectionString();
 
             OleDbConnection conn = new OleDbConnection(connectionString);
             OleDbCommand command = conn.CreateCommand();
@@ -298,7 +298,7 @@ namespace Garrirex.Applications.Generic
         public void ShrinkDatabase(ref BackgroundWorker workerInstance)
         {
                 workerInstance.ReportProgress(10, "Se face compactarea bazei de date.");
-                string connectionString = Database.GetSAConnectionString();
+                string connectionString = Database.GetAdminConnectionString();
 
                 OleDbConnection conn = new OleDbConnection(connectionString);
                 Database.Close();

@@ -577,7 +577,7 @@ namespace Garrirex.Applications.Generic
             }
             // The total editor is read-only and unbound, so the value is written as text through
             // the framework's conversion.
-            this.dataEditorTotal.Text = (string)Garrirex.Applications.Framework.ConvertUtils.ChangeDBType(val, typeof(string));
+            this.dataEditorTotal.Text = (string)Garrirex.Applications.Framework.ConvertUtils.ChangeDbType(val, typeof(string));
         }
 
         /// <summary>

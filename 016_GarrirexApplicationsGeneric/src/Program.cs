@@ -97,7 +97,7 @@ namespace Garrirex.Applications.Generic
                         if (deviceServerName == ".")
                             deviceServerName = string.Empty;
 
-                        if (HostnameDialog.ShowDialog(ref deviceServerName) == DialogResult.OK)
+                        if (HostNameDialog.ShowDialog(ref deviceServerName) == DialogResult.OK)
                         {
                             if (deviceServerName == String.Empty)
                                 deviceServerName = ".";

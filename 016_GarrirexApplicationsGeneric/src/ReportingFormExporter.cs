@@ -7,6 +7,7 @@ using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Reporting;
 using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Applications.Reporting.Printing.Crystal;
+using Configuration = Garrirex.Applications.Reporting.Configuration;
 
 namespace Garrirex.Applications.Generic
 {

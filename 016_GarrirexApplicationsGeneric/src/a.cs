@@ -141,7 +141,7 @@ namespace Garrirex.Applications.Generic
         /// <summary>
         /// A reference type, so copies of the struct share one builder unless it is replaced.
         /// </summary>
-        public StringBuilder processMessages;
+        public System.Text.StringBuilder processMessages;
         public string contractNo;
         public bool isValidated;
         /// <summary>

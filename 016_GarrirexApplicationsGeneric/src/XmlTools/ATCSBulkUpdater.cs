@@ -12,11 +12,11 @@ namespace Garrirex.Applications.Generic.XmlTools
         [FieldTypes]
         private enum ATCS
         {
-            code          = MapperAttributeType.textRequired,
-            description   = MapperAttributeType.textRequired,
-            validFrom     = MapperAttributeType.dateTime,
-            validTo       = MapperAttributeType.dateTime,
-            parentATC     = MapperAttributeType.textRequired,
+            code          = 0,
+            description   = 0,
+            validFrom     = 3,
+            validTo       = 3,
+            parentATC     = 0,
         }
 
         public const string TAG_NAME = "ATCS";

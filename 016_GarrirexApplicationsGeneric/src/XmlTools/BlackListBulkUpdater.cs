@@ -12,9 +12,9 @@ namespace Garrirex.Applications.Generic.XmlTools
         [FieldTypes]
         private enum BlackList
         {
-            personPID = MapperAttributeType.textRequired,
-            validFrom = MapperAttributeType.dateTime,
-            validTo   = MapperAttributeType.dateTime,
+            personPID = 0,
+            validFrom = 3,
+            validTo   = 3,
         }
 
         public const string TAG_NAME = "BlackList";

@@ -12,8 +12,8 @@ namespace Garrirex.Applications.Generic.XmlTools
         enum Concentrations
         {
             concentration,
-            validFrom = (int)XmlCatalogBulkUpdaterForSqlServer.FieldTypes.ValidFromDate,
-            validTo = (int)XmlCatalogBulkUpdaterForSqlServer.FieldTypes.ValidFromDate
+            validFrom = 3,
+            validTo = 3
         }
 
         public ConcentrationsBulkUpdater() : base(typeof(Concentrations), TABLE_NAME) { }

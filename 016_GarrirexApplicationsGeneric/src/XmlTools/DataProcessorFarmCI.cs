@@ -10,9 +10,8 @@ using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Applications.Reporting.Printing;
 using Garrirex.Applications.Reporting.Printing.Crystal;
 using Garrirex.Applications.Generic.XmlTools.Reporting;
+using Configuration = Garrirex.Applications.Reporting.Configuration;
 
-using PCReportConfiguration = Garrirex.Applications.Generic.PersonalClaims.Reporting.Configuration;
-using MSPReportConfiguration = Garrirex.Applications.Generic.MedicalSuppliesPrescriptions.Reporting.Configuration;
 using Garrirex.Applications.Generic.XmlUtils;
 using Garrirex.Applications.Generic.Properties;
 

@@ -13,9 +13,9 @@ namespace Garrirex.Applications.Generic.XmlTools
         [FieldTypes]
         private enum EuMembers
         {
-            countryCode = MapperAttributeType.textRequired,
-            validFrom   = MapperAttributeType.dateTime,
-            validTo     = MapperAttributeType.dateTime,
+            countryCode = 0,
+            validFrom   = 3,
+            validTo     = 3,
         }
 
         public const string TAG_NAME = "EuMembers";

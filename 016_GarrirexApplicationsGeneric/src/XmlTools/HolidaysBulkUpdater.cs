@@ -13,8 +13,8 @@ namespace Garrirex.Applications.Generic.XmlTools
         [FieldTypes]
         private enum Holidays
         {
-            holiday   = MapperAttributeType.dateTime,
-            description       = MapperAttributeType.textRequired,
+            holiday   = 3,
+            description       = 0,
         }
         
         public const string TAG_NAME = "Holidays";

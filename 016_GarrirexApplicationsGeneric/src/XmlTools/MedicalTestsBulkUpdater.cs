@@ -63,25 +63,25 @@ namespace Garrirex.Applications.Generic.XmlTools
 			/// <summary>
 			/// Code
 			/// </summary>
-			[FieldTypes(FieldTypesAttribute.STRING)]
+			[FieldTypes]
 			code,
 
 			/// <summary>
 			/// Name
 			/// </summary>
-			[FieldTypes(FieldTypesAttribute.STRING)]
+			[FieldTypes]
 			name,
 
 			/// <summary>
 			/// Valid from
 			/// </summary>
-			[FieldTypes(FieldTypesAttribute.DATETIME)]
+			[FieldTypes(Type = OleDbType.Date)]
 			validFrom,
 
 			/// <summary>
 			/// Valid to
 			/// </summary>
-			[FieldTypes(FieldTypesAttribute.DATETIME)]
+			[FieldTypes(Type = OleDbType.Date)]
 			validTo
 		}
 

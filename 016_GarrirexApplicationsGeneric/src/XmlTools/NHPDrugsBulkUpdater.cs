@@ -22,15 +22,15 @@ namespace Garrirex.Applications.Generic.XmlTools
             code,
             [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes]
             type, //this is the nhpdrug type
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(DateTime), false)]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Date)]
             validFrom, //this is the nhp valid from
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(DateTime), false)]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Date)]
             validTo, //this is the nhp valid to
             [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes]
             nhp, //this is the nhp code
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(double))]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Double)]
             vat,
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(double))]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Double)]
             price
         }
 

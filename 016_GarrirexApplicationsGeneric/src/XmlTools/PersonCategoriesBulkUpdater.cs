@@ -22,15 +22,15 @@ namespace Garrirex.Applications.Generic.XmlTools
             code,
             [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes]
             description,
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(int))]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Integer)]
             restrictedMinAge,
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(int))]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Integer)]
             restrictedMaxAge,
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(bool))]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Boolean)]
             supportsOverlapping,
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(bool))]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Boolean)]
             definedByAge,
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(int))]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Integer)]
             maxDuration,
             [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes]
             maxDurationRoundType,
@@ -38,9 +38,9 @@ namespace Garrirex.Applications.Generic.XmlTools
             forSex,
             [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes]
             personState,
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(DateTime), false)]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Date)]
             validFrom,
-            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(typeof(DateTime), false)]
+            [Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer.FieldTypes(Type = OleDbType.Date)]
             validTo,
         }
 

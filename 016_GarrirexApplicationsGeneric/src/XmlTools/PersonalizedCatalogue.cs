@@ -295,25 +295,25 @@ WHERE DRUGS.VALID_TO IS NULL AND OLD_DRUGS.NEW_DATE IS NOT NULL";
         [FieldTypes]
         enum Drugs
         {
-            code = FieldTypesAttribute.nvarchar,
-            name = FieldTypesAttribute.nvarchar,
-            presentationMode = FieldTypesAttribute.nvarchar,
-            isNarcotic = FieldTypesAttribute.integer,
-            isFractional = FieldTypesAttribute.bit,
-            isSpecial = FieldTypesAttribute.bit,
-            hasBioEchiv = FieldTypesAttribute.bit,
-            qtyPerPackage = FieldTypesAttribute.money,
-            pricePerPackage = FieldTypesAttribute.money,
-            wholeSalePricePerPackage = FieldTypesAttribute.money,
-            prescriptionMode = FieldTypesAttribute.nvarchar,
-            validFrom = FieldTypesAttribute.date,
-            validTo = FieldTypesAttribute.date,
-            activeSubstance = FieldTypesAttribute.nvarchar,
-            concentration = FieldTypesAttribute.nvarchar,
-            pharmaceuticalForm = FieldTypesAttribute.nvarchar,
-            company = FieldTypesAttribute.nvarchar,
-            country = FieldTypesAttribute.nvarchar,
-            atc = FieldTypesAttribute.nvarchar
+            code = 0,
+            name = 0,
+            presentationMode = 0,
+            isNarcotic = 1,
+            isFractional = 1,
+            isSpecial = 1,
+            hasBioEchiv = 1,
+            qtyPerPackage = 2,
+            pricePerPackage = 2,
+            wholeSalePricePerPackage = 2,
+            prescriptionMode = 0,
+            validFrom = 3,
+            validTo = 3,
+            activeSubstance = 0,
+            concentration = 0,
+            pharmaceuticalForm = 0,
+            company = 0,
+            country = 0,
+            atc = 0
         }
     }
 
@@ -356,11 +356,11 @@ WHERE DRUGS.VALID_TO IS NULL AND OLD_DRUGS.NEW_DATE IS NOT NULL";
         [FieldTypes]
         enum CopaymentListTypePersState
         {
-            copaymentListType = FieldTypesAttribute.nvarchar,
-            personState = FieldTypesAttribute.nvarchar,
-            percent = FieldTypesAttribute.integer,
-            validFrom = FieldTypesAttribute.date,
-            validTo = FieldTypesAttribute.date
+            copaymentListType = 0,
+            personState = 0,
+            percent = 1,
+            validFrom = 3,
+            validTo = 3
         }
     }
 
@@ -408,10 +408,10 @@ WHERE DRUGS.VALID_TO IS NULL AND OLD_DRUGS.NEW_DATE IS NOT NULL";
         [FieldTypes]
         enum ActSubstICD10s
         {
-            activeSubstance = FieldTypesAttribute.nvarchar,
-            icd10 = FieldTypesAttribute.nvarchar,
-            validFrom = FieldTypesAttribute.date,
-            validTo = FieldTypesAttribute.date
+            activeSubstance = 0,
+            icd10 = 0,
+            validFrom = 3,
+            validTo = 3
         }
     }
 }

@@ -12,11 +12,11 @@ namespace Garrirex.Applications.Generic.XmlTools
         [FieldTypes]
         private enum PrescriptionTypes
         {
-            code           = MapperAttributeType.textRequired,
-            description    = MapperAttributeType.textRequired,
-            forNarcotics   = MapperAttributeType.checkbox,
-            validFrom      = MapperAttributeType.dateTime,
-            validTo        = MapperAttributeType.dateTime,
+            code           = 0,
+            description    = 0,
+            forNarcotics   = 1,
+            validFrom      = 3,
+            validTo        = 3,
         }
 
         public const string TAG_NAME = "PrescriptionTypes";

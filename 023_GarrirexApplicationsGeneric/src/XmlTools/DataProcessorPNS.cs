@@ -16,7 +16,6 @@ using Garrirex.Drasalix.AccessWebService;
 using Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport;
 using Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport;
 using Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport;
-using Garrirex.Applications.Framework.ExceptionHandling;
 
 namespace Garrirex.Applications.Generic.XmlTools
 {

@@ -15,16 +15,16 @@ namespace Garrirex.Applications.Generic.XmlTools
         /// on.
         /// </summary>
         private enum EmployedPositions {
-            [FieldTypes(DataTypeConstants.VARCHAR2)]
+            [FieldTypes]
             code,
 
-            [FieldTypes(DataTypeConstants.VARCHAR2)]
+            [FieldTypes]
             text,
 
-            [FieldTypes(DataTypeConstants.DATE)]
+            [FieldTypes(Type = OleDbType.Date)]
             validFrom,
 
-            [FieldTypes(DataTypeConstants.DATE)]
+            [FieldTypes(Type = OleDbType.Date)]
             validTo
         }
 

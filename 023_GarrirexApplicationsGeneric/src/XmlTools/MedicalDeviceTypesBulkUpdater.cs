@@ -51,22 +51,22 @@ namespace Garrirex.Applications.Generic.XmlTools
 		//	specific data  
 		enum MedicalDeviceTypes
 		{
-			[FieldTypes(FieldTypeEnum.Alphanumeric)]
+			[FieldTypes]
 				code,
-			[FieldTypes(FieldTypeEnum.Alphanumeric)]
+			[FieldTypes]
 				name,
-			[FieldTypes(FieldTypeEnum.Alphanumeric)]
+			[FieldTypes]
 				categCode,
 			/// <summary>
 			/// price and value are read into the temporary table but neither statement uses them.
 			/// </summary>
-			[FieldTypes(FieldTypeEnum.DecimalNumber)]
+			[FieldTypes(Type = OleDbType.Decimal)]
 				price,
-			[FieldTypes(FieldTypeEnum.DecimalNumber)]
+			[FieldTypes(Type = OleDbType.Decimal)]
 				value,
-			[FieldTypes(FieldTypeEnum.Date)]
+			[FieldTypes(Type = OleDbType.Date)]
 				validFrom,
-			[FieldTypes(FieldTypeEnum.Date)]
+			[FieldTypes(Type = OleDbType.Date)]
 				validTo
 		}
 	}

@@ -15,13 +15,13 @@ namespace Garrirex.Applications.Generic.XmlTools
 		/// </summary>
 		private enum PersonFunctions
 		{
-			[FieldTypesAttribute(FieldTypes.STRING)]
+			[FieldTypesAttribute]
 			code,
-			[FieldTypesAttribute(FieldTypes.STRING)]
+			[FieldTypesAttribute]
 			description,
-			[FieldTypesAttribute(FieldTypes.DATETIME)]
+			[FieldTypesAttribute(Type = OleDbType.Date)]
 			validFrom,
-			[FieldTypesAttribute(FieldTypes.DATETIME)]
+			[FieldTypesAttribute(Type = OleDbType.Date)]
 			validTo
 		}
 
