@@ -49,7 +49,7 @@ namespace Garrirex.Applications.Framework {
     public void Remove(int index) {
       InnerList.RemoveAt(index);
     }
-    public void AddRange(SelectorColumn[] array) {
+    public void AddRange(params SelectorColumn[] array) {
       InnerList.AddRange(array);
     }
     public SelectorColumn[] ToArray() {

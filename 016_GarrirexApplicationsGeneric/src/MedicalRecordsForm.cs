@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 
 using Garrirex.Applications.Framework;
-using SecurityService;
 using System.Data;
 using Garrirex.Applications.Generic.Data;
 
