@@ -535,6 +535,7 @@ namespace Garrirex.Applications.Generic.Data {
             public string PHARMACEUTICAL_FORM_DESCRIPTION { get { try { return ((string)(this[this.tableDrugs.PHARMACEUTICAL_FORM_DESCRIPTIONColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'PHARMACEUTICAL_FORM_DESCRIPTION\' in table \'Drugs\' is DBNull.", e); } } set { this[this.tableDrugs.PHARMACEUTICAL_FORM_DESCRIPTIONColumn] = value; } }
             public string CONCENTRATION { get { try { return ((string)(this[this.tableDrugs.CONCENTRATIONColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CONCENTRATION\' in table \'Drugs\' is DBNull.", e); } } set { this[this.tableDrugs.CONCENTRATIONColumn] = value; } }
             public string PACKAGE_MODE_DESCRIPTION { get { try { return ((string)(this[this.tableDrugs.PACKAGE_MODE_DESCRIPTIONColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'PACKAGE_MODE_DESCRIPTION\' in table \'Drugs\' is DBNull.", e); } } set { this[this.tableDrugs.PACKAGE_MODE_DESCRIPTIONColumn] = value; } }
+            public bool IsPACKAGE_MODE_DESCRIPTIONNull() { return this.IsNull(this.tableDrugs.PACKAGE_MODE_DESCRIPTIONColumn); }
         }
         public partial class NhpsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnID;

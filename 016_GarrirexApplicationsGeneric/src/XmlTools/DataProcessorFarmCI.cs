@@ -67,10 +67,8 @@ namespace Garrirex.Applications.Generic.XmlTools
 
                 //export the XML
                 ReportElement exportedReport = new ReportElement(workerInstance);
-                exportedReport.Exporter(fileName, Database.Connection, Garrirex.Applications.Generic.Properties.AuditInfo.CompanyName,
-                    Garrirex.Applications.Generic.Properties.AuditInfo.CompanyCode, Garrirex.Applications.Generic.Properties.AuditInfo.ContractNo
-                    , Garrirex.Applications.Generic.Properties.AuditInfo.CompanyOrgUnitCode, DateTime.Today, startDate, endDate, DateTime.Now
-                    , "", correctionReport, ref reportID);
+                exportedReport.Exporter(fileName, Database.Connection,
+                    DateTime.Today, startDate, endDate, ref reportID);
 
                 workerInstance.ReportProgress(80, Garrirex.Applications.Generic.Properties.Resources.WizardMessageValidatingFile);
 
@@ -208,7 +206,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 
                 //load the data
                 CataloguesElement logic = new CataloguesElement(properties.workerInstance);
-                logic.Importer(fileName);
+                logic.Importer(fileName, Database.Connection);
 
                 retVal = true;
             }
@@ -239,7 +237,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             {
                 //load the data
                 CataloguesElement logic = new CataloguesElement(properties.workerInstance);
-                logic.Importer(fileName);
+                logic.Importer(fileName, Database.Connection);
 
                 retVal = true;
             }
@@ -271,7 +269,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 Database.BeginTransaction();
                 //load the data
                 PersonalizedCatalogueElement logic = new PersonalizedCatalogueElement(properties.workerInstance);
-                logic.Importer(fileName, Database.Connection, true);
+                logic.Importer(fileName, Database.Connection, true, ref properties);
 
                 Database.CommitTransaction();
                 retVal = true;

@@ -480,7 +480,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             {
                 Database.Open();
                 CataloguesElement catalogues = new CataloguesElement(properties.workerInstance);
-                catalogues.Importer(filePath);
+                catalogues.Importer(filePath, Database.Connection);
                 retVal = true;
             }
             finally
@@ -509,7 +509,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 Database.Open();
                 Database.BeginTransaction();
                 PersonalizedCatalogueElement personalizedCatalogue = new PersonalizedCatalogueElement(properties.workerInstance);
-                personalizedCatalogue.Importer(fileName, Database.Connection, true);
+                personalizedCatalogue.Importer(fileName, Database.Connection, true, ref properties);
                 Database.CommitTransaction();
                 retVal = true;
             }
