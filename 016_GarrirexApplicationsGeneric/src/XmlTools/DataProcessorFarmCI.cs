@@ -10,9 +10,8 @@ using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Applications.Reporting.Printing;
 using Garrirex.Applications.Reporting.Printing.Crystal;
 using Garrirex.Applications.Generic.XmlTools.Reporting;
+using Configuration = Garrirex.Applications.Reporting.Configuration;
 
-using PCReportConfiguration = Garrirex.Applications.Generic.PersonalClaims.Reporting.Configuration;
-using MSPReportConfiguration = Garrirex.Applications.Generic.MedicalSuppliesPrescriptions.Reporting.Configuration;
 using Garrirex.Applications.Generic.XmlUtils;
 using Garrirex.Applications.Generic.Properties;
 
@@ -68,10 +67,8 @@ namespace Garrirex.Applications.Generic.XmlTools
 
                 //export the XML
                 ReportElement exportedReport = new ReportElement(workerInstance);
-                exportedReport.Exporter(fileName, Database.Connection, Garrirex.Applications.Generic.Properties.AuditInfo.CompanyName,
-                    Garrirex.Applications.Generic.Properties.AuditInfo.CompanyCode, Garrirex.Applications.Generic.Properties.AuditInfo.ContractNo
-                    , Garrirex.Applications.Generic.Properties.AuditInfo.CompanyOrgUnitCode, DateTime.Today, startDate, endDate, DateTime.Now
-                    , "", correctionReport, ref reportID);
+                exportedReport.Exporter(fileName, Database.Connection,
+                    DateTime.Today, startDate, endDate, ref reportID);
 
                 workerInstance.ReportProgress(80, Garrirex.Applications.Generic.Properties.Resources.WizardMessageValidatingFile);
 
@@ -209,7 +206,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 
                 //load the data
                 CataloguesElement logic = new CataloguesElement(properties.workerInstance);
-                logic.Importer(fileName);
+                logic.Importer(fileName, Database.Connection);
 
                 retVal = true;
             }
@@ -240,7 +237,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             {
                 //load the data
                 CataloguesElement logic = new CataloguesElement(properties.workerInstance);
-                logic.Importer(fileName);
+                logic.Importer(fileName, Database.Connection);
 
                 retVal = true;
             }
@@ -272,7 +269,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 Database.BeginTransaction();
                 //load the data
                 PersonalizedCatalogueElement logic = new PersonalizedCatalogueElement(properties.workerInstance);
-                logic.Importer(fileName, Database.Connection, true);
+                logic.Importer(fileName, Database.Connection, true, ref properties);
 
                 Database.CommitTransaction();
                 retVal = true;
