@@ -3,11 +3,8 @@ using System.Windows.Forms;
 
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
-using Garrirex.Applications.Generic.Services;
 using System.Data;
 using Garrirex.Applications.Generic.Properties;
-using Garrirex.Applications.Generic.Data.CacheTableAdapters;
-using Garrirex.Applications.Generic.Data.HospitalizationTableAdapters;
 
 namespace Garrirex.Applications.Generic
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Expert;
 using Garrirex.Applications.Generic.Properties;
 
 namespace Garrirex.Applications.Generic

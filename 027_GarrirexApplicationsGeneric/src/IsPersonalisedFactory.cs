@@ -1,4 +1,4 @@
-using Garrirex.Applications.Framework.Configuration;
+using static Garrirex.Applications.Framework.Configuration;
 
 namespace Garrirex.Applications.Generic
 {

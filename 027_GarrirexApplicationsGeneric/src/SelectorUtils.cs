@@ -9,7 +9,7 @@ using Garrirex.Applications.Generic.Data.PersonsDataSetTableAdapters;
 using Garrirex.Applications.Framework.WebClientData.ApplicationService;
 using Garrirex.Applications.Generic.Properties;
 using System.Windows.Forms;
-using Garrirex.Applications.Framework.Configuration;
+using static Garrirex.Applications.Framework.Configuration;
 using Garrirex.Applications.Framework.Data;
 using Garrirex.Applications.Framework.WebClientData.PermissionManagerService;
 

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Data;
 
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Crystal;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Generic.Data;
 

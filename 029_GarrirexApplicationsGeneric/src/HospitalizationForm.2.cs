@@ -6,10 +6,9 @@ using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Framework;
 using System.Data;
 using Garrirex.Applications.Generic.Data;
-using Garrirex.Applications.Framework.DataEditor;
-using Garrirex.Applications.Framework.DataValidator;
+using static Garrirex.Applications.Framework.DataEditor;
+using static Garrirex.Applications.Framework.DataValidator;
 using System.Xml.XPath;
-using Garrirex.Applications.Framework.DataBrowser;
 
 namespace Garrirex.Applications.Generic
 {

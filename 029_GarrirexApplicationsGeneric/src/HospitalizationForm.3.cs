@@ -4,13 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.DataEditor;
-using Garrirex.Applications.Framework.SelectorDialog;
+using static Garrirex.Applications.Framework.DataEditor;
+using static Garrirex.Applications.Framework.SelectorDialog;
 using Garrirex.Applications.Generic.Data;
 using System.Threading;
 using System.Collections;
-using Garrirex.Data;
-using Garrirex.ValidDataAccess;
 
 namespace Garrirex.Applications.Generic
 {

@@ -93,7 +93,7 @@ namespace Garrirex.Applications.Generic
                 // again.
                 if (findRow.STENCIL == this.dataEditStencilNo.Text)
                 {
-                    base.UpdateTextFields(findRow);
+                    this.UpdateTextFields(findRow);
                     this.dataEditorContractNo.ReadOnly = true;
                     this.dataEditorSpeciality.ReadOnly = true;
                     return true;
@@ -160,7 +160,7 @@ namespace Garrirex.Applications.Generic
                 return;
             }
             this.filter = "";
-            StringBuilder builder = new StringBuilder();
+            System.Text.StringBuilder builder = new System.Text.StringBuilder();
             HospitalizationDataSet.RecReceivedMedicalNotesInvestigationsListRow currentHospRow = 
                 (HospitalizationDataSet.RecReceivedMedicalNotesInvestigationsListRow)((DataRowView)this.hospitalizationInvestigationListBindingSource.Current).Row;
             

@@ -5,12 +5,9 @@ using System.Collections;
 
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Properties;
-using Garrirex.Applications.Generic.Integrator;
-using Garrirex.Applications.Generic.Search;
 using Garrirex.Applications.Generic.Common;
 
 using Garrirex.Applications.Generic.Data;
-using Garrirex.Applications.Reporting.CrystalReports;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 

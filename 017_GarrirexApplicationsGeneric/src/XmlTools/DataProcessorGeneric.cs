@@ -226,10 +226,10 @@ namespace Garrirex.Applications.Generic.XmlTools
                 switch (exportReportOptions)
                 {
                     case ExportReportsTypes.ExportReportsToPDFFiles:
-                        ReportingUtils.ExportPDF(startDate, endDate, FileUtils.GetPdfReportingFile());
+                        Garrirex.Applications.Reporting.ReportingUtils.ExportPDF(startDate, endDate, FileUtils.GetPdfReportingFile());
                         break;
                     case ExportReportsTypes.ExportReportsToPrinter:
-                        ReportingUtils.ExportToPrinter(startDate, endDate);
+                        Garrirex.Applications.Reporting.ReportingUtils.ExportToPrinter(startDate, endDate);
                         break;
                 }
 

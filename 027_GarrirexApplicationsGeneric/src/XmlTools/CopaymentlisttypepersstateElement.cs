@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.Library;
 
 namespace Garrirex.Applications.Generic.XmlTools
 {

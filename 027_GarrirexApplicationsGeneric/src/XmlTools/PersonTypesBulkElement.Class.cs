@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.Database;
 
 namespace Garrirex.Applications.Generic.XmlTools
 {

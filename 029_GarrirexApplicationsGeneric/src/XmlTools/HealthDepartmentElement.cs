@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
 using System.Xml;
-using Garrirex.Applications.Framework.Localization;
 
 namespace Garrirex.Applications.Generic.XmlTools
 {

@@ -5,7 +5,6 @@ using Garrirex.Drasalix.AccessWebService;
 using System.Data.OleDb;
 using System.Xml.Serialization;
 using Garrirex.Applications.Generic.XmlTools.Reporting;
-using Garrirex.Drasalix.BridezaInterior;
 
 namespace Garrirex.Applications.Generic.XmlTools.Reporting
 {

@@ -5,17 +5,10 @@ using System.ComponentModel;
 using System.Diagnostics;
 
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.DrasalixCatalogues;
-using Garrirex.Applications.Generic.DrasalixReporting;
 using Garrirex.Applications.Generic.XmlUtils;
 using Garrirex.Applications.Generic.XmlTools.Reporting;
-using Garrirex.Applications.Generic.XmlTools.CeasNomenclatorItemsImporter;
-using Garrirex.Applications.Generic.XmlTools.ReportArchives;
-using Garrirex.Applications.Generic.XmlTools.MedicationCodeImport;
-using Garrirex.Applications.Generic.XmlTools.SocialServicesCodesImport;
 using Garrirex.Applications.Generic.Data;
 using Garrirex.Applications.Generic.Properties;
-using Generic;
 using Garrirex.Applications.Generic.DbfReporting;
 using Garrirex.Applications.Reporting;
 
@@ -318,10 +311,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Recovery
                 switch (exportReportsOption)
                 {
                     case ExportReportsTypes.ExportReportsToPDFFiles:
-                        ReportingUtils.ExportPDF(reportingFrom, reportingTo, FileUtils.GetPdfReportingFile());
+                        Garrirex.Applications.Reporting.ReportingUtils.ExportPDF(reportingFrom, reportingTo, FileUtils.GetPdfReportingFile());
                         break;
                     case ExportReportsTypes.ExportReportsToPrinter:
-                        ReportingUtils.ExportToPrinter(reportingFrom, reportingTo);
+                        Garrirex.Applications.Reporting.ReportingUtils.ExportToPrinter(reportingFrom, reportingTo);
                         break;
                 }
 
