@@ -10,15 +10,14 @@ namespace Garrirex.Applications.Generic.XmlTools
         public const string TABLE_NAME = "ACT_SUBST_ICD10S";
 
         #region Fieldtypes definitions
-        [FieldTypes(FieldTypesAttribute.TypesEnum.Char)]
+        [FieldTypes]
         enum Actsubsticd10s : int
         {
-            activeSubstance, icd10,
+            activeSubstance = FieldTypes.Text, icd10 = FieldTypes.Text,
             /// <summary>
             /// validFrom and validTo are DateTime; the two fields above them are Char.
             /// </summary>
-            [FieldTypes(FieldTypesAttribute.TypesEnum.DateTime)]
-            validFrom, validTo
+            validFrom = FieldTypes.DateTime, validTo = FieldTypes.DateTime
         };
         #endregion
 

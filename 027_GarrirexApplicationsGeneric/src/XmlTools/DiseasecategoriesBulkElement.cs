@@ -13,12 +13,12 @@ namespace Garrirex.Applications.Generic.XmlTools
 		public const string TABLE_NAME = "DISEASE_CATEGORIES";
 
 		enum Diseasecategories { 
-			[FieldTypesAttribute(FieldType.STRING, FieldOptions.NONE)]			code = 0,
-			[FieldTypesAttribute(FieldType.STRING, FieldOptions.NONE)]			description = 0,
-			[FieldTypesAttribute(FieldType.BOOL, FieldOptions.NONE)]			isChronicDisease = 4,
-			[FieldTypesAttribute(FieldType.BOOL, FieldOptions.NONE)]			isAuctioned = 4,
-			[FieldTypesAttribute(FieldType.DATE, FieldOptions.NONE)]			validFrom = 3,
-			[FieldTypesAttribute(FieldType.DATE, FieldOptions.NONE)]			validTo = 3,
+			code = 0,
+			description = 0,
+			isChronicDisease = 4,
+			isAuctioned = 4,
+			validFrom = 3,
+			validTo = 3,
 		};
 
 		public DiseasecategoriesBulkElement()

@@ -8,12 +8,9 @@ namespace Garrirex.Applications.Generic.XmlTools
 		public const string TABLE_NAME = "PERSON_TYPES";
 
 		private enum PersonTypes{
-			[FieldTypes(typeof(string))]
-			code,
-			[FieldTypes( typeof(string) )]
-			description,
-			[FieldTypes( typeof(bool) )]
-			isForeign
+			code = FieldTypes.Text,
+			description = FieldTypes.Text,
+			isForeign = FieldTypes.Text
 		}
 		public PersonTypesBulkElement() : base( typeof( PersonTypes ), TABLE_NAME ){
 		}

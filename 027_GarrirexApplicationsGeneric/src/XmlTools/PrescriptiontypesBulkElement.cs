@@ -24,8 +24,8 @@ namespace Garrirex.Applications.Generic.XmlTools
             /// </summary>
             code = FieldTypes.Text, //atribut
             description = FieldTypes.Text, //atribut
-            validFrom = FieldTypes.Date, //atribut
-            validTo = FieldTypes.Date, //atribut
+            validFrom = FieldTypes.DateTime, //atribut
+            validTo = FieldTypes.DateTime, //atribut
         }
         /*===============================================================================================================
          *  Numele caracteristic al elementului xml

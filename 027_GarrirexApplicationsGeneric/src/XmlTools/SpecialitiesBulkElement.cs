@@ -15,14 +15,10 @@ namespace Garrirex.Applications.Generic.XmlTools
 
         enum Specialities
         {
-            [FieldTypesAttribute(OleDbType.Char)]
-            code,
-            [FieldTypesAttribute(OleDbType.Char)]
-            name,
-            [FieldTypesAttribute(OleDbType.Date)]
-            validFrom,
-            [FieldTypesAttribute(OleDbType.Date)]
-            validTo
+            code = FieldTypes.Text,
+            name = FieldTypes.Text,
+            validFrom = FieldTypes.DateTime,
+            validTo = FieldTypes.DateTime
         }
 
         /// <summary>

@@ -16,10 +16,10 @@ namespace Garrirex.Applications.Generic.XmlTools
         [FieldTypes]
         enum SickleaveindemnizationsGroups
         {
-            code = FieldType.TEXT,
-            description = FieldType.TEXT,
-            validFrom = FieldType.DATE,
-            validTo = FieldType.DATE,
+            code = FieldTypes.Text,
+            description = FieldTypes.Text,
+            validFrom = FieldTypes.DateTime,
+            validTo = FieldTypes.DateTime,
         }
         public const string TAG_NAME = "SICKLEAVEINDEMNIZATIONSGROUPS";
         public const string TABLE_NAME = "SICK_LEAVES_INDEMNIFICATIONS_GROUPS";
