@@ -1,0 +1,38 @@
+namespace Garrirex.Applications.Generic.Data.CanceledDocsListDataSetTableAdapters {
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class CanceledDocsListTableAdapter : global::System.ComponentModel.Component {
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection; private bool _clearBeforeFill;
+        public CanceledDocsListTableAdapter() { this.ClearBeforeFill = true; }
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter { get { if ((this._adapter == null)) { this.InitAdapter(); } return this._adapter; } }
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get { if ((this._connection == null)) { this.InitConnection(); } return this._connection; }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) { this.Adapter.InsertCommand.Connection = value; }
+                if ((this.Adapter.DeleteCommand != null)) { this.Adapter.DeleteCommand.Connection = value; }
+                if ((this.Adapter.UpdateCommand != null)) { this.Adapter.UpdateCommand.Connection = value; }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) { if ((this.CommandCollection[i] != null)) { this.CommandCollection[i].Connection = value; } }
+            }
+        }
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection { get { if ((this._commandCollection == null)) { this.InitCommandCollection(); } return this._commandCollection; } }
+        public bool ClearBeforeFill { get { return this._clearBeforeFill; } set { this._clearBeforeFill = value; } }
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping(); tableMapping.SourceTable = "Table"; tableMapping.DataSetTable = "CanceledDocsList";
+            tableMapping.ColumnMappings.Add("Id", "Id"); tableMapping.ColumnMappings.Add("SerialKey", "SerialKey"); tableMapping.ColumnMappings.Add("IssueDate", "IssueDate"); tableMapping.ColumnMappings.Add("StencilNo", "StencilNo");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        private void InitConnection() { this._connection = new global::System.Data.OleDb.OleDbConnection(); this._connection.ConnectionString = global::Garrirex.Applications.Generic.Properties.Settings.Default.accessConnectionString; }
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand(); this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = @"SELECT ID AS Id, SERIAL_CODE & ' ' & SERIAL_NO AS SerialKey, ISSUE_DATE AS IssueDate, STENCIL_NO AS StencilNo FROM CANCELED_DOCS WHERE DOC_TYPE = ? AND ISSUE_DATE >= ? AND ISSUE_DATE <= ? ORDER BY ISSUE_DATE, SERIAL_CODE, SERIAL_NO";
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DOC_TYPE", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DATE_FROM", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DATE_TO", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "", global::System.Data.DataRowVersion.Current, false, null));
+        }
+        public virtual int Fill(CanceledDocsListDataSet.CanceledDocsListDataTable dataTable, string DOC_TYPE, System.Nullable<System.DateTime> DATE_FROM, System.Nullable<System.DateTime> DATE_TO) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { DOC_TYPE, DATE_FROM, DATE_TO }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
+        private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
+    }
+}
