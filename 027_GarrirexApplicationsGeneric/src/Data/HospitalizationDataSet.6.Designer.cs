@@ -4,7 +4,6 @@ namespace Garrirex.Applications.Generic.Data {
     ///</summary>
     public partial class HospitalizationDataSet : global::System.Data.DataSet
     {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class RecReceivedMedicalNotesInvestigationsListRow : global::System.Data.DataRow
         {
             
