@@ -957,7 +957,7 @@ namespace Garrirex.Applications.Generic
                         // included in the save.
                         hemodialisesBindingSource.EndEdit();
                         
-                        hospitalizationDataSet.SaveDataSet();
+                        hospitalizationDataSet.SaveHemodialysisDataSet();
                     }
                     else
                     {

@@ -2175,7 +2175,7 @@ namespace Garrirex.Applications.Generic
                         bindingSourceDPC.EndEdit();
                         bindingSourceDPA.EndEdit();
                         bindingSourceNOTES.EndEdit();
-                        hospitalizationDataSet.SaveDataSet();
+                        hospitalizationDataSet.SaveHemodialysisDataSet();
                     }
                     else {
                         bindingSourceHospitalization.CancelEdit();

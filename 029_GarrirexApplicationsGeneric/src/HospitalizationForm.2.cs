@@ -664,7 +664,7 @@ namespace Garrirex.Applications.Generic
                     HospitalizationDataSet.RecHospitalizationRow recHospRow  = (HospitalizationDataSet.RecHospitalizationRow)
                         ((DataRowView)recHospitalizationBindingSource.Current).Row;
                     bindingSourcePreventoryInvestigationType.Position = this.bindingSourcePreventoryInvestigationType.Find(
-                        hospitalizationDataSet.ASSISTANCE_TYPES.codeColumn.ColumnName, recHospRow.ASSISTANCE_TYPE_CODE);
+                        hospitalizationDataSet.ASSISTANCE_TYPES.CODEColumn.ColumnName, recHospRow.ASSISTANCE_TYPE_CODE);
                     if (!recHospRow.IsASSISTANCE_TYPE_CODENull())
                         investigationTypeDataEditor.Value = recHospRow.ASSISTANCE_TYPE_CODE;
                 }
