@@ -1120,7 +1120,7 @@ namespace Garrirex.Applications.Generic
 
                 // databaseId is passed so that an edited record does not count as its own same-day
                 // duplicate.
-                if (paraclinicServicesDataSet.CheckAnotherServiceSameDay(currentRow.SERVICE_DATE, personId, currentRow.LABORATORY_SERVICE_ID, databaseId, currentRow.PID))
+                if (paraclinicServicesDataSet.CheckAnotherServiceSameDay(currentRow.SERVICE_DATE, currentRow.PID, currentRow.LABORATORY_SERVICE_ID, databaseId, personId))
                 {
                     e.Handled = true;
                     e.IsValid = false;

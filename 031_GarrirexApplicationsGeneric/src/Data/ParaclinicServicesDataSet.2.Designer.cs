@@ -465,6 +465,8 @@ namespace Garrirex.Applications.Generic.Data {
                     this.tableLaboratoriesServicesTarrifs.InitVars();
                 }
             }
+            this.tableNHPS = ((NHPSDataTable)(base.Tables["NHPS"]));
+            if (((initTable == true) && (this.tableNHPS != null))) { this.tableNHPS.InitVars(); }
             this.relationFK_ParaclinicServices_PIDParacliniServiceDiagnostics = this.Relations["FK_ParaclinicServices_PIDParacliniServiceDiagnostics"];
             this.relationParaclinicServices_PIDparaclinicServiceDiagnosticList = this.Relations["ParaclinicServices_PIDparaclinicServiceDiagnosticList"];
         }
@@ -509,6 +511,8 @@ namespace Garrirex.Applications.Generic.Data {
             base.Tables.Add(this.tablePERSON_TYPES);
             this.tableLaboratoriesServicesTarrifs = new LaboratoriesServicesTarrifsDataTable();
             base.Tables.Add(this.tableLaboratoriesServicesTarrifs);
+            this.tableNHPS = new NHPSDataTable();
+            base.Tables.Add(this.tableNHPS);
             global::System.Data.ForeignKeyConstraint fkc;
             fkc = new global::System.Data.ForeignKeyConstraint("FK_ParaclinicServices_PIDParacliniServiceDiagnostics", new global::System.Data.DataColumn[] {
                         this.tableParaclinicServices.IDColumn}, new global::System.Data.DataColumn[] {

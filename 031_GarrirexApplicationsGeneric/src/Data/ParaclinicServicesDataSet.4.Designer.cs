@@ -529,7 +529,7 @@ namespace Garrirex.Applications.Generic.Data {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class LaboratoriesServicesRow : global::System.Data.DataRow {
+        public partial class LaboratoriesServicesRow : global::System.Data.DataRow {
             
             private LaboratoriesServicesDataTable tableLaboratoriesServices;
             
