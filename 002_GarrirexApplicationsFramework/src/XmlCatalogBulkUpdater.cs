@@ -147,6 +147,7 @@ namespace Garrirex.Applications.Framework
                         reporter.ReportProgress(tableDataString + Resources.WizardMessageBulkUpdatingTableInsert);
                         InsertQuery(command, tempTableName);
                         insertsCount = Database.ExecuteCommand(command);
+                        OnRowsInserted(command, insertsCount, tempTableName);
                     }
                     if (dropTable)
                     {
@@ -186,6 +187,13 @@ namespace Garrirex.Applications.Framework
         /// <param name="command">The object that provides the database command execution functionality.</param>
         /// <param name="tmpTable">The name of the temporary table that contains the catalog items to be imported.</param>
         protected abstract void InsertQuery(OleDbCommand command, string tmpTable);
+
+        /// <summary>
+        /// Called after the insert query ran, with the number of rows it inserted.
+        /// </summary>
+        protected virtual void OnRowsInserted(OleDbCommand command, int affectedRows, string tmpTable)
+        {
+        }
 
 
         /// <summary>

@@ -44,6 +44,13 @@ namespace Garrirex.Applications.Framework {
             set { reportOffset = value; }
         }
 
+        /// <summary>
+        /// Imports the catalogues file on the framework's database connection.
+        /// </summary>
+        public void Importer( string xmlFileName ) {
+            Importer( xmlFileName, Database.Connection );
+        }
+
         public void Importer( string xmlFileName, OleDbConnection connection ) {
             cataloguesDate = CataloguesUtils.GetClassifiedListsDate( xmlFileName );
             
