@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-using Garrirex.Drasalix.ImportData;
+using System.Data.OleDb;
 using Garrirex.Applications.Framework;
 
 namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma
@@ -11,7 +11,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma
     /// pair CODE and VALID_FROM, so each price or validity period is kept as its own row.
     /// </summary>
     public class DrugsBulkElement :
-            Garrirex.Applications.Framework.XmlCatalogBulkUpdater
+            Garrirex.Applications.Framework.XmlCatalogBulkUpdaterForSqlServer
     {
         /// <summary>
         /// The member names become the temporary table's columns, such as T.CODE and T.VALIDFROM,
@@ -19,43 +19,43 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma
         /// </summary>
         private enum Drugs
         {
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             code,
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             name,
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             presentationMode,
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             isNarcotic,
-            [FieldTypes(TempTableType.Boolean)]
+            [FieldTypes(Type = OleDbType.Boolean)]
             isFractional,
-            [FieldTypes(TempTableType.Boolean)]
+            [FieldTypes(Type = OleDbType.Boolean)]
             isSpecial,
-            [FieldTypes(TempTableType.Boolean)]
+            [FieldTypes(Type = OleDbType.Boolean)]
             hasBioEchiv,
-            [FieldTypes(TempTableType.Int)]
+            [FieldTypes(Type = OleDbType.Integer)]
             qtyPerPackage,
-            [FieldTypes(TempTableType.Int)]
+            [FieldTypes(Type = OleDbType.Integer)]
             pricePerPackage,
-            [FieldTypes(TempTableType.Int)]
+            [FieldTypes(Type = OleDbType.Integer)]
             wholeSalePricePerPackage,
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             prescriptionMode,
-            [FieldTypes(TempTableType.Date)]
+            [FieldTypes(Type = OleDbType.Date)]
             validFrom,
-            [FieldTypes(TempTableType.Date)]
+            [FieldTypes(Type = OleDbType.Date)]
             validTo,
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             activeSubstance,
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             concentration,
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             pharmaceuticalForm,
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             company,
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             country,
-            [FieldTypes(TempTableType.Text)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             atc,
         }
 
@@ -132,7 +132,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma
         /// later period of the same code. For example, periods starting 2020-01-01 and 2020-06-01
         /// give the first one a VALID_TO of 2020-05-31.
         /// </summary>
-        protected override void OnRowsInserted(System.Data.OleDb.OleDbCommand command, int affectedRows, string tmpTable)
+        protected override void OnRowsInserted(System.Data.OleDb.OleDbCommand command, string tmpTable, int affectedRows)
         {
 
             try
@@ -178,7 +178,7 @@ WHERE DRUGS.VALID_TO IS NULL AND OLD_DRUGS.VALID_NEW IS NOT NULL";
         /// Drops any temporary table left over from an earlier run before the import. An error
         /// here, such as the table not existing, is only logged.
         /// </summary>
-        protected override void OnTempTableImporting(System.Data.OleDb.OleDbCommand command, string tmptable, ref bool cancel)
+        protected void OnTempTableImporting(System.Data.OleDb.OleDbCommand command, string tmptable, ref bool cancel)
         {
             try
             {

@@ -9,7 +9,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
     /// One row of PID_PARACLINIC_SERVICES as it goes into the report and comes back in feedback. It
     /// also describes the row when an error is logged against it.
     /// </summary>
-    public class LaboratoriesServiceElement : IErrorDescriptor
+    public partial class LaboratoriesServiceElement : IErrorDescriptor
     {
         public const string TAG_NAME = "laboratoriesService";
         public const string TAG_ATTR_STATE_ = "state";
@@ -523,7 +523,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                 command.CommandText = "UPDATE [PID_PARACLINIC_SERVICES] SET [STATUS] = ? WHERE [ID] = ?";
 
                 command.Parameters.AddWithValue(LaboratoriesServiceElement.STATE_COLUMN_NAME, XmlConvertorUtils.ConvertToDBValue((isValid == true) ?
-                    (int)ElementState.STATE_SERVICE_ACCEPTED : (int)ElementState.STATE_ERROR_IN_VERIFICATION));
+                    (int)ReportingHealthInsuranceHouse.ElementStateEnum.STATE_SERVICE_ACCEPTED : (int)ReportingHealthInsuranceHouse.ElementStateEnum.STATE_ERROR_IN_VERIFICATION));
                 command.Parameters.AddWithValue("ID", XmlConvertorUtils.ConvertToDBValue(AppID));
                 // When zero rows are updated, for example because the ID is unknown, only a log
                 // entry is written and nothing is thrown.

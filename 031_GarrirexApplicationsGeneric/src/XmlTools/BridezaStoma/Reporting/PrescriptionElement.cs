@@ -425,17 +425,17 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting {
             }
             return desc;
         }
-        string Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting.IErrorDescriptor.EntityCode {
+        string Garrirex.Applications.Generic.XmlTools.IErrorDescriptor.EntityCode {
             get {
                 return this.entityCode;
             }
         }
-        System.Nullable<System.DateTime> Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting.IErrorDescriptor.EntityDate {
+        System.Nullable<System.DateTime> Garrirex.Applications.Generic.XmlTools.IErrorDescriptor.EntityDate {
             get {
                 return this.entityDate;
             }
         }
-        string Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting.IErrorDescriptor.PatientPID {
+        string Garrirex.Applications.Generic.XmlTools.IErrorDescriptor.PatientPID {
             get {
                 return this.patientPID;
             }

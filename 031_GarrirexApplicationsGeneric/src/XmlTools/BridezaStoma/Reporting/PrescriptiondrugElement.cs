@@ -11,7 +11,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
     /// messages.
     /// </summary>
     public class PrescriptiondrugElement :
-            Garrirex.Applications.Framework.IErrorDescriptor
+            Garrirex.Applications.Generic.XmlTools.IErrorDescriptor
     {
         public const String TAG_NAME = "prescriptionDrug";
         public const String TAG_ATTR_STATE_ = "state";

@@ -85,7 +85,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
             bool correctionReport,
             ref int reportID)
         {
-            this.AppKey = Configuration.ApplicationKey;
+            this.AppKey = Garrirex.Applications.Framework.Configuration.ApplicationKey;
             this.stomatology = stomatology;
             this.fiscalCode = fiscalCode;
             this.contractNo = contractNo;
@@ -99,7 +99,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
             this.totalValue = 0;
             // The lab total is read before the database rows are touched. A null result is stored
             // as 0, so the labValue attribute is always written.
-            this.labValue = LaboratoriesServicesElement.GetLabTotalValue(connection, startFrom.Value, endTo.Value);
+            this.labValue = LaboratoriesServiceElement.GetLabTotalValue(connection, startFrom.Value, endTo.Value);
             if (labValue == null)
                 labValue = 0;
 
@@ -149,7 +149,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                             );
 
 
-                    if (ReportingUtils.ChangeExportFilePath(ref xmlFileName) == true)
+                    if (Garrirex.Applications.Reporting.ReportingUtils.ChangeExportFilePath(ref xmlFileName) == true)
                     {
                         Properties.Settings.Default.defaultExportFolder = Path.GetDirectoryName(xmlFileName);
                         Properties.Settings.Default.Save();
@@ -160,7 +160,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
             }
 
             // The comment comes before the root element, so it sits outside the report element.
-            writer.WriteComment(string.Format(Properties.Resources.XmlGeneratedByComment, Configuration.ApplicationTitle));
+            writer.WriteComment(string.Format(Properties.Resources.XmlGeneratedByComment, Garrirex.Applications.Framework.Configuration.ApplicationTitle));
             try
             {
                 writer.WriteStartElement(ReportElement.TAG_NAME, ReportElement.XMLNS);
@@ -222,7 +222,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                     // The total is computed here, after the attributes above, because
                     // WriteAttributeString is only valid while the start tag is still open. It
                     // must also come before ServicesElement.Exporter writes the first child.
-                    totalValue = ServicesElement.GetTotalValue(connection, startFrom.Value, endTo.Value, this);
+                    totalValue = ServiceElement.GetTotalValue(connection, startFrom.Value, endTo.Value, this);
                     if (this.totalValue != null)
                     {
                         writer.WriteAttributeString(ReportElement.TAG_ATTR_TOTAL_VALUE, XmlConvertorUtils.ConvertToString(totalValue));
@@ -233,17 +233,17 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                     }
 
                     // services
-                    ServicesElement.Exporter(writer, connection, startFrom.Value, endTo.Value, this);
+                    ServiceElement.Exporter(writer, connection, startFrom.Value, endTo.Value, this);
 
                     // medical notes
-                    MedicalnotesElement.Exporter(writer, connection, startFrom.Value, endTo.Value, this);
+                    MedicalnoteElement.Exporter(writer, connection, startFrom.Value, endTo.Value, this);
 
                     // Prescription
                     PrescriptionsElement.Exporter(writer, connection, startFrom.Value, endTo.Value, this);
 
                     // Lab Services
                     if (startFrom != null && startFrom >= new DateTime(2009, 04, 01))
-                        LaboratoriesServicesElement.Exporter(writer, connection, startFrom.Value, endTo.Value, this);
+                        LaboratoriesServiceElement.Exporter(writer, connection, startFrom.Value, endTo.Value, this);
                 }
                 writer.WriteEndElement();
             }
@@ -324,13 +324,13 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                             // never ends. It stops at the section's end tag or at end of file.
                             while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
                             {
-                                MedicalnotesElement.GetFeedback(connection, reader, errorElement, this);
+                                MedicalnoteElement.GetFeedback(connection, reader, errorElement, this);
                             }
                             break;
                         case "SERVICES":
                             while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
                             {
-                                ServicesElement.GetFeedback(connection, reader, errorElement, this);
+                                ServiceElement.GetFeedback(connection, reader, errorElement, this);
                             }
                             break;
                         case "PRESCRIPTIONS":
@@ -342,7 +342,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                         case "LABORATORIESSERVICES":
                             while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
                             {
-                                LaboratoriesServicesElement.GetFeedback(connection, reader, errorElement, this);
+                                LaboratoriesServiceElement.GetFeedback(connection, reader, errorElement, this);
                             }
                             break;
                     }

@@ -3,7 +3,6 @@ using System.Data.OleDb;
 using System.Xml;
 
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.XMLExchange;
 
 namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 {
