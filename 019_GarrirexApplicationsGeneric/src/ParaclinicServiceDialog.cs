@@ -14,7 +14,7 @@ namespace Garrirex.Applications.Generic
     /// <summary>
     /// Displays paraclinic services dialog
     /// </summary>
-    public class ParaclinicServiceDialog : DataDialog
+    public partial class ParaclinicServiceDialog : DataDialog
     {
         public ParaclinicServiceDialog()
         {

@@ -142,6 +142,7 @@ namespace Garrirex.Applications.Generic.Data {
             public int PERSON_ID { get { try { return ((int)(this[this.tableReceivedMedicalNotes.PERSON_IDColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'PERSON_ID\' in table \'ReceivedMedicalNotes\' is DBNull.", e); } } set { this[this.tableReceivedMedicalNotes.PERSON_IDColumn] = value; } }
             public int FOREIGN_PERSON_ID { get { try { return ((int)(this[this.tableReceivedMedicalNotes.FOREIGN_PERSON_IDColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'FOREIGN_PERSON_ID\' in table \'ReceivedMedicalNotes\' is DBNull.", e); } } set { this[this.tableReceivedMedicalNotes.FOREIGN_PERSON_IDColumn] = value; } }
             public bool IsMEDICAL_NOTE_DATANull() { return this.IsNull(this.tableReceivedMedicalNotes.MEDICAL_NOTE_DATAColumn); }
+            public bool IsMEDICAL_NOTE_DISEASE_IDNull() { return this.IsNull(this.tableReceivedMedicalNotes.MEDICAL_NOTE_DISEASE_IDColumn); }
             public bool IsPERSON_CATEGORY_IDNull() { return this.IsNull(this.tableReceivedMedicalNotes.PERSON_CATEGORY_IDColumn); }
         }
         public partial class SpecialitiesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {

@@ -143,7 +143,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Paraclinic
                 Database.Open();
                 Database.BeginTransaction();
                 PersonalizedCatalogueElement importPersonalized = new PersonalizedCatalogueElement(properties.workerInstance);
-                importPersonalized.Importer(fileName, Database.Connection, true);
+                importPersonalized.Importer(fileName, Database.Connection, true, ref properties);
                 Database.CommitTransaction();
                 succeeded = true;
             }
@@ -224,8 +224,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Paraclinic
                 {
                     exportReport = new ReportElement(workerInstance);
                     contractNo = ContractsListDataSet.GetContractNoForDate(startDate);
-                    exportReport.Exporter(fileName, Database.Connection, AuditInfo.CompanyName, AuditInfo.CompanyCode, contractNo,
-                        AuditInfo.CompanyOrgUnitCode,DateTime.Today, startDate, endDate, null, "", correctionReport, ref reportID);
+                    exportReport.Exporter(fileName, Database.Connection,
+                        DateTime.Today, startDate, endDate, ref reportID);
                     workerInstance.ReportProgress(1, Resources.WizardMessageValidatingFile);
                     XmlFileValidator xmlValidator = new XmlFileValidator();
                     // The report is checked against the schema before commit, so an invalid file
@@ -245,10 +245,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Paraclinic
                 switch (exportReportsOption)
                 {
                     case ExportReportsTypes.ExportReportsToPDFFiles:
-                        ReportingUtils.ExportPDF(startDate, endDate, FileUtils.GetPdfReportingFile());
+                        Garrirex.Applications.Reporting.ReportingUtils.ExportPDF(startDate, endDate, FileUtils.GetPdfReportingFile());
                         break;
                     case ExportReportsTypes.ExportReportsToPrinter:
-                        ReportingUtils.ExportToPrinter(startDate, endDate);
+                        Garrirex.Applications.Reporting.ReportingUtils.ExportToPrinter(startDate, endDate);
                         break;
                 }
             }
