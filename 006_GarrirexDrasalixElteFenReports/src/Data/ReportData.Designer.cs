@@ -21,9 +21,10 @@ namespace Garrirex.Drasalix.ElteFen.Reports.Data {
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) { if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) { this.InitVars(); } }
         private ANEXA_4_D_1DataTable tableANEXA_4_DT_1;
         public ANEXA_4_D_1DataTable ANEXA_4_DT_1 { get { return this.tableANEXA_4_DT_1; } }
-        /// <summary>repA: the id of the person type (PERSON_TYPES) of a code.</summary>
+        /// <summary>repA: the id of the person type (PERSON_TYPES) of a code (0 when there is none).</summary>
         public int GetPersonTypeID(string code) {
-            return global::Garrirex.Applications.Framework.Database.ExecuteScalar<int>("SELECT ID FROM PERSON_TYPES WHERE CODE = ?", code);
+            global::System.Data.DataTable types = global::Garrirex.Applications.Framework.Database.GetDataTable("SELECT ID FROM PERSON_TYPES WHERE CODE = ?", code);
+            return types.Rows.Count == 0 ? 0 : global::System.Convert.ToInt32(types.Rows[0][0]);
         }
         /// <summary>repA: the emergency services of the period done to persons of a type, per vehicle, against the contracted ones
         /// (a period shorter than its month reads the half-month waiting times).</summary>

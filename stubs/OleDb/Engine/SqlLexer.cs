@@ -96,7 +96,7 @@ namespace OleDbSqlite
                     if (end < 0) end = n;
                     var name = sql.Substring(i + 1, System.Math.Max(0, end - i - 1)).Replace("]]", "]");
                     i = end + 1;
-                    if (name.StartsWith("?") || name.StartsWith("@"))
+                    if (name.StartsWith("?") || name.StartsWith("@") || name.EndsWith("?"))
                         list.Add(new Token(TokenKind.Param, "[" + name + "]") { Index = paramIndex++ });
                     else if (name.TrimStart().StartsWith("SELECT ", System.StringComparison.OrdinalIgnoreCase) || name.TrimStart().StartsWith("SELECT\r", System.StringComparison.OrdinalIgnoreCase) || name.TrimStart().StartsWith("SELECT\n", System.StringComparison.OrdinalIgnoreCase))
                     {
