@@ -51,19 +51,19 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport
 				reportWriter.WriteStartElement(TAG_NAME);
 
 					if (theElements[i].no != null)
-						reportWriter.WriteAttributeString(TAG_ATTR_NO, theElements[i].no.ConvertToString());
+						reportWriter.WriteAttributeString(TAG_ATTR_NO, XmlConvertorUtils.ConvertToString(theElements[i].no));
 					if (theElements[i].code != null)
 						reportWriter.WriteAttributeString(TAG_ATTR_CODE, theElements[i].code);
 					if (theElements[i].name != null)
 						reportWriter.WriteAttributeString(TAG_ATTR_NAME, theElements[i].name);
 					if ( theElements[i].qty!= null)
-						reportWriter.WriteAttributeString(TAG_ATTR_QTY, theElements[i].qty.ConvertToString());
+						reportWriter.WriteAttributeString(TAG_ATTR_QTY, XmlConvertorUtils.ConvertToString(theElements[i].qty));
 					if (theElements[i].reportedStock != null)
-						reportWriter.WriteAttributeString(TAG_ATTR_REPORTED_STOCK, theElements[i].reportedStock.ConvertToString());
+						reportWriter.WriteAttributeString(TAG_ATTR_REPORTED_STOCK, XmlConvertorUtils.ConvertToString(theElements[i].reportedStock));
 					if (theElements[i].ambulatory != null)
-						reportWriter.WriteAttributeString(TAG_ATTR_AMBULATORY, theElements[i].ambulatory.ConvertToString());
+						reportWriter.WriteAttributeString(TAG_ATTR_AMBULATORY, XmlConvertorUtils.ConvertToString(theElements[i].ambulatory));
 					if (theElements[i].appId != null)
-                        reportWriter.WriteAttributeString(TAG_ATTR_APPID, theElements[i].appId.ConvertToString());
+                        reportWriter.WriteAttributeString(TAG_ATTR_APPID, XmlConvertorUtils.ConvertToString(theElements[i].appId));
 
 				reportWriter.WriteEndElement();
 			}
