@@ -1,12 +1,10 @@
 using System;
-using Garrirex.Applications.Generic.Business.Reports;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Garrirex.Applications.Generic.Reports;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Business;
 using Garrirex.Applications.Generic.Data;
 
 namespace Garrirex.Applications.Generic {

@@ -8,6 +8,7 @@ using System.Threading;
 using System.Text;
 using Garrirex.Applications.Framework;
 using Garrirex.Drasalix.AccessWebService;
+using Garrirex.Applications.Generic.EventArguments;
 
 namespace Garrirex.Applications.Generic
 {

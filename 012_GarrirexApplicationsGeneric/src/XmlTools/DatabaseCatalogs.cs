@@ -10,7 +10,7 @@ namespace Garrirex.Applications.Generic.XmlTools
     /// Bulk-merges ICD10S rows from the temporary table, matching on CODE: matched rows get updated
     /// and unmatched rows get inserted.
     /// </summary>
-    public class Icd10sBulkElement : XmlCatalogBulkUpdater
+    public class Icd10sBulkElement : XmlCatalogBulkUpdaterForSqlServer
     {
 
         public const string TAG_NAME = "ICD10S";
@@ -50,18 +50,18 @@ namespace Garrirex.Applications.Generic.XmlTools
         /// </summary>
         enum ICD10S
         {
-            [FieldTypes(DbType = DbType.String)]   code,
-            [FieldTypes(DbType = DbType.String)]   name,
-            [FieldTypes(DbType = DbType.String)]   diseaseCategory,
-            [FieldTypes(DbType = DbType.DateTime)]   validFrom,
-            [FieldTypes(DbType = DbType.DateTime)]   validTo
+            [FieldTypes(Type = OleDbType.VarWChar)]   code,
+            [FieldTypes(Type = OleDbType.VarWChar)]   name,
+            [FieldTypes(Type = OleDbType.VarWChar)]   diseaseCategory,
+            [FieldTypes(Type = OleDbType.Date)]   validFrom,
+            [FieldTypes(Type = OleDbType.Date)]   validTo
         }
     }
 
     /// <summary>
     /// The XML tag is DISTRICTS but the rows are written to COUNTIES.
     /// </summary>
-    public class DistrictsBulkElement : XmlCatalogBulkUpdater
+    public class DistrictsBulkElement : XmlCatalogBulkUpdaterForSqlServer
     {
 
         public const string TAG_NAME = "DISTRICTS";
@@ -94,12 +94,12 @@ namespace Garrirex.Applications.Generic.XmlTools
         }
         enum Districts
         {
-            [FieldTypes(DbType = DbType.String)]   code,
-            [FieldTypes(DbType = DbType.String)]   name,
-            [FieldTypes(DbType = DbType.String)]   country
+            [FieldTypes(Type = OleDbType.VarWChar)]   code,
+            [FieldTypes(Type = OleDbType.VarWChar)]   name,
+            [FieldTypes(Type = OleDbType.VarWChar)]   country
         }
     }
-    public class DrasalixAgreementsBulkElement : XmlCatalogBulkUpdater
+    public class DrasalixAgreementsBulkElement : XmlCatalogBulkUpdaterForSqlServer
     {
 
         public const string TAG_NAME = "CNASAGREEMENTS";
@@ -133,9 +133,9 @@ namespace Garrirex.Applications.Generic.XmlTools
         }
         enum DrasalixAgreements
         {
-            [FieldTypes(DbType = DbType.String)]   countryCode,
-            [FieldTypes(DbType = DbType.DateTime)]   validFrom,
-            [FieldTypes(DbType = DbType.DateTime)]   validTo
+            [FieldTypes(Type = OleDbType.VarWChar)]   countryCode,
+            [FieldTypes(Type = OleDbType.Date)]   validFrom,
+            [FieldTypes(Type = OleDbType.Date)]   validTo
         }
     }
 }

@@ -6,7 +6,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 	/// <summary>
 	/// Insereaza si actualizeaza un element Degrees
 	/// </summary>
-	public class DegreesBulkElement : XmlCatalogBulkUpdater
+	public class DegreesBulkElement : XmlCatalogBulkUpdaterForSqlServer
 	{
 		/// <summary>
 		/// Eticheta xml corespunzatoare mesajelor XCatalog
@@ -34,12 +34,12 @@ namespace Garrirex.Applications.Generic.XmlTools
 			/// Part of the match key in both queries, so a changed start date inserts a new row and
 			/// leaves the old one untouched.
 			/// </summary>
-			[FieldTypesAttribute(IsValidFrom = true)]validFrom,
+			[FieldTypesAttribute(Type = OleDbType.Date)]validFrom,
 			/// <summary>
 			/// Only this, DESCRIPTION and POINTS are overwritten on an update; CODE and VALID_FROM
 			/// never change.
 			/// </summary>
-			[FieldTypesAttribute(IsValidTo = true)]validTo
+			[FieldTypesAttribute(Type = OleDbType.Date)]validTo
 		}
 
 		/// <summary>

@@ -21,10 +21,10 @@ namespace Garrirex.Applications.Generic.XmlTools
 		[XmlCatalogBulkUpdater.FieldTypes]
 		enum Errors
 		{
-			code = (int)XmlTypes.String,
-			text = (int)XmlTypes.String,
-			validFrom = (int)XmlTypes.DateTime,
-			validTo = (int)XmlTypes.DateTime
+			code = (int)FieldTypes.Text,
+			text = (int)FieldTypes.Text,
+			validFrom = (int)FieldTypes.DateTime,
+			validTo = (int)FieldTypes.DateTime
 		}
 		#endregion
 

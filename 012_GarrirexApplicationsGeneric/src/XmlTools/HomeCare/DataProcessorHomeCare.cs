@@ -111,7 +111,7 @@ namespace Garrirex.Applications.Generic.XmlTools.HomeCare
 				Database.Open();
 				Database.BeginTransaction();
 				PersonalizedCatalogueElement process = new PersonalizedCatalogueElement(properties.workerInstance);
-				process.Importer(fileName, Database.Connection, true);
+				process.Importer(fileName, Database.Connection, true, ref properties);
 				Database.CommitTransaction();
 
 				rez = true;
@@ -304,8 +304,7 @@ namespace Garrirex.Applications.Generic.XmlTools.HomeCare
 				// settings.
 				string contractNo = ContractsListDataSet.GetContractNoForDate(reportingFrom);
 				reportElement.Exporter(fileFullName, Database.Connection,
-					Generic.Properties.AuditInfo.CompanyName, Generic.Properties.AuditInfo.CompanyCode, contractNo,
-					Generic.Properties.AuditInfo.CompanyOrgUnitCode, DateTime.Today, reportingFrom, reportingTo.AddDays(1).AddSeconds(-1), string.Empty, ref reportID);
+					DateTime.Today, reportingFrom, reportingTo.AddDays(1).AddSeconds(-1), ref reportID);
 
 				workerInstance.ReportProgress(1, Generic.Properties.Resources.WizardMessageValidatingFile);
 				XmlFileValidator paramValidator = new XmlFileValidator();
@@ -320,10 +319,10 @@ namespace Garrirex.Applications.Generic.XmlTools.HomeCare
 				switch (exportReportsOption)
 				{
 					case ExportReportsTypes.ExportReportsToPDFFiles:
-						ReportingUtils.ExportPDF(reportingFrom, reportingTo, FileUtils.GetPdfReportingFile());
+						Garrirex.Applications.Reporting.ReportingUtils.ExportPDF(reportingFrom, reportingTo, FileUtils.GetPdfReportingFile());
 						break;
 					case ExportReportsTypes.ExportReportsToPrinter:
-						ReportingUtils.ExportToPrinter(reportingFrom, reportingTo);
+						Garrirex.Applications.Reporting.ReportingUtils.ExportToPrinter(reportingFrom, reportingTo);
 						break;
 				}
 

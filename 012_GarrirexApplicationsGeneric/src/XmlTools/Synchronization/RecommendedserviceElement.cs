@@ -232,7 +232,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
                 // issue date, and is reported as a business error with the code.
                 if (oleDbException.Message.IndexOf("SERVICE_ID") > 0)
                 {
-                    throw new BusinessException(HomeCare.RecommendedServiceMissingText + "( " + this.code + " ) ");
+                    throw new BusinessException(Properties.HomeCare.RecommendedServiceMissingText + "( " + this.code + " ) ");
                 }
 
                 throw oleDbException;

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic;
-using Garrirex.Applications.Generic.DbEntities;
 using Garrirex.Applications.Generic.XmlTools;
 using Garrirex.Applications.Generic.XmlTools.Reporting;
 
@@ -111,9 +110,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
 				}
 				// Child elements must come after all the WriteAttributeString calls, because
 				// XmlWriter cannot add attributes once element content has started.
-				RecommendedservicesElement.FullExporter( reportWriter, connection, startDate, endDate, resolutions[i] );
+				RecommendedserviceElement.ExporterFull( reportWriter, connection, startDate, endDate, resolutions[i] );
 				
-				DiagnosticsElement.FullExporter( reportWriter, connection, startDate, endDate, resolutions[i] );
+				DiagnosticElement.ExporterFull( reportWriter, connection, startDate, endDate, resolutions[i] );
 				
 				reportWriter.WriteEndElement();
 			}
@@ -352,10 +351,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
 						switch ( reader.Name.ToUpper() )
 						{
 							case "RECOMMENDEDSERVICES":
-								recommended_services_not_found.Append(RecommendedservicesElement.GetFeedback( connection, reader , newObject));
+								recommended_services_not_found.Append(RecommendedserviceElement.GetFeedback( connection, reader , newObject));
 								break;
 							case "DIAGNOSTICS":
-								DiagnosticsElement.GetFeedback( connection, reader ,newObject);
+								DiagnosticElement.GetFeedback( connection, reader ,newObject);
 								break;
 						}
 					}
