@@ -33,7 +33,7 @@ namespace Garrirex.Applications.Generic
                     case "PID_SERVICES":
                         // The long ID is cast to int. In an unchecked context, values beyond the
                         // int range wrap instead of throwing.
-                        isError = (EditServiceForm.Display((int)appID.Value) == DialogResult.OK);
+                        isError = (EditServiceForm.Display((int)appID.Value, Data.MedicalServiceDataSet.CategoryCode.Other, Properties.AuditInfo.OperateDate, Properties.AuditInfo.OperateDate, true) == DialogResult.OK);
                         break;
 
                     case "PID_PARACLINIC_SERVICES":

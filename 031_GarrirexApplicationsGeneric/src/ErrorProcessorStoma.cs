@@ -22,7 +22,7 @@ namespace Garrirex.Applications.Generic
                 {
                     // appID is narrowed to int for the dialogs; IDs beyond the int range would not
                     // survive the cast.
-                    case "PID_SERVICES": existRecord = EditServiceForm.Display((int)appID) == System.Windows.Forms.DialogResult.OK;
+                    case "PID_SERVICES": existRecord = EditServiceForm.Display((int)appID, Data.MedicalServiceDataSet.CategoryCode.Other, Properties.AuditInfo.OperateDate, Properties.AuditInfo.OperateDate, true) == System.Windows.Forms.DialogResult.OK;
                         break;
                     case "MEDICAL_NOTES": existRecord = MedicalNoteDialog.Display((int)appID) == System.Windows.Forms.DialogResult.OK; //Medical notes
                         break;

@@ -30,6 +30,15 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         }
 
         /// <summary>
+        /// Reads the errors of an entity whose caller does not ask whether it was already processed.
+        /// </summary>
+        public void Read(OleDbConnection connection, XmlReader reader, decimal? entityId, string entityTable, IErrorDescriptor errorDescriptor)
+        {
+            bool alreadyProcessedItem = false;
+            this.Read(connection, reader, entityId, entityTable, ref alreadyProcessedItem, errorDescriptor);
+        }
+
+        /// <summary>
         /// Must be called with the reader on the ERRORS element. It returns at the matching end tag
         /// and leaves the reader there. Any error carrying the configured already-processed code
         /// sets alreadyProcessedItem, and the flag is never cleared once set.
