@@ -6,7 +6,7 @@ namespace Garrirex.Applications.Framework
     /// <summary>
     /// Utility class for conversions to/from string for usage in Xml serialization
     /// </summary>
-    public class XmlConvertorUtils
+    public static class XmlConvertorUtils
     {
         /// <summary>
         /// Date part used for XML output and input; ConvertToDateTime parses with this exact
@@ -131,7 +131,7 @@ namespace Garrirex.Applications.Framework
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static DateTime? ConvertToDateTime(string value)
+        public static DateTime? ConvertToDateTime(this string value)
         {
             // Blank or whitespace-only text counts as no date.
             if (value == null || string.Empty.Equals(value.Trim()))
@@ -348,7 +348,7 @@ namespace Garrirex.Applications.Framework
         /// </summary>
         /// <param name="value">Initial database value</param>
         /// <returns></returns>
-        public static object ConvertToDBValue(object value)
+        public static object ConvertToDBValue(this object value)
         {
             if (value == null)
             {

@@ -1,16 +1,7 @@
 using Garrirex.Applications.Reporting;
-using Garrirex.Applications.CodeNomenclatures;
-using Garrirex.Applications.Framework.WinForms;
-using Garrirex.Applications.CodeNomenclatures.Generic;
-using Garrirex.Interface;
-using Garrirex.Framework.Dimensions;
-using Garrirex.Applications.Framework.Journal;
 using Garrirex.Applications.Framework;
 using Garrirex;
 using System.Windows.Forms;
-using Garrirex.ToolBox;
-using Garrirex.ToolBox.Translate;
-using Garrirex.Applications.PhysicianOffice;
 
 namespace Garrirex.Applications.Generic
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic;
 using Garrirex.Applications.Generic.Data;
-using Garrirex.Applications.Generic.Utils;
 using Garrirex.Applications.Generic.XmlUtils;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Generic.XmlTools;
@@ -290,7 +289,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaClinic
             {
                 Database.Open();
 
-                ProviderElement scheduleExport = new ProviderElement(workerInstance);
+                Schedule.ProviderElement scheduleExport = new Schedule.ProviderElement(workerInstance);
                 // The file is written first and then checked against the schedule schema. A
                 // validation error that throws lands in the catch and returns false, and the
                 // exported file stays on disk.
@@ -337,13 +336,9 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaClinic
                 // Today's date is sent as the report date. reportID is written back to the caller.
                 report.Exporter(fileName,
                                 Database.Connection,
-                                AuditInfo.CompanyName,
-                                AuditInfo.CompanyCode,
-                                contractNumber,
-                                AuditInfo.CompanyOrgUnitCode,
                                 DateTime.Today,
                                 startDate,
-                                endDate,null,"",ref reportID);
+                                endDate,ref reportID);
 
                 workerInstance.ReportProgress(1, Resources.WizardMessageValidatingFile);
                 XmlFileValidator fileValidator = new XmlFileValidator();
