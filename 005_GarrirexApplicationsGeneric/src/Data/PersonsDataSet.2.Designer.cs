@@ -277,6 +277,7 @@ namespace Garrirex.Applications.Generic.Data {
             this.relationAddressCountiesAddressCities = base.Relations["AddressCountiesAddressCities"];
             this.relationPersonsIdCards = base.Relations["PersonsIdCards"];
             this.relationFK_PID_ID_CARDS_ID_CARD_TYPES = base.Relations["FK_PID_ID_CARDS_ID_CARD_TYPES"];
+            this.InitVarsNhps(initTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
@@ -406,6 +407,7 @@ namespace Garrirex.Applications.Generic.Data {
                         this.tableCardTypes.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableIdCards.ID_CARD_TYPE_IDColumn}, false);
             this.Relations.Add(this.relationFK_PID_ID_CARDS_ID_CARD_TYPES);
+            this.InitClassNhps();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]

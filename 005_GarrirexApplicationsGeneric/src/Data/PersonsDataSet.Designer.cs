@@ -260,6 +260,7 @@ namespace Garrirex.Applications.Generic.Data {
                         ta.ClearBeforeFill = false;
                         ta.FillByPersonId(IdCards, personId);
                     }
+                    LoadPersonNhps(personId);
                 }
             } catch (Exception ex) {
                 DataRow[] Rows = Persons.GetErrors();
@@ -468,6 +469,7 @@ namespace Garrirex.Applications.Generic.Data {
                         ta.ResolveAutoIncrementFields();
                         ta.Update(IdCards);
                     }
+                    SavePersonNhps();
                 }
                 Database.CommitTransaction();
             } catch (System.Data.OleDb.OleDbException oledbex) {
