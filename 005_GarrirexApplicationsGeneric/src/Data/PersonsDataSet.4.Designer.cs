@@ -2567,6 +2567,21 @@ namespace Garrirex.Applications.Generic.Data {
                     this[this.tableNHPS.VALID_TOColumn] = value;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCODENull() {
+                return this.IsNull(this.tableNHPS.CODEColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDESCRIPTIONNull() {
+                return this.IsNull(this.tableNHPS.DESCRIPTIONColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVALID_TONull() {
+                return this.IsNull(this.tableNHPS.VALID_TOColumn);
+            }
         }
         
         /// <summary>
@@ -2666,6 +2681,11 @@ namespace Garrirex.Applications.Generic.Data {
                 set {
                     this[this.tableNHP_CATEGORIES.NHP_IDColumn] = value;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCODENull() {
+                return this.IsNull(this.tableNHP_CATEGORIES.CODEColumn);
             }
         }
         
