@@ -17,7 +17,7 @@ namespace Garrirex.Applications.Generic.XmlTools
     /// reader as the shared target for parsed provider fields, per-section counters and the current
     /// company and address ids.
     /// </summary>
-    public class PersonalizedCatalogueElement : IParentElement
+    public partial class PersonalizedCatalogueElement : IParentElement
     {
         public const string TAG_NAME = "PROVIDER";
         /// <summary>
