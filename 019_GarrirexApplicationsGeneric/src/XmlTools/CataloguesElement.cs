@@ -61,19 +61,19 @@ namespace Garrirex.Applications.Generic.XmlTools
                 case CopaymentlistdrugsElement.TAG_NAME:
                     updater = new CopaymentlistdrugsBulkElement();
                     break;
-                case MedicalservicesElement.TAG_NAME:
+                case MedicalservicesBulkElement.TAG_NAME:
                     updater = new MedicalservicesBulkElement();
                     break;
-                case MedsrvPackagesElement.TAG_NAME:
+                case MedsrvPackagesBulkElement.TAG_NAME:
                     updater = new MedsrvPackagesBulkElement();
                     break;
-                case ServiceMedsrvPackagesElement.TAG_NAME:
+                case ServiceMedsrvPackagesBulkElement.TAG_NAME:
                     updater = new ServiceMedsrvPackagesBulkElement();
                     break;
-                case ChronicDiseasesCategoriesElement.TAG_NAME:
+                case ChronicDiseasesCategoriesBulkElement.TAG_NAME:
                     updater = new ChronicDiseasesCategoriesBulkElement();
                     break;
-                case ChronicDiseasesElement.TAG_NAME:
+                case ChronicDiseasesBulkElement.TAG_NAME:
                     updater = new ChronicDiseasesBulkElement();
                     break;
                 case AgegroupsElement.TAG_NAME:
@@ -175,8 +175,8 @@ namespace Garrirex.Applications.Generic.XmlTools
                 case RelativesElement.TAG_NAME:
                     updater = new RelativesElement();
                     break;
-                case DegreesElement.TAG_NAME:
-                    updater = new DegreesElement();
+                case DegreesBulkElement.TAG_NAME:
+                    updater = new DegreesBulkElement();
                     break;
                 case SickleaveindemnizationsElement.TAG_NAME:
                     updater = new SickleaveindemnizationsElement();
