@@ -74,7 +74,7 @@ namespace Garrirex.Applications.Generic
             this.dataEditorQuantity.Location = new System.Drawing.Point(141, 85);
             this.dataEditorQuantity.MaxLength = 5;
             this.dataEditorQuantity.Name = "dataEditorQuantity";
-            this.dataEditorQuantity.Padding = 4;
+            this.dataEditorQuantity.Padding = new System.Windows.Forms.Padding(4);
             this.dataValidator.SetRequired(this.dataEditorQuantity, true);
             this.dataEditorQuantity.Size = new System.Drawing.Size(58, 26);
             this.dataEditorQuantity.TabIndex = 3;
@@ -101,7 +101,7 @@ namespace Garrirex.Applications.Generic
             this.dataEditorInvestigation.ListValueMember = "ID";
             this.dataEditorInvestigation.Location = new System.Drawing.Point(141, 56);
             this.dataEditorInvestigation.Name = "dataEditorInvestigation";
-            this.dataEditorInvestigation.Padding = 3;
+            this.dataEditorInvestigation.Padding = new System.Windows.Forms.Padding(3);
             this.dataValidator.SetRequired(this.dataEditorInvestigation, true);
             this.dataEditorInvestigation.Size = new System.Drawing.Size(504, 24);
             this.dataEditorInvestigation.Style = Garrirex.Applications.Framework.DataEditorStyle.DropDown;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // g019: typed dataset ImunizationsCatagraphsDataSet, which no file of the first commit holds, written from its callers
+    // g019: members of ImunizationsCatagraphsDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class ImunizationsCatagraphsDataSet : global::System.Data.DataSet {
         private IMUNIZATIONS_CATAGRAPHSDataTable tableIMUNIZATIONS_CATAGRAPHS;
         private ImmunizationsCatagraphsListDataTable tableImmunizationsCatagraphsList;
@@ -145,6 +145,8 @@ namespace Garrirex.Applications.Generic.Data {
             public string SERVICE_DESCRIPTION { get { try { return ((string)(this[this.tableImmunizationsCatagraphsList.SERVICE_DESCRIPTIONColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'SERVICE_DESCRIPTION\' in table \'ImmunizationsCatagraphsList\' is DBNull.", e); } } set { this[this.tableImmunizationsCatagraphsList.SERVICE_DESCRIPTIONColumn] = value; } }
             public int CATAGRAPHS_NO_LIST { get { try { return ((int)(this[this.tableImmunizationsCatagraphsList.CATAGRAPHS_NO_LISTColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CATAGRAPHS_NO_LIST\' in table \'ImmunizationsCatagraphsList\' is DBNull.", e); } } set { this[this.tableImmunizationsCatagraphsList.CATAGRAPHS_NO_LISTColumn] = value; } }
             public int CATAGRAPHS_NO_SCHOOL { get { try { return ((int)(this[this.tableImmunizationsCatagraphsList.CATAGRAPHS_NO_SCHOOLColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CATAGRAPHS_NO_SCHOOL\' in table \'ImmunizationsCatagraphsList\' is DBNull.", e); } } set { this[this.tableImmunizationsCatagraphsList.CATAGRAPHS_NO_SCHOOLColumn] = value; } }
+            public bool IsCATAGRAPHS_NO_LISTNull() { return this.IsNull(this.tableImmunizationsCatagraphsList.CATAGRAPHS_NO_LISTColumn); }
+            public bool IsCATAGRAPHS_NO_SCHOOLNull() { return this.IsNull(this.tableImmunizationsCatagraphsList.CATAGRAPHS_NO_SCHOOLColumn); }
         }
         public partial class MEDICAL_SERVICESDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnID;
@@ -189,6 +191,8 @@ namespace Garrirex.Applications.Generic.Data {
             public string CODE { get { try { return ((string)(this[this.tableMEDICAL_SERVICES.CODEColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CODE\' in table \'MEDICAL_SERVICES\' is DBNull.", e); } } set { this[this.tableMEDICAL_SERVICES.CODEColumn] = value; } }
             public string NAME { get { try { return ((string)(this[this.tableMEDICAL_SERVICES.NAMEColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'NAME\' in table \'MEDICAL_SERVICES\' is DBNull.", e); } } set { this[this.tableMEDICAL_SERVICES.NAMEColumn] = value; } }
             public string DESCRIPTION { get { try { return ((string)(this[this.tableMEDICAL_SERVICES.DESCRIPTIONColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DESCRIPTION\' in table \'MEDICAL_SERVICES\' is DBNull.", e); } } set { this[this.tableMEDICAL_SERVICES.DESCRIPTIONColumn] = value; } }
+            public bool IsNAMENull() { return this.IsNull(this.tableMEDICAL_SERVICES.NAMEColumn); }
+            public bool IsDESCRIPTIONNull() { return this.IsNull(this.tableMEDICAL_SERVICES.DESCRIPTIONColumn); }
         }
     }
 }

@@ -77,7 +77,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
     /// This holds one physician row for export and the physician attributes read back from
     /// feedback.
     /// </summary>
-    internal class PhysicianElement
+    public class PhysicianElement
     {
         #region Physician report part attribute names and tag names
 
