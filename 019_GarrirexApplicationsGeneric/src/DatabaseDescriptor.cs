@@ -9,6 +9,20 @@ namespace Garrirex.Applications.Generic
         {
             return new DatabaseDescriptor();
         }
+
+        /// <summary>
+        /// The databases are those of the framework's server (SqlServerDatabaseDescriptor): counted and listed as
+        /// it does; only their description is the product's own.
+        /// </summary>
+        public int CountDatabases()
+        {
+            return new SqlServerDatabaseDescriptor().CountDatabases();
+        }
+
+        public System.Collections.Generic.IList<string> GetDatabases(bool validOnly)
+        {
+            return new SqlServerDatabaseDescriptor().GetDatabases(validOnly);
+        }
         /// <summary>
         /// Labels a database file by one physician who has enlisted patients. Grouping per
         /// physician and ordering by the average enlistment id picks the one whose enlistments have
