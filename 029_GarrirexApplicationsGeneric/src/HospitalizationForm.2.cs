@@ -6,10 +6,9 @@ using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Framework;
 using System.Data;
 using Garrirex.Applications.Generic.Data;
-using Garrirex.Applications.Framework.DataEditor;
-using Garrirex.Applications.Framework.DataValidator;
+using static Garrirex.Applications.Framework.DataEditor;
+using static Garrirex.Applications.Framework.DataValidator;
 using System.Xml.XPath;
-using Garrirex.Applications.Framework.DataBrowser;
 
 namespace Garrirex.Applications.Generic
 {
@@ -665,7 +664,7 @@ namespace Garrirex.Applications.Generic
                     HospitalizationDataSet.RecHospitalizationRow recHospRow  = (HospitalizationDataSet.RecHospitalizationRow)
                         ((DataRowView)recHospitalizationBindingSource.Current).Row;
                     bindingSourcePreventoryInvestigationType.Position = this.bindingSourcePreventoryInvestigationType.Find(
-                        hospitalizationDataSet.ASSISTANCE_TYPES.codeColumn.ColumnName, recHospRow.ASSISTANCE_TYPE_CODE);
+                        hospitalizationDataSet.ASSISTANCE_TYPES.CODEColumn.ColumnName, recHospRow.ASSISTANCE_TYPE_CODE);
                     if (!recHospRow.IsASSISTANCE_TYPE_CODENull())
                         investigationTypeDataEditor.Value = recHospRow.ASSISTANCE_TYPE_CODE;
                 }
