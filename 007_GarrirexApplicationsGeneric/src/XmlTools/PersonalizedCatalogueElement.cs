@@ -303,7 +303,7 @@ namespace Garrirex.Applications.Generic.XmlTools
         internal void AddMessage(string message)
         {
             if (workerProperties.processMessages == null)
-                workerProperties.processMessages = new StringBuilder();
+                workerProperties.processMessages = new System.Text.StringBuilder();
 
             workerProperties.processMessages.AppendLine(message);
         }

@@ -5,7 +5,7 @@ using Garrirex.Applications.Framework;
 
 namespace Garrirex.Applications.Generic.XmlTools
 {
-    public class ContractsElement
+    public partial class ContractsElement
     {
         public const string TAG_NAME = "CONTRACTS";
 
