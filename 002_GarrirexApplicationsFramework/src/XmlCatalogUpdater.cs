@@ -146,6 +146,12 @@ namespace Garrirex.Applications.Framework {
         ///<params name="command">The <see cref="OleDbCommand"/> object upsed for updating.</params>
         protected virtual void OnRowInserted(OleDbCommand command) {
         }
+
+        ///<summary>
+        ///Called once before the rows are read, after the table was cleared or counted.
+        ///</summary>
+        protected virtual void OnStarted(OleDbCommand command) {
+        }
         #endregion
 
         //
@@ -176,6 +182,7 @@ namespace Garrirex.Applications.Framework {
                         // An empty table switches to insert-only mode for the rest of this import.
                         clearData = (0 == Count(command));
                     }
+                    OnStarted(command);
 
                     // read data
                     while (!reader.EOF && (XmlNodeType.EndElement != reader.NodeType)) {

@@ -16,7 +16,7 @@ namespace Garrirex.Applications.Generic
             {
                 // A physician referenced by any hospitalization cannot be deleted.
                 case DELETABLE_OBJECT.PHYSICIAN:
-                    using (OleDbCommand selectCommand = Framework.Database.
+                    using (OleDbCommand selectCommand = (OleDbCommand)Framework.Database.
                         CreateCommand("SELECT COUNT(1) FROM HOSPITALIZATION WHERE (ID_PHYSICIAN = ?)"))
                     {
                         selectCommand.Parameters.AddWithValue("ID_PHYSICIAN", objectId);

@@ -605,7 +605,7 @@ namespace Garrirex.Applications.Generic
         {
             if (hemodialisesBindingSource.Current == null)
             {
-                Messages.ShowDialog(ResourcesHemo.HospitalizationMessageBoxNotSelectedRow, ResourcesHemo.HospitalizationMessageBoxTitleInfo, MessageButtons.OK, MessageIcons.Information);
+                Messages.ShowDialog(ResourcesHemo.HospitalizationMessageBoxNotSelectedRow, ResourcesHemo.HospitalizationMessageBoxTitleInfo, MessageButtons.OK, MessageIcons.Info);
                 return;
             }
 

@@ -1720,7 +1720,7 @@ namespace Garrirex.Applications.Generic
             }
 
             if(newDate == null) {
-                Messages.ShowDialog(ResourcesHemo.HospitalizationMessageBoxNullHemodialiseDate, ResourcesHemo.HospitalizationMessageBoxTitleWarning, MessageButtons.Ok, MessageIcons.Warning);
+                Messages.ShowDialog(ResourcesHemo.HospitalizationMessageBoxNullHemodialiseDate, ResourcesHemo.HospitalizationMessageBoxTitleWarning, MessageButtons.OK, MessageIcons.Warning);
                 return;
             }
 
@@ -1770,11 +1770,11 @@ namespace Garrirex.Applications.Generic
             }
 
             if(dataRowView == null) {
-                Messages.ShowDialog(ResourcesHemo.HospitalizationMessageBoxNotSelectedRow, ResourcesHemo.HospitalizationMessageBoxTitleInfo, MessageButtons.Ok, MessageIcons.Information);
+                Messages.ShowDialog(ResourcesHemo.HospitalizationMessageBoxNotSelectedRow, ResourcesHemo.HospitalizationMessageBoxTitleInfo, MessageButtons.OK, MessageIcons.Info);
                 return;
             }
 
-            MessageResults result = Messages.ShowDialog(ResourcesHemo.HospitalizationMessageBoxConfirmDelete, ResourcesHemo.HospitalizationMessageBoxTitleWarning, MessageButtons.OkCancel,MessageIcons.Warning);
+            MessageResults result = Messages.ShowDialog(ResourcesHemo.HospitalizationMessageBoxConfirmDelete, ResourcesHemo.HospitalizationMessageBoxTitleWarning, MessageButtons.OKCancel,MessageIcons.Warning);
             if(result == MessageResults.Cancel) {
                 return; //no ok, no action
             } else {

@@ -188,7 +188,7 @@ namespace Garrirex.Applications.Generic
         }
         private void SaveCalculations(List<Hospitalization> list)
         {
-            using (OleDbCommand command = Database.CreateCommand())
+            using (OleDbCommand command = (OleDbCommand)Database.CreateCommand())
             using (WaitCursor wait = new WaitCursor())            
             {
                 // All inserts and updates share one transaction, so a failure leaves no part of

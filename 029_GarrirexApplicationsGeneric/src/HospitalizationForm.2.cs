@@ -360,7 +360,7 @@ namespace Garrirex.Applications.Generic
                 }
 
                 // check out date for prevention servives
-                if (this.IsPreventService && e.IsValid &&
+                if (IsPreventService && e.IsValid &&
                     this.dataEditorHospitalizationOutDate.Value != null &&
                     this.dataEditorHospitalizationInDate.Value != null &&
                     !string.IsNullOrEmpty(this.dataEditorHospitalizationOutDate.Value.ToString()) )
@@ -517,7 +517,7 @@ namespace Garrirex.Applications.Generic
                 hospitalizationDataSet.LoadPhysician();
                 // The presentation mode code "2" is set as the default for new notes.
                 medicalNote.PRESENTATION_MODE = "2"; // personal presentation by default based on ITB requirements
-                if (this.IsPreventService)
+                if (IsPreventService)
                 {
                     hospitalizationDataSet.LoadAssistanceTypes();
                 }

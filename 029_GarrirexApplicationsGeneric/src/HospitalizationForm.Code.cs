@@ -316,9 +316,9 @@ namespace Garrirex.Applications.Generic
         }
         void ResetSeries()
         {
-            string serialCode;
-            string serialNumber;
-            if (SeriesListDialog.Display(Settings.Default.MedicalNotesSeries, out serialCode, out serialNumber) == DialogResult.OK)
+            string serialCode = null;
+            string serialNumber = null;
+            if (SeriesListDialog.Display(Settings.Default.MedicalNotesSeries, ref serialCode, ref serialNumber) == DialogResult.OK)
             {
                 this.serialCodeDataEditor.Text = serialCode;
                 this.serialNumberDataEditor.Text = serialNumber;

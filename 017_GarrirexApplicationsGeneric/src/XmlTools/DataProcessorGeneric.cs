@@ -100,7 +100,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 Database.Open();
                 Database.BeginTransaction();
                 PersonalizedCatalogueElement personalizedCatalogueElement = new PersonalizedCatalogueElement(properties.workerInstance);
-                personalizedCatalogueElement.Importer(fileName, Database.Connection,true);
+                personalizedCatalogueElement.Importer(fileName, Database.Connection,true, ref properties);
                 Database.CommitTransaction();
                 importIsOk = true;
             }
@@ -199,16 +199,10 @@ namespace Garrirex.Applications.Generic.XmlTools
                 element.Exporter(
                           fileName,
                           Database.Connection,
-                          AuditInfo.CompanyName,
-                          AuditInfo.FiscalCode,
-                          AuditInfo.ContractNo,
-                          AuditInfo.CompanyOrgUnitCode,
                           DateTime.Today as DateTime?,
                           startDate as DateTime?,
                           endDate as DateTime?,
-                          correctionReport,
-                          ref reportID,
-                          supervisorStencilNo);
+                          ref reportID);
 
                 #region Validation
                 // The file is validated against the schema only after it has been written, so an

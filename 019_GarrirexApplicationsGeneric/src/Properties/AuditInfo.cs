@@ -121,6 +121,27 @@ namespace Garrirex.Applications.Generic.Properties
             set { AuditInfo.contractId = value; }
         }
 
+        /// <summary>
+        /// The category code of the contract in force (CONTRACTS.CATEGORY_CODE), null without a contract; the
+        /// Hemodializa (017) screens read it after Update.
+        /// </summary>
+        public static string ContractType
+        {
+            get
+            {
+                if (contractId == 0)
+                {
+                    return null;
+                }
+                using (System.Data.Common.DbCommand command = Database.CreateCommand("SELECT CATEGORY_CODE FROM CONTRACTS WHERE ID = ?",
+                    new System.Data.Common.DbParameter[] { new System.Data.OleDb.OleDbParameter("ID", contractId) }))
+                {
+                    Database.SetupTransaction(command);
+                    return Database.ExecuteScalar<string>(command);
+                }
+            }
+        }
+
         static int companyCityId = 0;
         public static int CompanyCityId
         {

@@ -63,6 +63,11 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         public Nullable<DateTime> startFrom = null;
         public Nullable<DateTime> endTo = null;
         public Nullable<int> physicianId = null;
+        /// <summary>
+        /// Whether the report is a correction; this exporter leaves it unset, which the Hemodializa (017) list
+        /// exporters read as a normal report when they mark what they send.
+        /// </summary>
+        public bool? isCorrection = null;
 
         #endregion
         BackgroundWorker workerInstance;

@@ -101,6 +101,16 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         }
 
         /// <summary>
+        /// The form the feedback readers of the other products (005, 007, 012, 017, 027, 029) call; the
+        /// already-processed flag is not kept for them.
+        /// </summary>
+        public void Read(OleDbConnection connection, XmlReader reader, decimal? entityId, string entityTable, IErrorDescriptor errorDescriptor)
+        {
+            bool alreadyProcessedItem = false;
+            Read(connection, reader, entityId, entityTable, ref alreadyProcessedItem, errorDescriptor);
+        }
+
+        /// <summary>
         /// The table and field names are joined straight into the SQL, so only fixed names may be
         /// passed. With NotOverwrite, only rows whose field is still 0 are changed, so an earlier
         /// state is kept.

@@ -174,7 +174,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Recovery
                 Database.BeginTransaction();
 
                 PersonalizedCatalogueElement pce = new PersonalizedCatalogueElement(properties.workerInstance);
-                pce.Importer(fileName, Database.Connection, true);
+                pce.Importer(fileName, Database.Connection, true, ref properties);
 
                 Database.CommitTransaction();
 
@@ -222,7 +222,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Recovery
                 Database.BeginTransaction();
 
                 ReportElement re = new ReportElement(properties.workerInstance);
-                re.GetFeedback(fileFullName, Database.Connection, true);
+                re.GetFeedback(fileFullName, Database.Connection);
 
                 Database.CommitTransaction();
 
@@ -285,9 +285,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Recovery
                     // period.
                     string contractNo = ContractsListDataSet.GetContractNoForDate(reportingFrom);
 
-                    re.Exporter(fileFullName, Database.Connection, AuditInfo.CompanyName, 
-                        AuditInfo.FiscalCode, contractNo, AuditInfo.CompanyOrgUnitCode, DateTime.Today,
-                        reportingFrom, reportingTo, DateTime.Today, string.Empty, isReportAct, ref reportID);
+                    re.Exporter(fileFullName, Database.Connection, DateTime.Today,
+                        reportingFrom, reportingTo, ref reportID);
 
                     //Show progress
                     workerInstance.ReportProgress(1, Properties.Resources.WizardMessageValidatingFile);
