@@ -3,9 +3,7 @@ using Garrirex.Applications.Framework;
 using System.Data.OleDb;
 using System.Xml;
 using System.Resources;
-using Garrirex.Applications.Generic.Xml.Import;
 using Garrirex.Applications.Generic.XmlTools.Reporting;
-using Garrirex.Applications.Generic.Resources;
 
 namespace Garrirex.Applications.Generic.XmlTools.Reporting
 {
@@ -13,7 +11,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
     /// Reads error lists from the validation feedback into REPORTING_ERRORS, all tagged with this
     /// report's ID, and writes each entity's final state.
     /// </summary>
-    class ReportingErrorElement
+    public class ReportingErrorElement
     {
         private const string TABLE_NAME = "REPORTING_ERRORS";
         private const string COLLECTION_TAG_NAME = "ERRORS";
@@ -98,16 +96,6 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 }
 
             }
-        }
-
-        /// <summary>
-        /// The form the feedback readers of the other products (005, 007, 012, 017, 027, 029) call; the
-        /// already-processed flag is not kept for them.
-        /// </summary>
-        public void Read(OleDbConnection connection, XmlReader reader, decimal? entityId, string entityTable, IErrorDescriptor errorDescriptor)
-        {
-            bool alreadyProcessedItem = false;
-            Read(connection, reader, entityId, entityTable, ref alreadyProcessedItem, errorDescriptor);
         }
 
         /// <summary>
