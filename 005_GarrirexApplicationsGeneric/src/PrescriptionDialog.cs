@@ -1290,6 +1290,24 @@ namespace Garrirex.Applications.Generic
 				return DialogResult.None;
 			}
 		}
+
+		/// <summary>
+		/// g027: the form the recovery hospitalization (029 HospitalizationForm) calls: a new prescription for the
+		/// stay's patient, in the person state and with the register number of the stay. The dialog keeps no link
+		/// to the received medical note (receivedMedicalNoteId), as its other forms keep none.
+		/// </summary>
+		public static DialogResult Display(HospitalizationDataSet.PersonsRow personRow, int personStateId, int receivedMedicalNoteId, string registerNo)
+		{
+			using (PersonsListDataSet persons = new PersonsListDataSet())
+			{
+				persons.LoadDataSet(personRow.PERSON_ID);
+				if (persons.PersonsList.Count == 0)
+				{
+					return DialogResult.None;
+				}
+				return Display(persons.PersonsList[0], null, null, personStateId, registerNo);
+			}
+		}
 		#endregion
 
 		#region AddEditRemove detail method
