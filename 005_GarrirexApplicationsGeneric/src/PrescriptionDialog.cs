@@ -1308,6 +1308,14 @@ namespace Garrirex.Applications.Generic
 				return Display(persons.PersonsList[0], null, null, personStateId, registerNo);
 			}
 		}
+
+		/// <summary>
+		/// g027: opens a prescription of the recovery hospitalization (029 HospitalizationForm) for editing.
+		/// </summary>
+		public static DialogResult Display(HospitalizationDataSet.PersonsRow personRow, int personStateId, int receivedMedicalNoteId, int prescriptionId)
+		{
+			return Display(prescriptionId);
+		}
 		#endregion
 
 		#region AddEditRemove detail method
