@@ -1857,7 +1857,7 @@ namespace Garrirex.Applications.Generic
 						bindingSourcePhysicianStencils.Current as MedicalServiceDataSet.PhysiciansRow;
 					if (physiciansRow != null)
 					{
-						if (!EnlistedPersonsListDataSet.IsPersonEnlisted(issueDate, physiciansRow.ID, this.databaseId))
+						if (!EnlistedPersonsListDataSet.IsPersonEnlisted(issueDate, physiciansRow.ID, PersonId))
 						{
 							Messages.ShowWarning(Properties.ResourcesMF.ServiceForNotEnlistedPersonMessage);
 							e.IsValid = false;
@@ -2349,12 +2349,12 @@ namespace Garrirex.Applications.Generic
 			if (((this.dataEditorMedicalCode.Value).ToString()) ==
 				Properties.Settings.Default.ControlInsuredExamCodeChild)
 			{
-				return (age.Months >= 24 && age.Months < 216);
+				return (age.TotalMonths >= 24 && age.TotalMonths < 216);
 			}
 			else if (((this.dataEditorMedicalCode.Value).ToString()) ==
 				Properties.Settings.Default.ControlInsuredExamCodeMature)
 			{
-				return age.Months >= 216;
+				return age.TotalMonths >= 216;
 			}
 
 			return true;

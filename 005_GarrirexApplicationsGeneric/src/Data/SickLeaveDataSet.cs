@@ -8,13 +8,6 @@ using System.Collections.Generic;
 
 namespace Garrirex.Applications.Generic.Data
 {
-  [Serializable]
-  [System.ComponentModel.DesignerCategory("code")]
-  [System.ComponentModel.ToolboxItem(true)]
-  [System.Xml.Serialization.XmlSchemaProvider("GetTypedDataSetSchema")]
-  [System.Xml.Serialization.XmlRoot("SickLeaveDataSet")]
-  [System.ComponentModel.Design.HelpKeyword("vs.data.DataSet")]
-  [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
   public partial class SickLeaveDataSet : DataSet
   {
     private SickLeaveConventionsDataTable tableSickLeaveConventions;
@@ -699,7 +692,7 @@ namespace Garrirex.Applications.Generic.Data
           tmp_valid_to = endDate < row.AMB_VALID_TO ?
             endDate : row.AMB_VALID_TO;
 
-          ambDays += DateUtils.GetDateDiff(DateDiffPart.Days,
+          ambDays += DateUtils.GetDateDiff(DateDiffPart.Day,
            tmp_valid_from, tmp_valid_to) + 1;
         }
 
@@ -719,7 +712,7 @@ namespace Garrirex.Applications.Generic.Data
           tmp_valid_to = endDate < row.EXT_VALID_TO ?
             endDate : row.EXT_VALID_TO;
 
-          inPatDays += DateUtils.GetDateDiff(DateDiffPart.Days,
+          inPatDays += DateUtils.GetDateDiff(DateDiffPart.Day,
            tmp_valid_from, tmp_valid_to) + 1;
         }
       }
@@ -753,7 +746,7 @@ namespace Garrirex.Applications.Generic.Data
           tmp_valid_to = endDate < row.AMB_VALID_TO ?
             endDate : row.AMB_VALID_TO;
 
-          ambDays += DateUtils.GetDateDiff(DateDiffPart.Days,
+          ambDays += DateUtils.GetDateDiff(DateDiffPart.Day,
            tmp_valid_from, tmp_valid_to) + 1;
         }
 
@@ -770,7 +763,7 @@ namespace Garrirex.Applications.Generic.Data
           tmp_valid_to = endDate < row.EXT_VALID_TO ?
             endDate : row.EXT_VALID_TO;
 
-          inPatDays += DateUtils.GetDateDiff(DateDiffPart.Days,
+          inPatDays += DateUtils.GetDateDiff(DateDiffPart.Day,
            tmp_valid_from, tmp_valid_to) + 1;
         }
       }

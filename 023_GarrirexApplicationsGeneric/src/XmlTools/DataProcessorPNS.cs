@@ -16,7 +16,6 @@ using Garrirex.Drasalix.AccessWebService;
 using Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport;
 using Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport;
 using Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport;
-using Garrirex.Applications.Framework.ExceptionHandling;
 
 namespace Garrirex.Applications.Generic.XmlTools
 {
@@ -481,7 +480,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             {
                 Database.Open();
                 CataloguesElement catalogues = new CataloguesElement(properties.workerInstance);
-                catalogues.Importer(filePath);
+                catalogues.Importer(filePath, Database.Connection);
                 retVal = true;
             }
             finally
@@ -510,7 +509,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 Database.Open();
                 Database.BeginTransaction();
                 PersonalizedCatalogueElement personalizedCatalogue = new PersonalizedCatalogueElement(properties.workerInstance);
-                personalizedCatalogue.Importer(fileName, Database.Connection, true);
+                personalizedCatalogue.Importer(fileName, Database.Connection, true, ref properties);
                 Database.CommitTransaction();
                 retVal = true;
             }
