@@ -476,7 +476,7 @@ namespace Garrirex.Applications.Generic
 
         void AddReportingServiceRow()
         {
-            EditServiceForm.Display(resolutionsDataSet, 0);
+            EditResolutionServiceForm.Display(resolutionsDataSet, 0);
         }
 
         void EditReportingServiceRow()
@@ -495,7 +495,7 @@ namespace Garrirex.Applications.Generic
             }
             Garrirex.Applications.Generic.Data.ResolutionsDataSet.ReportingServicesRow reportingServiceRow = (Garrirex.Applications.Generic.Data.ResolutionsDataSet.ReportingServicesRow)rowView.Row;
 
-            EditServiceForm.Display(resolutionsDataSet, reportingServiceRow.ID);
+            EditResolutionServiceForm.Display(resolutionsDataSet, reportingServiceRow.ID);
         }
 
         void RemoveReportingServiceRow()

@@ -11,7 +11,7 @@ using Garrirex.Applications.Generic.Data;
 
 namespace Garrirex.Applications.Generic
 {
-    public class EditServiceForm : DataDialog
+    public class EditResolutionServiceForm : DataDialog
     {
         #region Initialization
 
@@ -331,7 +331,7 @@ namespace Garrirex.Applications.Generic
                 throw new ArgumentException("Parameter must be set to a non-null value.", "resolutionssDataSet");
             }
 
-            using (EditServiceForm editDialogBox = new EditServiceForm())
+            using (EditResolutionServiceForm editDialogBox = new EditResolutionServiceForm())
             {
                 // Rebinding must precede ShowDialog because Load uses databaseId and the rebound
                 // sources to choose between adding and editing.
@@ -343,7 +343,7 @@ namespace Garrirex.Applications.Generic
             }
         }
 
-        public EditServiceForm()
+        public EditResolutionServiceForm()
         {
             InitializeComponent();
             LocalizeComponent();
