@@ -93,7 +93,7 @@ namespace Garrirex.Applications.Generic
                 // again.
                 if (findRow.STENCIL == this.dataEditStencilNo.Text)
                 {
-                    base.UpdateTextFields(findRow);
+                    this.UpdateTextFields(findRow);
                     this.dataEditorContractNo.ReadOnly = true;
                     this.dataEditorSpeciality.ReadOnly = true;
                     return true;
@@ -160,7 +160,7 @@ namespace Garrirex.Applications.Generic
                 return;
             }
             this.filter = "";
-            StringBuilder builder = new StringBuilder();
+            System.Text.StringBuilder builder = new System.Text.StringBuilder();
             HospitalizationDataSet.RecReceivedMedicalNotesInvestigationsListRow currentHospRow = 
                 (HospitalizationDataSet.RecReceivedMedicalNotesInvestigationsListRow)((DataRowView)this.hospitalizationInvestigationListBindingSource.Current).Row;
             
@@ -232,9 +232,9 @@ namespace Garrirex.Applications.Generic
 
         void LoadSeries()
         {
-            string serialCode;
-            string serialNumber;
-            if (SeriesDataSet.LoadSeries(Settings.Default.MedicalNotesSeries, out serialCode, out serialNumber))
+            string serialCode = null;
+            string serialNumber = null;
+            if (SeriesDataSet.LoadSeries(Settings.Default.MedicalNotesSeries, ref serialCode, ref serialNumber))
             {
                 this.serialCodeDataEditor.Text = serialCode;
                 this.serialNumberDataEditor.Text = serialNumber;
@@ -316,9 +316,9 @@ namespace Garrirex.Applications.Generic
         }
         void ResetSeries()
         {
-            string serialCode;
-            string serialNumber;
-            if (SeriesListDialog.Display(Settings.Default.MedicalNotesSeries, out serialCode, out serialNumber) == DialogResult.OK)
+            string serialCode = null;
+            string serialNumber = null;
+            if (SeriesListDialog.Display(Settings.Default.MedicalNotesSeries, ref serialCode, ref serialNumber) == DialogResult.OK)
             {
                 this.serialCodeDataEditor.Text = serialCode;
                 this.serialNumberDataEditor.Text = serialNumber;
