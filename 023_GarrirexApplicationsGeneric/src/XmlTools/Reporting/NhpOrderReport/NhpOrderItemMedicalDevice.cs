@@ -51,19 +51,19 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport
 				reportWriter.WriteStartElement(TAG_NAME);
 
 					if (theElements[i].no != null)
-						reportWriter.WriteAttributeString(TAG_ATTR_NO, XmlConvertorUtils.ConvertToString(theElements[i].no));
+						reportWriter.WriteAttributeString(TAG_ATTR_NO, theElements[i].no.ConvertToString());
 					if (theElements[i].code != null)
 						reportWriter.WriteAttributeString(TAG_ATTR_CODE, theElements[i].code);
 					if (theElements[i].name != null)
 						reportWriter.WriteAttributeString(TAG_ATTR_NAME, theElements[i].name);
 					if ( theElements[i].qty!= null)
-						reportWriter.WriteAttributeString(TAG_ATTR_QTY, XmlConvertorUtils.ConvertToString(theElements[i].qty));
+						reportWriter.WriteAttributeString(TAG_ATTR_QTY, theElements[i].qty.ConvertToString());
 					if (theElements[i].reportedStock != null)
-						reportWriter.WriteAttributeString(TAG_ATTR_REPORTED_STOCK, XmlConvertorUtils.ConvertToString(theElements[i].reportedStock));
+						reportWriter.WriteAttributeString(TAG_ATTR_REPORTED_STOCK, theElements[i].reportedStock.ConvertToString());
 					if (theElements[i].ambulatory != null)
-						reportWriter.WriteAttributeString(TAG_ATTR_AMBULATORY, XmlConvertorUtils.ConvertToString(theElements[i].ambulatory));
+						reportWriter.WriteAttributeString(TAG_ATTR_AMBULATORY, theElements[i].ambulatory.ConvertToString());
 					if (theElements[i].appId != null)
-                        reportWriter.WriteAttributeString(TAG_ATTR_APPID, XmlConvertorUtils.ConvertToString(theElements[i].appId));
+                        reportWriter.WriteAttributeString(TAG_ATTR_APPID, theElements[i].appId.ConvertToString());
 
 				reportWriter.WriteEndElement();
 			}

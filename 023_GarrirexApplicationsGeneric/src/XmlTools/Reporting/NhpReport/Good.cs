@@ -49,13 +49,13 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport
 				if (theElements[i].code != null)
 					reportWriter.WriteAttributeString(TAG_ATTR_CODE, theElements[i].code);
                 if (theElements[i].quantity != null)
-					reportWriter.WriteAttributeString(TAG_ATTR_QTY, XmlConvertorUtils.ConvertToString(theElements[i].quantity));
+					reportWriter.WriteAttributeString(TAG_ATTR_QTY, theElements[i].quantity.ConvertToString());
                 if (theElements[i].unitPrice != null)
-					reportWriter.WriteAttributeString(TAG_ATTR_UNITPRICE, XmlConvertorUtils.ConvertToString(theElements[i].unitPrice));
+					reportWriter.WriteAttributeString(TAG_ATTR_UNITPRICE, theElements[i].unitPrice.ConvertToString());
 				if(theElements[i].VATPercent !=null)
-					reportWriter.WriteAttributeString(TAG_ATTR_VATPERCENT, XmlConvertorUtils.ConvertToString(theElements[i].VATPercent));
+					reportWriter.WriteAttributeString(TAG_ATTR_VATPERCENT, theElements[i].VATPercent.ConvertToString());
                 if (theElements[i].appId != null)
-                    reportWriter.WriteAttributeString(TAG_ATTR_APPID, XmlConvertorUtils.ConvertToString(theElements[i].appId));
+                    reportWriter.WriteAttributeString(TAG_ATTR_APPID, theElements[i].appId.ConvertToString());
                 
 				reportWriter.WriteEndElement();
             }
