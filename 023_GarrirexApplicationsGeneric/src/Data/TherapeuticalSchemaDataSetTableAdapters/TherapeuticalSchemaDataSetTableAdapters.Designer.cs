@@ -258,16 +258,16 @@ namespace Garrirex.Applications.Generic.Data.TherapeuticalSchemaDataSetTableAdap
         private void InitAdapter() {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping(); tableMapping.SourceTable = "Table"; tableMapping.DataSetTable = "PHYSICIANS";
-            tableMapping.ColumnMappings.Add("ID", "ID"); tableMapping.ColumnMappings.Add("NAME", "NAME"); tableMapping.ColumnMappings.Add("PID", "PID"); tableMapping.ColumnMappings.Add("STENCIL_NO", "STENCIL_NO"); tableMapping.ColumnMappings.Add("COMPANY_ID", "COMPANY_ID"); tableMapping.ColumnMappings.Add("VALID_FROM", "VALID_FROM"); tableMapping.ColumnMappings.Add("VALID_TO", "VALID_TO");
+            tableMapping.ColumnMappings.Add("ID", "ID"); tableMapping.ColumnMappings.Add("NAME", "NAME"); tableMapping.ColumnMappings.Add("PID", "PID"); tableMapping.ColumnMappings.Add("STENCIL_NO", "STENCIL_NO"); tableMapping.ColumnMappings.Add("COMPANY_ID", "COMPANY_ID"); tableMapping.ColumnMappings.Add("VALID_FROM", "VALID_FROM");
             this._adapter.TableMappings.Add(tableMapping);
         }
         private void InitConnection() { this._connection = new global::System.Data.OleDb.OleDbConnection(); this._connection.ConnectionString = global::Garrirex.Applications.Generic.Properties.Settings.Default.defaultConnectionString; }
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[2];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand(); this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT PH.ID, PH.NAME, PH.PID, PH.STENCIL_NO, PH.COMPANY_ID, PH.VALID_FROM, PH.VALID_TO FROM PHYSICIANS AS PH ORDER BY PH.NAME";
+            this._commandCollection[0].CommandText = @"SELECT PH.ID, PH.NAME, PH.PID, PH.STENCIL_NO, PH.COMPANY_ID, PH.VALID_FROM FROM PHYSICIANS AS PH ORDER BY PH.NAME";
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand(); this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = @"SELECT PH.ID, PH.NAME, PH.PID, PH.STENCIL_NO, PH.COMPANY_ID, PH.VALID_FROM, PH.VALID_TO FROM PHYSICIANS AS PH WHERE PH.ID IN (SELECT PHYSICIAN_ID FROM THRERAPEUTIC_SCHEMA WHERE ID = ?)";
+            this._commandCollection[1].CommandText = @"SELECT PH.ID, PH.NAME, PH.PID, PH.STENCIL_NO, PH.COMPANY_ID, PH.VALID_FROM FROM PHYSICIANS AS PH WHERE PH.ID IN (SELECT PHYSICIAN_ID FROM THRERAPEUTIC_SCHEMA WHERE ID = ?)";
             this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "", global::System.Data.DataRowVersion.Current, false, null));
         }
         public virtual int Fill(TherapeuticalSchemaDataSet.PHYSICIANSDataTable dataTable) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] {  }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
