@@ -217,7 +217,7 @@ namespace Garrirex.Applications.Framework
             return value;
         }
 
-        public static string ConvertToString(bool? value)
+        public static string ConvertToString(this bool? value)
         {
             // A bool never equals a DateTime, so only null reaches this return.
             if (value == null || DateTime.MinValue.Equals(value))
@@ -273,7 +273,7 @@ namespace Garrirex.Applications.Framework
             return long.Parse(value);
         }
 
-        public static string ConvertToString(long? value)
+        public static string ConvertToString(this long? value)
         {
             if (value == null)
                 return null;
@@ -334,7 +334,7 @@ namespace Garrirex.Applications.Framework
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static string ConvertToString(decimal? value)
+        public static string ConvertToString(this decimal? value)
         {
             if (value == null)
                 return null;
