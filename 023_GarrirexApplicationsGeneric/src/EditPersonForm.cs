@@ -414,7 +414,7 @@ namespace Garrirex.Applications.Generic
             // The city editor's Text holds the CITY_ID value, not the city name, so it parses as
             // the id.
             int cityId = int.Parse(dataEditorCity.Text);
-            StreetsDataSetTableAdapters.StreetsTableAdapter ta = new Garrirex.Applications.Generic.Data.StreetsDataSetTableAdapters.StreetsTableAdapter();
+            Data.StreetsDataSetTableAdapters.StreetsTableAdapter ta = new Garrirex.Applications.Generic.Data.StreetsDataSetTableAdapters.StreetsTableAdapter();
 
 
             ta.Connection = Database.Connection;

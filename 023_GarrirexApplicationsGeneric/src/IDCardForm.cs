@@ -134,7 +134,7 @@ namespace Garrirex.Applications.Generic
                         }
 
                         // Validate the object.
-                        row.PERSON_ID = personId;
+                        row.PERSON_ID = (int)personId;
                         row.VALIDATE = false;
 
                         // Save the modified row.

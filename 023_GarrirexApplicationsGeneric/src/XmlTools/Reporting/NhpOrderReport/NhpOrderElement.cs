@@ -12,6 +12,7 @@ using Garrirex.Applications.Generic;
 using Garrirex.Applications.Generic.Properties;
 
 using System.Windows.Forms;
+using Configuration = Garrirex.Applications.Framework.Configuration;
 using System.ComponentModel;
 using Garrirex.Drasalix.AccessWebService;
 
