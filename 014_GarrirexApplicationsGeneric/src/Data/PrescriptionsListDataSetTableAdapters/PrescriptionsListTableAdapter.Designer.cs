@@ -10,7 +10,7 @@ namespace Garrirex.Applications.Generic.Data.PrescriptionsListDataSetTableAdapte
     [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
         ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public class PrescriptionsListTableAdapter : global::System.ComponentModel.Component {
+    public partial class PrescriptionsListTableAdapter : global::System.ComponentModel.Component {
         
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
         
