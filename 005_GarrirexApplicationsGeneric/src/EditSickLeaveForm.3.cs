@@ -203,7 +203,7 @@ namespace Garrirex.Applications.Generic
             {
                 // Outside the exception cases, a non-sequel certificate must start no more than
                 // one day after its issue date. A diff of 0 or 1 passes.
-                bool allowed = (DateUtils.GetDateDiff(DateDiffPart.DAY, issueDate, fromDate) <= 1);
+                bool allowed = (DateUtils.GetDateDiff(DateDiffPart.Day, issueDate, fromDate) <= 1);
                 if (!allowed)
                 {
                     Messages.ShowWarning(Resources.MessageIssueDateSickLeaveAfterTheDayAfterFromDate);
@@ -280,7 +280,7 @@ namespace Garrirex.Applications.Generic
                             return true;
                         }
                     }
-                    else if (DateUtils.GetDateDiff(DateDiffPart.DAY, dataEditorMVValidFromLeaving.HasValue ? (DateTime)dataEditorMVValidFromLeaving.Value : (DateTime)dataEditorMVValidFrom.Value, row.IsEXT_VALID_TONull() ? row.AMB_VALID_TO : row.EXT_VALID_TO) > 1)
+                    else if (DateUtils.GetDateDiff(DateDiffPart.Day, dataEditorMVValidFromLeaving.HasValue ? (DateTime)dataEditorMVValidFromLeaving.Value : (DateTime)dataEditorMVValidFrom.Value, row.IsEXT_VALID_TONull() ? row.AMB_VALID_TO : row.EXT_VALID_TO) > 1)
                     {
                         if (!Messages.ShowConfirm(string.Format("{0}\n{1}", Resources.SickLeavesSequelCertificateNotContinuedPeriodWarning, Resources.MessageGenericConfirm)))
                         {
@@ -296,8 +296,8 @@ namespace Garrirex.Applications.Generic
                         // Both periods count inclusively, hence the + 1. Example: 3 days before
                         // plus 3 days now gives 6, which is over the limit of 5 and asks for
                         // confirmation.
-                        int beforeDays = DateUtils.GetDateDiff(DateDiffPart.DAY, row.AMB_VALID_FROM, row.AMB_VALID_TO) + 1;
-                        int thisDays = DateUtils.GetDateDiff(DateDiffPart.DAY, (DateTime)dataEditorMVValidFrom.Value, (DateTime)dataEditorMVValidUntil.Value) + 1;
+                        int beforeDays = DateUtils.GetDateDiff(DateDiffPart.Day, row.AMB_VALID_FROM, row.AMB_VALID_TO) + 1;
+                        int thisDays = DateUtils.GetDateDiff(DateDiffPart.Day, (DateTime)dataEditorMVValidFrom.Value, (DateTime)dataEditorMVValidUntil.Value) + 1;
 
                         if (beforeDays + thisDays > 5)
                         {

@@ -91,6 +91,35 @@ namespace Garrirex.Applications.Generic.Data {
         public bool DrugsLoaded { get { return this.drugsLoaded; } set { this.drugsLoaded = value; } }
         /// <summary>The validation mode the drug list was loaded for (the prescription's "invalid prescription" check).</summary>
         public bool DisableValidations { get { return this.disableValidations; } set { this.disableValidations = value; } }
+        /// <summary>Loads the prescription (and its drugs) that has this serial.</summary>
+        public void LoadDataSet(string serialCode, string serialNo) {
+            using (new Garrirex.Applications.Framework.WaitCursor()) {
+                using (global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter = new global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
+                    adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
+                    adapter.FillBySerial(this.Prescriptions, serialCode, serialNo);
+                }
+                using (global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionDrugsTableAdapter adapter = new global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionDrugsTableAdapter()) {
+                    adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
+                    adapter.FillBySerial(this.PrescriptionDrugs, serialCode, serialNo);
+                }
+            }
+        }
+        /// <summary>Appends the person states valid on the date.</summary>
+        public void LoadPersonStates(System.DateTime operateDate) {
+            this.PersonStates.BeginLoadData();
+            try {
+                using (new Garrirex.Applications.Framework.WaitCursor()) {
+                    using (global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PersonStatesTableAdapter adapter = new global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PersonStatesTableAdapter()) {
+                        adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
+                        adapter.ClearBeforeFill = false;
+                        adapter.Fill(this.PersonStates, operateDate, operateDate);
+                    }
+                }
+            }
+            finally {
+                this.PersonStates.EndLoadData();
+            }
+        }
         public void LoadDataSet(int prescriptionId) {
             this.LoadDataSet(prescriptionId, false);
         }

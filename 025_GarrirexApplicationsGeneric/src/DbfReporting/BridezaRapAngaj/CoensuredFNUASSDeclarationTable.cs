@@ -83,14 +83,14 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 			// match what the DBF reader later expects by name.
 			DbfField[] tableSchema = new DbfField[13]
 			{
-				new DbfField("LN", DbfFieldTypes.Number, 2),
-				new DbfField("AN", DbfFieldTypes.Number, 4),
+				new DbfField("LN", DbfFieldTypes.Numeric, 2),
+				new DbfField("AN", DbfFieldTypes.Numeric, 4),
 				new DbfField("CF", DbfFieldTypes.Character, 13),
 				new DbfField("RJ", DbfFieldTypes.Character, 3),
-				new DbfField("RN", DbfFieldTypes.Number, 5),
-				new DbfField("RA", DbfFieldTypes.Number, 4),
-				new DbfField("CNP", DbfFieldTypes.Number, 13),
-				new DbfField("CNPC", DbfFieldTypes.Number, 13),
+				new DbfField("RN", DbfFieldTypes.Numeric, 5),
+				new DbfField("RA", DbfFieldTypes.Numeric, 4),
+				new DbfField("CNP", DbfFieldTypes.Numeric, 13),
+				new DbfField("CNPC", DbfFieldTypes.Numeric, 13),
 				new DbfField("NUMEC", DbfFieldTypes.Character, 30),
 				new DbfField("PRENUMEC", DbfFieldTypes.Character, 30),
 				new DbfField("TIPC", DbfFieldTypes.Character, 3),

@@ -78,17 +78,17 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 
             //daca datele exista atunci lista de campurile si numele fisierului anexelor
             DbfField[] dbfFields = new DbfField[]{
-				new DbfField(TAG_REPORTMONTH, DbfFieldTypes.Number, 2),
-                new DbfField(TAG_REPORTYEAR, DbfFieldTypes.Number, 4),
+				new DbfField(TAG_REPORTMONTH, DbfFieldTypes.Numeric, 2),
+                new DbfField(TAG_REPORTYEAR, DbfFieldTypes.Numeric, 4),
 				new DbfField(TAG_FISCALCODE, DbfFieldTypes.Character, 13),
 				new DbfField(TAG_REGNOCOUNTY, DbfFieldTypes.Character, 3),
-				new DbfField(TAG_REGISTERNUMBER, DbfFieldTypes.Number, 5),
-				new DbfField(TAG_REGNOYEAR, DbfFieldTypes.Number, 4),
+				new DbfField(TAG_REGISTERNUMBER, DbfFieldTypes.Numeric, 5),
+				new DbfField(TAG_REGNOYEAR, DbfFieldTypes.Numeric, 4),
 				new DbfField(TAG_ORG_UNIT_ASIG, DbfFieldTypes.Character, 2),
-                new DbfField(TAG_OWESUMCURRENTMONTH, DbfFieldTypes.Number, 12),
-				new DbfField(TAG_TRANSFERSUMCURRENTMONTH, DbfFieldTypes.Number, 12),
-                new DbfField(TAG_OWESUMCURRENTMONTH_ASIG, DbfFieldTypes.Number, 12),
-				new DbfField(TAG_TRANSFERSUMCURRENTMONTH_ASIG, DbfFieldTypes.Number, 12),
+                new DbfField(TAG_OWESUMCURRENTMONTH, DbfFieldTypes.Numeric, 12),
+				new DbfField(TAG_TRANSFERSUMCURRENTMONTH, DbfFieldTypes.Numeric, 12),
+                new DbfField(TAG_OWESUMCURRENTMONTH_ASIG, DbfFieldTypes.Numeric, 12),
+				new DbfField(TAG_TRANSFERSUMCURRENTMONTH_ASIG, DbfFieldTypes.Numeric, 12),
                 new DbfField(TAG_LEGALREPRESENTATIVELASTNAME,DbfFieldTypes.Character, 30 ),
                 new DbfField(TAG_LEGALREPRESENTATIVEFIRSTNAME,DbfFieldTypes.Character, 30)
 			};
