@@ -17,7 +17,7 @@ namespace Garrirex.Applications.Generic
 			bool result;
 			switch (updatebleObject)
 			{
-				case UPDATEBLE_OBJECT.PHYSICIANS: result = CanUpdatePhysician(objectId); break;
+				case UPDATEBLE_OBJECT.PHYSICIAN: result = CanUpdatePhysician(objectId); break;
 				default: result = true; break;
 			}
 			return result;

@@ -11,7 +11,7 @@ namespace Garrirex.Applications.Generic
         {
             // Only physicians go through a specific check; every other object type can always be
             // updated.
-            return (updatebleObject == UPDATEBLE_OBJECT.PHYSICIANS ? CanUpdatePhysician(objectId) : true);
+            return (updatebleObject == UPDATEBLE_OBJECT.PHYSICIAN ? CanUpdatePhysician(objectId) : true);
         }
 
         public bool CanUpdatePhysician(int physicianId)
