@@ -605,7 +605,7 @@ namespace Garrirex.Applications.Generic
         {
             if (hemodialisesBindingSource.Current == null)
             {
-                Messages.ShowDialog(ResourcesHemo.HospitalizationMessageBoxNotSelectedRow, ResourcesHemo.HospitalizationMessageBoxTitleInfo, MessageButtons.OK, MessageIcons.Information);
+                Messages.ShowDialog(ResourcesHemo.HospitalizationMessageBoxNotSelectedRow, ResourcesHemo.HospitalizationMessageBoxTitleInfo, MessageButtons.OK, MessageIcons.Info);
                 return;
             }
 
@@ -957,7 +957,7 @@ namespace Garrirex.Applications.Generic
                         // included in the save.
                         hemodialisesBindingSource.EndEdit();
                         
-                        hospitalizationDataSet.SaveDataSet();
+                        hospitalizationDataSet.SaveHemodialysisDataSet();
                     }
                     else
                     {

@@ -1,4 +1,3 @@
-using Garrirex.Data.Common;
 
 
 namespace Garrirex.Applications.Generic

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Data;
 
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.Crystal;
 using Garrirex.Applications.Generic.Properties;
 using Garrirex.Applications.Generic.Data;
 
@@ -189,7 +188,7 @@ namespace Garrirex.Applications.Generic
         }
         private void SaveCalculations(List<Hospitalization> list)
         {
-            using (OleDbCommand command = Database.CreateCommand())
+            using (OleDbCommand command = (OleDbCommand)Database.CreateCommand())
             using (WaitCursor wait = new WaitCursor())            
             {
                 // All inserts and updates share one transaction, so a failure leaves no part of

@@ -5,17 +5,10 @@ using System.ComponentModel;
 using System.Diagnostics;
 
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Generic.DrasalixCatalogues;
-using Garrirex.Applications.Generic.DrasalixReporting;
 using Garrirex.Applications.Generic.XmlUtils;
 using Garrirex.Applications.Generic.XmlTools.Reporting;
-using Garrirex.Applications.Generic.XmlTools.CeasNomenclatorItemsImporter;
-using Garrirex.Applications.Generic.XmlTools.ReportArchives;
-using Garrirex.Applications.Generic.XmlTools.MedicationCodeImport;
-using Garrirex.Applications.Generic.XmlTools.SocialServicesCodesImport;
 using Garrirex.Applications.Generic.Data;
 using Garrirex.Applications.Generic.Properties;
-using Generic;
 using Garrirex.Applications.Generic.DbfReporting;
 using Garrirex.Applications.Reporting;
 
@@ -181,7 +174,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Recovery
                 Database.BeginTransaction();
 
                 PersonalizedCatalogueElement pce = new PersonalizedCatalogueElement(properties.workerInstance);
-                pce.Importer(fileName, Database.Connection, true);
+                pce.Importer(fileName, Database.Connection, true, ref properties);
 
                 Database.CommitTransaction();
 
@@ -229,7 +222,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Recovery
                 Database.BeginTransaction();
 
                 ReportElement re = new ReportElement(properties.workerInstance);
-                re.GetFeedback(fileFullName, Database.Connection, true);
+                re.GetFeedback(fileFullName, Database.Connection);
 
                 Database.CommitTransaction();
 
@@ -292,9 +285,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Recovery
                     // period.
                     string contractNo = ContractsListDataSet.GetContractNoForDate(reportingFrom);
 
-                    re.Exporter(fileFullName, Database.Connection, AuditInfo.CompanyName, 
-                        AuditInfo.FiscalCode, contractNo, AuditInfo.CompanyOrgUnitCode, DateTime.Today,
-                        reportingFrom, reportingTo, DateTime.Today, string.Empty, isReportAct, ref reportID);
+                    re.Exporter(fileFullName, Database.Connection, DateTime.Today,
+                        reportingFrom, reportingTo, ref reportID);
 
                     //Show progress
                     workerInstance.ReportProgress(1, Properties.Resources.WizardMessageValidatingFile);
@@ -318,10 +310,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Recovery
                 switch (exportReportsOption)
                 {
                     case ExportReportsTypes.ExportReportsToPDFFiles:
-                        ReportingUtils.ExportPDF(reportingFrom, reportingTo, FileUtils.GetPdfReportingFile());
+                        Garrirex.Applications.Reporting.ReportingUtils.ExportPDF(reportingFrom, reportingTo, FileUtils.GetPdfReportingFile());
                         break;
                     case ExportReportsTypes.ExportReportsToPrinter:
-                        ReportingUtils.ExportToPrinter(reportingFrom, reportingTo);
+                        Garrirex.Applications.Reporting.ReportingUtils.ExportToPrinter(reportingFrom, reportingTo);
                         break;
                 }
 
