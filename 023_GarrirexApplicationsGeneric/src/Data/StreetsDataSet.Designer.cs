@@ -18,6 +18,18 @@ namespace Garrirex.Applications.Generic.Data {
             this.tableStreets = new StreetsDataTable(); base.Tables.Add(this.tableStreets);
         }
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) { if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) { this.InitVars(); } }
+        // the name of a street of the city the user picks from the city's streets (empty when none is picked)
+        public static string GetNewStreet(int cityId) {
+            using (StreetsDataSetTableAdapters.StreetsTableAdapter adapter = new StreetsDataSetTableAdapters.StreetsTableAdapter()) {
+                adapter.Connection = global::Garrirex.Applications.Framework.Database.Connection;
+                StreetsDataTable streets = adapter.GetDataByCityId(cityId);
+                global::Garrirex.Applications.Framework.SelectorColumn[] columns = new global::Garrirex.Applications.Framework.SelectorColumn[] {
+                    new global::Garrirex.Applications.Framework.SelectorColumn(streets.STREET_TYPE_NAMEColumn.ColumnName, global::Garrirex.Applications.Generic.Properties.Resources.LabelSelectorType, 60),
+                    new global::Garrirex.Applications.Framework.SelectorColumn(streets.NameColumn.ColumnName, global::Garrirex.Applications.Generic.Properties.Resources.LabelSelectorName, 600) };
+                StreetsRow street = (StreetsRow)global::Garrirex.Applications.Framework.SelectorDialog.Display(streets, columns);
+                return street == null ? string.Empty : street.Name;
+            }
+        }
         public partial class StreetsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnID;
             private global::System.Data.DataColumn columnCODE;
