@@ -43,6 +43,7 @@ namespace Garrirex.Applications.Framework
 
         protected int updatesCount = 0;
         protected int insertsCount = 0;
+        protected int deletesCount = 0;
         protected int rowsCount = 0;
 
         protected bool clearData = false;

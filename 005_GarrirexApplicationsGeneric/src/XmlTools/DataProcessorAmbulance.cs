@@ -214,12 +214,9 @@ namespace Garrirex.Applications.Generic.XmlTools
 
                 // generarea fisierului
                 ReportElement element = new ReportElement(workerInstance);                
+                element.isCorrection = isCorrection;
                 element.Exporter(fileFullName, Database.Connection,
-                    AuditInfo.CompanyName,
-                    AuditInfo.CompanyCode,
-                    contractNo,
-                    AuditInfo.CompanyOrgUnitCode,
-                    DateTime.Today, reportingFrom, reportingTo, DateTime.Now, "", ref reportID, isCorrection);
+                    DateTime.Today, reportingFrom, reportingTo, ref reportID);
 
                 // validarea lui
                 workerInstance.ReportProgress(1, Resources.WizardMessageValidatingFile);
@@ -230,10 +227,10 @@ namespace Garrirex.Applications.Generic.XmlTools
                 switch(exportReportsOption)
                 {
                     case ExportReportsTypes.ExportReportsToPDFFiles:
-                        Reporting.ReportingUtils.ExportPDF(reportingFrom, reportingTo, FileUtils.GetPdfReportingFile());
+                        Garrirex.Applications.Reporting.ReportingUtils.ExportPDF(reportingFrom, reportingTo, FileUtils.GetPdfReportingFile());
                         break;
                     case ExportReportsTypes.ExportReportsToPrinter:
-                        Reporting.ReportingUtils.ExportToPrinter(reportingFrom, reportingTo);
+                        Garrirex.Applications.Reporting.ReportingUtils.ExportToPrinter(reportingFrom, reportingTo);
                         break;
                 }
                 return true;

@@ -25,7 +25,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         {
             bool result = false;
 
-            using (OleDbCommand cmd = Database.CreateCommand())
+            using (OleDbCommand cmd = (OleDbCommand)Database.CreateCommand())
             {
                 cmd.CommandText = 
                     @"SELECT WAITING_TIMES.ID, WAITING_TIMES.VEHICLE_TYPE, EMERGENCY_CATEGS.CODE,
@@ -39,7 +39,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 cmd.Parameters.AddWithValue("START_DATE", XmlConvertorUtils.ConvertToDBValue(startDate.Date));
                 cmd.Parameters.AddWithValue("END_DATE", XmlConvertorUtils.ConvertToDBValue(endDate.Date));
 
-                using (OleDbDataReader rdWaitingTimes = Database.ExecuteReader(cmd))
+                using (OleDbDataReader rdWaitingTimes = (OleDbDataReader)Database.ExecuteReader(cmd))
                 {
                     while (rdWaitingTimes.Read())
                     {
