@@ -267,7 +267,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 					}
 					// Splits the single ATTORNEY string into last and first name. A null value is
 					// passed through when the column is empty.
-					DbfGeneral.GetPersonLastAndFirstName(value, out element.legalRepresentativeLastName, out element.legalRepresentativeFirstName);
+					DbfGeneral.GetPersonLastAndFirstName(value, ref element.legalRepresentativeLastName, ref element.legalRepresentativeFirstName);
 					AddToCollection(ref array, element);
 				}
 			}

@@ -190,7 +190,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                                 }
                                 // The legal representative names come from the company's ATTORNEY
                                 // value, split into last and first name for every row.
-                                DbfGeneral.GetPersonLastAndFirstName(attorney, out coensuredTable.legalRepresentativeLastName, out coensuredTable.legalRepresentativeFirstName);
+                                DbfGeneral.GetPersonLastAndFirstName(attorney, ref coensuredTable.legalRepresentativeLastName, ref coensuredTable.legalRepresentativeFirstName);
                                 AddToCollection(ref collection, coensuredTable);
                             }
                         }

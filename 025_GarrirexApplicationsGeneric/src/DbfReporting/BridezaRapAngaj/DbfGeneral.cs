@@ -262,5 +262,33 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 
             return lastDayofMonth;
         }
+
+        /// <summary>
+        /// Points the person's current employment at the given employment history row
+        /// </summary>
+        public static void UpdatePersonCurrentEmployment(OleDbConnection connection, string personPID, int? employmentHistoryId)
+        {
+            if (connection == null)
+                return;
+            // The command joins the connection's current transaction through SetupTransaction.
+            OleDbCommand command = connection.CreateCommand();
+            Garrirex.Applications.Framework.Database.SetupTransaction(command);
+
+            try
+            {
+                command.CommandText = "UPDATE PERSONS SET CURRENT_EMPLOYMENT_ID = ? WHERE PID = ?";
+                command.Parameters.AddWithValue("CURRENT_EMPLOYMENT_ID", ConvertToDBValue(employmentHistoryId));
+                command.Parameters.AddWithValue("PID", ConvertToDBValue(personPID));
+                command.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                Log.WriteError(ex.ToString());
+            }
+            finally
+            {
+                command.Dispose();
+            }
+        }
     }
 }
