@@ -81,7 +81,7 @@ namespace Garrirex.Applications.Generic
 
             DataRowView PersonStateBindingSourceCurrent = (DataRowView)personStateBindingSource.Current;
             if ((dataEditorPersonStateID.Value != null) && (PersonStateBindingSourceCurrent != null))
-                strPersonStategCode = ((PrescriptionsDataSet.PersonStateRow)PersonStateBindingSourceCurrent.Row).CODE.ToString();
+                strPersonStategCode = ((FarmCDPrescriptionsDataSet.PersonStateRow)PersonStateBindingSourceCurrent.Row).CODE.ToString();
 
 
             // Each drug line adds its sale price to Total and its copayment to TotalPayment,
@@ -89,7 +89,7 @@ namespace Garrirex.Applications.Generic
             foreach (object item in prescriptionsDrugsBindingSource)
             {
                 DataRowView view = item as DataRowView;
-                PrescriptionsDataSet.PrescriptionsDrugsRow row = (PrescriptionsDataSet.PrescriptionsDrugsRow)view.Row;
+                FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow row = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)view.Row;
 
                 Total += row.IsTotalDrugsPriceNull() ? new decimal(0) : row.TotalDrugsPrice;
                 TotalPayment += row.IsTotalCopaymentDrugsPriceNull() ? new decimal(0) : row.TotalCopaymentDrugsPrice;
@@ -160,7 +160,7 @@ namespace Garrirex.Applications.Generic
             for (int i = 0; i < prescriptionsDrugsBindingSource.Count; i++)
             {
                 DataRowView drv = prescriptionsDrugsBindingSource.List[i] as DataRowView;
-                PrescriptionsDataSet.PrescriptionsDrugsRow r = (PrescriptionsDataSet.PrescriptionsDrugsRow)drv.Row;
+                FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow r = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drv.Row;
                 r.NrCrt = i + 1;
             }
         }
@@ -176,7 +176,7 @@ namespace Garrirex.Applications.Generic
             foreach (object item in prescriptionsDrugsBindingSource)
             {
                 DataRowView drv = item as DataRowView;
-                PrescriptionsDataSet.PrescriptionsDrugsRow r = (PrescriptionsDataSet.PrescriptionsDrugsRow)drv.Row;
+                FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow r = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drv.Row;
                 int? intNeedApproval = prescriptionsDataSet.GetNeedApproval(r.IsCopaymentListTypeIDNull() ? 0 : r.CopaymentListTypeID,
                                        r.IsDiseaseCategoryIDNull() ? 0 : r.DiseaseCategoryID,
                                        r.IsDrugIDNull() ? 0 : r.DrugID);
@@ -198,7 +198,7 @@ namespace Garrirex.Applications.Generic
             DataRowView PersonStateBindingSourceCurrent = personStateBindingSource.Current as DataRowView;
             if (PersonStateBindingSourceCurrent != null)
             {
-                PrescriptionsDataSet.PersonStateRow drPersonState = (PrescriptionsDataSet.PersonStateRow)PersonStateBindingSourceCurrent.Row;
+                FarmCDPrescriptionsDataSet.PersonStateRow drPersonState = (FarmCDPrescriptionsDataSet.PersonStateRow)PersonStateBindingSourceCurrent.Row;
                 strPersonStateCode = drPersonState.CODE;
             }
 
@@ -214,7 +214,7 @@ namespace Garrirex.Applications.Generic
             DataRowView NHPSBindingSourceCurrent = (DataRowView)nhpsBindingSource.Current;
             if (NHPSBindingSourceCurrent != null)
             {
-                PrescriptionsDataSet.NhpsRow row = (PrescriptionsDataSet.NhpsRow)NHPSBindingSourceCurrent.Row;
+                FarmCDPrescriptionsDataSet.NhpsRow row = (FarmCDPrescriptionsDataSet.NhpsRow)NHPSBindingSourceCurrent.Row;
                 NHPCode = row.CODE.ToUpper();
             }
 
@@ -223,7 +223,7 @@ namespace Garrirex.Applications.Generic
             foreach (object current4 in prescriptionsDrugsBindingSource)
             {
                 DataRowView view4 = current4 as DataRowView;
-                PrescriptionsDataSet.PrescriptionsDrugsRow row4 = (PrescriptionsDataSet.PrescriptionsDrugsRow)view4.Row;
+                FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow row4 = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)view4.Row;
 
                 if (row4.DISEASE_CATEGORIES_CODE.ToString().ToUpper() == Settings.Default.DiseaseCategoryCodeForG21.ToUpper())
                 { 
@@ -302,7 +302,7 @@ namespace Garrirex.Applications.Generic
             DataRowView drv = ((BindingSource)dataEditorNhpsID.ListDataSource).Current as DataRowView;
             if (drv != null)
             {
-                PrescriptionsDataSet.NhpsRow row = (PrescriptionsDataSet.NhpsRow)drv.Row;
+                FarmCDPrescriptionsDataSet.NhpsRow row = (FarmCDPrescriptionsDataSet.NhpsRow)drv.Row;
                 if (!row.IsCODENull())
                     strNHPCode = row.CODE;
             }
@@ -343,7 +343,7 @@ namespace Garrirex.Applications.Generic
                 return;
             }
 
-            PrescriptionsDataSet.PrescriptionsDrugsRow r = (PrescriptionsDataSet.PrescriptionsDrugsRow)drv.Row;
+            FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow r = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drv.Row;
 
             bool ReadOnly = false;
             int? intReportingState = prescriptionsDataSet.CheckReportingState(r.ID);
@@ -357,7 +357,7 @@ namespace Garrirex.Applications.Generic
             DataRowView nhpcodervc = ((BindingSource)dataEditorNhpsID.ListDataSource).Current as DataRowView;
             if (nhpcodervc != null)
             {
-                PrescriptionsDataSet.NhpsRow nhprow = (PrescriptionsDataSet.NhpsRow)nhpcodervc.Row;
+                FarmCDPrescriptionsDataSet.NhpsRow nhprow = (FarmCDPrescriptionsDataSet.NhpsRow)nhpcodervc.Row;
                 if (!nhprow.IsCODENull())
                     strNHPCode = nhprow.CODE;
             }
@@ -385,7 +385,7 @@ namespace Garrirex.Applications.Generic
                 return;
             }
 
-            PrescriptionsDataSet.PrescriptionsDrugsRow r = (PrescriptionsDataSet.PrescriptionsDrugsRow)drv.Row;
+            FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow r = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drv.Row;
 
             int? intReportingState = prescriptionsDataSet.CheckReportingState(r.ID);
             if (intReportingState > 0 && intReportingState != null)
@@ -467,8 +467,8 @@ namespace Garrirex.Applications.Generic
             DataRowView drv = orgUnits_ForPhysicianBindingSource.Current as DataRowView;
             if (drv != null)
             {
-                PrescriptionsDataSet.OrgUnits_ForPhysicianRow row =
-                    (PrescriptionsDataSet.OrgUnits_ForPhysicianRow)drv.Row;
+                FarmCDPrescriptionsDataSet.OrgUnits_ForPhysicianRow row =
+                    (FarmCDPrescriptionsDataSet.OrgUnits_ForPhysicianRow)drv.Row;
                 try
                 {
                     // Falls back to 0 if the id cannot be converted. That then skips the whole
@@ -509,8 +509,8 @@ namespace Garrirex.Applications.Generic
                     foreach (Object item in prescriptionsDrugsBindingSource)
                     {
                         DataRowView view = item as DataRowView;
-                        PrescriptionsDataSet.PrescriptionsDrugsRow row =
-                            (PrescriptionsDataSet.PrescriptionsDrugsRow)view.Row;                     
+                        FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow row =
+                            (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)view.Row;                     
 
                         if (row.PRESCRIPTION_LIMITS_TYPE_CODE.ToUpper() == 
                             prescriptionsDataSet.PrescriptionLimitsValues.Rows[contor]["CODE"].ToString().ToUpper())
@@ -548,18 +548,18 @@ namespace Garrirex.Applications.Generic
 
             DataColumn Clmn;
             // adaugarea codurilor de limitare ca si coloane in datset-ul al prescriptiei
-            foreach (PrescriptionsDataSet.PrescriptionLimitsTypeRestValuesRow Row in this.prescriptionsDataSet.PrescriptionLimitsTypeRestValues)
+            foreach (FarmCDPrescriptionsDataSet.PrescriptionLimitsTypeRestValuesRow Row in this.prescriptionsDataSet.PrescriptionLimitsTypeRestValues)
             { 
                 Clmn = new DataColumn(Row.CODE, typeof(decimal));
                 prescriptionsDataSet.PrescriptionLimits.Columns.Add(Clmn);
             }
 
-            PrescriptionsDataSet.PrescriptionLimitsRow rowTotal =
+            FarmCDPrescriptionsDataSet.PrescriptionLimitsRow rowTotal =
                                prescriptionsDataSet.PrescriptionLimits.NewPrescriptionLimitsRow();
             rowTotal["TIP"] = "TOTAL";
 
             // creearea liniei cu valorile limitelor pentru anul in care se lucreaza
-            foreach (PrescriptionsDataSet.PrescriptionLimitsValuesRow Row in this.prescriptionsDataSet.PrescriptionLimitsValues)
+            foreach (FarmCDPrescriptionsDataSet.PrescriptionLimitsValuesRow Row in this.prescriptionsDataSet.PrescriptionLimitsValues)
             {
                 // Indexes the values row by the month number, not by name. This depends on the
                 // column order of PrescriptionLimitsValues.
@@ -571,7 +571,7 @@ namespace Garrirex.Applications.Generic
             prescriptionsDataSet.PrescriptionLimits.AddPrescriptionLimitsRow(rowTotal);
 
             //creearea liniei cu valorile restului disponibil pentru anul in care se lucreaza
-            PrescriptionsDataSet.PrescriptionLimitsRow rowRest =
+            FarmCDPrescriptionsDataSet.PrescriptionLimitsRow rowRest =
                                prescriptionsDataSet.PrescriptionLimits.NewPrescriptionLimitsRow();
             rowRest["TIP"] = "RAMAS";
             prescriptionsDataSet.PrescriptionLimits.AddPrescriptionLimitsRow(rowRest);
@@ -588,13 +588,13 @@ namespace Garrirex.Applications.Generic
             decimal decTotalValueForOtherPrescriptios, 
             string strPrescriptionLimitCode, decimal decPrescriptionLimitValue)
         {
-            PrescriptionsDataSet.PrescriptionLimitsRow rowRest;
+            FarmCDPrescriptionsDataSet.PrescriptionLimitsRow rowRest;
 
             // Uses the RAMAS row when it exists, otherwise creates it and adds it after the value
             // is set.
             if (prescriptionsDataSet.PrescriptionLimits.Rows.Count > 1)
             {
-                rowRest = (PrescriptionsDataSet.PrescriptionLimitsRow)prescriptionsDataSet.
+                rowRest = (FarmCDPrescriptionsDataSet.PrescriptionLimitsRow)prescriptionsDataSet.
                     PrescriptionLimits.Rows[1];
             }
             else
@@ -759,7 +759,7 @@ namespace Garrirex.Applications.Generic
                 this.Text = ResourcesFarmCD.EditPrescriptionsFormTitleAdd;
 
                 DataRowView drvNew = prescriptionsBindingSource.AddNew() as DataRowView;
-                PrescriptionsDataSet.PrescriptionsRow prescriptionsNew = (PrescriptionsDataSet.PrescriptionsRow)drvNew.Row;
+                FarmCDPrescriptionsDataSet.PrescriptionsRow prescriptionsNew = (FarmCDPrescriptionsDataSet.PrescriptionsRow)drvNew.Row;
           
                 prescriptionsNew.ReleaseDate = AuditInfo.OperateDate;
                 prescriptionsNew.IsChronic = false;
@@ -807,15 +807,15 @@ namespace Garrirex.Applications.Generic
                     // Current point to that physician.
                     if (DialogResult == DialogResult.OK)
                     {
-                        PrescriptionsDataSet.PrescriptionsRow row = 
-                            (PrescriptionsDataSet.PrescriptionsRow)((DataRowView)prescriptionsBindingSource.Current).Row;
+                        FarmCDPrescriptionsDataSet.PrescriptionsRow row = 
+                            (FarmCDPrescriptionsDataSet.PrescriptionsRow)((DataRowView)prescriptionsBindingSource.Current).Row;
                         int index = physiciansBindingSource.Find(
                             prescriptionsDataSet.Physicians.IDColumn.ColumnName, row.PhysiciansID);
 
                         physiciansBindingSource.Position = index;
 
-                        PrescriptionsDataSet.PhysiciansRow r = 
-                            (PrescriptionsDataSet.PhysiciansRow)((DataRowView)physiciansBindingSource.Current).Row;
+                        FarmCDPrescriptionsDataSet.PhysiciansRow r = 
+                            (FarmCDPrescriptionsDataSet.PhysiciansRow)((DataRowView)physiciansBindingSource.Current).Row;
 
                         if (!r.IsCONTRACT_NONull())
                             row.PhysicianContractNo = r.CONTRACT_NO;
@@ -937,8 +937,8 @@ namespace Garrirex.Applications.Generic
                     DataRowView drv = orgUnits_ForPhysicianBindingSource.Current as DataRowView;
                     if (drv != null)
                     {
-                        PrescriptionsDataSet.OrgUnits_ForPhysicianRow row =
-                            (PrescriptionsDataSet.OrgUnits_ForPhysicianRow)drv.Row;
+                        FarmCDPrescriptionsDataSet.OrgUnits_ForPhysicianRow row =
+                            (FarmCDPrescriptionsDataSet.OrgUnits_ForPhysicianRow)drv.Row;
                         try
                         {
                             l_PhysiciansId = Convert.ToInt32(row.ID.ToString());
@@ -1047,8 +1047,8 @@ namespace Garrirex.Applications.Generic
                 DataRowView drv = orgUnits_ForPhysicianBindingSource.Current as DataRowView;
                 if (drv != null)
                 {
-                    PrescriptionsDataSet.OrgUnits_ForPhysicianRow row =
-                        (PrescriptionsDataSet.OrgUnits_ForPhysicianRow)drv.Row;
+                    FarmCDPrescriptionsDataSet.OrgUnits_ForPhysicianRow row =
+                        (FarmCDPrescriptionsDataSet.OrgUnits_ForPhysicianRow)drv.Row;
                     try
                     {
                         Int32 i = row.ID;
@@ -1064,8 +1064,8 @@ namespace Garrirex.Applications.Generic
                 drv = physiciansBindingSource.Current as DataRowView;
                 if (drv != null)
                 {
-                    PrescriptionsDataSet.PhysiciansRow row = 
-                        (PrescriptionsDataSet.PhysiciansRow)drv.Row;
+                    FarmCDPrescriptionsDataSet.PhysiciansRow row = 
+                        (FarmCDPrescriptionsDataSet.PhysiciansRow)drv.Row;
                     try
                     {
                         Int32 i = row.ID;
@@ -1116,8 +1116,8 @@ namespace Garrirex.Applications.Generic
                 DataRowView drv = physiciansBindingSource.Current as DataRowView;
                 if (drv != null)
                 {
-                    PrescriptionsDataSet.PhysiciansRow row = 
-                        (PrescriptionsDataSet.PhysiciansRow)drv.Row;
+                    FarmCDPrescriptionsDataSet.PhysiciansRow row = 
+                        (FarmCDPrescriptionsDataSet.PhysiciansRow)drv.Row;
                     try
                     {
                         Int32 i = row.ID;
@@ -1284,12 +1284,12 @@ namespace Garrirex.Applications.Generic
                 string PersonStateCode = String.Empty;
                 DataRowView PersonStateBindingSourceCurrent = (DataRowView)personStateBindingSource.Current;
                 if ((dataEditorPersonStateID.Value != null) && (PersonStateBindingSourceCurrent != null))
-                    PersonStateCode = ((PrescriptionsDataSet.PersonStateRow)PersonStateBindingSourceCurrent.Row).CODE.ToString();
+                    PersonStateCode = ((FarmCDPrescriptionsDataSet.PersonStateRow)PersonStateBindingSourceCurrent.Row).CODE.ToString();
 
                 string PrescriptionSourceCode = String.Empty;
                 PersonStateBindingSourceCurrent = (DataRowView)prescriptionsSourcesBindingSource.Current;
                 if ((dataEditorPrescriptionsSourcesID.Value != null) && (PersonStateBindingSourceCurrent != null))
-                    PrescriptionSourceCode = ((PrescriptionsDataSet.PrescriptionsSourcesRow)PersonStateBindingSourceCurrent.Row).CODE.ToString();
+                    PrescriptionSourceCode = ((FarmCDPrescriptionsDataSet.PrescriptionsSourcesRow)PersonStateBindingSourceCurrent.Row).CODE.ToString();
 
                 //data  libarari vs data prescriptie
                 if ((DateTime)dataEditorReleaseDate.Value < (DateTime)dataEditorPrescriptionDate.Value)
@@ -1525,7 +1525,7 @@ namespace Garrirex.Applications.Generic
             this.dataLabelFrmRest = new Garrirex.Applications.Framework.DataLabel();
             this.dataLabelFrmLimits = new Garrirex.Applications.Framework.DataLabel();
             this.prescriptionsDrugsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.prescriptionsDataSet = new Garrirex.Applications.Generic.Data.PrescriptionsDataSet();
+            this.prescriptionsDataSet = new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSet();
             this.prescriptionsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.countriesBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.personStateBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -2681,7 +2681,7 @@ namespace Garrirex.Applications.Generic
         private System.Windows.Forms.Button buttonRemove;
         private System.Windows.Forms.Button buttonEdit;
         private System.Windows.Forms.Button buttonAdd;
-        private Garrirex.Applications.Generic.Data.PrescriptionsDataSet prescriptionsDataSet;
+        private Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSet prescriptionsDataSet;
         private System.Windows.Forms.BindingSource prescriptionsBindingSource;
         private System.Windows.Forms.BindingSource prescriptionsDrugsBindingSource;
         private System.Windows.Forms.BindingSource prescriptionsSourcesBindingSource;

@@ -50,7 +50,7 @@ namespace Garrirex.Applications.Generic
 		private Garrirex.Applications.Framework.DataLabel dataLabelDrugPricePerPackage;
 		private Garrirex.Applications.Framework.DataLabel dataLabelQuantity;
 		private Garrirex.Applications.Framework.DataEditor dataEditorQuantity;
-		private Garrirex.Applications.Generic.Data.PrescriptionsDataSet prescriptionsDataSet;
+		private Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSet prescriptionsDataSet;
 		private System.Windows.Forms.BindingSource drugsBindingSource;
 		private System.Windows.Forms.BindingSource diseaseCategoryBindingSource;
 		private System.Windows.Forms.BindingSource diagnosticTypeBindingSource;
@@ -198,7 +198,7 @@ namespace Garrirex.Applications.Generic
 		///</summary>
 		///<param name="prescriptionsDataset">The data container object to be modified by the dialog.</param>
 		///<returns>One of the status values representing the button clicked to close the dialog box.</returns>
-		public static DialogResult Display(Garrirex.Applications.Generic.Data.PrescriptionsDataSet prescriptionsDataSet, int detailId, bool IsChronic, DateTime releaseDate, int orgUnitsForPhysician, string selectedOrgUnitsForPhysician, int personStateID, string personStateCode, bool swMakeReadOnly, bool OnlyNeeApproval, string pnsCode)
+		public static DialogResult Display(Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSet prescriptionsDataSet, int detailId, bool IsChronic, DateTime releaseDate, int orgUnitsForPhysician, string selectedOrgUnitsForPhysician, int personStateID, string personStateCode, bool swMakeReadOnly, bool OnlyNeeApproval, string pnsCode)
 		{
 			if (prescriptionsDataSet == 
 				null)
@@ -230,7 +230,7 @@ namespace Garrirex.Applications.Generic
 		///Binds the dialog controls to the passed dataset and resets its form title.
 		///</summary>
 		/// <param name="prescriptionsDataset">The data container object to be modified.</param>
-		private void ResetDataSet(Garrirex.Applications.Generic.Data.PrescriptionsDataSet prescriptionsDataSet)
+		private void ResetDataSet(Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSet prescriptionsDataSet)
 		{
 			this.copaymentListTypeBindingSource.DataSource = prescriptionsDataSet;
 			this.diseaseCategoryBindingSource.DataSource = prescriptionsDataSet;
@@ -326,7 +326,7 @@ namespace Garrirex.Applications.Generic
 		private void ResetSelectedDrug()
 		{
 			DataRowView drugsPrescriptionsCurrent = (DataRowView)this.prescriptionsDrugsBindingSource.Current;
-			PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
+			FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
 
 			int? selectedCPLID = prescriptionDrugsRow.IsCopaymentListTypeIDNull() ? null : (int?)prescriptionDrugsRow.CopaymentListTypeID;
 			int? selectedDiseaseCategory = prescriptionDrugsRow.IsDiseaseCategoryIDNull() ? null : (int?)prescriptionDrugsRow.DiseaseCategoryID;
@@ -353,7 +353,7 @@ namespace Garrirex.Applications.Generic
 		private void ResetPrescriptionLimitsTypeID()
 		{
 			DataRowView drugsPrescriptionsCurrent = (DataRowView)this.prescriptionsDrugsBindingSource.Current;
-			PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
+			FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
 
 			string DiseaseCategoryCode = "";
 			bool needAproval = false;
@@ -361,8 +361,8 @@ namespace Garrirex.Applications.Generic
 
 			if (dataEditorDiseaseCategoryID.HasValue && diseaseCategoryRow != null)
 			{
-				DiseaseCategoryCode = ((PrescriptionsDataSet.DiseaseCategoryRow)(diseaseCategoryRow.Row)).CODE.ToString();
-				needAproval = ((PrescriptionsDataSet.DiseaseCategoryRow)(diseaseCategoryRow.Row)).IS_AUCTIONED;
+				DiseaseCategoryCode = ((FarmCDPrescriptionsDataSet.DiseaseCategoryRow)(diseaseCategoryRow.Row)).CODE.ToString();
+				needAproval = ((FarmCDPrescriptionsDataSet.DiseaseCategoryRow)(diseaseCategoryRow.Row)).IS_AUCTIONED;
 			}
 
 			// The HIV program codes map to their own limit only for prescriptions dated on or
@@ -415,7 +415,7 @@ namespace Garrirex.Applications.Generic
                             && dataEditorDrugID.Text.Length != 0 && drugCurrent != null
                             )
                         {
-                            int? needApproval = prescriptionsDataSet.GetNeedApproval(((PrescriptionsDataSet.CopaymentListTypeRow)(copaymentCurrent.Row)).ID, ((PrescriptionsDataSet.DiseaseCategoryRow)(diseaseCategoryRow.Row)).ID, ((PrescriptionsDataSet.DrugsRow)(drugCurrent.Row)).ID);
+                            int? needApproval = prescriptionsDataSet.GetNeedApproval(((FarmCDPrescriptionsDataSet.CopaymentListTypeRow)(copaymentCurrent.Row)).ID, ((FarmCDPrescriptionsDataSet.DiseaseCategoryRow)(diseaseCategoryRow.Row)).ID, ((FarmCDPrescriptionsDataSet.DrugsRow)(drugCurrent.Row)).ID);
                             boolNeedApporoval = (needApproval == 1);
                         }
 
@@ -450,12 +450,12 @@ namespace Garrirex.Applications.Generic
 			DataRow[] selRows = this.prescriptionsDataSet.PrescriptionLimitsType.Select("CODE = '" + PrescriptionLimitsTypeCode + "'");
 			if (selRows.Length > 0)
 			{
-				NewPrescriptionLImitsTypeID = (int)((PrescriptionsDataSet.PrescriptionLimitsTypeRow)selRows[0]).ID;
-				NewPrescriptionLImitsTypeCode = ((PrescriptionsDataSet.PrescriptionLimitsTypeRow)selRows[0]).CODE;
+				NewPrescriptionLImitsTypeID = (int)((FarmCDPrescriptionsDataSet.PrescriptionLimitsTypeRow)selRows[0]).ID;
+				NewPrescriptionLImitsTypeCode = ((FarmCDPrescriptionsDataSet.PrescriptionLimitsTypeRow)selRows[0]).CODE;
 			}
 
 			DataRowView drugsPrescriptionsCurrent = (DataRowView)this.prescriptionsDrugsBindingSource.Current;
-			PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
+			FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
 
 			this.dataEditorPrescriptionLimitsTypeID.Text = NewPrescriptionLImitsTypeID.ToString();
 		}
@@ -466,7 +466,7 @@ namespace Garrirex.Applications.Generic
 		private void SetTextFromComboForMasterForm()
 		{
 			DataRowView drugsPrescriptionsCurrent = (DataRowView)this.prescriptionsDrugsBindingSource.Current;
-			PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
+			FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
 
 			DataRowView diseaseCategoryRow = (DataRowView) this.diseaseCategoryBindingSource.Current;
 			if (this.dataEditorDiseaseCategoryID.Value == null || diseaseCategoryRow == null)
@@ -476,8 +476,8 @@ namespace Garrirex.Applications.Generic
 			}
 			else
 			{
-				prescriptionDrugsRow.DISEASE_CATEGORIES_CODE = ((PrescriptionsDataSet.DiseaseCategoryRow)(diseaseCategoryRow.Row)).CODE.ToString();
-				prescriptionDrugsRow.DISEASE_CATEGORIES_DESCRIPTION = ((PrescriptionsDataSet.DiseaseCategoryRow)(diseaseCategoryRow.Row)).DESCRIPTION.ToString();
+				prescriptionDrugsRow.DISEASE_CATEGORIES_CODE = ((FarmCDPrescriptionsDataSet.DiseaseCategoryRow)(diseaseCategoryRow.Row)).CODE.ToString();
+				prescriptionDrugsRow.DISEASE_CATEGORIES_DESCRIPTION = ((FarmCDPrescriptionsDataSet.DiseaseCategoryRow)(diseaseCategoryRow.Row)).DESCRIPTION.ToString();
 			}
 
 			DataRowView copaymentListTypeRow = (DataRowView) this.copaymentListTypeBindingSource.Current;
@@ -489,9 +489,9 @@ namespace Garrirex.Applications.Generic
 			}
 			else
 			{
-				prescriptionDrugsRow.COPAYMENT_LIST_TYPES_CODE = ((PrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).CODE.ToString();
-				prescriptionDrugsRow.COPAYMENT_LIST_TYPES_DESCRIPTION = ((PrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).IsDESCRIPTIONNull() ? string.Empty : ((PrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).DESCRIPTION.ToString();
-				prescriptionDrugsRow.COPAYMENT_PERCENT = ((PrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).COPAYMENT_PERCENT;
+				prescriptionDrugsRow.COPAYMENT_LIST_TYPES_CODE = ((FarmCDPrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).CODE.ToString();
+				prescriptionDrugsRow.COPAYMENT_LIST_TYPES_DESCRIPTION = ((FarmCDPrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).IsDESCRIPTIONNull() ? string.Empty : ((FarmCDPrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).DESCRIPTION.ToString();
+				prescriptionDrugsRow.COPAYMENT_PERCENT = ((FarmCDPrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).COPAYMENT_PERCENT;
 			}
 
 			DataRowView diagnosticTypeRow = (DataRowView) this.diagnosticTypeBindingSource.Current;
@@ -501,7 +501,7 @@ namespace Garrirex.Applications.Generic
 			}
 			else
 			{
-				prescriptionDrugsRow.DIAGNOSTIC_TYPES_DESCRIPTION = ((PrescriptionsDataSet.DiagnosticTypeRow)(diagnosticTypeRow.Row)).IsDESCRIPTIONNull() ? string.Empty : ((PrescriptionsDataSet.DiagnosticTypeRow)(diagnosticTypeRow.Row)).DESCRIPTION.ToString();
+				prescriptionDrugsRow.DIAGNOSTIC_TYPES_DESCRIPTION = ((FarmCDPrescriptionsDataSet.DiagnosticTypeRow)(diagnosticTypeRow.Row)).IsDESCRIPTIONNull() ? string.Empty : ((FarmCDPrescriptionsDataSet.DiagnosticTypeRow)(diagnosticTypeRow.Row)).DESCRIPTION.ToString();
 			}
 
 			DataRowView drugsRow = (DataRowView) this.drugsBindingSource.Current;
@@ -512,8 +512,8 @@ namespace Garrirex.Applications.Generic
 			}
 			else
 			{
-				prescriptionDrugsRow.CODE = ((PrescriptionsDataSet.DrugsRow)(drugsRow.Row)).IsCODENull() ? string.Empty : ((PrescriptionsDataSet.DrugsRow)(drugsRow.Row)).CODE.ToString();
-				prescriptionDrugsRow.DrugNameCode = ((PrescriptionsDataSet.DrugsRow)(drugsRow.Row)).NAME.ToString() + " - " + ((PrescriptionsDataSet.DrugsRow)(drugsRow.Row)).CODE.ToString();
+				prescriptionDrugsRow.CODE = ((FarmCDPrescriptionsDataSet.DrugsRow)(drugsRow.Row)).IsCODENull() ? string.Empty : ((FarmCDPrescriptionsDataSet.DrugsRow)(drugsRow.Row)).CODE.ToString();
+				prescriptionDrugsRow.DrugNameCode = ((FarmCDPrescriptionsDataSet.DrugsRow)(drugsRow.Row)).NAME.ToString() + " - " + ((FarmCDPrescriptionsDataSet.DrugsRow)(drugsRow.Row)).CODE.ToString();
 			}
 			
 
@@ -608,7 +608,7 @@ namespace Garrirex.Applications.Generic
 					foreach (object val in this.prescriptionsDrugsBindingSource)
 					{
 						DataRowView drugsRow = val as DataRowView;
-						PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsRow.Row;
+						FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsRow.Row;
 
 						// The line being edited is left out here, so its stored old value is not
 						// counted together with the new value in the editor. A new line has ID 0
@@ -667,19 +667,19 @@ namespace Garrirex.Applications.Generic
 			}
 			else
 			{
-				this.dataEditorDrugCode.Value = ((PrescriptionsDataSet.DrugsRow)(drugRow.Row)).CODE.ToString();
-				this.dataEditorQuantityFA.Value = ((PrescriptionsDataSet.DrugsRow)(drugRow.Row)).IsQUANTITY_PER_PACKAGENull() ? 0 : ((PrescriptionsDataSet.DrugsRow)(drugRow.Row)).QUANTITY_PER_PACKAGE;
-				this.dataEditorDrugPriceReferencePerUnit.Value = ((PrescriptionsDataSet.DrugsRow)(drugRow.Row)).IsREFERENCE_PRICENull() ? 0 : ((PrescriptionsDataSet.DrugsRow)(drugRow.Row)).REFERENCE_PRICE;
+				this.dataEditorDrugCode.Value = ((FarmCDPrescriptionsDataSet.DrugsRow)(drugRow.Row)).CODE.ToString();
+				this.dataEditorQuantityFA.Value = ((FarmCDPrescriptionsDataSet.DrugsRow)(drugRow.Row)).IsQUANTITY_PER_PACKAGENull() ? 0 : ((FarmCDPrescriptionsDataSet.DrugsRow)(drugRow.Row)).QUANTITY_PER_PACKAGE;
+				this.dataEditorDrugPriceReferencePerUnit.Value = ((FarmCDPrescriptionsDataSet.DrugsRow)(drugRow.Row)).IsREFERENCE_PRICENull() ? 0 : ((FarmCDPrescriptionsDataSet.DrugsRow)(drugRow.Row)).REFERENCE_PRICE;
 			}
 
 			DataRowView drugsPrescriptionsCurrent = (DataRowView)this.prescriptionsDrugsBindingSource.Current;
-			PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
-			prescriptionDrugsRow.ATC = ((PrescriptionsDataSet.DrugsRow)(drugRow.Row)).ATC.ToString();
+			FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
+			prescriptionDrugsRow.ATC = ((FarmCDPrescriptionsDataSet.DrugsRow)(drugRow.Row)).ATC.ToString();
 
 			// This assumes a copayment list is selected; the drug list can't be opened without
 			// one.
 			DataRowView copaymentRow = (DataRowView) this.copaymentListTypeBindingSource.Current;
-			prescriptionDrugsRow.COPAYMENT_LIST_TYPES_CODE = ((PrescriptionsDataSet.CopaymentListTypeRow)(copaymentRow.Row)).CODE.ToString();
+			prescriptionDrugsRow.COPAYMENT_LIST_TYPES_CODE = ((FarmCDPrescriptionsDataSet.CopaymentListTypeRow)(copaymentRow.Row)).CODE.ToString();
 		}
 
 		/// <summary>
@@ -691,14 +691,14 @@ namespace Garrirex.Applications.Generic
 			int intCurrentID = 0;
 
 			DataRowView drugsPrescriptionsCurrent = (DataRowView)this.prescriptionsDrugsBindingSource.Current;
-			PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
+			FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
 
 			intCurrentID = prescriptionDrugsRow.ID;
 
 			foreach (object val in this.prescriptionsDrugsBindingSource)
 			{
 				DataRowView drugsPrescriptions = val as DataRowView;
-				PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionsDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptions.Row;
+				FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionsDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptions.Row;
 
 				if (prescriptionsDrugsRow.ID != intCurrentID && prescriptionsDrugsRow.NrCrt == intCurrentNrCrt)
 				{
@@ -738,7 +738,7 @@ namespace Garrirex.Applications.Generic
 				DataRowView tempRow = this.prescriptionsDrugsBindingSource[index] as DataRowView;
 				if (tempRow != null)
 				{
-					int tempDrugID = ((PrescriptionsDataSet.PrescriptionsDrugsRow)tempRow.Row).DrugID;
+					int tempDrugID = ((FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)tempRow.Row).DrugID;
 					prescriptionsDataSet.LoadDrugByDrugID(tempDrugID);
 				}
 				this.prescriptionsDrugsBindingSource.Position = index;
@@ -747,7 +747,7 @@ namespace Garrirex.Applications.Generic
 
 			// The dialog expects exactly one prescription header row at index 0. Its date, when
 			// present, replaces the default operate date for all list loads and date rules.
-			PrescriptionsDataSet.PrescriptionsRow prescriptions_row = this.prescriptionsDataSet.Prescriptions[0];
+			FarmCDPrescriptionsDataSet.PrescriptionsRow prescriptions_row = this.prescriptionsDataSet.Prescriptions[0];
 
 			if (! prescriptions_row.IsPrescriptionDateNull())
 			{
@@ -765,7 +765,7 @@ namespace Garrirex.Applications.Generic
 			foreach (object val in this.prescriptionsDrugsBindingSource)
 			{
 				DataRowView drugsPrescriptions = val as DataRowView;
-				PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionsDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptions.Row;
+				FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionsDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptions.Row;
 
 				// If any line already uses the G21 category, this line copies that category and
 				// copayment list and locks both, so all G21 lines on a prescription stay the same.
@@ -791,7 +791,7 @@ namespace Garrirex.Applications.Generic
 
 				if (copaymentListTypeRow != null)
 				{
-					this.dataEditorCopaymentListTypeID.Text = ((PrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).ID.ToString();
+					this.dataEditorCopaymentListTypeID.Text = ((FarmCDPrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).ID.ToString();
 					this.dataEditorCopaymentListTypeID.ReadOnly = true;
 					this.dataEditorDiseaseCategoryID.ReadOnly = true;
 					this.dataValidator.SetRequired(this.dataEditorDiseaseCategoryID, false);
@@ -819,7 +819,7 @@ namespace Garrirex.Applications.Generic
 						int PrescriptionID = this.prescriptionsDataSet.Prescriptions[0].ID;
 
 						DataRowView drugsPrescriptionsCurrent = (DataRowView)this.prescriptionsDrugsBindingSource.Current;
-						PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
+						FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
 
 						prescriptionDrugsRow.PrescriptionID = PrescriptionID;
 						prescriptionDrugsRow.DrugNameCode = prescriptionsDataSet.GetDrugNameAndCodeByID(prescriptionDrugsRow.DrugID);
@@ -860,7 +860,7 @@ namespace Garrirex.Applications.Generic
 					int? selectedDiseaseCategory = null;
 
 					DataRowView drugsPrescriptionsCurrent = (DataRowView)this.prescriptionsDrugsBindingSource.Current;
-					PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
+					FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
 					selectedDiseaseCategory = prescriptionDrugsRow.IsDiseaseCategoryIDNull() ? null : (int?)prescriptionDrugsRow.DiseaseCategoryID;
 
 					prescriptionsDataSet.LoadCopaymentListType(prescriptionDate, personStateID, selectedDiseaseCategory, isChronic);
@@ -919,7 +919,7 @@ namespace Garrirex.Applications.Generic
 				try
 				{
 					DataRowView drugsPrescriptionsCurrent = (DataRowView)this.prescriptionsDrugsBindingSource.Current;
-					PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
+					FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptionsCurrent.Row;
 					
 					int intSelectedcopaymentListTypeID = 0;
 						if (this.dataEditorCopaymentListTypeID.Value == null)
@@ -949,7 +949,7 @@ namespace Garrirex.Applications.Generic
 						DataRowView copaymentListTypeRow = (DataRowView) this.copaymentListTypeBindingSource.Current;
 
 						
-						if (isChronic == true && ((PrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).CODE.ToString().ToUpper().StartsWith("C1"))
+						if (isChronic == true && ((FarmCDPrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).CODE.ToString().ToUpper().StartsWith("C1"))
 						{
 							if (this.dataEditorDiseaseCategoryID.Value == null)
 							{
@@ -1019,7 +1019,7 @@ namespace Garrirex.Applications.Generic
 				foreach (object val in this.prescriptionsDrugsBindingSource)
 				{
 					DataRowView drugsPrescriptions = val as DataRowView;
-					PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionsDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptions.Row;
+					FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionsDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugsPrescriptions.Row;
 
 					if (prescriptionsDrugsRow.ID != this.databaseId)
 					{
@@ -1053,7 +1053,7 @@ namespace Garrirex.Applications.Generic
 
 				bool isOverMaxPrice = false;
 				System.Data.DataRowView drugRow = (System.Data.DataRowView)this.drugsBindingSource.Current;
-				PrescriptionsDataSet.DrugsRow drugsRow = (PrescriptionsDataSet.DrugsRow)drugRow.Row;
+				FarmCDPrescriptionsDataSet.DrugsRow drugsRow = (FarmCDPrescriptionsDataSet.DrugsRow)drugRow.Row;
 				// Only whole-package drugs with a nonzero maximum price are checked. The value
 				// compared is the unit price divided again by units per package, rounded to a
 				// whole number.
@@ -1110,7 +1110,7 @@ namespace Garrirex.Applications.Generic
 				foreach (object val in this.prescriptionsDrugsBindingSource)
 				{
 					DataRowView prescriptionDrugsRow = val as DataRowView;
-					PrescriptionsDataSet.PrescriptionsDrugsRow prescriptionsDrugsRow = (PrescriptionsDataSet.PrescriptionsDrugsRow)prescriptionDrugsRow.Row;
+					FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow prescriptionsDrugsRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)prescriptionDrugsRow.Row;
 
 					if (ICD10SID == prescriptionsDrugsRow.ICD10SID)
 					{
@@ -1252,10 +1252,10 @@ namespace Garrirex.Applications.Generic
 			}
 			else
 			{
-				this.dataEditorCopaymentListTypePercent.Value = ((PrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).COPAYMENT_PERCENT.ToString();
+				this.dataEditorCopaymentListTypePercent.Value = ((FarmCDPrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).COPAYMENT_PERCENT.ToString();
 			}
 
-			if (isChronic == true && ((PrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).CODE.ToString().ToUpper().StartsWith("C"))
+			if (isChronic == true && ((FarmCDPrescriptionsDataSet.CopaymentListTypeRow)(copaymentListTypeRow.Row)).CODE.ToString().ToUpper().StartsWith("C"))
 			{
 				dataEditorDiseaseCategoryID.ReadOnly = false;
 				dataValidator.SetRequired(this.dataEditorDiseaseCategoryID, true);
@@ -1296,7 +1296,7 @@ namespace Garrirex.Applications.Generic
 			}
 
 			DataRowView diseaseCategoryRow = (DataRowView) this.diseaseCategoryBindingSource[e.Index];
-			PrescriptionsDataSet.DiseaseCategoryRow row = (PrescriptionsDataSet.DiseaseCategoryRow)diseaseCategoryRow.Row;
+			FarmCDPrescriptionsDataSet.DiseaseCategoryRow row = (FarmCDPrescriptionsDataSet.DiseaseCategoryRow)diseaseCategoryRow.Row;
 			selectedDiseaseCategory = this.dataEditorDiseaseCategoryID.Value == null || diseaseCategoryRow == null ? (int?)null : row.ID;
 
 			int? retValue = this.prescriptionsDataSet.ScalarQueryCheckCurrentSelectedRecord(prescriptionDate, personStateID, selectedDiseaseCategory, selectedCPL);
@@ -1402,7 +1402,7 @@ namespace Garrirex.Applications.Generic
 			this.groupBoxDrugDetails = new System.Windows.Forms.GroupBox();
 			this.dataEditor40PercentCopaymentValue = new Garrirex.Applications.Framework.DataEditor();
 			this.prescriptionsDrugsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-			this.prescriptionsDataSet = new Garrirex.Applications.Generic.Data.PrescriptionsDataSet();
+			this.prescriptionsDataSet = new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSet();
 			this.dataLabel40PercentCopaymentValue = new Garrirex.Applications.Framework.DataLabel();
 			this.dataLabelByProtocol = new Garrirex.Applications.Framework.DataLabel();
 			this.dataEditorByProtocol = new Garrirex.Applications.Framework.DataEditor();

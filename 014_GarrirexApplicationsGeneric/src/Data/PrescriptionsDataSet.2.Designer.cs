@@ -4,7 +4,7 @@ namespace Garrirex.Applications.Generic.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class PrescriptionsDataSet : global::System.Data.DataSet {
+    public partial class FarmCDPrescriptionsDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -528,7 +528,7 @@ namespace Garrirex.Applications.Generic.Data {
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
                 global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                PrescriptionsDataSet ds = new PrescriptionsDataSet();
+                FarmCDPrescriptionsDataSet ds = new FarmCDPrescriptionsDataSet();
                 global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
                 any1.Namespace = "http://www.w3.org/2001/XMLSchema";
                 any1.MinOccurs = new decimal(0);

@@ -4,7 +4,7 @@ namespace Garrirex.Applications.Generic.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class PrescriptionsDataSet : global::System.Data.DataSet {
+    public partial class FarmCDPrescriptionsDataSet : global::System.Data.DataSet {
         public partial class PrescriptionsRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -2,7 +2,7 @@ namespace Garrirex.Applications.Generic.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class PrescriptionsDataSet : global::System.Data.DataSet {
+    public partial class FarmCDPrescriptionsDataSet : global::System.Data.DataSet {
         /// <summary>
         /// Each table gets its own handler type, so a handler is bound to exactly one table's event
         /// argument type and cannot be attached to another table's events by mistake.

@@ -2,7 +2,7 @@ namespace Garrirex.Applications.Generic.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class PrescriptionsDataSet : global::System.Data.DataSet {
+    public partial class FarmCDPrescriptionsDataSet : global::System.Data.DataSet {
 
         public partial class PrescriptionsDrugsRow : global::System.Data.DataRow {
             
@@ -459,7 +459,6 @@ namespace Garrirex.Applications.Generic.Data {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DrugsRow : global::System.Data.DataRow {
             
             private DrugsDataTable tableDrugs;

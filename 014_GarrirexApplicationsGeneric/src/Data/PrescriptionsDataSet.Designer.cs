@@ -9,7 +9,7 @@ namespace Garrirex.Applications.Generic.Data {
     [global::System.Xml.Serialization.XmlRootAttribute("PrescriptionsDataSet")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class PrescriptionsDataSet : global::System.Data.DataSet {
+    public partial class FarmCDPrescriptionsDataSet : global::System.Data.DataSet {
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         internal void InitVars(bool initTable) {
@@ -142,7 +142,7 @@ namespace Garrirex.Applications.Generic.Data {
         private void InitClass() {
             this.DataSetName = "PrescriptionsDataSet";
             this.Prefix = "";
-            this.Namespace = "http://tempuri.org/PrescriptionsDataSet.xsd";
+            this.Namespace = "http://tempuri.org/FarmCDPrescriptionsDataSet.xsd";
             this.EnforceConstraints = true;
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tablePrescriptions = new PrescriptionsDataTable();
@@ -333,7 +333,7 @@ namespace Garrirex.Applications.Generic.Data {
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-            PrescriptionsDataSet ds = new PrescriptionsDataSet();
+            FarmCDPrescriptionsDataSet ds = new FarmCDPrescriptionsDataSet();
             global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
             global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
             global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();

@@ -9,14 +9,7 @@ namespace Garrirex.Applications.Generic.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("PrescriptionsDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class PrescriptionsDataSet : DataSet {
+    public partial class FarmCDPrescriptionsDataSet : DataSet {
         #region Fields
 
         private PrescriptionsDataTable tablePrescriptions;
@@ -57,8 +50,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// discards rows already in the table, including unsaved changes.
         /// </summary>
         public void LoadDataSet() {
-            using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
-			 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
+            using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
+			 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
                 using (new Garrirex.Applications.Framework.WaitCursor()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
                     adapter.ClearBeforeFill = true;
@@ -149,8 +142,8 @@ namespace Garrirex.Applications.Generic.Data {
                     // Countries is filled here but is not in the BeginLoadData list, so its
                     // constraints stay active during this fill. It uses a throw-away adapter
                     // rather than the shared field.
-                    using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.CountriesTableAdapter adapter =
-                     new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.CountriesTableAdapter()) {
+                    using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.CountriesTableAdapter adapter =
+                     new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.CountriesTableAdapter()) {
                         adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
                         adapter.ClearBeforeFill = false;
                         adapter.FillByPrescriptionId(Countries, Id);
@@ -242,8 +235,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// </summary>
         public void LoadCountries() {
                 using (new Garrirex.Applications.Framework.WaitCursor()) {
-                    using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.CountriesTableAdapter adapter =
-                     new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.CountriesTableAdapter()) {
+                    using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.CountriesTableAdapter adapter =
+                     new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.CountriesTableAdapter()) {
                         adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
                         adapter.ClearBeforeFill = false;
                         adapter.Fill(Countries);
@@ -476,8 +469,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// </summary>
         public string GetDrugNameAndCodeByID(int drugId) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.DrugsTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.DrugsTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.DrugsTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.DrugsTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
                     return adapter.GetDrugNameCode(drugId);
                 }
@@ -490,8 +483,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// </summary>
         public int? GetNeedApproval(int CopaymentListTypeId, int DiseaseCategoryId, int DrugId) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.DrugsTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.DrugsTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.DrugsTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.DrugsTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     return adapter.GetNeedApproval(CopaymentListTypeId, (int?)DiseaseCategoryId, DrugId);
@@ -505,8 +498,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// </summary>
         public int? CheckPhysicianByPrescriptionDate(DateTime prescriptionDate, int physicianId) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PhysiciansTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PhysiciansTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PhysiciansTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PhysiciansTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     // The prescription date is sent for both date parameters.
@@ -517,8 +510,8 @@ namespace Garrirex.Applications.Generic.Data {
 
         public int? CheckPhysicianByOrgUnitID(int orgUnitId, int physicianId) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PhysiciansTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PhysiciansTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PhysiciansTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PhysiciansTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     return adapter.CheckPhysicianByOrgUnitID(orgUnitId, physicianId);
@@ -531,8 +524,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// </summary>
         public int? CheckPersonPidInBlackList(string personPid, System.DateTime releaseDate) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     return adapter.CheckPersonPidInBlackList(personPid, releaseDate, releaseDate);
@@ -546,8 +539,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// </summary>
         public int? CheckSerialAndCodeIsUnique(int Id, string serialCode, string serialNo) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     int? result = adapter.CheckSerialAndCodeIsUnique(Id, serialCode, serialNo);
@@ -561,8 +554,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// </summary>
         public int? CheckMissingPrescription(string serialCode, int serialNo) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     int? result = adapter.CheckMissingPrescription(serialCode, serialNo, serialNo);
@@ -573,8 +566,8 @@ namespace Garrirex.Applications.Generic.Data {
 
         public int? CheckIfPrescriptionDateIsHoliday(DateTime prescriptionDate) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     int? result = adapter.CheckIfPrescriptionDateIsHoliday(prescriptionDate);
@@ -589,8 +582,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// </summary>
         public int? CheckIfNrCrtAlreadyExist(int prescriptionID, int nrCrt, int prescriptionDrugID) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsDrugsTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsDrugsTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsDrugsTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsDrugsTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     int? result = adapter.CheckIfNrCrtAlreadyExist(prescriptionID, nrCrt, prescriptionDrugID);
@@ -601,8 +594,8 @@ namespace Garrirex.Applications.Generic.Data {
 
         public int? CheckICD10ByDiseaseCategoryID(int diseaseCategoryID, int iCD10Id) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.ICD10STableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.ICD10STableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.ICD10STableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.ICD10STableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     int? result = adapter.CheckICD10ByDiseaseCategoryID(diseaseCategoryID, iCD10Id);
@@ -613,8 +606,8 @@ namespace Garrirex.Applications.Generic.Data {
 
         public int? CheckReportingState(int prescriptionDrugID) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsDrugsTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsDrugsTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsDrugsTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsDrugsTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     int? result = adapter.CheckReportingState(prescriptionDrugID);
@@ -625,8 +618,8 @@ namespace Garrirex.Applications.Generic.Data {
 
         public int? CheckReportingStateByPrescription(int prescriptionID) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     int? result = adapter.CheckReportingStateByPrescription(prescriptionID);
@@ -641,8 +634,8 @@ namespace Garrirex.Applications.Generic.Data {
         /// </summary>
         public int? ScalarQueryCheckCurrentSelectedRecord(System.DateTime operateDate, int personStateID, System.Nullable<int> diseaseCategoryId, int copaymentListTypeID) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.CopaymentListTypeTableAdapter adapter =
-                 new Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.CopaymentListTypeTableAdapter()) {
+                using (Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.CopaymentListTypeTableAdapter adapter =
+                 new Garrirex.Applications.Generic.Data.FarmCDPrescriptionsDataSetTableAdapters.CopaymentListTypeTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
 
                     int? result = adapter.ScalarQueryCheckCurrentSelectedRecord(operateDate, personStateID, diseaseCategoryId, copaymentListTypeID);
