@@ -142,7 +142,7 @@ namespace Garrirex.Applications.Generic.Data {
         private void InitClass() {
             this.DataSetName = "PrescriptionsDataSet";
             this.Prefix = "";
-            this.Namespace = "http://tempuri.org/FarmCDPrescriptionsDataSet.xsd";
+            this.Namespace = "http://tempuri.org/PrescriptionsDataSet.xsd";
             this.EnforceConstraints = true;
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tablePrescriptions = new PrescriptionsDataTable();
