@@ -113,13 +113,13 @@ namespace Garrirex.Applications.Generic
 
             // The displayed "payment" is sale total minus copayment. Example: sale 100.00 with
             // copayment 30.00 shows 70.00.
-            dataEditorTotalPayment.Text = (string)ConvertUtils.ChangeDBType(Total - TotalPayment, typeof(string));
-            dataEditorTotalSell.Text = (string)ConvertUtils.ChangeDBType(Total, typeof(string));
-            dataEditorTotalCompayment.Text = (string)ConvertUtils.ChangeDBType(TotalPayment, typeof(string));
-            dataEditorTotalA.Text = (string)ConvertUtils.ChangeDBType(TotalList_A, typeof(string));
-            dataEditorTotalB.Text = (string)ConvertUtils.ChangeDBType(TotalList_B, typeof(string));
-            dataEditorTotalC.Text = (string)ConvertUtils.ChangeDBType(TotalList_C, typeof(string));
-            dataEditorTotalOther.Text = (string)ConvertUtils.ChangeDBType(Other, typeof(string));
+            dataEditorTotalPayment.Text = (string)ConvertUtils.ChangeDbType(Total - TotalPayment, typeof(string));
+            dataEditorTotalSell.Text = (string)ConvertUtils.ChangeDbType(Total, typeof(string));
+            dataEditorTotalCompayment.Text = (string)ConvertUtils.ChangeDbType(TotalPayment, typeof(string));
+            dataEditorTotalA.Text = (string)ConvertUtils.ChangeDbType(TotalList_A, typeof(string));
+            dataEditorTotalB.Text = (string)ConvertUtils.ChangeDbType(TotalList_B, typeof(string));
+            dataEditorTotalC.Text = (string)ConvertUtils.ChangeDbType(TotalList_C, typeof(string));
+            dataEditorTotalOther.Text = (string)ConvertUtils.ChangeDbType(Other, typeof(string));
 
             // Limits and the days-of-treatment rule depend on the drug lines, so both are
             // recomputed whenever the totals are.

@@ -1,6 +1,5 @@
 using System;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.I18n;
 using System.Data.OleDb;
 
 namespace Garrirex.Applications.Generic.XmlTools
@@ -63,17 +62,17 @@ namespace Garrirex.Applications.Generic.XmlTools
             /// <summary>
             /// The code of the country
             /// </summary>
-            [FieldTypes(XmlFieldTypes.Char)]
+            [FieldTypes(Type = OleDbType.VarWChar)]
             countryCode,
             /// <summary>
             /// The start date of the DRASALIX agreement
             /// </summary>
-            [FieldTypes(XmlFieldTypes.DateTime)]
+            [FieldTypes(Type = OleDbType.Date)]
             validFrom,
             /// <summary>
             /// The end date of the DRASALIX agreement
             /// </summary>
-            [FieldTypes(XmlFieldTypes.DateTime)]
+            [FieldTypes(Type = OleDbType.Date)]
             validTo
         }
     }
