@@ -206,7 +206,7 @@ namespace Garrirex.Applications.Generic
             {
                 Database.BeginTransaction();
                 // export the report
-                DbfReportArchive dbfReportArchive = new DbfReportArchive(workerInstance);
+                DbfReporting.BridezaRapAngaj.DbfReportArchive dbfReportArchive = new DbfReporting.BridezaRapAngaj.DbfReportArchive(workerInstance);
                 // The exporter result is returned only after the output step; a false result is
                 // still committed.
                 bool exportRes = dbfReportArchive.Exporter(
