@@ -18,7 +18,7 @@ namespace Garrirex.Applications.Generic
                     if ( !appID.HasValue) 
                         Messages.ShowError(Properties.Resources.ErrorSourceDoesNotExist);
                     else  
-                        EditServiceForm.Display(Convert.ToInt32(appID.Value));
+                        EditServiceForm.Display(Convert.ToInt32(appID.Value), Data.MedicalServiceDataSet.CategoryCode.Other, Properties.AuditInfo.OperateDate, Properties.AuditInfo.OperateDate, true);
                     break;
             }
             return wasProcessed;

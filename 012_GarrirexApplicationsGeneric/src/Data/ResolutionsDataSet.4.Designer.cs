@@ -1,4 +1,4 @@
-namespace Garrirex.Applications.Generic.Data {
+﻿namespace Garrirex.Applications.Generic.Data {
     // g007: members of ResolutionsDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class ResolutionsDataSet : global::System.Data.DataSet {
         private ResolutionsDataTable tableResolutions;
@@ -695,6 +695,8 @@ namespace Garrirex.Applications.Generic.Data {
             public string NAME { get { try { return ((string)(this[this.tableServices.NAMEColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'NAME\' in table \'Services\' is DBNull.", e); } } set { this[this.tableServices.NAMEColumn] = value; } }
             public System.DateTime VALID_FROM { get { try { return ((global::System.DateTime)(this[this.tableServices.VALID_FROMColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'VALID_FROM\' in table \'Services\' is DBNull.", e); } } set { this[this.tableServices.VALID_FROMColumn] = value; } }
             public System.DateTime VALID_TO { get { try { return ((global::System.DateTime)(this[this.tableServices.VALID_TOColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'VALID_TO\' in table \'Services\' is DBNull.", e); } } set { this[this.tableServices.VALID_TOColumn] = value; } }
+            public bool IsVALID_FROMNull() { return this.IsNull(this.tableServices.VALID_FROMColumn); }
+            public bool IsVALID_TONull() { return this.IsNull(this.tableServices.VALID_TOColumn); }
         }
         public partial class ResolutionServicesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnID;
@@ -831,7 +833,8 @@ namespace Garrirex.Applications.Generic.Data {
             public int COMPANY_ID { get { try { return ((int)(this[this.tableEmployees.COMPANY_IDColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'COMPANY_ID\' in table \'Employees\' is DBNull.", e); } } set { this[this.tableEmployees.COMPANY_IDColumn] = value; } }
             public System.DateTime VALID_FROM { get { try { return ((global::System.DateTime)(this[this.tableEmployees.VALID_FROMColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'VALID_FROM\' in table \'Employees\' is DBNull.", e); } } set { this[this.tableEmployees.VALID_FROMColumn] = value; } }
             public System.DateTime VALID_TO { get { try { return ((global::System.DateTime)(this[this.tableEmployees.VALID_TOColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'VALID_TO\' in table \'Employees\' is DBNull.", e); } } set { this[this.tableEmployees.VALID_TOColumn] = value; } }
-            public int PARENT_ID { get { try { return ((int)(this[this.tableEmployees.PARENT_IDColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'PARENT_ID\' in table \'Employees\' is DBNull.", e); } } set { this[this.tableEmployees.PARENT_IDColumn] = value; } }
+            public bool IsVALID_FROMNull() { return this.IsNull(this.tableEmployees.VALID_FROMColumn); }
+                        public int PARENT_ID { get { try { return ((int)(this[this.tableEmployees.PARENT_IDColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'PARENT_ID\' in table \'Employees\' is DBNull.", e); } } set { this[this.tableEmployees.PARENT_IDColumn] = value; } }
             public bool IS_MEDIC { get { try { return ((bool)(this[this.tableEmployees.IS_MEDICColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'IS_MEDIC\' in table \'Employees\' is DBNull.", e); } } set { this[this.tableEmployees.IS_MEDICColumn] = value; } }
         }
         public partial class PhysiciansDataTable {

@@ -52,7 +52,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 		/// <param name="reader">The XML reader.</param>
 		/// <param name="connection">Database Connection.</param>
 		/// <returns>Id of element created in the database.</returns>
-		public static int? Reader(XmlTextReader reader, OleDbConnection connection, PersonalizedCatalogueElement importProcess, IParentElement parentElement)
+		public static int? Reader(XmlTextReader reader, OleDbConnection connection, dynamic importProcess, IParentElement parentElement)
 		{
 			// citeste labelul
 			if (reader.NodeType != XmlNodeType.Element || reader.Name.ToUpperInvariant() != CHILD_TAG_NAME)
@@ -121,7 +121,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 		/// <param name="importProcess"> </param>
 		/// <param name="parentElement"> </param>
 		/// <returns>The index of imported element in the database.</returns>
-		public int? Importer(OleDbConnection connection, PersonalizedCatalogueElement importProcess, IParentElement parentElement)
+		public int? Importer(OleDbConnection connection, dynamic importProcess, IParentElement parentElement)
 		{
 			int? newElementID = null;
 			OleDbCommand dbCmd = connection.CreateCommand();

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
@@ -98,6 +98,13 @@ namespace Garrirex.Applications.Generic.Properties
         {
             get { return AuditInfo.fiscalCode; }
             set { AuditInfo.fiscalCode = value; }
+        }
+
+        static string registerNumber = null;
+        public static string RegisterNumber
+        {
+            get { return AuditInfo.registerNumber; }
+            set { AuditInfo.registerNumber = value; }
         }
 
         static string contractNo = null;

@@ -20,7 +20,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
 
 	public static void Reader(System.Xml.XmlTextReader reader,
 		System.Data.OleDb.OleDbConnection connection,
-		PersonalizedCatalogueElement importProcess)
+		dynamic importProcess)
 	{
 		// Runs until the closing CONVENTIONS tag and returns there. Each start tag met at this
 		// level is treated as one convention.
@@ -100,7 +100,7 @@ break;
 	/// insert throws, which aborts the import.
 	/// </summary>
 	public void Importer(System.Data.OleDb.OleDbConnection connection,
-		PersonalizedCatalogueElement importProcess) {
+		dynamic importProcess) {
 		System.Data.OleDb.OleDbCommand dbCmd = connection.CreateCommand();
 		Garrirex.Applications.Framework.Database.SetupTransaction(dbCmd);
 
