@@ -4,17 +4,42 @@ using System.IO;
 using System.Reflection;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Framework.DataAccess.Xml;
-using Garrirex.Tests.OleDb;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Garrirex.Tests.Generic
 {
     /// <summary>
+    /// A fresh database made the framework's way (as OleDb.FrameworkDatabase does), under its own name and
+    /// in its own data folder of the stand-in, so that it does not meet the other database tests' one.
+    /// </summary>
+    public sealed class FreshDatabase : IDisposable
+    {
+        public const string Name = "TESTDB_GENERIC_SCHEMA";
+
+        public FreshDatabase()
+        {
+            Environment.SetEnvironmentVariable("OLEDB_SQLITE_DATA", Path.Combine(Path.GetTempPath(), "garrirex-tests-schema-" + Guid.NewGuid().ToString("N")));
+            Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Microsoft SQL Server\" + Configuration.ApplicationDatabaseInstance + @"\MSSQLServer\CurrentVersion", "CurrentVersion", "10.50.1600.1");
+            Database.CreateDatabase(Name, Configuration.ApplicationDatabaseInstance);
+            if (!Database.Initialize(Name))
+                throw new InvalidOperationException("The database could not be opened.");
+            Database.UpdateDatabase();
+        }
+
+        public void Dispose()
+        {
+            Database.Close();
+            Database.Drop(Name, true);
+        }
+    }
+
+    /// <summary>
     /// The Generic program's update script (019 src/UpdateDatabase.xml, embedded in the program) on a fresh
     /// database. It is read from the source tree and run the way Database.UpdateDatabase runs each
     /// module's versions (ScriptLoaderFromXml, then ExecuteUpdateScript, which logs to DATABASE_UPDATES_LOG).
     /// </summary>
-    public class SchemaTests : IClassFixture<FrameworkDatabase>
+    public class SchemaTests : IClassFixture<FreshDatabase>
     {
         private const string Module = "Garrirex.Applications.Generic";
 
