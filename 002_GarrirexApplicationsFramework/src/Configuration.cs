@@ -315,6 +315,16 @@ namespace Garrirex.Applications.Framework
 		}
 
 		/// <summary>
+		/// Whether the session shows windows to a user. Mono answers Environment.UserInteractive with
+		/// false even on a desktop; a thread that runs Windows Forms (it has their synchronization
+		/// context) is interactive.
+		/// </summary>
+		public static bool UserInteractive
+		{
+			get { return Environment.UserInteractive || SynchronizationContext.Current is WindowsFormsSynchronizationContext; }
+		}
+
+		/// <summary>
 		/// Mono writes the user settings that were read but never changed as empty values when settings
 		/// are saved; this gives them their default text before each save, so that they keep it.
 		/// </summary>

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -799,6 +799,7 @@ namespace Garrirex.Applications.Framework
 			{
 				cnnString = cnnString.Replace(passwordWildchar, Encryption.Scramble(passwordSeed));
 				cnnString = cnnString.Replace(datasourceWildchar, dataSource);
+				cnnString = cnnString.Replace(databaseWildchar, Configuration.ApplicationDatabaseName);
 
 				connection = new OleDbConnection(cnnString);
 				Configuration.ApplicationDataSource = dataSource;
@@ -971,7 +972,7 @@ namespace Garrirex.Applications.Framework
 					if (IsLocalDatasource(datasource))
 						datasource = string.Empty;
 
-					if (Environment.UserInteractive && HostNameDialog.ShowDialog(ref datasource) == DialogResult.OK)
+					if (Configuration.UserInteractive && HostNameDialog.ShowDialog(ref datasource) == DialogResult.OK)
 					{
 						if (datasource.Length == 0)
 							datasource = ".";
@@ -1261,7 +1262,7 @@ namespace Garrirex.Applications.Framework
 									  {
 										  {"WorkerTaskName", "UpdateDatabase"}
 									  };
-			if (!Environment.UserInteractive)
+			if (!Configuration.UserInteractive)
 			{
 				using (var worker = new BackgroundWorker())
 				{
@@ -1937,7 +1938,7 @@ ALTER TABLE [dbo].[DATABASE_VERSION]
 									{ "RestoreDatabase", forRestore.ToString(CultureInfo.InvariantCulture) }
 								};
 
-			if (!Environment.UserInteractive)
+			if (!Configuration.UserInteractive)
 			{
 				using (var worker = new BackgroundWorker())
 				{

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
@@ -132,7 +132,7 @@ namespace Garrirex.Applications.Framework
 		{
 			// The reporting dialog is only used in an interactive session when reporting is
 			// enabled; otherwise a plain dialog shows the exception text as details.
-			if (Environment.UserInteractive == true && ErrorDialog.ReportEnalbed())
+			if (Configuration.UserInteractive == true && ErrorDialog.ReportEnalbed())
 			{
 				ErrorDialog.ShowDialog(exception);
 				return;
