@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Framework.UI.Controls;
 using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Applications.Reporting.Crystal.Filters;
 using Garrirex.Drasalix.BridezaStoma.Reports.Data;

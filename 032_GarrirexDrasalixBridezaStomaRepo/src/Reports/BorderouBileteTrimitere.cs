@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaStoma.Reports.Reports
+{
+    /// <summary>
+    /// repB: typed wrapper over BorderouBileteTrimitere.rpt (the list of the referral notes collected), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class BorderouBileteTrimitere : ReportClass
+    {
+        public BorderouBileteTrimitere()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "BorderouBileteTrimitere.rpt"; }
+            set { }
+        }
+    }
+}

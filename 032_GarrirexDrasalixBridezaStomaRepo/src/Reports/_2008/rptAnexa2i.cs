@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaStoma.Reports.Reports._2008
+{
+    /// <summary>
+    /// repB: typed wrapper over rptAnexa2i.rpt (Anexa 2i, 2008), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class rptAnexa2i : ReportClass
+    {
+        public rptAnexa2i()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "rptAnexa2i.rpt"; }
+            set { }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaStoma.Reports.Reports
+{
+    /// <summary>
+    /// repB: typed wrapper over rptAnexa2l.rpt (Anexa 2l, 2007), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class rptAnexa2l : ReportClass
+    {
+        public rptAnexa2l()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "rptAnexa2l.rpt"; }
+            set { }
+        }
+    }
+}
