@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -91,7 +90,7 @@ namespace Garrirex.Drasalix.BridezaParaClinic.Reports.BaseReports
                     instanceForm.RefreshEvent +=
                             new BaseReportForm.RefreshEventHandler(FilterData);
 
-                    Filters.MonthYearPhysicianFilterControl filter = new Filters.MonthYearPhysicianFilterControl();
+                    MonthYearPhysicianFilterControl filter = new MonthYearPhysicianFilterControl();
 
                     instanceForm.Text = ReportName;
                     // Physicians are loaded before the PHYSICIANS table is bound to the picker, so
