@@ -71,7 +71,7 @@ namespace Garrirex.Drasalix.BridezaDom.Reports.Code
                 // picker.
                 DateTime from = ((MonthYearFilterControl)this.FilterControl).MonthStart;
                 DateTime to = ((MonthYearFilterControl)this.FilterControl).MonthEnd;
-                base.FilterData(from, to);
+                this.FilterData(from, to);
             }
             catch (Exception ex)
             {

@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaDom.Reports.Crystal
+{
+    /// <summary>
+    /// repB: typed wrapper over IngDomPatientsListReport.rpt (the home-care patients list), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class IngDomPatientsListReport : ReportClass
+    {
+        public IngDomPatientsListReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "IngDomPatientsListReport.rpt"; }
+            set { }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaDom.Reports.Crystal._2009
+{
+    /// <summary>
+    /// repB: typed wrapper over Anexa_5_B.rpt (Anexa 5 B, April 2009 - March 2010: the home-care patients list), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class Anexa_5_B : ReportClass
+    {
+        public Anexa_5_B()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "Anexa_5_B.rpt"; }
+            set { }
+        }
+    }
+}
