@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
@@ -100,6 +100,13 @@ namespace Garrirex.Applications.Generic.Properties
             set { AuditInfo.fiscalCode = value; }
         }
 
+        static string registerNumber = null;
+        public static string RegisterNumber
+        {
+            get { return AuditInfo.registerNumber; }
+            set { AuditInfo.registerNumber = value; }
+        }
+
         static string contractNo = null;
         public static string ContractNo
         {
@@ -119,6 +126,27 @@ namespace Garrirex.Applications.Generic.Properties
         {
             get { return AuditInfo.contractId; }
             set { AuditInfo.contractId = value; }
+        }
+
+        /// <summary>
+        /// The category code of the contract in force (CONTRACTS.CATEGORY_CODE), null without a contract; the
+        /// Hemodializa (017) screens read it after Update.
+        /// </summary>
+        public static string ContractType
+        {
+            get
+            {
+                if (contractId == 0)
+                {
+                    return null;
+                }
+                using (System.Data.Common.DbCommand command = Database.CreateCommand("SELECT CATEGORY_CODE FROM CONTRACTS WHERE ID = ?",
+                    new System.Data.Common.DbParameter[] { new System.Data.OleDb.OleDbParameter("ID", contractId) }))
+                {
+                    Database.SetupTransaction(command);
+                    return Database.ExecuteScalar<string>(command);
+                }
+            }
         }
 
         static int companyCityId = 0;
