@@ -6,7 +6,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Applications.Reporting.Crystal.Filters;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Localization;
 
 namespace Garrirex.Drasalix.BridezaClinic.Reports.BaseReports
 {

@@ -6,13 +6,6 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("CrystalReportsDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class CrystalReportsDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
@@ -660,10 +653,8 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BorderouBileteCliniceRow : global::System.Data.DataRow {
             
-            private BorderouBileteCliniceDataTable tableBorderouBileteClinice;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string REFFERED_STENCIL_NO {

@@ -602,9 +602,6 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class Q_MedicalConsult_ConnectedDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnPID;
             private global::System.Data.DataColumn columnMedicalServicesName;
