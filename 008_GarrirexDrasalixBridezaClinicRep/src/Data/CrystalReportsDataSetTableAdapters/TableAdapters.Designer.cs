@@ -1,4 +1,6 @@
+// repB: the table adapters the dataset's loaders call that no file of the first commit holds; their queries are worked out from the loaders, the tables' columns and the Generic schema (Jet SQL, as the adapters of the first commit).
 namespace Garrirex.Drasalix.BridezaClinic.Reports.Data.CrystalReportsDataSetTableAdapters {
+    // the physicians' specialities
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Q_Phisicians_SpecialitiesTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -34,6 +36,7 @@ ORDER BY PHYSICIANS.NAME, SPECIALITIES.NAME";
         public virtual int Fill(CrystalReportsDataSet.Q_Phisicians_SpecialitiesDataTable dataTable) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] {  }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the base package's specific consultations (types 3, 4) and services (5, 6) of a physician
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Q_Rep_BaseMedicalServicesTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -85,6 +88,7 @@ ORDER BY PID_SERVICES.SERVICE_DATE";
         public virtual int FillByDateAndMedic(CrystalReportsDataSet.Q_Rep_BaseMedicalServicesDataTable dataTable, System.Nullable<System.DateTime> DataStart, System.Nullable<System.DateTime> DataStop, System.Nullable<int> MedicID) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { DataStart, DataStop, MedicID, MedicID }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // every physician, for the physician filter
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class PHYSICIANSTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -118,6 +122,7 @@ ORDER BY PID_SERVICES.SERVICE_DATE";
         public virtual int Fill(CrystalReportsDataSet.PHYSICIANSDataTable dataTable) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] {  }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the minimal package's consultations for an urgency and for a disease with endemo-epidemic potential
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Q_Rep_MinimalMedicalServicesTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -172,6 +177,7 @@ ORDER BY PID_SERVICES.SERVICE_DATE";
         public virtual int FillByDateAndDoctor(CrystalReportsDataSet.Q_Rep_MinimalMedicalServicesDataTable dataTable, string ConsultUrgenta, string ConsultEndemoEpid, System.Nullable<System.DateTime> DataStart, System.Nullable<System.DateTime> DataStop, System.Nullable<int> MedicID) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { ConsultUrgenta, ConsultEndemoEpid, ConsultUrgenta, ConsultEndemoEpid, DataStart, DataStop, MedicID, MedicID }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the header lines of a physician (-1: of every one): provider, physician and speciality; the laboratory's header has one line a physician, no speciality
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Q_ReportsHeaderTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -231,6 +237,7 @@ ORDER BY PHYSICIANS.NAME";
         public virtual int FillParaclinicHeaderByMedicID(CrystalReportsDataSet.Q_ReportsHeaderDataTable dataTable, System.Nullable<int> MedicID, System.Nullable<int> MedicID2) { this.Adapter.SelectCommand = this.CommandCollection[2]; this.SetParameters(this.Adapter.SelectCommand, new object[] { MedicID, MedicID2 }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the services (types 5, 6) a physician gave, spread over the days of the month
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Q_MedicalServices_DaysTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -280,6 +287,7 @@ ORDER BY PID_SERVICES.SERVICE_DATE";
         public virtual int FillByDateAndDoctor(CrystalReportsDataSet.Q_MedicalServices_DaysDataTable dataTable, System.Nullable<System.DateTime> DataStart, System.Nullable<System.DateTime> DataStop, System.Nullable<int> DoctorID) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { DataStart, DataStop, DoctorID, DoctorID }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the points of a physician's consultations (types 1-4, 7, 8) and services (5, 6) per month and speciality, with the increases for the working conditions of the contract and for the professional degree
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Q_TotalPointsTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -335,6 +343,7 @@ GROUP BY PHYSICIANS.ID, MONTH(PID_SERVICES.SERVICE_DATE), SPECIALITIES.ID";
         public virtual int FillByDateAndDoctor(CrystalReportsDataSet.Q_TotalPointsDataTable dataTable, System.Nullable<System.DateTime> DataStart, System.Nullable<System.DateTime> DataStop, System.Nullable<int> DoctorID) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { DataStop, DataStart, DataStop, DataStart, DataStart, DataStop, DoctorID, DoctorID }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the referral notes the laboratory worked on, one line a note (FillByDate) or one line an investigation with its service (FillByDate2010)
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class BorderouBileteTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -400,6 +409,7 @@ ORDER BY PID_PARACLINIC_SERVICES_INVESTIGATIONS.SERVICE_DATE, PID_RECEIVED_MEDIC
         public virtual int FillByDate2010(CrystalReportsDataSet.BorderouBileteDataTable dataTable, System.Nullable<int> MedicID, System.Nullable<int> MedicID2, System.Nullable<System.DateTime> DataStart, System.Nullable<System.DateTime> DataStop) { this.Adapter.SelectCommand = this.CommandCollection[1]; this.SetParameters(this.Adapter.SelectCommand, new object[] { MedicID, MedicID2, DataStart, DataStop }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the consultations given on a referral note, one line a note
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class BorderouBileteCliniceTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -446,6 +456,7 @@ ORDER BY MIN(PID_SERVICES.SERVICE_DATE)";
         public virtual int FillByDate(CrystalReportsDataSet.BorderouBileteCliniceDataTable dataTable, System.Nullable<int> MedicID, System.Nullable<System.DateTime> DataStart, System.Nullable<System.DateTime> DataStop) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { MedicID, MedicID, DataStart, DataStop }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the investigations recommended by the family doctors (REFFERED_BY_PC), per service, tariff, month and physician; FillByDateFac: those of the package for the insured by option, which the urgency ambulatory's patients take
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class InvestigationsListFamilyDoctorTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -508,6 +519,7 @@ GROUP BY LABORATORIES_SERVICES.CODE, LABORATORIES_SERVICES.NAME, PID_PARACLINIC_
         public virtual int FillByDateFac(CrystalReportsDataSet.InvestigationsListFamilyDoctorDataTable dataTable, System.Nullable<System.DateTime> SERVICE_DATE, System.Nullable<System.DateTime> SERVICE_DATE1, System.Nullable<int> ID, System.Nullable<int> ID2) { this.Adapter.SelectCommand = this.CommandCollection[1]; this.SetParameters(this.Adapter.SelectCommand, new object[] { SERVICE_DATE, SERVICE_DATE1, ID, ID2 }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the investigations recommended by the ambulatory specialists, as the family doctors' ones
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class InvestigationsListAmbulatoryDoctorTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -570,6 +582,7 @@ GROUP BY LABORATORIES_SERVICES.CODE, LABORATORIES_SERVICES.NAME, PID_PARACLINIC_
         public virtual int FillByDateFac(CrystalReportsDataSet.InvestigationsListAmbulatoryDoctorDataTable dataTable, System.Nullable<System.DateTime> SERVICE_DATE, System.Nullable<System.DateTime> SERVICE_DATE1, System.Nullable<int> ID, System.Nullable<int> ID2) { this.Adapter.SelectCommand = this.CommandCollection[1]; this.SetParameters(this.Adapter.SelectCommand, new object[] { SERVICE_DATE, SERVICE_DATE1, ID, ID2 }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the family doctors' investigations of the package for the insured by option
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class InvestigationsListFamilyDoctorFacultativTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -616,6 +629,7 @@ GROUP BY LABORATORIES_SERVICES.CODE, LABORATORIES_SERVICES.NAME, PID_PARACLINIC_
         public virtual int FillByDate(CrystalReportsDataSet.InvestigationsListFamilyDoctorFacultativDataTable dataTable, System.Nullable<System.DateTime> SERVICE_DATE, System.Nullable<System.DateTime> SERVICE_DATE1, System.Nullable<int> ID, System.Nullable<int> ID2) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { SERVICE_DATE, SERVICE_DATE1, ID, ID2 }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the specialists' investigations of the package for the insured by option
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class InvestigationsListAmbulatoryDoctorFacultativTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -662,6 +676,7 @@ GROUP BY LABORATORIES_SERVICES.CODE, LABORATORIES_SERVICES.NAME, PID_PARACLINIC_
         public virtual int FillByDate(CrystalReportsDataSet.InvestigationsListAmbulatoryDoctorFacultativDataTable dataTable, System.Nullable<System.DateTime> SERVICE_DATE, System.Nullable<System.DateTime> SERVICE_DATE1, System.Nullable<int> ID, System.Nullable<int> ID2) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { SERVICE_DATE, SERVICE_DATE1, ID, ID2 }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the investigations made, one line each with the patient and the referral date (FillByDateFac: of the package for the insured by option)
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class ParaclinicBaseMedicalServicesListTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -724,6 +739,7 @@ ORDER BY PID_PARACLINIC_SERVICES_INVESTIGATIONS.SERVICE_DATE, PID_RECEIVED_MEDIC
         public virtual int FillByDateFac(CrystalReportsDataSet.ParaclinicBaseMedicalServicesListDataTable dataTable, System.Nullable<System.DateTime> SERVICE_DATE, System.Nullable<System.DateTime> SERVICE_DATE1, System.Nullable<int> ID, System.Nullable<int> ID2) { this.Adapter.SelectCommand = this.CommandCollection[1]; this.SetParameters(this.Adapter.SelectCommand, new object[] { SERVICE_DATE, SERVICE_DATE1, ID, ID2 }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the investigations of the package for the insured by option, one line each
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class ParaclinicFacultativMedicalServicesListTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -770,6 +786,7 @@ ORDER BY PID_PARACLINIC_SERVICES_INVESTIGATIONS.SERVICE_DATE, PID_RECEIVED_MEDIC
         public virtual int FillByDate(CrystalReportsDataSet.ParaclinicFacultativMedicalServicesListDataTable dataTable, System.Nullable<System.DateTime> SERVICE_DATE, System.Nullable<System.DateTime> SERVICE_DATE1, System.Nullable<int> ID, System.Nullable<int> ID2) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { SERVICE_DATE, SERVICE_DATE1, ID, ID2 }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the laboratory's header lines: provider and physician (-1: every physician)
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class ReportsHeaderTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -810,6 +827,7 @@ ORDER BY PHYSICIANS.NAME";
         public virtual int Fill(CrystalReportsDataSet.ReportsHeaderDataTable dataTable, System.Nullable<int> MedicID, System.Nullable<int> MedicID2) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { MedicID, MedicID2 }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the daily services (servicii de zi) of the period, a line a day, and their totals per service
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Anexa2EATableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -850,6 +868,7 @@ ORDER BY PID_DAILY_SERVICES_LIST.[DATE], PID_DAILY_SERVICES.PID";
         public virtual int FillByDate(CrystalReportsDataSet.Anexa2EADataTable dataTable, System.Nullable<System.DateTime> DataStart, System.Nullable<System.DateTime> DataStop) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { DataStart, DataStop }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the daily services of the period per service: quantity, tariff and value
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Anexa2EBTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -890,6 +909,7 @@ ORDER BY PID_DAILY_SERVICES_LIST.CODE";
         public virtual int FillByDate(CrystalReportsDataSet.Anexa2EBDataTable dataTable, System.Nullable<System.DateTime> DataStart, System.Nullable<System.DateTime> DataStop) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { DataStart, DataStop }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the consultations for those insured by option, with the urgency, endemo-epidemic and intercurrent ones apart
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Q_Rep_FacultativMedicalServicesTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
@@ -952,6 +972,7 @@ ORDER BY PID_SERVICES.SERVICE_DATE";
         public virtual int FillByDateAndDoctor(CrystalReportsDataSet.Q_Rep_FacultativMedicalServicesDataTable dataTable, string ConsultUrgenta, string ConsultEndemoEpid, string ConsultIntercurent, System.Nullable<System.DateTime> DataStart, System.Nullable<System.DateTime> DataStop, System.Nullable<int> MedicID) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] { ConsultUrgenta, ConsultEndemoEpid, ConsultIntercurent, ConsultUrgenta, ConsultEndemoEpid, ConsultIntercurent, DataStart, DataStop, MedicID, MedicID }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
     }
+    // the consultations and services of a physician, per speciality
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Anexa2CTableAdapter : global::System.ComponentModel.Component {
         private global::System.Data.OleDb.OleDbDataAdapter _adapter; private global::System.Data.OleDb.OleDbConnection _connection;
