@@ -7,27 +7,37 @@ using Garrirex.Applications.Framework;
 using Garrirex.Applications.Framework.DataAccess.Xml;
 using Garrirex.Applications.Reporting;
 using Garrirex.Applications.Reporting.Crystal;
-using Garrirex.Tests.OleDb;
+using Microsoft.Win32;
 
 namespace Garrirex.Tests.Reports
 {
     /// <summary>
-    /// A fresh database (FrameworkDatabase) with the Generic program's schema: its update script (019
-    /// src/UpdateDatabase.xml, with the report parts' versions) run the way Database.UpdateDatabase runs a
-    /// module's versions, as the schema test does. The report tests put their rows in it, take
+    /// A fresh database made the framework's way (as FrameworkDatabase makes it, but in a data folder and
+    /// under a name of its own, so that the stand-in server other fixtures keep for theirs is left alone) with
+    /// the Generic program's schema: its update script (019 src/UpdateDatabase.xml, with the report parts'
+    /// versions) run the way Database.UpdateDatabase runs a module's versions, as the schema test does. The report tests put their rows in it, take
     /// their reports from the report list and read what they export.
     /// </summary>
     public sealed class RepBDatabase : IDisposable
     {
-        private readonly FrameworkDatabase database = new FrameworkDatabase();
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "garrirex-tests-repb-" + Guid.NewGuid().ToString("N"));
+        private readonly string name = "TESTDB_REPB_" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
 
         public RepBDatabase()
         {
-            var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(folder.FullName, "019_GarrirexApplicationsGeneric", "src", "UpdateDatabase.xml")))
-                folder = folder.Parent;
+            Environment.SetEnvironmentVariable("OLEDB_SQLITE_DATA", folder);
+            // the registry key by which Database.IsSqlServerInstalled sees the instance installed
+            Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Microsoft SQL Server\" + Garrirex.Applications.Framework.Configuration.ApplicationDatabaseInstance + @"\MSSQLServer\CurrentVersion", "CurrentVersion", "10.50.1600.1");
+            Database.CreateDatabase(name, Garrirex.Applications.Framework.Configuration.ApplicationDatabaseInstance);
+            if (!Database.Initialize(name))
+                throw new InvalidOperationException("The database could not be opened.");
+            Database.UpdateDatabase();
+
+            var source = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(source.FullName, "019_GarrirexApplicationsGeneric", "src", "UpdateDatabase.xml")))
+                source = source.Parent;
             var execute = typeof(Database).GetMethod("ExecuteUpdateScript", BindingFlags.NonPublic | BindingFlags.Static);
-            using (var stream = File.OpenRead(Path.Combine(folder.FullName, "019_GarrirexApplicationsGeneric", "src", "UpdateDatabase.xml")))
+            using (var stream = File.OpenRead(Path.Combine(source.FullName, "019_GarrirexApplicationsGeneric", "src", "UpdateDatabase.xml")))
             using (var loader = new ScriptLoaderFromXml())
             using (var command = Database.CreateCommand((DbTransaction)null))
             {
@@ -77,7 +87,9 @@ namespace Garrirex.Tests.Reports
 
         public void Dispose()
         {
-            database.Dispose();
+            Database.Close();
+            Database.Drop(name, true);
+            Directory.Delete(folder, true);
         }
     }
 }
