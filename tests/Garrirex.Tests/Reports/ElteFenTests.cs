@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using Garrirex.Applications.Reporting;
+using Garrirex.Drasalix.ElteFen.Reports.Data;
+using Garrirex.Drasalix.ElteFen.Reports.ReportDefinitions;
+using Xunit;
+
+namespace Garrirex.Tests.Reports
+{
+    /// <summary>006 ElteFen (ambulance): the Anexa 4D report of the insured persons, listed, filled and exported.</summary>
+    public class ElteFenTests : IClassFixture<RepBDatabase>
+    {
+        public ElteFenTests(RepBDatabase db)
+        {
+            db.Execute("INSERT INTO PERSON_TYPES (CODE, DESCRIPTION) VALUES (?, ?)", "ASIGURAT", "Asigurati");
+            db.Execute("INSERT INTO PERSON_TYPES (CODE, DESCRIPTION) VALUES (?, ?)", "CARD_EURO", "Card european");
+            db.Execute("INSERT INTO MEDICAL_SERVICES (CODE, DESCRIPTION, CATEGORY, TYPE, VALID_FROM) VALUES ('E1', 'Urgenta majora', 'U1', 'E', ?)", new DateTime(2010, 1, 1));
+            db.Execute("INSERT INTO EMERGENCY_CATEGS (CODE, NAME, VALID_FROM) VALUES ('U1', 'Cod rosu', ?)", new DateTime(2010, 1, 1));
+            db.Execute("INSERT INTO VEHICLE_TYPES (CODE, NAME) VALUES ('7', 'Ambulanta tip B')");
+            db.Execute("INSERT INTO VEHICLES (NAME, TYPE_ID) SELECT 'B-01-AMB', ID FROM VEHICLE_TYPES WHERE CODE = '7'");
+            db.Execute("INSERT INTO VEHICLE_TYPES_TARIFFS_EMERG (EMERGENCY_CATEGORY_CODE, VEHICLE_TYPE_CODE, TARIFF, NO_REQ, WAITING_TIME, VALID_FROM) VALUES ('U1', '7', 100, 10, '15', ?)", new DateTime(2010, 1, 1));
+            db.Execute("INSERT INTO WAITING_TIMES (VEHICLE_TYPE, ISSUE_DATE, WAITING_TIME, WAITING_TIME_HALF_MONTH) VALUES (7, ?, '12', 10)", new DateTime(2011, 3, 1));
+            // two missions of an insured person in March 2011, one of a European card holder
+            foreach (var mission in new[] { Tuple.Create("ASIGURAT", 3), Tuple.Create("ASIGURAT", 17), Tuple.Create("CARD_EURO", 20) })
+                db.Execute("INSERT INTO PID_SERVICES (SERVICE_CODE, PERSON_TYPE_ID, VEHICLE, MISSION_DATE_TIME, IS_PERMANENCE) SELECT 'E1', PT.ID, V.ID, ?, 0 FROM PERSON_TYPES PT, VEHICLES V WHERE PT.CODE = ?",
+                    new DateTime(2011, 3, mission.Item2, 10, 30, 0), mission.Item1);
+        }
+
+        [Fact]
+        public void Anexa4DOfTheInsuredCountsTheirMissionsPerVehicleAndExports()
+        {
+            var from = new DateTime(2011, 3, 1);
+            var to = new DateTime(2011, 3, 31);
+            Assert.Contains(Configuration.GetSortedList(from, to), r => r.ReportClass == typeof(Anexa4D_Asigurati));
+
+            // the dataset the report binds: the insured's two missions, priced at the contracted tariff
+            var data = new ReportData();
+            data.FillAnexa4DByPersonType(from, to, data.GetPersonTypeID("ASIGURAT"));
+            Assert.Equal(1, data.ANEXA_4_D_1.Count);
+            var row = data.ANEXA_4_D_1[0];
+            Assert.Equal(2, row.SOLICITARI_REALIZAT);
+            Assert.Equal(200m, row.REALIZAT);
+
+            using (var report = new Anexa4D_Asigurati())
+            {
+                report.FilterData(from, to);
+                Assert.True(report.ReportHasData);
+                string page = ShownText.Of(RepBDatabase.ExportedText(report));
+                Assert.Contains("B-01-AMB", page);
+                Assert.Contains("Luna: ", page);
+            }
+
+        }
+    }
+}
