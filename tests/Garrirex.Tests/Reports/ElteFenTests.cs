@@ -1,13 +1,14 @@
 using System;
 using System.Linq;
 using Garrirex.Applications.Reporting;
+using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Drasalix.ElteFen.Reports.Data;
 using Garrirex.Drasalix.ElteFen.Reports.ReportDefinitions;
 using Xunit;
 
 namespace Garrirex.Tests.Reports
 {
-    /// <summary>006 ElteFen (ambulance): the Anexa 4D report of the insured persons, listed, filled and exported.</summary>
+    /// <summary>006 ElteFen (ambulance): the Anexa 4D reports (per person type, and by quarter), listed, filled and exported.</summary>
     public class ElteFenTests : IClassFixture<RepBDatabase>
     {
         public ElteFenTests(RepBDatabase db)
@@ -27,11 +28,10 @@ namespace Garrirex.Tests.Reports
         }
 
         [Fact]
-        public void Anexa4DOfTheInsuredCountsTheirMissionsPerVehicleAndExports()
+        public void Anexa4DReportsCountTheMissionsOfTheirPersonsPerVehicleAndExport()
         {
             var from = new DateTime(2011, 3, 1);
             var to = new DateTime(2011, 3, 31);
-            Assert.Contains(Configuration.GetSortedList(from, to), r => r.ReportClass == typeof(Anexa4D_Asigurati));
 
             // the dataset the report binds: the insured's two missions, priced at the contracted tariff
             var data = new ReportData();
@@ -41,15 +41,25 @@ namespace Garrirex.Tests.Reports
             Assert.Equal(2, row.SOLICITARI_REALIZAT);
             Assert.Equal(200m, row.REALIZAT);
 
-            using (var report = new Anexa4D_Asigurati())
+            // every Anexa 4D report of the month (and the quarter's) fills and exports; the insured's shows their missions
+            var listed = Configuration.GetSortedList(from, to).Where(r => r.ReportClass.Namespace.StartsWith("Garrirex.Drasalix.ElteFen")).ToList();
+            Assert.Equal(6, listed.Count);
+            foreach (var identification in listed)
             {
-                report.FilterData(from, to);
-                Assert.True(report.ReportHasData);
-                string page = ShownText.Of(RepBDatabase.ExportedText(report));
-                Assert.Contains("B-01-AMB", page);
-                Assert.Contains("Luna: ", page);
+                using (var report = (BaseReport)Activator.CreateInstance(identification.ReportClass))
+                {
+                    report.FilterData(from, to);
+                    string page = ShownText.Of(RepBDatabase.ExportedText(report));
+                    // the person types with missions in March: the insured and the European card holders (and all of them by quarter)
+                    var withMissions = new[] { typeof(Anexa4D_Asigurati), typeof(Anexa4D_Eurocard), typeof(Garrirex.Drasalix.ElteFen.Reports.ReportDefinitions._2008.Anexa4D_Trimestrial) };
+                    Assert.Equal(withMissions.Contains(identification.ReportClass), report.ReportHasData);
+                    if (identification.ReportClass == typeof(Anexa4D_Asigurati))
+                    {
+                        Assert.Contains("B-01-AMB", page);
+                        Assert.Contains("Luna: ", page);
+                    }
+                }
             }
-
         }
     }
 }
