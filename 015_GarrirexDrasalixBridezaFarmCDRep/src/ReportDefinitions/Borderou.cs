@@ -5,6 +5,7 @@ using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Applications.Reporting.Crystal.Filters;
 using Garrirex.Applications.Framework;
 using Garrirex.Drasalix.BridezaFarmCD.Reports.Data;
+using RefreshEventArgs = Garrirex.Applications.Reporting.Crystal.RefreshEventArgs;
 
 namespace Garrirex.Drasalix.BridezaFarmCD.Reports.ReportDefinitions
 {

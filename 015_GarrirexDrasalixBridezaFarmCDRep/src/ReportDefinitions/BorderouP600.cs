@@ -26,7 +26,7 @@ namespace Garrirex.Drasalix.BridezaFarmCD.Reports.ReportDefinitions
             : base(
                  Garrirex.Drasalix.BridezaFarmCD.Reports.Properties.Resources.BorderouP600ReportName,
                  Garrirex.Drasalix.BridezaFarmCD.Reports.Properties.Resources.BorderouP600ReportDescription,
-                 new Garrirex.Drasalix.BridezaFarmCD.Reports.Reports.BorderouP600(),
+                 new Garrirex.Drasalix.BridezaFarmCD.Reports.Reports.BorderouPNS(),
                  new BorderouCDFilterControl(),
                  new DateTime(2009, 3, 1))
             {
@@ -181,6 +181,18 @@ namespace Garrirex.Drasalix.BridezaFarmCD.Reports.ReportDefinitions
                 Log.WriteError(exp);
             }
 
+            this.ReportInstance.SetDataSource(dataSetInstance);
+            }
+
+        /// <summary>
+        /// The period alone: every id is passed as -1, as the other slips' date-only overloads do.
+        /// </summary>
+        public override void FilterData(DateTime startDate, DateTime endDate)
+            {
+            dataSetInstance.LoadReports(startDate, endDate);
+            dataSetInstance.LoadDataBorderouPNS(-1, -1, -1, -1, -1);
+            this.ReportForm.ReportHasData = (dataSetInstance.BorderouPNS.Count != 0);
+            (((TextObject)this.ReportInstance.ReportDefinition.ReportObjects["txtSubBorederou"])).Text = " în perioada " + string.Format("{0:d} - {1:d}", startDate, endDate);
             this.ReportInstance.SetDataSource(dataSetInstance);
             }
 

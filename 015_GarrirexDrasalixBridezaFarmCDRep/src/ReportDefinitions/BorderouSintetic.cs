@@ -99,7 +99,7 @@ namespace Garrirex.Drasalix.BridezaFarmCD.Reports.ReportDefinitions
         public override void FilterData(DateTime startDate, DateTime endDate)
         {
             dataSetInstance.LoadReports(startDate, endDate);
-            dataSetInstance.LoadDataBorderou(-1, -1, -1, -1);
+            dataSetInstance.LoadDataBorderouSintetic(-1, -1, -1, -1);
             ReportForm.ReportHasData = !(dataSetInstance.BorderouSintetic.Count == 0);
             ((TextObject)(ReportInstance.ReportDefinition.ReportObjects["txtSubBorederou"])).Text = " în perioada " + String.Format("{0:d} - {1:d}", startDate, endDate);
             ReportInstance.SetDataSource(dataSetInstance);

@@ -46,6 +46,8 @@ namespace Garrirex.Applications.Reporting.Crystal.Filters
             this.dataValidator = new Garrirex.Applications.Framework.DataValidator(this.components);
             this.dataEditorInvoiceNo = new Garrirex.Applications.Framework.DataEditor();
             this.dataLabelInvoiceNo = new Garrirex.Applications.Framework.DataLabel();
+            this.startDataEditor = new Garrirex.Applications.Framework.DataEditor();
+            this.endDataEditor = new Garrirex.Applications.Framework.DataEditor();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMonth)).BeginInit();
             this.groupBoxTimeFrame.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownYear)).BeginInit();
@@ -291,10 +293,28 @@ namespace Garrirex.Applications.Reporting.Crystal.Filters
             this.dataLabelInvoiceNo.TabIndex = 46;
             this.dataLabelInvoiceNo.Text = "Invoice Number";
             // 
+            // startDataEditor
+            // 
+            this.startDataEditor.Location = new System.Drawing.Point(62, 23);
+            this.startDataEditor.Name = "startDataEditor";
+            this.startDataEditor.Size = new System.Drawing.Size(92, 22);
+            this.startDataEditor.Style = Garrirex.Applications.Framework.DataEditorStyle.Date;
+            this.startDataEditor.TabIndex = 48;
+            // 
+            // endDataEditor
+            // 
+            this.endDataEditor.Location = new System.Drawing.Point(62, 49);
+            this.endDataEditor.Name = "endDataEditor";
+            this.endDataEditor.Size = new System.Drawing.Size(92, 22);
+            this.endDataEditor.Style = Garrirex.Applications.Framework.DataEditorStyle.Date;
+            this.endDataEditor.TabIndex = 49;
+            // 
             // BorderouCDFilterControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.startDataEditor);
+            this.Controls.Add(this.endDataEditor);
             this.Controls.Add(this.dataEditorInvoiceNo);
             this.Controls.Add(this.dataLabelInvoiceNo);
             this.Controls.Add(this.cSAJFarmacyDataEditor);

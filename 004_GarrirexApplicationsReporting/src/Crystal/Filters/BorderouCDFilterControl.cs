@@ -40,6 +40,11 @@ namespace Garrirex.Applications.Reporting.Crystal.Filters
         public System.Windows.Forms.NumericUpDown numericUpDownYear;
         public Garrirex.Applications.Framework.DataEditor dataEditorInvoiceNo;
         public Garrirex.Applications.Framework.DataLabel dataLabelInvoiceNo;
+        /// <summary>
+        /// The period of the slips (the FarmCD slip reports read them), over the month and year pickers.
+        /// </summary>
+        public Garrirex.Applications.Framework.DataEditor startDataEditor;
+        public Garrirex.Applications.Framework.DataEditor endDataEditor;
         #endregion
 
         public BorderouCDFilterControl()
