@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Globalization;
-using Garrirex.Drasalix.BridezaRapAngaj.Reports.ReportDefinitions;
  
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Reporting;

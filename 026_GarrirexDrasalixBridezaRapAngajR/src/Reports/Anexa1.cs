@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaRapAngaj.Reports.Reports
+{
+    /// <summary>
+    /// repC: typed wrapper over Anexa1.rpt (the employer's declaration of the sick-leave payment obligations to FNUASS), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class Anexa1 : ReportClass
+    {
+        public Anexa1()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "Anexa1.rpt"; }
+            set { }
+        }
+    }
+}
