@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaHemodializa.Reports.Reports._2008
+{
+    /// <summary>
+    /// repC: typed wrapper over Anexa3i.rpt (the haemodialysis cases and sessions of a month or quarter, with its subreport Desfasurator), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class Anexa3i : ReportClass
+    {
+        public Anexa3i()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "Anexa3i.rpt"; }
+            set { }
+        }
+    }
+}
