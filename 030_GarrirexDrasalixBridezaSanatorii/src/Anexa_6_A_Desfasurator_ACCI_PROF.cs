@@ -1,5 +1,4 @@
 using System;
-using Garrirex.Drasalix.BridezaSanatorii.Reports.Filters;
 using Garrirex.Drasalix.BridezaSanatorii.Reports.Data;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Reporting.Crystal;

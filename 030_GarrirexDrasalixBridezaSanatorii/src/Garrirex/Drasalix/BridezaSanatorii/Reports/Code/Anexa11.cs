@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Garrirex.Drasalix.BridezaSanatorii.Reports.Data;
-using Garrirex.Drasalix.BridezaSanatorii.Reports.ReportDefinitions;
 using Garrirex.Drasalix.BridezaSanatorii.Reports.Crystal;
 using Garrirex.Applications.Reporting.Crystal;
 using CrystalDecisions.CrystalReports.Engine;
