@@ -1,13 +1,8 @@
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code {
 	using System.Windows.Forms;
-	using Garrirex.Applications.Descriptor;
-	using Garrirex.Applications.DomainObjects;
 	using Garrirex.Applications.Framework;
-	using Garrirex.Applications.NotificationHandling;
 	using Garrirex.Applications.Reporting;
 	using Garrirex.Applications.Reporting.Crystal;
-	using Garrirex.Drasalix.BridezaPNS.Description;
-	using Garrirex.Drasalix.BridezaPNS.Description.SearchCriteria;
 	using Garrirex.Drasalix.BridezaPNS.Reports.Crystal;
 	using Garrirex.Drasalix.BridezaPNS.Reports.Data;
 	using Garrirex.Drasalix.BridezaPNS.Reports.Properties;

@@ -9,7 +9,6 @@ using CrystalDecisions.Shared;
 using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Applications.Reporting;
 using Garrirex.Drasalix.BridezaPNS.Reports.Data;
-using Garrirex.Applications.Custom;
 using Garrirex.Drasalix.BridezaPNS.Reports.Crystal;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code
 {

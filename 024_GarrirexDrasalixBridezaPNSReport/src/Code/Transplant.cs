@@ -3,7 +3,7 @@ using Garrirex.Drasalix.BridezaPNS.Reports.Crystal;
 using Garrirex.Drasalix.BridezaPNS.Reports.Data;
 using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Applications.Reporting;
-using Garrirex.Drasalix.BridezaPNS.Reports.Data.PNSRepDataSet;
+using static Garrirex.Drasalix.BridezaPNS.Reports.Data.PNSRepDataSet;
 
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code
 {

@@ -580,7 +580,6 @@ namespace Garrirex.Drasalix.BridezaPNS.Reports.Data {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ONCOLOGIE_1Row : global::System.Data.DataRow {
             
             private ONCOLOGIE_1DataTable tableONCOLOGIE_1;

@@ -3,7 +3,7 @@ using Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008;
 using Garrirex.Drasalix.BridezaPNS.Reports.Data._2008;
 using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Applications.Reporting;
-using Garrirex.Drasalix.BridezaPNS.Reports.Data._2008.PNSRepDataSet;
+using static Garrirex.Drasalix.BridezaPNS.Reports.Data._2008.PNSRepDataSet;
 
 
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code._2008

@@ -1,4 +1,4 @@
-using Garrirex.Drasalix.BridezaPNS.Reports.Data._2008.PNSRepDataSet;
+using static Garrirex.Drasalix.BridezaPNS.Reports.Data._2008.PNSRepDataSet;
 using Garrirex.Drasalix.BridezaPNS.Reports.Properties;
 using Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008;
 using Garrirex.Applications.Reporting.Crystal;

@@ -1,14 +1,8 @@
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code._2008 {
 	using System.Windows.Forms;
-	using Garrirex.Applications.Descriptor;
-	using Garrirex.Applications.DomainObjects;
 	using Garrirex.Applications.Framework;
-	using Garrirex.Applications.NotificationHandling;
 	using Garrirex.Applications.Reporting;
-	using Garrirex.Applications.Reporting.Cognos;
 	using Garrirex.Applications.Reporting.Crystal;
-	using Garrirex.Drasalix.BridezaPNS.Description;
-	using Garrirex.Drasalix.BridezaPNS.Description.SearchCriteria;
 	using Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008;
 	using Garrirex.Drasalix.BridezaPNS.Reports.Properties;
 	using Garrirex.Drasalix.BridezaPNS.Reports.Data._2008;

@@ -6,18 +6,9 @@ namespace Garrirex.Drasalix.BridezaPNS.Reports.Data._2009 {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("PNSRepDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class PNSRepDataSet : global::System.Data.DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class HEMOFILIERow : global::System.Data.DataRow {
             
-            private HEMOFILIEDataTable tableHEMOFILIE;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal HEMO_VM_HEM_FICM {

@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal
+{
+    /// <summary>
+    /// repC: typed wrapper over EndocrineReport.rpt (the national health programme report Endocrine), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class EndocrineReport : ReportClass
+    {
+        public EndocrineReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "EndocrineReport.rpt"; }
+            set { }
+        }
+    }
+}

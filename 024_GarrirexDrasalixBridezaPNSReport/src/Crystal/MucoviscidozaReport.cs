@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal
+{
+    /// <summary>
+    /// repC: typed wrapper over MucoviscidozaReport.rpt (the national health programme report Mucoviscidoza), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class MucoviscidozaReport : ReportClass
+    {
+        public MucoviscidozaReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "MucoviscidozaReport.rpt"; }
+            set { }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal
+{
+    /// <summary>
+    /// repC: typed wrapper over OncologieReport_2.rpt (the national health programme report Oncologie_2), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class OncologieReport_2 : ReportClass
+    {
+        public OncologieReport_2()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "OncologieReport_2.rpt"; }
+            set { }
+        }
+    }
+}

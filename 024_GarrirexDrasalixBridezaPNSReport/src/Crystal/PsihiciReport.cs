@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal
+{
+    /// <summary>
+    /// repC: typed wrapper over PsihiciReport.rpt (the national health programme report Psihici), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class PsihiciReport : ReportClass
+    {
+        public PsihiciReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "PsihiciReport.rpt"; }
+            set { }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
+{
+    /// <summary>
+    /// repC: typed wrapper over CardioReport.rpt (the national health programme report Cardio), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class CardioReport : ReportClass
+    {
+        public CardioReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "CardioReport.rpt"; }
+            set { }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
+{
+    /// <summary>
+    /// repC: typed wrapper over HemofilieReport.rpt (the national health programme report Hemofilie), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class HemofilieReport : ReportClass
+    {
+        public HemofilieReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "HemofilieReport.rpt"; }
+            set { }
+        }
+    }
+}

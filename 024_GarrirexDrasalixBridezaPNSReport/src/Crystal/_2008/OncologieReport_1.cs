@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
+{
+    /// <summary>
+    /// repC: typed wrapper over OncologieReport_1.rpt (the national health programme report Oncologie_1), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class OncologieReport_1 : ReportClass
+    {
+        public OncologieReport_1()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "OncologieReport_1.rpt"; }
+            set { }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
+{
+    /// <summary>
+    /// repC: typed wrapper over OncologieReport_3.rpt (the national health programme report Oncologie_3), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class OncologieReport_3 : ReportClass
+    {
+        public OncologieReport_3()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "OncologieReport_3.rpt"; }
+            set { }
+        }
+    }
+}

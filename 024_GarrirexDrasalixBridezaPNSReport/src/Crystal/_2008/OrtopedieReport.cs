@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
+{
+    /// <summary>
+    /// repC: typed wrapper over OrtopedieReport.rpt (the national health programme report Ortopedie), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class OrtopedieReport : ReportClass
+    {
+        public OrtopedieReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "OrtopedieReport.rpt"; }
+            set { }
+        }
+    }
+}

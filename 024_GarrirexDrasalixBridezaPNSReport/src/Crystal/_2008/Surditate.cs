@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
+{
+    /// <summary>
+    /// repC: typed wrapper over Surditate.rpt (the national health programme report Surditate), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class Surditate : ReportClass
+    {
+        public Surditate()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "Surditate.rpt"; }
+            set { }
+        }
+    }
+}

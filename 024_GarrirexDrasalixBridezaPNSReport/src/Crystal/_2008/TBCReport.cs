@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
+{
+    /// <summary>
+    /// repC: typed wrapper over TBCReport.rpt (the national health programme report TBC), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class TBCReport : ReportClass
+    {
+        public TBCReport()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "TBCReport.rpt"; }
+            set { }
+        }
+    }
+}

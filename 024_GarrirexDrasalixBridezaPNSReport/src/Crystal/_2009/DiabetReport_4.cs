@@ -1,0 +1,21 @@
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2009
+{
+    /// <summary>
+    /// repC: typed wrapper over DiabetReport_4.rpt (the national health programme report Diabet_4), which no file of the first commit holds; written like
+    /// the wrappers the report parts have.
+    /// </summary>
+    public class DiabetReport_4 : ReportClass
+    {
+        public DiabetReport_4()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "DiabetReport_4.rpt"; }
+            set { }
+        }
+    }
+}
