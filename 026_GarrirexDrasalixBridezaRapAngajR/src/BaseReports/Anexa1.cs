@@ -72,7 +72,6 @@ namespace Garrirex.Drasalix.BridezaRapAngaj.Reports.BaseReports
                     // read from one and only the year from the other.
                     filter.dateTimePickerMonth.Value = filter.dateTimePickerYear.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
                     filter.Name = "Filter";
-                    dataset = new Anexa1DataSet();
                     _rptForm.panelFilter.Controls.Add(filter);
                 }
                 return _rptForm;

@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using System.Linq;
+using CrystalDecisions.CrystalReports.Engine;
+using Garrirex.Applications.Reporting.Crystal;
+using Xunit;
+using ReportList = Garrirex.Applications.Reporting.Configuration;
+
+namespace Garrirex.Tests.Reports
+{
+    /// <summary>018 Hemodializa: the monthly breakdown of the dialysis services of April 2011, listed, filled, totalled and exported.</summary>
+    [Collection("RepC")]
+    public class HemodializaTests
+    {
+        public HemodializaTests(RepCDatabase db)
+        {
+            db.Execute("INSERT INTO CONTRACTS (CONTRACT_NO, HD_TARIFF, HDO_TARIFF, DP_TARIFF, DPA_TARIFF, CATEGORY_CODE) VALUES ('HD-1', 500, 600, 3000, 4000, 'C1')");
+            foreach (var pid in new[] { "1600101400001", "2600101400002" })
+            {
+                db.Execute("INSERT INTO PERSONS (PID, FIRST_NAME, LAST_NAME) VALUES (?, 'Ion', ?)", pid, "Pacient" + pid.Substring(12));
+                db.Execute("INSERT INTO HOSPITALIZATION (ID_PERSON, CONTRACT_NO, HOSPITALIZATION_NUMBER, OPEN_DATE, TEMPORARY_TRANSFER) SELECT PERSON_ID, 'HD-1', ?, ?, 0 FROM PERSONS WHERE PID = ?",
+                    "F" + pid.Substring(12), new DateTime(2011, 1, 1), pid);
+            }
+            // the first patient: three conventional haemodialysis sessions and one on-line haemodiafiltration in April
+            foreach (var day in new[] { 4, 6, 8 })
+                db.Execute("INSERT INTO HEMODIALISES (ID_HOSPITALIZATION, [DATE], HEMODIALISE_TYPE) SELECT H.ID_HOSPITALIZATION, ?, 'HDC' FROM HOSPITALIZATION H INNER JOIN PERSONS P ON P.PERSON_ID = H.ID_PERSON WHERE P.PID = '1600101400001'",
+                    new DateTime(2011, 4, day));
+            db.Execute("INSERT INTO HEMODIALISES_HDI (ID_HOSPITALIZATION, [DATE], HEMODIALISE_TYPE) SELECT H.ID_HOSPITALIZATION, ?, 'HDI' FROM HOSPITALIZATION H INNER JOIN PERSONS P ON P.PERSON_ID = H.ID_PERSON WHERE P.PID = '1600101400001'",
+                new DateTime(2011, 4, 11));
+            // the second: continuous peritoneal dialysis since April 1st
+            db.Execute("INSERT INTO HOSPITALIZATION_PDIALISES (ID_HOSPITALIZATION, FROM_DATE, PDIALISE_TYPE) SELECT H.ID_HOSPITALIZATION, ?, 'DPC' FROM HOSPITALIZATION H INNER JOIN PERSONS P ON P.PERSON_ID = H.ID_PERSON WHERE P.PID = '2600101400002'",
+                new DateTime(2011, 4, 1));
+        }
+
+        [Fact]
+        public void BreakdownOfTheMonthTotalsEachDialysisAndExports()
+        {
+            var from = new DateTime(2011, 4, 1);
+            var to = new DateTime(2011, 4, 30);
+            var listed = ReportList.GetSortedList(from, to).Single(r => r.ReportClass.FullName == "Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010.BaseDesfasuratorServicii");
+
+            using (var report = (BaseReport)Activator.CreateInstance(listed.ReportClass))
+            {
+                report.FilterData(from, to);
+                Assert.True(report.ReportHasData);
+                Func<string, string> text = name => ((TextObject)report.ReportInstance.ReportDefinition.ReportObjects[name]).Text;
+                Assert.Equal(string.Format("{0:n2}", 1500.0), text("txtSumaHD"));
+                Assert.Equal(string.Format("{0:n0}", 3), text("txtSedinteHD"));
+                Assert.Equal(string.Format("{0:n2}", 600.0), text("txtSumaHDO"));
+                Assert.Equal(string.Format("{0:n0}", 3), text("TxtTotalBolnaviDializa"));
+                Assert.Equal(string.Format("{0:n2}", 5100.0), text("txtTotalSumaDecont"));
+
+                string pdf = Path.Combine(Path.GetTempPath(), "hemodializa-" + Guid.NewGuid().ToString("N") + ".pdf");
+                try
+                {
+                    report.ExportData(pdf);
+                    string page = RepCDatabase.PdfText(pdf);
+                    // the conventional and the on-line sessions of the first patient (the cells wrap, the short names do not)
+                    Assert.Contains(@"Hemodializa \(2\)", page);
+                    Assert.Contains("Pacient1", page);
+                }
+                finally
+                {
+                    File.Delete(pdf);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Linq;
+using Garrirex.Applications.Reporting.Crystal;
+using Garrirex.Drasalix.BridezaRapAngaj.Reports.Data;
+using Xunit;
+using ReportList = Garrirex.Applications.Reporting.Configuration;
+
+namespace Garrirex.Tests.Reports
+{
+    /// <summary>026 RapAngaj (employer): the Anexa 1 declaration of May 2011, listed, filled and exported.</summary>
+    [Collection("RepC")]
+    public class RapAngajTests
+    {
+        public RapAngajTests(RepCDatabase db)
+        {
+            db.Execute("INSERT INTO COMPANIES (NAME, FISCAL_CODE) VALUES ('SC Angajator SRL', 'RO1234')");
+            // the initial declaration of May and its correction
+            db.Execute("INSERT INTO SICK_LEAVES_DECLARATION (COMPANY_ID, VALID_MONTH, VALID_YEAR, REPORT_SEQUENCE, EMPLOYEE_NUMBER, TOTAL_FNUASS_SUM) SELECT ID, 5, 2011, 1, 10, 100 FROM COMPANIES WHERE FISCAL_CODE = 'RO1234'");
+            db.Execute("INSERT INTO SICK_LEAVES_DECLARATION (COMPANY_ID, VALID_MONTH, VALID_YEAR, REPORT_SEQUENCE, EMPLOYEE_NUMBER, TOTAL_FNUASS_SUM) SELECT ID, 5, 2011, 2, 12, 150 FROM COMPANIES WHERE FISCAL_CODE = 'RO1234'");
+        }
+
+        [Fact]
+        public void DeclarationOfTheMonthIsItsLatestSequenceAndExports()
+        {
+            var from = new DateTime(2011, 5, 1);
+            var to = new DateTime(2011, 5, 31);
+            var listed = ReportList.GetSortedList(from, to).Single(r => r.ReportClass.FullName == "Garrirex.Drasalix.BridezaRapAngaj.Reports.BaseReports.Anexa1");
+
+            using (var report = (BaseReport)Activator.CreateInstance(listed.ReportClass))
+            {
+                report.FilterData(from, to);
+                var data = (Anexa1DataSet)listed.ReportClass.GetField("dataset").GetValue(report);
+                Assert.Equal(1, data.Anexa1.Count);
+                Assert.Equal(2, Convert.ToInt32(data.Anexa1[0]["REPORT_SEQUENCE"]));
+                Assert.Equal(12, Convert.ToInt32(data.Anexa1[0]["EMPLOYEE_NUMBER"]));
+
+                string pdf = Path.Combine(Path.GetTempPath(), "rapangaj-" + Guid.NewGuid().ToString("N") + ".pdf");
+                try
+                {
+                    report.ExportData(pdf);
+                    string page = RepCDatabase.PdfText(pdf);
+                    Assert.Contains(@"Anexa1 \(1\)", page);
+                    Assert.Contains("Luna: ", page);
+                }
+                finally
+                {
+                    File.Delete(pdf);
+                }
+            }
+
+            // the filter's sequence: the initial declaration
+            var initial = new Anexa1DataSet();
+            initial.FillByMonthYearReportSequence(5, 2011, 1);
+            Assert.Equal(10, Convert.ToInt32(initial.Anexa1[0]["EMPLOYEE_NUMBER"]));
+        }
+    }
+}
