@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaFarmCD.Reports.Data {
-    // repC: typed dataset BorderouBLDataSet, which no file of the first commit holds, written from its callers
+    // repC: members of BorderouBLDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class BorderouBLDataSet : global::System.Data.DataSet {
         private ORG_UNITSDataTable tableORG_UNITS;
         private CSAJFarmacyDataTable tableCSAJFarmacy;
@@ -667,7 +667,7 @@ namespace Garrirex.Drasalix.BridezaFarmCD.Reports.Data.BorderouBLDataSetTableAda
         private void InitCommandCollection() {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand(); this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT ID, CODE, NAME FROM PRESCRIPTION_LIMITS_TYPE ORDER BY CODE";
+            this._commandCollection[0].CommandText = @"SELECT ID, CODE, NAME FROM PRESCRIPTION_LIMITS_TYPES ORDER BY CODE";
         }
         public virtual int Fill(BorderouBLDataSet.PRESCRIPTION_LIMITS_TYPEDataTable dataTable) { this.Adapter.SelectCommand = this.CommandCollection[0]; this.SetParameters(this.Adapter.SelectCommand, new object[] {  }); if ((this.ClearBeforeFill == true)) { dataTable.Clear(); } return this.Adapter.Fill(dataTable); }
         private void SetParameters(global::System.Data.OleDb.OleDbCommand command, object[] values) { for (int i = 0; (i < values.Length); i = (i + 1)) { command.Parameters[i].Value = ((values[i] == null) ? global::System.DBNull.Value : values[i]); } global::Garrirex.Applications.Framework.Database.SetupTransaction(command); }
@@ -705,12 +705,12 @@ FROM ((((((((REPORTED_ITEMS AS RI INNER JOIN PRESCRIPTIONS AS P ON P.ID = RI.ITE
     INNER JOIN PRESCRIPTIONS_DRUGS AS PD ON PD.PrescriptionID = P.ID)
     LEFT JOIN DRUGS AS D ON D.ID = PD.DrugID)
     LEFT JOIN ORG_UNITS AS OU ON OU.ID = P.Person_OrgUnitID)
-    LEFT JOIN PERSON_STATES AS PS ON PS.ID = P.PERSON_STATE_ID)
+    LEFT JOIN PERSON_STATES AS PS ON PS.ID = P.PersonStateID)
     LEFT JOIN PHYSICIANS AS PH ON PH.ID = P.PhysiciansID)
     LEFT JOIN COPAYMENT_LIST_TYPES AS CLT ON CLT.ID = PD.CopaymentListTypeID)
     LEFT JOIN REPORTS AS R ON R.ID = RI.REPORT_ID)
     LEFT JOIN DISEASE_CATEGORIES AS DC ON DC.ID = PD.DiseaseCategoryID
-WHERE RI.ITEM_TYPE_ID = 1 AND RI.REPORT_ID = ? AND (? = -1 OR P.Person_OrgUnitID = ?) AND (? = -1 OR P.PERSON_STATE_ID = ?)
+WHERE RI.ITEM_TYPE_ID = 1 AND RI.REPORT_ID = ? AND (? = -1 OR P.Person_OrgUnitID = ?) AND (? = -1 OR P.PersonStateID = ?)
     AND (? = -1 OR R.CONVENTION_ID IN (SELECT C.ID FROM CONVENTIONS AS C WHERE C.ORG_UNIT_ID = ?)) AND PD.DiseaseCategoryID IS NOT NULL AND (? = -1 OR PD.DiseaseCategoryID = ?)
 ORDER BY P.ReleaseDate, P.ID, PD.NrCrt";
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("REPORT_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "", global::System.Data.DataRowVersion.Current, false, null));
@@ -759,12 +759,12 @@ FROM ((((((((REPORTED_ITEMS AS RI INNER JOIN PRESCRIPTIONS AS P ON P.ID = RI.ITE
     INNER JOIN PRESCRIPTIONS_DRUGS AS PD ON PD.PrescriptionID = P.ID)
     LEFT JOIN DRUGS AS D ON D.ID = PD.DrugID)
     LEFT JOIN ORG_UNITS AS OU ON OU.ID = P.Person_OrgUnitID)
-    LEFT JOIN PERSON_STATES AS PS ON PS.ID = P.PERSON_STATE_ID)
+    LEFT JOIN PERSON_STATES AS PS ON PS.ID = P.PersonStateID)
     LEFT JOIN PHYSICIANS AS PH ON PH.ID = P.PhysiciansID)
     LEFT JOIN COPAYMENT_LIST_TYPES AS CLT ON CLT.ID = PD.CopaymentListTypeID)
     LEFT JOIN REPORTS AS R ON R.ID = RI.REPORT_ID)
-    LEFT JOIN PRESCRIPTION_LIMITS_TYPE AS PLT ON PLT.ID = PD.PrescriptionLimitsTypeID
-WHERE RI.ITEM_TYPE_ID = 1 AND RI.REPORT_ID = ? AND (? = -1 OR P.Person_OrgUnitID = ?) AND (? = -1 OR P.PERSON_STATE_ID = ?)
+    LEFT JOIN PRESCRIPTION_LIMITS_TYPES AS PLT ON PLT.ID = PD.PrescriptionLimitsTypeID
+WHERE RI.ITEM_TYPE_ID = 1 AND RI.REPORT_ID = ? AND (? = -1 OR P.Person_OrgUnitID = ?) AND (? = -1 OR P.PersonStateID = ?)
     AND (? = -1 OR R.CONVENTION_ID IN (SELECT C.ID FROM CONVENTIONS AS C WHERE C.ORG_UNIT_ID = ?)) AND PD.PrescriptionLimitsTypeID IS NOT NULL AND (? = -1 OR PD.PrescriptionLimitsTypeID = ?)
 ORDER BY P.ReleaseDate, P.ID, PD.NrCrt";
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("REPORT_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "", global::System.Data.DataRowVersion.Current, false, null));

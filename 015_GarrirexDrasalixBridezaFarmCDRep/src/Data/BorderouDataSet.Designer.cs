@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaFarmCD.Reports.Data {
-    // repC: typed dataset BorderouDataSet, which no file of the first commit holds, written from its callers
+    // repC: members of BorderouDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class BorderouDataSet : global::System.Data.DataSet {
         private ORG_UNITSDataTable tableORG_UNITS;
         private CSAJFarmacyDataTable tableCSAJFarmacy;
@@ -508,11 +508,11 @@ FROM (((((((REPORTED_ITEMS AS RI INNER JOIN PRESCRIPTIONS AS P ON P.ID = RI.ITEM
     INNER JOIN PRESCRIPTIONS_DRUGS AS PD ON PD.PrescriptionID = P.ID)
     LEFT JOIN DRUGS AS D ON D.ID = PD.DrugID)
     LEFT JOIN ORG_UNITS AS OU ON OU.ID = P.Person_OrgUnitID)
-    LEFT JOIN PERSON_STATES AS PS ON PS.ID = P.PERSON_STATE_ID)
+    LEFT JOIN PERSON_STATES AS PS ON PS.ID = P.PersonStateID)
     LEFT JOIN PHYSICIANS AS PH ON PH.ID = P.PhysiciansID)
     LEFT JOIN COPAYMENT_LIST_TYPES AS CLT ON CLT.ID = PD.CopaymentListTypeID)
     LEFT JOIN REPORTS AS R ON R.ID = RI.REPORT_ID
-WHERE RI.ITEM_TYPE_ID = 1 AND RI.REPORT_ID = ? AND (? = -1 OR P.Person_OrgUnitID = ?) AND (? = -1 OR P.PERSON_STATE_ID = ?)
+WHERE RI.ITEM_TYPE_ID = 1 AND RI.REPORT_ID = ? AND (? = -1 OR P.Person_OrgUnitID = ?) AND (? = -1 OR P.PersonStateID = ?)
     AND (? = -1 OR R.CONVENTION_ID IN (SELECT C.ID FROM CONVENTIONS AS C WHERE C.ORG_UNIT_ID = ?))
 ORDER BY P.ReleaseDate, P.ID, PD.NrCrt";
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("REPORT_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "", global::System.Data.DataRowVersion.Current, false, null));
@@ -559,11 +559,11 @@ FROM (((((((REPORTED_ITEMS AS RI INNER JOIN PRESCRIPTIONS AS P ON P.ID = RI.ITEM
     INNER JOIN PRESCRIPTIONS_DRUGS AS PD ON PD.PrescriptionID = P.ID)
     LEFT JOIN DRUGS AS D ON D.ID = PD.DrugID)
     LEFT JOIN ORG_UNITS AS OU ON OU.ID = P.Person_OrgUnitID)
-    LEFT JOIN PERSON_STATES AS PS ON PS.ID = P.PERSON_STATE_ID)
+    LEFT JOIN PERSON_STATES AS PS ON PS.ID = P.PersonStateID)
     LEFT JOIN PHYSICIANS AS PH ON PH.ID = P.PhysiciansID)
     LEFT JOIN COPAYMENT_LIST_TYPES AS CLT ON CLT.ID = PD.CopaymentListTypeID)
     LEFT JOIN REPORTS AS R ON R.ID = RI.REPORT_ID
-WHERE RI.ITEM_TYPE_ID = 1 AND RI.REPORT_ID = ? AND (? = -1 OR P.Person_OrgUnitID = ?) AND (? = -1 OR P.PERSON_STATE_ID = ?)
+WHERE RI.ITEM_TYPE_ID = 1 AND RI.REPORT_ID = ? AND (? = -1 OR P.Person_OrgUnitID = ?) AND (? = -1 OR P.PersonStateID = ?)
     AND (? = -1 OR R.CONVENTION_ID IN (SELECT C.ID FROM CONVENTIONS AS C WHERE C.ORG_UNIT_ID = ?))
 GROUP BY RI.REPORT_ID, PS.CODE, CLT.CODE ORDER BY PS.CODE, CLT.CODE";
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("REPORT_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "", global::System.Data.DataRowVersion.Current, false, null));

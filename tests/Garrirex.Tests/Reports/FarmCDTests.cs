@@ -26,7 +26,7 @@ namespace Garrirex.Tests.Reports
             // two prescriptions released in March, of an employee and of a pensioner, both sent by the report
             foreach (var p in new[] { Tuple.Create("AB", "SAL", 20m), Tuple.Create("CD", "PENS", 30m) })
             {
-                db.Execute("INSERT INTO PRESCRIPTIONS (SERIALCODE, SERIALNO, RELEASEDATE, PRESCRIPTIONDATE, PERSON_PID, PERSON_ORGUNITID, PERSON_STATE_ID) "
+                db.Execute("INSERT INTO PRESCRIPTIONS (SERIALCODE, SERIALNO, RELEASEDATE, PRESCRIPTIONDATE, PERSON_PID, PERSON_ORGUNITID, PERSONSTATEID) "
                     + "SELECT ?, '0001', ?, ?, '1700101400011', OU.ID, PS.ID FROM ORG_UNITS OU, PERSON_STATES PS WHERE OU.CODE = 'CJAS-B' AND PS.CODE = ?",
                     p.Item1, new DateTime(2011, 3, 10), new DateTime(2011, 3, 9), p.Item2);
                 db.Execute("INSERT INTO PRESCRIPTIONS_DRUGS (PRESCRIPTIONID, NrCrt, DrugID, Quantity, DrugPricePerUnit, TotalDrugsPrice, CopaymentPercent, TotalCopaymentDrugsPrice) "
