@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Garrirex.Applications.Framework;
 using ReportList = Garrirex.Applications.Reporting.Configuration;
 using Garrirex.Drasalix.BridezaFarmCD.Reports.Data;
@@ -12,9 +11,9 @@ namespace Garrirex.Tests.Reports
     [Collection("RepC")]
     public class FarmCDTests
     {
-        private readonly RepCDatabase db;
+        private readonly RepBDatabase db;
 
-        public FarmCDTests(RepCDatabase db)
+        public FarmCDTests(RepBDatabase db)
         {
             this.db = db;
             db.Execute("INSERT INTO ORG_UNITS (CODE, NAME) VALUES ('CJAS-B', 'CAS Bucuresti')");
@@ -46,17 +45,8 @@ namespace Garrirex.Tests.Reports
             {
                 report.FilterData(from, to);
                 Assert.True(report.ReportHasData);
-                string pdf = Path.Combine(Path.GetTempPath(), "farmcd-" + Guid.NewGuid().ToString("N") + ".pdf");
-                try
-                {
-                    report.ExportData(pdf);
-                    string page = RepCDatabase.PdfText(pdf);
-                    Assert.Contains("Aspacardin", page);
-                }
-                finally
-                {
-                    File.Delete(pdf);
-                }
+                string page = RepBDatabase.ExportedText(report);
+                Assert.Contains("Aspacardin", page);
             }
 
             // the slip's filters: the pensioners' lines alone; the summary per person state

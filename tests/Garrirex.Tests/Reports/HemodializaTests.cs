@@ -1,10 +1,7 @@
 using System;
-using System.IO;
-using System.Linq;
 using CrystalDecisions.CrystalReports.Engine;
 using Garrirex.Applications.Reporting.Crystal;
 using Xunit;
-using ReportList = Garrirex.Applications.Reporting.Configuration;
 
 namespace Garrirex.Tests.Reports
 {
@@ -12,7 +9,7 @@ namespace Garrirex.Tests.Reports
     [Collection("RepC")]
     public class HemodializaTests
     {
-        public HemodializaTests(RepCDatabase db)
+        public HemodializaTests(RepBDatabase db)
         {
             db.Execute("INSERT INTO CONTRACTS (CONTRACT_NO, HD_TARIFF, HDO_TARIFF, DP_TARIFF, DPA_TARIFF, CATEGORY_CODE) VALUES ('HD-1', 500, 600, 3000, 4000, 'C1')");
             foreach (var pid in new[] { "1600101400001", "2600101400002" })
@@ -37,10 +34,9 @@ namespace Garrirex.Tests.Reports
         {
             var from = new DateTime(2011, 4, 1);
             var to = new DateTime(2011, 4, 30);
-            var listed = ReportList.GetSortedList(from, to).Single(r => r.ReportClass.FullName == "Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010.BaseDesfasuratorServicii");
-
-            using (var report = (BaseReport)Activator.CreateInstance(listed.ReportClass))
+            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010.BaseDesfasuratorServicii", from, to))
             {
+                Assert.NotNull(report);
                 report.FilterData(from, to);
                 Assert.True(report.ReportHasData);
                 Func<string, string> text = name => ((TextObject)report.ReportInstance.ReportDefinition.ReportObjects[name]).Text;
@@ -50,19 +46,10 @@ namespace Garrirex.Tests.Reports
                 Assert.Equal(string.Format("{0:n0}", 3), text("TxtTotalBolnaviDializa"));
                 Assert.Equal(string.Format("{0:n2}", 5100.0), text("txtTotalSumaDecont"));
 
-                string pdf = Path.Combine(Path.GetTempPath(), "hemodializa-" + Guid.NewGuid().ToString("N") + ".pdf");
-                try
-                {
-                    report.ExportData(pdf);
-                    string page = RepCDatabase.PdfText(pdf);
-                    // the conventional and the on-line sessions of the first patient (the cells wrap, the short names do not)
-                    Assert.Contains(@"Hemodializa \(2\)", page);
-                    Assert.Contains("Pacient1", page);
-                }
-                finally
-                {
-                    File.Delete(pdf);
-                }
+                string page = RepBDatabase.ExportedText(report);
+                // the conventional and the on-line sessions of the first patient (the cells wrap, the short names do not)
+                Assert.Contains(@"Hemodializa \(2\)", page);
+                Assert.Contains("Pacient1", page);
             }
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Garrirex.Drasalix.BridezaPNS.Reports.Code._2009;
 using Xunit;
 using ReportList = Garrirex.Applications.Reporting.Configuration;
@@ -10,7 +9,7 @@ namespace Garrirex.Tests.Reports
     [Collection("RepC")]
     public class PNSTests
     {
-        public PNSTests(RepCDatabase db)
+        public PNSTests(RepBDatabase db)
         {
             db.Execute("INSERT INTO NHPS (CODE, DESCRIPTION) VALUES ('P4', 'Boli cardiovasculare')");
             db.Execute("INSERT INTO CALENDAR (START_DATE, END_DATE) VALUES (?, ?)", new DateTime(2009, 7, 1), new DateTime(2009, 7, 31));
@@ -35,20 +34,11 @@ namespace Garrirex.Tests.Reports
             {
                 report.FilterData(from, to);
                 Assert.True(report.ReportHasData);
-                string pdf = Path.Combine(Path.GetTempPath(), "pns-" + Guid.NewGuid().ToString("N") + ".pdf");
-                try
-                {
-                    report.ExportData(pdf);
-                    string page = RepCDatabase.PdfText(pdf);
-                    // one row of indicators: July's 7 patients, not July's and August's 16
-                    Assert.Contains(@"CARDIO \(1\)", page);
-                    Assert.Contains("(7)", page);
-                    Assert.DoesNotContain("(16)", page);
-                }
-                finally
-                {
-                    File.Delete(pdf);
-                }
+                string page = RepBDatabase.ExportedText(report);
+                // one row of indicators: July's 7 patients, not July's and August's 16
+                Assert.Contains(@"CARDIO \(1\)", page);
+                Assert.Contains("(7)", page);
+                Assert.DoesNotContain("(16)", page);
             }
         }
     }

@@ -1,10 +1,7 @@
 using System;
-using System.IO;
-using System.Linq;
 using Garrirex.Applications.Reporting.Crystal;
 using Garrirex.Drasalix.BridezaRapAngaj.Reports.Data;
 using Xunit;
-using ReportList = Garrirex.Applications.Reporting.Configuration;
 
 namespace Garrirex.Tests.Reports
 {
@@ -12,7 +9,7 @@ namespace Garrirex.Tests.Reports
     [Collection("RepC")]
     public class RapAngajTests
     {
-        public RapAngajTests(RepCDatabase db)
+        public RapAngajTests(RepBDatabase db)
         {
             db.Execute("INSERT INTO COMPANIES (NAME, FISCAL_CODE) VALUES ('SC Angajator SRL', 'RO1234')");
             // the initial declaration of May and its correction
@@ -25,28 +22,18 @@ namespace Garrirex.Tests.Reports
         {
             var from = new DateTime(2011, 5, 1);
             var to = new DateTime(2011, 5, 31);
-            var listed = ReportList.GetSortedList(from, to).Single(r => r.ReportClass.FullName == "Garrirex.Drasalix.BridezaRapAngaj.Reports.BaseReports.Anexa1");
-
-            using (var report = (BaseReport)Activator.CreateInstance(listed.ReportClass))
+            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaRapAngaj.Reports.BaseReports.Anexa1", from, to))
             {
+                Assert.NotNull(report);
                 report.FilterData(from, to);
-                var data = (Anexa1DataSet)listed.ReportClass.GetField("dataset").GetValue(report);
+                var data = (Anexa1DataSet)report.GetType().GetField("dataset").GetValue(report);
                 Assert.Equal(1, data.Anexa1.Count);
                 Assert.Equal(2, Convert.ToInt32(data.Anexa1[0]["REPORT_SEQUENCE"]));
                 Assert.Equal(12, Convert.ToInt32(data.Anexa1[0]["EMPLOYEE_NUMBER"]));
 
-                string pdf = Path.Combine(Path.GetTempPath(), "rapangaj-" + Guid.NewGuid().ToString("N") + ".pdf");
-                try
-                {
-                    report.ExportData(pdf);
-                    string page = RepCDatabase.PdfText(pdf);
-                    Assert.Contains(@"Anexa1 \(1\)", page);
-                    Assert.Contains("Luna: ", page);
-                }
-                finally
-                {
-                    File.Delete(pdf);
-                }
+                string page = RepBDatabase.ExportedText(report);
+                Assert.Contains(@"Anexa1 \(1\)", page);
+                Assert.Contains("Luna: ", page);
             }
 
             // the filter's sequence: the initial declaration

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Garrirex.Drasalix.BridezaSanatorii.Reports.Code._2009;
 using Xunit;
 using ReportList = Garrirex.Applications.Reporting.Configuration;
@@ -10,7 +9,7 @@ namespace Garrirex.Tests.Reports
     [Collection("RepC")]
     public class SanatoriiTests
     {
-        public SanatoriiTests(RepCDatabase db)
+        public SanatoriiTests(RepBDatabase db)
         {
             db.Execute("INSERT INTO SECTIONS (CODE, NAME) VALUES ('S-REC', 'Recuperare')");
             foreach (var stay in new[] { Tuple.Create("ASIG", "1700101400003"), Tuple.Create("CARD_EURO", "1700101400004") })
@@ -44,16 +43,7 @@ namespace Garrirex.Tests.Reports
             {
                 report.FilterData(from, to);
                 Assert.True(report.ReportHasData);
-                string pdf = Path.Combine(Path.GetTempPath(), "sanatorii-" + Guid.NewGuid().ToString("N") + ".pdf");
-                try
-                {
-                    report.ExportData(pdf);
-                    return RepCDatabase.PdfText(pdf);
-                }
-                finally
-                {
-                    File.Delete(pdf);
-                }
+                return RepBDatabase.ExportedText(report);
             }
         }
     }
