@@ -46,6 +46,13 @@ namespace Garrirex.Tests.Generic
         public ProgramDatabase() : this(Path.Combine(Path.GetTempPath(), "garrirex-tests-program-" + Guid.NewGuid().ToString("N")),
             "TESTDB_PROGRAM_" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant(), true) { }
 
+        /// <summary>The database as the first start leaves it (schema only, no ADMIN: the activation wizard is due).</summary>
+        public static ProgramDatabase BeforeActivation()
+        {
+            return new ProgramDatabase(Path.Combine(Path.GetTempPath(), "garrirex-tests-program-" + Guid.NewGuid().ToString("N")),
+                "TESTDB_PROGRAM_" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant(), false);
+        }
+
         /// <param name="folder">the stand-in's data folder (made if missing)</param>
         /// <param name="name">the database (made afresh)</param>
         /// <param name="activated">false: the database as the first start leaves it, before activation</param>
@@ -119,24 +126,41 @@ namespace Garrirex.Tests.Generic
             }
         }
 
+        /// <summary>Runs a statement with its values as parameters (for rows no dataset of the program writes).</summary>
+        public void Execute(string sql, params object[] values)
+        {
+            using (var command = Database.CreateCommand(sql, (System.Data.Common.DbTransaction)null))
+            {
+                for (var i = 0; i < values.Length; i++)
+                    command.AddParamWithValue("p" + i, values[i]);
+                Database.ExecuteCommand(command);
+            }
+        }
+
         /// <summary>
         /// Logs in as Program does after activation: Security.PerformLogin with the program's LogonProvider,
         /// its log-in dialog answered with UserName, Password and the operating date (today by default; not
-        /// later). Sets Security.UserName, DateUtils.OperateDate and AuditInfo (company, contract). Needs a
-        /// screen (Xvfb).
+        /// later). Sets Security.UserName, DateUtils.OperateDate and AuditInfo (company, contract). Throws,
+        /// with the messages shown, when the log-in fails or warns. Needs a screen (Xvfb).
         /// </summary>
-        public static bool LogIn(DateTime? operateDate = null)
+        public static void LogIn(DateTime? operateDate = null)
         {
+            var messages = new List<string>();
             using (OnForms(form =>
             {
                 if (form.GetType().Name != "LoginDialog")
+                {
+                    messages.Add(Texts(form));
+                    form.Close();
                     return;
+                }
                 Field<TextBox>(form, "textUserName").Text = UserName;
                 Field<TextBox>(form, "textPassword").Text = Password;
                 Field<DateTimePicker>(form, "pickerOperateDate").Value = operateDate ?? DateTime.Today;
                 ((Button)form.AcceptButton).PerformClick();
             }))
-                return Security.PerformLogin(1, 0, new LogonProvider());
+                if (!Security.PerformLogin(1, 0, new LogonProvider()) || messages.Count > 0)
+                    throw new InvalidOperationException("The log-in failed: " + string.Join(" | ", messages));
         }
 
         /// <summary>
@@ -169,8 +193,14 @@ namespace Garrirex.Tests.Generic
             }
         }
 
-        /// <summary>A control a form keeps in a private field.</summary>
-        public static T Field<T>(Form form, string name) where T : Control
+        /// <summary>The texts a form shows (its title and its controls'), to tell a message by.</summary>
+        public static string Texts(Control control)
+        {
+            return string.Join(" ", new[] { control.Text }.Concat(control.Controls.Cast<Control>().Select(Texts)).Where(t => t.Length > 0));
+        }
+
+        /// <summary>What a form keeps in a private field (a control, a menu item...).</summary>
+        public static T Field<T>(Form form, string name) where T : class
         {
             for (var type = form.GetType(); type != null; type = type.BaseType)
             {

@@ -51,6 +51,8 @@ namespace Garrirex.Tests.Generic
                 folder = folder.Parent;
             var execute = typeof(Database).GetMethod("ExecuteUpdateScript", BindingFlags.NonPublic | BindingFlags.Static);
             int versions;
+            // the framework's update has run the script once already when the program was loaded (ProgramDatabase)
+            var logged = Database.GetDataTable("SELECT [ID] FROM [DATABASE_UPDATES_LOG] WHERE [MODULE] = ?", Module).Rows.Count;
             using (var stream = File.OpenRead(Path.Combine(folder.FullName, "019_GarrirexApplicationsGeneric", "src", "UpdateDatabase.xml")))
             using (var loader = new ScriptLoaderFromXml())
             using (var command = Database.CreateCommand((DbTransaction)null))
@@ -65,7 +67,7 @@ namespace Garrirex.Tests.Generic
 
             var errors = Database.GetDataTable("SELECT [VERSION], [SQL_ERROR] FROM [DATABASE_UPDATES_LOG] WHERE [MODULE] = ? AND [HAS_ERRORS] <> 0", Module);
             Assert.True(errors.Rows.Count == 0, errors.Rows.Count == 0 ? "" : errors.Rows[0]["SQL_ERROR"].ToString());
-            Assert.Equal(2 * versions, Database.GetDataTable("SELECT [ID] FROM [DATABASE_UPDATES_LOG] WHERE [MODULE] = ?", Module).Rows.Count);
+            Assert.Equal(logged + 2 * versions, Database.GetDataTable("SELECT [ID] FROM [DATABASE_UPDATES_LOG] WHERE [MODULE] = ?", Module).Rows.Count);
             // the log-in reads USERS; activation stays to be made (no key)
             Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [USERS]"));
             Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [ACTIVATION_KEYS]"));

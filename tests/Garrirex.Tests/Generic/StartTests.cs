@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Garrirex.Applications.Framework;
+using Garrirex.Applications.Generic;
+using Garrirex.Applications.Generic.Data;
+using Xunit;
+
+namespace Garrirex.Tests.Generic
+{
+    /// <summary>
+    /// Program.Main's steps (016) once the connection works (the instance check is left out: the test host
+    /// is no program of its own): the database update, the activation check, the log-in, the main window.
+    /// </summary>
+    public class StartTests : IClassFixture<ProgramDatabase>
+    {
+        [Fact]
+        public void BehindActivationTheLogInOpensTheMainWindowWithItsMenus()
+        {
+            Database.UpdateDatabase(false);
+            // an ADMIN user: no activation wizard
+            Assert.True(UsersDataSet.CheckIfUserExists("ADMIN"));
+            // no warning: ADMIN's password and the contract in force are accepted
+            ProgramDatabase.LogIn();
+            using (var main = new MainForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Assert.Equal(new[] { "menuFile", "menuReports", "menuTools", "menuWindow", "menuHelp" }, main.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Name));
+                var records = ProgramDatabase.Field<ToolStripMenuItem>(main, "menuFile").DropDownItems.Cast<ToolStripItem>().ToList();
+                Assert.True(records.Count > 10 && records.All(i => i.Enabled));
+                Assert.Equal(ProgramDatabase.UserName, ProgramDatabase.Field<ToolStripStatusLabel>(main, "statusUser").Text);
+            }
+        }
+    }
+
+    public class FirstStartTests
+    {
+        [Fact]
+        public void OnAnEmptyDatabaseTheActivationWizardOpensAndRefusesAWrongKey()
+        {
+            using (ProgramDatabase.BeforeActivation())
+            {
+                Database.UpdateDatabase(false);
+                Assert.False(UsersDataSet.CheckIfUserExists("ADMIN"));
+                var messages = new List<string>();
+                var keyPageStays = false;
+                var activated = true;
+                DialogResult result;
+                using (ProgramDatabase.OnForms(form =>
+                {
+                    if (form is ActivationWizard)
+                    {
+                        ProgramDatabase.Field<TextBox>(form, "textFiscalCode").Text = ProgramDatabase.FiscalCode;
+                        ProgramDatabase.Field<TextBox>(form, "textSerialKey").Text = "ABCD-EFGH-IJKL-MNOP";
+                        var wizard = ProgramDatabase.Field<WizardControl>(form, "wizard");
+                        wizard.Next();
+                        keyPageStays = wizard.SelectedPage == ProgramDatabase.Field<WizardPage>(form, "pageSerialKey");
+                    }
+                    else
+                        messages.Add(ProgramDatabase.Texts(form));
+                    form.Close();
+                }))
+                    result = ActivationWizard.Display(ActivationWizard.ActivationMode.InitialActivation, ref activated);
+
+                // Program quits: "Activation canceled"
+                Assert.Equal(DialogResult.Cancel, result);
+                Assert.False(activated);
+                Assert.True(keyPageStays);
+                Assert.Contains("invalid activation key", Assert.Single(messages));
+                Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [ACTIVATION_KEYS]"));
+                Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [USERS]"));
+            }
+        }
+    }
+}
