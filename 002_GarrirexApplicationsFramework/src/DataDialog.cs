@@ -77,6 +77,17 @@ namespace Garrirex.Applications.Framework
 		}
 
 		/// <summary>
+		/// The buttons go to the bottom right corner of the size the derived dialog gave itself (Mono's
+		/// ResumeLayout(false) keeps them where they stood before InitializeComponent resized the dialog).
+		/// </summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			buttonAccept.Location = new Point(ClientSize.Width - 192, ClientSize.Height - 40);
+			buttonCancel.Location = new Point(ClientSize.Width - 96, ClientSize.Height - 40);
+			base.OnLoad(e);
+		}
+
+		/// <summary>
 		/// Validation runs before the FormClosing handlers of derived dialogs, which save on OK
 		/// only when nobody cancelled the closing.
 		/// </summary>

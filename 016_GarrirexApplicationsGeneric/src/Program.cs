@@ -40,6 +40,8 @@ namespace Garrirex.Applications.Generic
                     Settings.Default.Upgrade();
                     Settings.Default.UserSettingsUpgradeNeeded = false;
                     Settings.Default.Save();
+                    // Mono's Upgrade leaves every value empty until the settings are read again
+                    Settings.Default.Reload();
                 }
 
                 Log.WriteInfo("Initializing application setting...");

@@ -20,6 +20,8 @@ namespace Garrirex.Applications.Framework.Properties {
                 Default.Upgrade();
                 Default.UserSettingsUpgradeNeeded = false;
                 Default.Save();
+                // Mono's Upgrade leaves every value empty until the settings are read again
+                Default.Reload();
             }
         }
 
