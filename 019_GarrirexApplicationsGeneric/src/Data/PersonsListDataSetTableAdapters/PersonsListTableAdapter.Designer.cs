@@ -120,7 +120,7 @@ namespace Garrirex.Applications.Generic.Data.PersonsListDataSetTableAdapters {
                       PERSONS.DECEASE_DATE, PERSONS.IS_ENSURED, PERSONS.ADDRESS_ID, PERSONS.ORG_UNIT_ID, ADDRESSES.CITY_NAME, 
                       ADDRESSES.COUNTY_NAME, ADDRESSES.ADDRESS
 FROM         (PERSONS LEFT OUTER JOIN
-                      ADDRESSES ON PERSONS.ADDRESS_ID = ADDRESSES.ID)
+                      VIEW_ADDRESSES ADDRESSES ON PERSONS.ADDRESS_ID = ADDRESSES.ID)
 ORDER BY PERSONS.LAST_NAME, PERSONS.FIRST_NAME";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
@@ -129,7 +129,7 @@ ORDER BY PERSONS.LAST_NAME, PERSONS.FIRST_NAME";
                       PERSONS.DECEASE_DATE, PERSONS.IS_ENSURED, PERSONS.ADDRESS_ID, PERSONS.ORG_UNIT_ID, ADDRESSES.CITY_NAME, 
                       ADDRESSES.COUNTY_NAME, ADDRESSES.ADDRESS
 FROM         (PERSONS LEFT OUTER JOIN
-                      ADDRESSES ON PERSONS.ADDRESS_ID = ADDRESSES.ID)
+                      VIEW_ADDRESSES ADDRESSES ON PERSONS.ADDRESS_ID = ADDRESSES.ID)
 WHERE     (PERSONS.PERSON_ID = ?)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PERSON_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "PERSON_ID", global::System.Data.DataRowVersion.Current, false, null));
@@ -139,7 +139,7 @@ WHERE     (PERSONS.PERSON_ID = ?)";
                       PERSONS.DECEASE_DATE, PERSONS.IS_ENSURED, PERSONS.ADDRESS_ID, PERSONS.ORG_UNIT_ID, ADDRESSES.CITY_NAME, 
                       ADDRESSES.COUNTY_NAME, ADDRESSES.ADDRESS
 FROM         (PERSONS LEFT OUTER JOIN
-                      ADDRESSES ON PERSONS.ADDRESS_ID = ADDRESSES.ID)
+                      VIEW_ADDRESSES ADDRESSES ON PERSONS.ADDRESS_ID = ADDRESSES.ID)
 WHERE     (PERSONS.DECEASE_DATE IS NULL)
 ORDER BY PERSONS.LAST_NAME, PERSONS.FIRST_NAME";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
@@ -149,7 +149,7 @@ ORDER BY PERSONS.LAST_NAME, PERSONS.FIRST_NAME";
                       PERSONS.DECEASE_DATE, PERSONS.IS_ENSURED, PERSONS.ADDRESS_ID, PERSONS.ORG_UNIT_ID, ADDRESSES.CITY_NAME, 
                       ADDRESSES.COUNTY_NAME, ADDRESSES.ADDRESS
 FROM         (PERSONS LEFT OUTER JOIN
-                      ADDRESSES ON PERSONS.ADDRESS_ID = ADDRESSES.ID)
+                      VIEW_ADDRESSES ADDRESSES ON PERSONS.ADDRESS_ID = ADDRESSES.ID)
 WHERE     (PERSONS.IS_ENSURED = TRUE)
 ORDER BY PERSONS.LAST_NAME, PERSONS.FIRST_NAME";
             this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
@@ -159,7 +159,7 @@ ORDER BY PERSONS.LAST_NAME, PERSONS.FIRST_NAME";
                       PERSONS.DECEASE_DATE, PERSONS.IS_ENSURED, PERSONS.ADDRESS_ID, PERSONS.ORG_UNIT_ID, ADDRESSES.CITY_NAME, 
                       ADDRESSES.COUNTY_NAME, ADDRESSES.ADDRESS
 FROM         (PERSONS LEFT OUTER JOIN
-                      ADDRESSES ON PERSONS.ADDRESS_ID = ADDRESSES.ID)
+                      VIEW_ADDRESSES ADDRESSES ON PERSONS.ADDRESS_ID = ADDRESSES.ID)
 WHERE     (PERSONS.IS_ENSURED = TRUE) AND (PERSONS.DECEASE_DATE IS NULL)
 ORDER BY PERSONS.LAST_NAME, PERSONS.FIRST_NAME";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
