@@ -95,6 +95,10 @@ namespace Garrirex.Applications.Generic.Data {
                 }
             }
         }
+        /// <summary>True when a foreign person has this PID.</summary>
+        public static bool CheckExistingPID(string pid) {
+            return CheckExistingPID(pid, 0);
+        }
         /// <summary>True when another foreign person (not excludedId) has this PID.</summary>
         public static bool CheckExistingPID(string pid, int excludedId) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
