@@ -182,6 +182,7 @@ namespace Garrirex.Applications.Framework
 		private bool loadingList;
 		private bool lookupPending;
 		private int updating;
+		private bool pushing;
 
 		private EditorKind kind = EditorKind.Text;
 		private TextBox textBox;
@@ -217,7 +218,31 @@ namespace Garrirex.Applications.Framework
 		{
 			Binding binding = e.Element as Binding;
 			if (e.Action == CollectionChangeAction.Add && binding != null)
+			{
 				binding.Parse += Binding_Parse;
+				binding.Format += Binding_Format;
+			}
+		}
+
+		/// <summary>
+		/// A binding formats the data field just before it sets it into the editor; that set is no
+		/// change of the editor's own.
+		/// </summary>
+		private void Binding_Format(object sender, ConvertEventArgs e)
+		{
+			pushing = true;
+		}
+
+		/// <summary>
+		/// Whether a set of Text or Value is made by code rather than by a binding showing its field.
+		/// The code's value goes to the data field as .NET's BindingSource.EndEdit takes it there (Mono
+		/// takes only the values its binding validates).
+		/// </summary>
+		private bool SetByCode()
+		{
+			bool byCode = !pushing;
+			pushing = false;
+			return byCode;
 		}
 
 		private static void Binding_Parse(object sender, ConvertEventArgs e)
@@ -507,7 +532,7 @@ namespace Garrirex.Applications.Framework
 		public override string Text
 		{
 			get { return text; }
-			set { SetText(value, false); }
+			set { SetText(value, SetByCode()); }
 		}
 
 		/// <summary>
@@ -582,16 +607,17 @@ namespace Garrirex.Applications.Framework
 			}
 			set
 			{
+				bool byCode = SetByCode();
 				if (value == null || value == DBNull.Value)
-					SetText(string.Empty, false);
+					SetText(string.Empty, byCode);
 				else if (value is DateTime)
-					SetText(FormatDate((DateTime)value), false);
+					SetText(FormatDate((DateTime)value), byCode);
 				else if (value is bool)
-					SetText(((bool)value).ToString(), false);
+					SetText(((bool)value).ToString(), byCode);
 				else if (value is IFormattable)
-					SetText(FormatNumber(value), false);
+					SetText(FormatNumber(value), byCode);
 				else
-					SetText(value.ToString(), false);
+					SetText(value.ToString(), byCode);
 			}
 		}
 

@@ -76,6 +76,7 @@ namespace Garrirex.Applications.Generic.Data {
         public static DateTime? GetBirthDateByPersonId(int personId) {
             using (PersonsListTableAdapter ta = new PersonsListTableAdapter()) {
                 ta.Connection = Database.Connection;
+                ta.SetupActiveTransaction();
                 return ta.GetBirthDateByPersonId(personId);
             }
         }
@@ -83,6 +84,7 @@ namespace Garrirex.Applications.Generic.Data {
         public static DateTime? GetDeceaseDateByPersonId(int personId) {
             using (PersonsListTableAdapter ta = new PersonsListTableAdapter()) {
                 ta.Connection = Database.Connection;
+                ta.SetupActiveTransaction();
                 return ta.GetDeceaseDateByPersonId(personId);
             }
         }

@@ -29,6 +29,7 @@ namespace Garrirex.Applications.Generic.Data {
                 using (PhysiciansTableAdapter ta = new PhysiciansTableAdapter()) {
                     ta.Connection = Database.Connection;
                     ta.ClearBeforeFill = false;
+                    ta.SetupActiveTransaction();
                     ta.FillById(Physicians, physicianId);
                 }
                 LoadSpecialitiesByPhysicianId(physicianId);
@@ -43,6 +44,7 @@ namespace Garrirex.Applications.Generic.Data {
                 using (PhysiciansTableAdapter ta = new PhysiciansTableAdapter()) {
                     ta.Connection = Database.Connection;
                     ta.ClearBeforeFill = false;
+                    ta.SetupActiveTransaction();
                     ta.FillIsMedic(Physicians);
                 }
             }
@@ -55,14 +57,17 @@ namespace Garrirex.Applications.Generic.Data {
             using (new WaitCursor()) {
                 using (PhysicianSpecialitiesTableAdapter ta = new PhysicianSpecialitiesTableAdapter()) {
                     ta.Connection = Database.Connection;
+                    ta.SetupActiveTransaction();
                     ta.FillByPhysicianId(PhysicianSpecialities, physicianId);
                 }
                 using (PhysicianSpecialityDegreesTableAdapter ta = new PhysicianSpecialityDegreesTableAdapter()) {
                     ta.Connection = Database.Connection;
+                    ta.SetupActiveTransaction();
                     ta.FillByPhysicianId(PhysicianSpecialityDegrees, physicianId);
                 }
                 using (PhysicianSpecialitiesListTableAdapter ta = new PhysicianSpecialitiesListTableAdapter()) {
                     ta.Connection = Database.Connection;
+                    ta.SetupActiveTransaction();
                     ta.FillByPhysicianId(PhysicianSpecialitiesList, physicianId);
                 }
             }

@@ -353,5 +353,10 @@ ORDER BY PERSONS.LAST_NAME, PERSONS.FIRST_NAME";
                 return new global::System.Nullable<int>(((int)(global::System.Convert.ChangeType(returnValue, typeof(int)))));
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void SetupActiveTransaction() {
+            global::Garrirex.Applications.Framework.Database.SetupTransaction(this.CommandCollection);
+        }
     }
 }

@@ -1275,5 +1275,10 @@ WHERE     (PHYSICIAN_SPECIALITIES.PHYSICIAN_ID = ?)";
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void SetupActiveTransaction() {
+            global::Garrirex.Applications.Framework.Database.SetupTransaction(this.CommandCollection);
+        }
     }
 }
