@@ -180,7 +180,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                             "values( " +
                                 "?, " +
                                 "?, " +
-                                "?, ?, ?, ?, ?, 1)";
+                                "?, ?, ?, ?, ?, ?, 1)";
 
                     dbCmd.Parameters.AddWithValue("PID", personId); 
                     dbCmd.Parameters.AddWithValue("CODE", icd10Id);

@@ -392,11 +392,11 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting {
 
             try {
                 selectCommand.CommandText = "SELECT \r\n" +
-                                            "                                        '' & [PID_RELATIVES].[FIRST_NAME] &  ' ' & [PID_RELATIVES].[LAST_NAME] ', '\r\n" +
+                                            "                                        '' & [PID_RELATIVES].[FIRST_NAME] &  ' ' & [PID_RELATIVES].[LAST_NAME] & ', '\r\n" +
                                             "                                      & 'a pacientului (CNP) ' & [PERSONS].[PID] & ', '\r\n" +
                                             "                                      & ' dobandita prin ' & [RELATIVES].[DESCRIPTION] & ', '\r\n" +
                                             "                                      & 'la data' & [PID_RELATIVES].[ISSUE_DATE] & ', ' \r\n" +
-                                            "                                      & 'avand perioada de valabilitate ' & [PID_RELATIVES].[VALID_FROM] & '-' & [PID_RELATIVES].[VALID_TO] ', ' \r\n" +
+                                            "                                      & 'avand perioada de valabilitate ' & [PID_RELATIVES].[VALID_FROM] & '-' & [PID_RELATIVES].[VALID_TO] & ', ' \r\n" +
                                             "                                      & '(motivatia)' & [PID_RELATIVES].[MOTIVATION]   AS entityDesc ,\r\n" +
                                             "                                      [PERSONS].[PID],\r\n" +
                                             "                                      [PID_RELATIVES].[ISSUE_DATE]\r\n" +
