@@ -77,6 +77,18 @@ namespace Garrirex.Applications.Framework
 		}
 
 		/// <summary>
+		/// The buttons go to the bottom right corner of the size the derived dialog set: its designer
+		/// code resizes it inside SuspendLayout/ResumeLayout(false), after which Mono keeps anchored
+		/// controls where they were.
+		/// </summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			buttonAccept.Location = new Point(ClientSize.Width - 192, ClientSize.Height - 40);
+			buttonCancel.Location = new Point(ClientSize.Width - 96, ClientSize.Height - 40);
+			base.OnLoad(e);
+		}
+
+		/// <summary>
 		/// Validation runs before the FormClosing handlers of derived dialogs, which save on OK
 		/// only when nobody cancelled the closing.
 		/// </summary>

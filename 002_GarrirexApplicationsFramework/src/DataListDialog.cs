@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -37,6 +38,19 @@ namespace Garrirex.Applications.Framework
 			Controls.Add(btnClose);
 			CancelButton = btnClose;
 			ResumeLayout(false);
+		}
+
+		/// <summary>
+		/// The buttons go to the bottom corners of the size the derived dialog set: its designer code
+		/// resizes it inside SuspendLayout/ResumeLayout(false), after which Mono keeps anchored controls
+		/// where they were.
+		/// </summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			foreach (Button button in new Button[] { btnAdd, btnEdit, btnRemove })
+				button.Top = ClientSize.Height - 40;
+			btnClose.Location = new Point(ClientSize.Width - 100, ClientSize.Height - 40);
+			base.OnLoad(e);
 		}
 
 		private Button CreateButton(string name, string text, int left, int order)
