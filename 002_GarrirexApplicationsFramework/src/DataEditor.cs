@@ -438,6 +438,7 @@ namespace Garrirex.Applications.Framework
 			{
 				listDisplayMember = value ?? string.Empty;
 				OnListChanged();
+				BuildEditor();
 			}
 		}
 
@@ -449,6 +450,7 @@ namespace Garrirex.Applications.Framework
 			{
 				listValueMember = value ?? string.Empty;
 				OnListChanged();
+				BuildEditor();
 			}
 		}
 
@@ -798,9 +800,10 @@ namespace Garrirex.Applications.Framework
 			EditorKind resolved = KindOf(style);
 			if (resolved == EditorKind.Text)
 			{
-				// Plain styles given a list become drop-down lists; a numeric format makes a
-				// number box.
-				if (listDataSource != null)
+				// Plain styles given a list and the member it is chosen by become selectors (a
+				// list source alone, as the physician's name and stencil editors have, keeps the
+				// text typed); a numeric format makes a number box.
+				if (listDataSource != null && DisplayMember.Length != 0)
 					return EditorKind.Selector;
 				if (listItems.Count > 0)
 					return EditorKind.List;

@@ -89,6 +89,8 @@ namespace Garrirex.Applications.Generic
 
       // open dialog
       PhysicianSpecialitiesDegreesDialog.Display(dataSetPhysicians, 0, physicianID);
+      // the dialog saved the data set: a new physician now has his database id
+      physicianID = row.Id;
       // reload the list
       try
       {

@@ -656,18 +656,18 @@ WHERE     (PHYSICIAN_ID = ?)";
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM PHYSICIAN_SPECIALITY_DEGREES WHERE (ID = ?)";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM PHYSICIAN_SPECIALITIES_DEGREES WHERE (ID = ?)";
             this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "ID", global::System.Data.DataRowVersion.Original, false, null));
             this._adapter.InsertCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO PHYSICIAN_SPECIALITY_DEGREES (PHYSICIAN_SPECIALITY_ID, DEGREE_ID) VALUES (?, ?)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO PHYSICIAN_SPECIALITIES_DEGREES (PHYSICIAN_SPECIALITY_ID, DEGREE_ID) VALUES (?, ?)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PHYSICIAN_SPECIALITY_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "PHYSICIAN_SPECIALITY_ID", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DEGREE_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "DEGREE_ID", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE PHYSICIAN_SPECIALITY_DEGREES SET PHYSICIAN_SPECIALITY_ID = ?, DEGREE_ID = ? WHERE (ID = ?)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE PHYSICIAN_SPECIALITIES_DEGREES SET PHYSICIAN_SPECIALITY_ID = ?, DEGREE_ID = ? WHERE (ID = ?)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PHYSICIAN_SPECIALITY_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "PHYSICIAN_SPECIALITY_ID", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DEGREE_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "DEGREE_ID", global::System.Data.DataRowVersion.Current, false, null));
@@ -685,15 +685,15 @@ WHERE     (PHYSICIAN_ID = ?)";
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[2];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = @"SELECT     PHYSICIAN_SPECIALITY_DEGREES.ID, PHYSICIAN_SPECIALITY_DEGREES.PHYSICIAN_SPECIALITY_ID, PHYSICIAN_SPECIALITY_DEGREES.DEGREE_ID
-FROM         (PHYSICIAN_SPECIALITY_DEGREES INNER JOIN
-                      PHYSICIAN_SPECIALITIES ON PHYSICIAN_SPECIALITY_DEGREES.PHYSICIAN_SPECIALITY_ID = PHYSICIAN_SPECIALITIES.ID)
+            this._commandCollection[0].CommandText = @"SELECT     PHYSICIAN_SPECIALITIES_DEGREES.ID, PHYSICIAN_SPECIALITIES_DEGREES.PHYSICIAN_SPECIALITY_ID, PHYSICIAN_SPECIALITIES_DEGREES.DEGREE_ID
+FROM         (PHYSICIAN_SPECIALITIES_DEGREES INNER JOIN
+                      PHYSICIAN_SPECIALITIES ON PHYSICIAN_SPECIALITIES_DEGREES.PHYSICIAN_SPECIALITY_ID = PHYSICIAN_SPECIALITIES.ID)
 WHERE     (PHYSICIAN_SPECIALITIES.PHYSICIAN_ID = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PHYSICIAN_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "PHYSICIAN_ID", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = @"DELETE FROM PHYSICIAN_SPECIALITY_DEGREES
+            this._commandCollection[1].CommandText = @"DELETE FROM PHYSICIAN_SPECIALITIES_DEGREES
 WHERE     (PHYSICIAN_SPECIALITY_ID IN
                           (SELECT     ID
                             FROM          PHYSICIAN_SPECIALITIES
@@ -1257,8 +1257,8 @@ ORDER BY NAME";
                       SPECIALITIES.NAME, DEGREES.DESCRIPTION AS DEGREE, DEGREES.POINTS, DEGREES.VALID_FROM, DEGREES.VALID_TO
 FROM         (((PHYSICIAN_SPECIALITIES INNER JOIN
                       SPECIALITIES ON PHYSICIAN_SPECIALITIES.SPECIALITY_ID = SPECIALITIES.ID) LEFT OUTER JOIN
-                      PHYSICIAN_SPECIALITY_DEGREES ON PHYSICIAN_SPECIALITIES.ID = PHYSICIAN_SPECIALITY_DEGREES.PHYSICIAN_SPECIALITY_ID) LEFT OUTER JOIN
-                      DEGREES ON PHYSICIAN_SPECIALITY_DEGREES.DEGREE_ID = DEGREES.ID)
+                      PHYSICIAN_SPECIALITIES_DEGREES ON PHYSICIAN_SPECIALITIES.ID = PHYSICIAN_SPECIALITIES_DEGREES.PHYSICIAN_SPECIALITY_ID) LEFT OUTER JOIN
+                      DEGREES ON PHYSICIAN_SPECIALITIES_DEGREES.DEGREE_ID = DEGREES.ID)
 WHERE     (PHYSICIAN_SPECIALITIES.PHYSICIAN_ID = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("PHYSICIAN_ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "PHYSICIAN_ID", global::System.Data.DataRowVersion.Current, false, null));
