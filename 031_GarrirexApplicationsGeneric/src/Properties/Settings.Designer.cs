@@ -650,7 +650,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("brideza-stoma/updates")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/brideza-stoma/updates")]
         public string defaultVersionUpdateManifestLocation {
             get {
                 return ((string)(this["defaultVersionUpdateManifestLocation"]));
@@ -1069,7 +1069,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("brideza-stoma/catalogues")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/brideza-stoma/catalogues")]
         public string defaultCataloguesUpdateManifestLocation {
             get {
                 return ((string)(this["defaultCataloguesUpdateManifestLocation"]));
@@ -1582,7 +1582,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("brideza-stoma/updates")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/brideza-stoma/updates")]
         public string alternateVersionUpdateManifestLocation {
             get {
                 return ((string)(this["alternateVersionUpdateManifestLocation"]));
@@ -1591,7 +1591,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("brideza-stoma/catalogues")]
+        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/brideza-stoma/catalogues")]
         public string alternateCataloguesUpdateManifestLocation {
             get {
                 return ((string)(this["alternateCataloguesUpdateManifestLocation"]));
