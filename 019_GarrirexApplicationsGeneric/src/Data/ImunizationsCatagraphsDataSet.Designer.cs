@@ -128,6 +128,7 @@ namespace Garrirex.Applications.Generic.Data {
                 this.columnSERVICE_DESCRIPTION = new global::System.Data.DataColumn("SERVICE_DESCRIPTION", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnSERVICE_DESCRIPTION);
                 this.columnCATAGRAPHS_NO_LIST = new global::System.Data.DataColumn("CATAGRAPHS_NO_LIST", typeof(int), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnCATAGRAPHS_NO_LIST);
                 this.columnCATAGRAPHS_NO_SCHOOL = new global::System.Data.DataColumn("CATAGRAPHS_NO_SCHOOL", typeof(int), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnCATAGRAPHS_NO_SCHOOL);
+                this.columnID.AutoIncrement = true; this.columnID.AutoIncrementSeed = -1; this.columnID.AutoIncrementStep = -1;
             }
             public ImmunizationsCatagraphsListRow NewImmunizationsCatagraphsListRow() { return ((ImmunizationsCatagraphsListRow)(this.NewRow())); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ImmunizationsCatagraphsListRow(builder); }
