@@ -63,6 +63,9 @@ namespace Garrirex.Applications.Generic
                 workingDaysRow.WORKING_DAYS = DateUtils.GetWorkingDaysOfMonth(year, month);
             }
 
+            // EndEdit commits the current item: .NET's AddNew makes the new row current, Mono's
+            // leaves the position (December was never saved).
+            bindingSourceWorkingDays.Position = bindingSourceWorkingDays.Count - 1;
             bindingSourceWorkingDays.EndEdit();
             dataSetWorkingDays.SaveData();
         }

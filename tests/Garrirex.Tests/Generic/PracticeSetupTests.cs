@@ -1,0 +1,240 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Garrirex.Applications.Framework;
+using Garrirex.Applications.Generic;
+using Garrirex.Applications.Generic.Data;
+using Xunit;
+
+namespace Garrirex.Tests.Generic
+{
+    /// <summary>
+    /// Issue 15: the practice setup of the Tools menu (company, physicians, contracts, conventions, working days,
+    /// catagraph numbers, document series, classified lists), each screen opened as MainForm opens it and driven in
+    /// code. The catalogues the screens read come with the insurer's catalogue update; the test writes the few rows
+    /// it needs.
+    /// </summary>
+    public class PracticeSetupTests : IClassFixture<ProgramDatabase>
+    {
+        private readonly ProgramDatabase db;
+
+        public PracticeSetupTests(ProgramDatabase db)
+        {
+            this.db = db;
+            if (Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [COUNTIES]") > 0)
+                return;
+            var from = new DateTime(2000, 1, 1);
+            db.Execute("INSERT INTO COUNTIES (CODE, NAME) VALUES (?, ?)", "B", "Bucuresti");
+            db.Execute("INSERT INTO CITIES (CODE, NAME, COUNTY_ID) SELECT ?, ?, ID FROM COUNTIES WHERE CODE = 'B'", "179132", "Bucuresti Sector 1");
+            db.Execute("INSERT INTO SPECIALITIES (CODE, NAME, VALID_FROM) VALUES (?, ?, ?)", "M01", "Medicina de familie", from);
+            db.Execute("INSERT INTO DEGREES (CODE, DESCRIPTION, POINTS, VALID_FROM) VALUES (?, ?, ?, ?)", "MP", "Medic primar", 10, from);
+            db.Execute("INSERT INTO ORG_UNITS (CODE, NAME, DESCRIPTION, VALID_FROM) VALUES (?, ?, ?, ?)", "CAS-B", "CAS Bucuresti", "CAS Bucuresti", from);
+            db.Execute("INSERT INTO MEDICAL_SERVICES (CODE, NAME, CATEGORY, VALID_FROM) VALUES (?, ?, ?, ?)", "IMM01", "Vaccin hepatita B", "IMM", from);
+            db.Execute("INSERT INTO CLASSIFIED_LISTS_TABLES (TABLE_NAME, TABLE_VERSION, LAST_UPDATE) VALUES (?, ?, ?)", "COUNTIES", "1", from);
+            ProgramDatabase.LogIn();
+        }
+
+        private static int Id(string sql)
+        {
+            return Database.ExecuteScalar<int>(sql);
+        }
+
+        private static T Field<T>(Form form, string name) where T : class
+        {
+            return ProgramDatabase.Field<T>(form, name);
+        }
+
+        private static void Ok(Form form)
+        {
+            ((Button)form.AcceptButton).PerformClick();
+        }
+
+        /// <summary>Runs the screen, answering each form it opens (message boxes are recorded and closed).</summary>
+        private static List<string> Run(Func<DialogResult> display, Action<Form> answer)
+        {
+            var messages = new List<string>();
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form.GetType().Name == "MessageDialog" || form.GetType().Name == "ErrorDialog" || form.GetType().Name.StartsWith("MessageBox"))
+                {
+                    messages.Add(ProgramDatabase.Texts(form));
+                    form.Close();
+                }
+                else
+                    answer(form);
+            }))
+                display();
+            return messages;
+        }
+
+        [Fact]
+        public void CompanyRefusesAnInvalidFiscalCodeThenSavesTheAddress()
+        {
+            var messages = Run(CompanyForm.Display, form =>
+            {
+                Field<DataEditor>(form, "dataEditorFiscalCode").Text = "12345678";
+                Field<DataEditor>(form, "dataEditorCounty").Value = Id("SELECT ID FROM COUNTIES WHERE CODE = 'B'");
+                Field<DataEditor>(form, "dataEditorCity").Value = Id("SELECT ID FROM CITIES WHERE CODE = '179132'");
+                Field<DataEditor>(form, "dataEditorStreet").Text = "Str. Lunga";
+                Ok(form);
+                Assert.True(form.Visible);
+                Field<DataEditor>(form, "dataEditorFiscalCode").Text = "12345674";
+                Ok(form);
+            });
+
+            Assert.Contains("invalid fiscal code", Assert.Single(messages), StringComparison.OrdinalIgnoreCase);
+            Assert.Equal("12345674", Database.ExecuteScalar<string>("SELECT FISCAL_CODE FROM COMPANIES"));
+            Assert.Equal("Str. Lunga", Database.ExecuteScalar<string>("SELECT A.STREET_NAME FROM ADDRESSES A INNER JOIN COMPANIES C ON C.ADDRESS_ID = A.ID"));
+            Assert.Equal(Id("SELECT ID FROM CITIES WHERE CODE = '179132'"), Id("SELECT A.CITY_ID FROM ADDRESSES A INNER JOIN COMPANIES C ON C.ADDRESS_ID = A.ID"));
+        }
+
+        [Fact]
+        public void PhysicianIsAddedWithASpecialityAndItsDegree()
+        {
+            var messages = Run(() => PhysicianFormMF.Display(0), form =>
+            {
+                if (form is PhysicianSpecialitiesDegreesDialog)
+                {
+                    Field<DataEditor>(form, "dataEditorSpeciality").Value = Id("SELECT ID FROM SPECIALITIES WHERE CODE = 'M01'");
+                    Field<DataEditor>(form, "dataEditorDegree").Value = Id("SELECT ID FROM DEGREES WHERE CODE = 'MP'");
+                    Ok(form);
+                    return;
+                }
+                Field<DataEditor>(form, "dataEditorPID").Text = "1800101410013";
+                Field<DataEditor>(form, "dataEditorName").Text = "Ionescu Maria";
+                Field<DataEditor>(form, "dataEditorValidFrom").Value = new DateTime(2010, 1, 1);
+                Field<DataEditor>(form, "dataEditorIsPhysician").Value = true;
+                Field<DataEditor>(form, "dataEditorStencilNo").Text = "B54321";
+                Field<Button>(form, "buttonAdd").PerformClick();
+                Ok(form);
+            });
+
+            Assert.Empty(messages);
+            var physicianId = Id("SELECT ID FROM PHYSICIANS WHERE PID = '1800101410013'");
+            Assert.Equal("B54321", Database.ExecuteScalar<string>("SELECT STENCIL_NO FROM PHYSICIANS WHERE ID = " + physicianId));
+            Assert.Equal(Id("SELECT ID FROM DEGREES WHERE CODE = 'MP'"), Id("SELECT D.DEGREE_ID FROM PHYSICIAN_SPECIALITIES_DEGREES D INNER JOIN PHYSICIAN_SPECIALITIES S ON S.ID = D.PHYSICIAN_SPECIALITY_ID WHERE S.PHYSICIAN_ID = " + physicianId));
+        }
+
+        [Fact]
+        public void ContractEndingBeforeItsStartIsRefusedWithTheFormsMessageThenSaved()
+        {
+            var messages = Run(() => ContractDialog.Display(0), form =>
+            {
+                Field<DataEditor>(form, "dataEditorContractNo").Text = "50/2009";
+                Field<DataEditor>(form, "dataEditorIssueDate").Value = new DateTime(2008, 12, 15);
+                Field<DataEditor>(form, "dataEditorOrgUnit").Value = Id("SELECT ID FROM ORG_UNITS WHERE CODE = 'CAS-B'");
+                Field<DataEditor>(form, "dataEditorValidFrom").Value = new DateTime(2009, 1, 1);
+                Field<DataEditor>(form, "dataEditorValidTo").Value = new DateTime(2008, 6, 30);
+                Ok(form);
+                Assert.True(form.Visible);
+                Assert.Equal(0, Id("SELECT COUNT(*) FROM CONTRACTS WHERE CONTRACT_NO = '50/2009'"));
+                Field<DataEditor>(form, "dataEditorValidTo").Value = new DateTime(2009, 12, 31);
+                Ok(form);
+            });
+
+            Assert.Contains("Valid to before valid from", Assert.Single(messages));
+            Assert.Equal(new DateTime(2009, 12, 31), Database.ExecuteScalar<DateTime>("SELECT VALID_TO FROM CONTRACTS WHERE CONTRACT_NO = '50/2009'"));
+        }
+
+        [Fact]
+        public void ConventionWithAPhysicianIsSavedForTheYearOfItsIssueDate()
+        {
+            var messages = Run(() => ConventionDialog.Display(0), form =>
+            {
+                if (form is SelectorDialog)
+                {
+                    Field<Button>(form, "buttonSelect").PerformClick();
+                    return;
+                }
+                Field<DataEditor>(form, "dataEditorContractNo").Text = "CV-15";
+                Field<DataEditor>(form, "dataEditorIssueDate").Value = new DateTime(2011, 3, 1);
+                Field<DataEditor>(form, "dataEditorOrgUnit").Value = Id("SELECT ID FROM ORG_UNITS WHERE CODE = 'CAS-B'");
+                Field<Button>(form, "buttonAdd").PerformClick();
+                Ok(form);
+            });
+
+            Assert.Empty(messages);
+            Assert.Equal(new DateTime(2011, 12, 31), Database.ExecuteScalar<DateTime>("SELECT VALID_TO FROM CONVENTIONS WHERE SERIAL_NO = 'CV-15'"));
+            Assert.Equal(1, Id("SELECT COUNT(*) FROM CONVENTIONS_PHYSICIANS P INNER JOIN CONVENTIONS C ON C.ID = P.CONVENTION_ID WHERE C.SERIAL_NO = 'CV-15'"));
+        }
+
+        [Fact]
+        public void WorkingDaysOfTheMonthAreCheckedAndSaved()
+        {
+            var year = DateUtils.OperateDate.Year;
+            var messages = Run(WorkingDaysListDialog.Display, form =>
+            {
+                var january = Field<WorkingDaysDataSet>(form, "dataSetWorkingDays").WorkingDays.Cast<WorkingDaysDataSet.WorkingDaysRow>().First(r => r.VALID_MONTH == 1);
+                january.VACATION_DAYS = january.WORKING_DAYS + 1;
+                Ok(form);
+                Assert.True(form.Visible);
+                january.VACATION_DAYS = 2;
+                january.WORKED_DAYS = january.WORKING_DAYS - 2;
+                Ok(form);
+            });
+
+            Assert.Contains("Vacation days cannot be greater than working days", Assert.Single(messages));
+            Assert.Equal(12, Id("SELECT COUNT(*) FROM WORKING_DAYS WHERE VALID_YEAR = " + year));
+            Assert.Equal(2, Id("SELECT VACATION_DAYS FROM WORKING_DAYS WHERE VALID_MONTH = 1 AND VALID_YEAR = " + year));
+        }
+
+        [Fact]
+        public void CatagraphNumbersOfTheMonthAreSavedForEachImmunization()
+        {
+            var messages = Run(CatagraphListDialog.Display, form =>
+            {
+                var row = Field<ImunizationsCatagraphsDataSet>(form, "imunizationsCatagraphsDataSet").ImmunizationsCatagraphsList.Cast<ImunizationsCatagraphsDataSet.ImmunizationsCatagraphsListRow>().Single();
+                row.CATAGRAPHS_NO_LIST = 15;
+                row.CATAGRAPHS_NO_SCHOOL = 8;
+                Ok(form);
+            });
+
+            Assert.Empty(messages);
+            var date = DateUtils.OperateDate;
+            Assert.Equal(15, ImunizationsCatagraphsDataSet.GetCatagraphsNoList(date.Year, date.Month, "IMM01"));
+            Assert.Equal(8, ImunizationsCatagraphsDataSet.GetCatagraphsNoSchool(date.Year, date.Month, "IMM01"));
+        }
+
+        [Fact]
+        public void SeriesOfAGivenTypeIsAddedFromTheSeriesForm()
+        {
+            List<string> messages;
+            using (var seriesForm = new SeriesForm())
+            {
+                seriesForm.Show();
+                Application.DoEvents();
+                // the types come from the schema (SERIES_TYPES)
+                Field<DataEditor>(seriesForm, "dataEditorSeriesType").Value = "PRESC";
+                messages = Run(() => { Field<Button>(seriesForm, "buttonAdd").PerformClick(); return DialogResult.None; }, form =>
+                {
+                    Field<DataEditor>(form, "dataEditorSerialCode").Text = "CJAB";
+                    Field<DataEditor>(form, "dataEditorStartNo").Text = "0000001";
+                    Field<DataEditor>(form, "dataEditorEndNo").Text = "0000100";
+                    Field<DataEditor>(form, "dataEditorCurrentNo").Text = "0000001";
+                    Ok(form);
+                });
+                Assert.Single(Field<SeriesDataSet>(seriesForm, "seriesDataSet").SERIESList);
+            }
+
+            Assert.Empty(messages);
+            Assert.Equal("0000100", Database.ExecuteScalar<string>("SELECT END_NO FROM SERIES WHERE NAME = 'PRESC' AND CODE = 'CJAB'"));
+        }
+
+        [Fact]
+        public void ClassifiedListShowsTheContentOfTheChosenCatalogue()
+        {
+            using (var form = new ClassifiedListsForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                var tables = Field<ListBox>(form, "listTables");
+                Assert.Equal(1, tables.Items.Count);
+                tables.SelectedValue = "COUNTIES";
+                var content = (DataTable)Field<GridControl>(form, "grid").DataSource;
+                Assert.Equal("Bucuresti", Assert.Single(content.Rows.Cast<DataRow>())["NAME"]);
+            }
+        }
+    }
+}
