@@ -1,0 +1,282 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Garrirex.Applications.Framework;
+using Garrirex.Applications.Generic;
+using Garrirex.Applications.Generic.Data;
+using Garrirex.Drasalix.AccessWebService;
+using Garrirex.Stubs.BridezaWS;
+using Garrirex.Stubs.Smtp;
+using ICSharpCode.SharpZipLib.Zip;
+using Xunit;
+
+namespace Garrirex.Tests.Generic
+{
+    /// <summary>
+    /// The activated database with what the Reports menu works on: the physician logged in (a user named
+    /// by the physician's stencil, whom the log-in takes for the physician), the service catalogues imported
+    /// from a file through the program's data processor, a patient, and the insurer's web service and an
+    /// SMTP server as stand-ins (in-process, on free ports). The XML schemas are read from beside the tests.
+    /// </summary>
+    public sealed class ReportingDatabase : IDisposable
+    {
+        public readonly ProgramDatabase Db = new ProgramDatabase();
+        public readonly BridezaWSServer Insurer;
+        public readonly SmtpSink Mail = new SmtpSink(0, null);
+        public const string Patient = "2800101123456";
+
+        public ReportingDatabase()
+        {
+            Garrirex.Applications.Generic.Properties.Settings.Default.XSDSchemaFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Validation schema");
+            using (var users = new UsersDataSet())
+            {
+                var user = users.Users.NewUsersRow();
+                user.Name = ProgramDatabase.PhysicianStencilNo;
+                user.Password = CryptoHelper.EncryptKey(ProgramDatabase.Password);
+                users.Users.Rows.Add(user);
+                users.SaveData();
+            }
+            using (ProgramDatabase.OnForms(form =>
+            {
+                ProgramDatabase.Field<TextBox>(form, "textUserName").Text = ProgramDatabase.PhysicianStencilNo;
+                ProgramDatabase.Field<TextBox>(form, "textPassword").Text = ProgramDatabase.Password;
+                ProgramDatabase.Field<DateTimePicker>(form, "pickerOperateDate").Value = new DateTime(2010, 4, 15);
+                ((Button)form.AcceptButton).PerformClick();
+            }))
+                Assert.True(Security.PerformLogin(1, 0, new LogonProvider()));
+            Assert.Equal(Db.PhysicianId, Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId);
+
+            var wp = new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = Db.Folder, fileName = "catalogues_20100101.xml", workerInstance = Worker() };
+            File.WriteAllText(Path.Combine(Db.Folder, wp.fileName), Catalogues("Consultation"));
+            Assert.True(DataProcessorFactory.CreateDataProcessor().ProcessData(ref wp));
+            Db.Execute("INSERT INTO PERSONS (PID, FIRST_NAME, LAST_NAME, BIRTH_DATE) VALUES (?, ?, ?, ?)", Patient, "Ana", "Pop", new DateTime(1980, 1, 1));
+
+            Insurer = new BridezaWSServer(Path.Combine(Db.Folder, "insurer"));
+            Insurer.Start();
+            Mail.Start();
+        }
+
+        /// <summary>A catalogue file: a person type, the basic package, a consultation and a vaccination in it, an error code.</summary>
+        public static string Catalogues(string consultation)
+        {
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><catalogues xmlns=\"http://localhost\">"
+                + "<personTypes><personType code=\"1\" description=\"Insured\" isForeign=\"false\" /></personTypes>"
+                + "<medsrvPackages><medsrvPackage code=\"BAZA\" name=\"Basic package\" validFrom=\"2009-01-01\" /></medsrvPackages>"
+                + "<medicalServices><medicalService code=\"CONS\" name=\"" + consultation + "\" medSrvCateg=\"GMS\" orderNo=\"1\" validFrom=\"2009-01-01\" />"
+                + "<medicalService code=\"VACC\" name=\"Vaccination\" medSrvCateg=\"IMM\" orderNo=\"2\" validFrom=\"2009-01-01\" /></medicalServices>"
+                + "<serviceMedsrvPackages><serviceMedsrvPackage medicalService=\"CONS\" medsrvPackage=\"BAZA\" points=\"5\" personType=\"1\" validFrom=\"2009-01-01\" />"
+                + "<serviceMedsrvPackage medicalService=\"VACC\" medsrvPackage=\"BAZA\" points=\"3\" personType=\"1\" validFrom=\"2009-01-01\" /></serviceMedsrvPackages>"
+                + "<errors><error code=\"E101\" text=\"The service is not covered by the contract\" validFrom=\"2009-01-01\" /></errors>"
+                + "</catalogues>";
+        }
+
+        public static BackgroundWorker Worker()
+        {
+            return new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+        }
+
+        /// <summary>Consultations of the patient on those days, recorded through the services form's dataset.</summary>
+        public void RecordConsultations(params DateTime[] days)
+        {
+            var services = new MedicalServiceDataSet();
+            foreach (var day in days)
+            {
+                var row = services.PIDMedicalServices.NewPIDMedicalServicesRow();
+                row.SERVICE_CODE = "CONS";
+                row.PACKAGE_CODE = "BAZA";
+                row.QUANTITY = 1;
+                row.ISSUE_DATE = day;
+                row.PERSON_ID = 1;
+                row.PID = Patient;
+                row.FIRST_NAME = "Ana";
+                row.LAST_NAME = "Pop";
+                row.STENCIL_NO = ProgramDatabase.PhysicianStencilNo;
+                row.CONTRACT_NO = ProgramDatabase.ContractNo;
+                row.PERSON_TYPE_ID = 1;
+                services.PIDMedicalServices.AddPIDMedicalServicesRow(row);
+            }
+            services.SaveDataSet();
+        }
+
+        /// <summary>
+        /// Runs a wizard's work as its background worker runs it (the wizard's own DoWork handler, with the
+        /// wizard's worker, on a pool thread), and returns the result DoWork leaves.
+        /// </summary>
+        public static object Work(Form wizard, WorkerProperties wp)
+        {
+            var worker = (BackgroundWorker)wizard.GetType().GetField("backgroundWorker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(wizard);
+            wp.workerInstance = worker;
+            var e = new DoWorkEventArgs(wp);
+            try
+            {
+                Task.Run(() => wizard.GetType().GetMethod("backgroundWorker_DoWork", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wizard, new object[] { worker, e })).Wait();
+            }
+            catch (AggregateException error)
+            {
+                throw error.InnerException.InnerException;
+            }
+            return e.Result;
+        }
+
+        public void Dispose()
+        {
+            Insurer.Dispose();
+            Mail.Dispose();
+            Db.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The Reports menu's jobs: importing catalogues (Import Data), the monthly report sent to the insurer
+    /// (Export Data), its feedback imported and the errors listed and opened (View Errors), the sick leaves
+    /// of the month mailed (Export by e-mail).
+    /// </summary>
+    public class ReportingJobsTests : IClassFixture<ReportingDatabase>
+    {
+        private readonly ReportingDatabase data;
+
+        public ReportingJobsTests(ReportingDatabase data)
+        {
+            this.data = data;
+        }
+
+        [Fact]
+        public void ImportWizardUpdatesTheCataloguesFromAFile()
+        {
+            var file = Path.Combine(data.Db.Folder, "catalogues_20100301.xml");
+            File.WriteAllText(file, ReportingDatabase.Catalogues("Consultation at the office"));
+            using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
+
+            // the rows already there are updated, not added again
+            Assert.Equal("Consultation at the office", Database.ExecuteScalar<string>("SELECT [NAME] FROM [MEDICAL_SERVICES] WHERE [CODE] = 'CONS'"));
+            Assert.Equal(2, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [MEDICAL_SERVICES]"));
+            Assert.Equal(new DateTime(2010, 3, 1), Database.ExecuteScalar<DateTime>("SELECT MAX([FILE_DATE]) FROM [CLASSIFIED_LISTS]"));
+
+            // a file that is no catalogue file is refused by the schema before anything is written
+            File.WriteAllText(file, "<?xml version=\"1.0\"?><catalogues><cities /></catalogues>");
+            using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.Throws<Exception>(() => ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
+        }
+
+        [Fact]
+        public void ExportWizardSendsTheMonthsServicesToTheInsurer()
+        {
+            data.RecordConsultations(new DateTime(2010, 2, 3), new DateTime(2010, 2, 17));
+            var wp = new WorkerProperties
+            {
+                operation = CommandTypes.UploadReport, uriToWS = data.Insurer.ServiceUrl, userName = "12345678_U1", passWord = "try",
+                fileFolder = data.Db.Folder, fileName = "MF_201002.xml", reportType = "MF",
+                startDate = new DateTime(2010, 2, 1), endDate = new DateTime(2010, 2, 28), exportReportsOption = ExportReportsTypes.DoNotExportReports,
+            };
+            using (var wizard = new ExportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, wp));
+
+            // the report as written (checked against Report.xsd) is what the insurer received
+            var report = File.ReadAllText(Path.Combine(data.Db.Folder, wp.fileName));
+            Assert.Contains("<physician name=\"" + ProgramDatabase.PhysicianName + "\" stencil=\"" + ProgramDatabase.PhysicianStencilNo + "\" contractNo=\"" + ProgramDatabase.ContractNo + "\"", report);
+            Assert.Contains("date=\"2010-02-17\"", report);
+            Assert.Equal(2, report.Split(new[] { "<service " }, StringSplitOptions.None).Length - 1);
+            using (var zip = new ZipFile(Directory.GetFiles(Path.Combine(data.Insurer.DataFolder, "reports"), "MF_201002*.zip").Single()))
+            using (var reader = new StreamReader(zip.GetInputStream(zip.GetEntry(wp.fileName))))
+                Assert.Equal(report, reader.ReadToEnd());
+        }
+
+        [Fact]
+        public void AMonthWithoutServicesIsNotExported()
+        {
+            var wp = new WorkerProperties
+            {
+                operation = CommandTypes.UploadReport, workOffline = true, fileFolder = data.Db.Folder, fileName = "MF_201003.xml",
+                startDate = new DateTime(2010, 3, 1), endDate = new DateTime(2010, 3, 31), exportReportsOption = ExportReportsTypes.DoNotExportReports,
+            };
+            using (var wizard = new ExportWizard(DataProcessorFactory.CreateDataProcessor()))
+            {
+                var refused = Assert.Throws<BusinessException>(() => ReportingDatabase.Work(wizard, wp));
+                Assert.Equal(Garrirex.Applications.Generic.Properties.ResourcesMF.MessagesNoPhysicianHasDataToExport, refused.Message);
+            }
+        }
+
+        [Fact]
+        public void TheFeedbacksErrorsAreListedAndOpenTheService()
+        {
+            data.RecordConsultations(new DateTime(2010, 1, 5), new DateTime(2010, 1, 12));
+            var wp = new WorkerProperties
+            {
+                operation = CommandTypes.UploadReport, workOffline = true, fileFolder = data.Db.Folder, fileName = "MF_201001.xml",
+                startDate = new DateTime(2010, 1, 1), endDate = new DateTime(2010, 1, 31), exportReportsOption = ExportReportsTypes.DoNotExportReports,
+            };
+            Assert.True(DataProcessorFactory.CreateDataProcessor().ProcessData(ref wp));
+            int service = Database.ExecuteScalar<int>("SELECT [ID] FROM [PID_SERVICES] WHERE [ISSUE_DATE] = ?", new DateTime(2010, 1, 12));
+
+            // the insurer's reply refuses the service of the 12th; it is downloaded through the web service
+            Directory.CreateDirectory(Path.Combine(data.Insurer.DownloadsFolder, "feedback"));
+            using (var zip = new ZipOutputStream(File.Create(Path.Combine(data.Insurer.DownloadsFolder, "feedback", wp.fileName + ".zip"))))
+            {
+                zip.PutNextEntry(new ZipEntry("MF_201001_feedback.xml"));
+                var reply = System.Text.Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><report AppID=\"" + wp.reportID + "\" xmlns=\"http://localhost\">"
+                    + "<physician stencil=\"" + ProgramDatabase.PhysicianStencilNo + "\" fiscalCode=\"" + ProgramDatabase.FiscalCode + "\"><services>"
+                    + "<service AppID=\"" + service + "\" state=\"false\"><errors><error code=\"E101\">Not covered in January</error></errors></service>"
+                    + "</services></physician></report>");
+                zip.Write(reply, 0, reply.Length);
+            }
+            var feedback = new WorkerProperties { operation = CommandTypes.DownloadReportFeedBack, uriToWS = data.Insurer.ServiceUrl, userName = "12345678_U1", passWord = "try", fileFolder = data.Db.Folder, fileName = wp.fileName };
+            using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, feedback));
+
+            // View Errors: the report, its error with the catalogue's description, and the service it names
+            using (var errors = new ErrorsListDataSet())
+            {
+                errors.LoadReports(DateTime.Today, DateTime.Today);
+                Assert.Contains(errors.REPORTS.Cast<ErrorsListDataSet.REPORTSRow>(), r => r.ID == wp.reportID && r.NAME == wp.fileName);
+                errors.LoadDataSetByReportId(wp.reportID);
+                var error = Assert.Single(errors.REPORTING_ERRORS.Cast<ErrorsListDataSet.REPORTING_ERRORSRow>());
+                Assert.Equal("E101", error.ERROR_CODE);
+                Assert.Equal("The service is not covered by the contract", error.DESCRIPTION);
+                Assert.Equal("Not covered in January", error.ERROR_COMMENT);
+                Assert.Equal(ReportingDatabase.Patient, error.PATIENT_PID);
+                Assert.Equal("SERVICE", error.ENTITY_TABLE_NAME);
+                Assert.Equal(service, error.ENTITY_ID);
+
+                Form opened = null;
+                using (ProgramDatabase.OnForms(form => { opened = form; form.Close(); }))
+                    ErrorProcessorFactory.CreateErrorProcessor().ProcessError(error.ENTITY_TABLE_NAME, error.ENTITY_ID);
+                Assert.IsType<EditServiceForm>(opened);
+            }
+        }
+
+        [Fact]
+        public void EmailWizardMailsTheSickLeavesOfTheMonth()
+        {
+            data.Db.Execute("INSERT INTO [ORG_UNITS] ([CODE], [NAME]) VALUES (?, ?)", "CAS-B", "CAS Bucuresti");
+            data.Db.Execute("INSERT INTO [CONVENTIONS] ([SERIAL_NO], [ORG_UNIT_ID], [ISSUE_DATE], [VALID_FROM]) SELECT ?, MAX([ID]), ?, ? FROM [ORG_UNITS]", "CV-7", new DateTime(2009, 12, 1), new DateTime(2010, 1, 1));
+            int convention = Database.ExecuteScalar<int>("SELECT MAX([ID]) FROM [CONVENTIONS]");
+            data.Db.Execute("INSERT INTO [PID_SICK_LEAVES] ([SERIAL_CODE], [SERIAL_NO], [VALID_MONTH], [VALID_YEAR], [AMB_ISSUE_DATE], [AMB_VALID_FROM], [AMB_VALID_TO], [AMB_DIAG_CODE], [PERSON_ID], [STENCIL_NO], [CONVENTION_ID], [REPORT_SEQUENCE], [IS_CONTINUATION]) VALUES (?, ?, 1, 2010, ?, ?, ?, ?, 1, ?, ?, 0, 0)",
+                "CCMAA", "1234567", new DateTime(2010, 1, 10), new DateTime(2010, 1, 10), new DateTime(2010, 1, 14), "J06", ProgramDatabase.PhysicianStencilNo, convention);
+            var wp = new WorkerProperties
+            {
+                operation = CommandTypes.EmailReport, reportType = "CM", fileFolder = data.Db.Folder, fileName = "CM_012010_1.zip",
+                reportMonth = 1, reportYear = 2010, reportNo = "1", conventionId = convention,
+                smtpServer = "127.0.0.1", smtpPort = data.Mail.Port, senderAddress = "cabinet@try.example", emailAddress = "reports@insurer.example",
+                userName = ProgramDatabase.FiscalCode, passWord = "K1234-AB12-CD34-EF56",
+            };
+            using (var wizard = new EmailReportWizard(DataProcessorFactory.CreateDataProcessor(), ConventionListFactory.Create()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, wp));
+
+            // the mail holds the encrypted archive and the hash of its subject; the archive holds Anexa 11A
+            var mail = Assert.Single(data.Mail.Mails);
+            Assert.Equal("reports@insurer.example", Assert.Single(mail.To));
+            Assert.Contains("CM_012010_1.crypt", mail.Data);
+            Assert.Contains("CM_012010_1.hash", mail.Data);
+            var archive = Path.Combine(data.Db.Folder, "mailed.zip");
+            CryptoHelper.DecryptFile(Path.Combine(data.Db.Folder, "CM_012010_1.crypt"), archive, wp.passWord);
+            using (var zip = new ZipFile(archive))
+                Assert.StartsWith("11A_0110", Assert.Single(zip.Cast<ZipEntry>()).Name);
+            Assert.Equal(convention, Database.ExecuteScalar<int>("SELECT [CONVENTION_ID] FROM [REPORTS] WHERE [NAME] = ?", wp.fileName));
+        }
+    }
+}
