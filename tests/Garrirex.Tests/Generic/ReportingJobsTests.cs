@@ -49,6 +49,7 @@ namespace Garrirex.Tests.Generic
             }))
                 Assert.True(Security.PerformLogin(1, 0, new LogonProvider()));
             Assert.Equal(Db.PhysicianId, Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId);
+            Db.Execute("UPDATE [CONTRACTS] SET [CONTRACT_TYPE] = ?", "MF");
 
             var wp = new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = Db.Folder, fileName = "catalogues_20100101.xml", workerInstance = Worker() };
             File.WriteAllText(Path.Combine(Db.Folder, wp.fileName), Catalogues("Consultation"));
@@ -122,6 +123,17 @@ namespace Garrirex.Tests.Generic
             return e.Result;
         }
 
+        /// <summary>A value read with the statement's values as parameters.</summary>
+        public static T Scalar<T>(string sql, params object[] values)
+        {
+            using (var command = Database.CreateCommand(sql, (System.Data.Common.DbTransaction)null))
+            {
+                for (var i = 0; i < values.Length; i++)
+                    command.AddParamWithValue("p" + i, values[i]);
+                return Database.ExecuteScalar<T>(command);
+            }
+        }
+
         public void Dispose()
         {
             Insurer.Dispose();
@@ -158,7 +170,7 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(new DateTime(2010, 3, 1), Database.ExecuteScalar<DateTime>("SELECT MAX([FILE_DATE]) FROM [CLASSIFIED_LISTS]"));
 
             // a file that is no catalogue file is refused by the schema before anything is written
-            File.WriteAllText(file, "<?xml version=\"1.0\"?><catalogues><cities /></catalogues>");
+            File.WriteAllText(file, "<?xml version=\"1.0\"?><report xmlns=\"http://localhost\" />");
             using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
                 Assert.Throws<Exception>(() => ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
         }
@@ -207,11 +219,11 @@ namespace Garrirex.Tests.Generic
             data.RecordConsultations(new DateTime(2010, 1, 5), new DateTime(2010, 1, 12));
             var wp = new WorkerProperties
             {
-                operation = CommandTypes.UploadReport, workOffline = true, fileFolder = data.Db.Folder, fileName = "MF_201001.xml",
+                operation = CommandTypes.UploadReport, workOffline = true, fileFolder = data.Db.Folder, fileName = "MF_201001.xml", workerInstance = ReportingDatabase.Worker(),
                 startDate = new DateTime(2010, 1, 1), endDate = new DateTime(2010, 1, 31), exportReportsOption = ExportReportsTypes.DoNotExportReports,
             };
             Assert.True(DataProcessorFactory.CreateDataProcessor().ProcessData(ref wp));
-            int service = Database.ExecuteScalar<int>("SELECT [ID] FROM [PID_SERVICES] WHERE [ISSUE_DATE] = ?", new DateTime(2010, 1, 12));
+            int service = ReportingDatabase.Scalar<int>("SELECT [ID] FROM [PID_SERVICES] WHERE [ISSUE_DATE] = ?", new DateTime(2010, 1, 12));
 
             // the insurer's reply refuses the service of the 12th; it is downloaded through the web service
             Directory.CreateDirectory(Path.Combine(data.Insurer.DownloadsFolder, "feedback"));
@@ -276,7 +288,7 @@ namespace Garrirex.Tests.Generic
             CryptoHelper.DecryptFile(Path.Combine(data.Db.Folder, "CM_012010_1.crypt"), archive, wp.passWord);
             using (var zip = new ZipFile(archive))
                 Assert.StartsWith("11A_0110", Assert.Single(zip.Cast<ZipEntry>()).Name);
-            Assert.Equal(convention, Database.ExecuteScalar<int>("SELECT [CONVENTION_ID] FROM [REPORTS] WHERE [NAME] = ?", wp.fileName));
+            Assert.Equal(convention, ReportingDatabase.Scalar<int>("SELECT [CONVENTION_ID] FROM [REPORTS] WHERE [NAME] = ?", wp.fileName));
         }
     }
 }
