@@ -482,10 +482,10 @@ namespace Garrirex.Applications.Framework
 		/// <summary>
 		/// Row filter applied to the list (BindingSource.Filter or DataView.RowFilter syntax).
 		/// </summary>
-		[Category("Data"), DefaultValue(null)]
+		[Category("Data"), DefaultValue("")]
 		public string ListItemsFilter
 		{
-			get { return listItemsFilter; }
+			get { return listItemsFilter ?? string.Empty; }
 			set
 			{
 				listItemsFilter = value;
