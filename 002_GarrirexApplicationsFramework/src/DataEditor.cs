@@ -182,6 +182,7 @@ namespace Garrirex.Applications.Framework
 		private bool loadingList;
 		private bool lookupPending;
 		private int updating;
+		private bool pushing;
 
 		private EditorKind kind = EditorKind.Text;
 		private TextBox textBox;
@@ -217,7 +218,31 @@ namespace Garrirex.Applications.Framework
 		{
 			Binding binding = e.Element as Binding;
 			if (e.Action == CollectionChangeAction.Add && binding != null)
+			{
 				binding.Parse += Binding_Parse;
+				binding.Format += Binding_Format;
+			}
+		}
+
+		/// <summary>
+		/// A binding formats the data field just before it sets it into the editor; that set is no
+		/// change of the editor's own.
+		/// </summary>
+		private void Binding_Format(object sender, ConvertEventArgs e)
+		{
+			pushing = true;
+		}
+
+		/// <summary>
+		/// Whether a set of Text or Value is made by code rather than by a binding showing its field.
+		/// The code's value goes to the data field as .NET's BindingSource.EndEdit takes it there (Mono
+		/// takes only the values its binding validates).
+		/// </summary>
+		private bool SetByCode()
+		{
+			bool byCode = !pushing;
+			pushing = false;
+			return byCode;
 		}
 
 		private static void Binding_Parse(object sender, ConvertEventArgs e)
@@ -438,6 +463,7 @@ namespace Garrirex.Applications.Framework
 			{
 				listDisplayMember = value ?? string.Empty;
 				OnListChanged();
+				BuildEditor();
 			}
 		}
 
@@ -449,6 +475,7 @@ namespace Garrirex.Applications.Framework
 			{
 				listValueMember = value ?? string.Empty;
 				OnListChanged();
+				BuildEditor();
 			}
 		}
 
@@ -507,7 +534,7 @@ namespace Garrirex.Applications.Framework
 		public override string Text
 		{
 			get { return text; }
-			set { SetText(value, false); }
+			set { SetText(value, SetByCode()); }
 		}
 
 		/// <summary>
@@ -582,16 +609,17 @@ namespace Garrirex.Applications.Framework
 			}
 			set
 			{
+				bool byCode = SetByCode();
 				if (value == null || value == DBNull.Value)
-					SetText(string.Empty, false);
+					SetText(string.Empty, byCode);
 				else if (value is DateTime)
-					SetText(FormatDate((DateTime)value), false);
+					SetText(FormatDate((DateTime)value), byCode);
 				else if (value is bool)
-					SetText(((bool)value).ToString(), false);
+					SetText(((bool)value).ToString(), byCode);
 				else if (value is IFormattable)
-					SetText(FormatNumber(value), false);
+					SetText(FormatNumber(value), byCode);
 				else
-					SetText(value.ToString(), false);
+					SetText(value.ToString(), byCode);
 			}
 		}
 
@@ -798,9 +826,10 @@ namespace Garrirex.Applications.Framework
 			EditorKind resolved = KindOf(style);
 			if (resolved == EditorKind.Text)
 			{
-				// Plain styles given a list become drop-down lists; a numeric format makes a
-				// number box.
-				if (listDataSource != null)
+				// Plain styles given a list and the member it is chosen by become selectors (a
+				// list source alone, as the physician's name and stencil editors have, keeps the
+				// text typed); a numeric format makes a number box.
+				if (listDataSource != null && DisplayMember.Length != 0)
 					return EditorKind.Selector;
 				if (listItems.Count > 0)
 					return EditorKind.List;
