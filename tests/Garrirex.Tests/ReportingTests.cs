@@ -1,111 +1,62 @@
 using System;
-using System.CodeDom.Compiler;
+using System.Data;
 using System.IO;
 using System.Linq;
-using System.Text;
+using System.Windows.Forms;
 using Garrirex.Applications.Framework;
-using Garrirex.Applications.Reporting;
-using Garrirex.Applications.Reporting.Crystal;
+using Garrirex.Applications.Generic;
+using Garrirex.Tests.Generic;
+using Garrirex.Tests.Reports;
 using Xunit;
-using ReportList = Garrirex.Applications.Reporting.Configuration;
 
 namespace Garrirex.Tests
 {
     /// <summary>
-    /// The report list and the bulk PDF export of the reporting library (004), over a report
-    /// library deployed beside the tests as the program's are (Garrirex.Drasalix.*.Reporting.dll).
+    /// Reports ▸ Reporting Forms (ReportListForm, 005): the reports of the report libraries beside the program valid
+    /// in the chosen month, and the export of all the bulk-exportable ones with data to one PDF (004).
     /// </summary>
-    public class ReportingTests
+    public class ReportingTests : IClassFixture<RepBDatabase>
     {
-        // Two reports: "Services" valid from 2010, bulk-exportable, one row a week of the period;
-        // "Closed" valid only in 2009.
-        private const string ReportLibrarySource = @"
-using System;
-using System.Data;
-using CrystalDecisions.CrystalReports.Engine;
-using Garrirex.Applications.Reporting.Crystal;
-
-namespace Garrirex.Drasalix.TestProduct.Reports
-{
-    public class ServicesReport : ReportClass
-    {
-        public override string ResourceName { get { return ""ServicesReport.rpt""; } set { } }
-    }
-
-    [Report(IsBulkExportable = true)]
-    public class Services : BaseReport
-    {
-        private ServicesReport report = new ServicesReport();
-        public override string ReportName { get { return ""- Services -""; } }
-        public override string ReportDescription { get { return ""Monthly services""; } }
-        public override DateTime ValidFrom { get { return new DateTime(2010, 1, 1); } }
-        public override DateTime? ValidTo { get { return null; } }
-        public override ReportClass ReportInstance { get { return report; } }
-        public override BaseReportForm ReportForm { get { return null; } }
-        public override void FilterData(object sender, RefreshEventArgs e) { }
-        public override void FilterData(DateTime from, DateTime to)
+        public ReportingTests(RepBDatabase db)
         {
-            DataSet data = new DataSet();
-            DataTable services = data.Tables.Add(""SERVICES"");
-            services.Columns.Add(""CODE"");
-            for (DateTime day = from; day <= to; day = day.AddDays(7))
-                services.Rows.Add(""S"" + day.ToString(""MMdd""));
-            ReportHasData = services.Rows.Count > 0;
-            ReportInstance.SetDataSource(data);
+            db.Execute("INSERT INTO COMPANIES (NAME) VALUES ('Policlinica Lista SRL')");
+            db.Execute("INSERT INTO PHYSICIANS (NAME, STENCIL_NO, COMPANY_ID) SELECT 'Dr Lungu', 'E100', ID FROM COMPANIES");
+            db.Execute("INSERT INTO MEDICAL_PACKAGES (CODE, NAME) VALUES ('BAZA', 'Pachet de baza')");
+            db.Execute("INSERT INTO LABORATORIES_SERVICES (CODE, NAME) VALUES ('E01', 'Ecografie')");
+            db.Execute("INSERT INTO PID_PARACLINIC_SERVICES_INVESTIGATIONS (LABORATORY_SERVICE_ID, MEDICAL_PACKAGE_ID, DOCTOR_STENCIL_NO, REFFERED_BY_PC, QUANTITY, LABORATORY_SERVICE_TARIFF, SERVICE_DATE) SELECT L.ID, P.ID, 'E100', 1, 1, 40, ? FROM LABORATORIES_SERVICES L, MEDICAL_PACKAGES P", new DateTime(2008, 2, 12));
         }
-    }
-
-    [Report(IsBulkExportable = true)]
-    public class Closed : Services
-    {
-        public override string ReportName { get { return ""- Closed -""; } }
-        public override DateTime ValidFrom { get { return new DateTime(2009, 1, 1); } }
-        public override DateTime? ValidTo { get { return new DateTime(2009, 12, 31); } }
-    }
-}";
 
         [Fact]
-        public void ListsTheMonthsReportsAndExportsThemToOnePdf()
+        public void ListsTheMonthsReportsAndExportsTheBulkExportableOnesWithDataToOnePdf()
         {
-            DeployReportLibrary();
-            var from = new DateTime(2010, 3, 1);
-            var to = new DateTime(2010, 3, 31);
+            var from = new DateTime(2008, 2, 1);
+            var to = new DateTime(2008, 2, 29);
+            using (var form = new ReportListForm())
+            {
+                form.Show();
+                ProgramDatabase.Field<DataEditor>(form, "startDateDataEditor").Value = from;
+                ProgramDatabase.Field<DataEditor>(form, "endDateDataEditor").Value = to;
+                ProgramDatabase.Field<Button>(form, "buttonRefresh").PerformClick();
+                var names = ProgramDatabase.Field<BindingSource>(form, "reportsListBindingSource").Cast<DataRowView>().Select(r => r["ReportName"] as string).ToList();
+                // 008's Anexa 2F is valid January 2007 - April 2008; 022's Anexa 2f in 2007 and from April 2009
+                Assert.Contains("- Anexa 2F -", names);
+                Assert.DoesNotContain("- Anexa 2f -", names);
+            }
 
-            var names = ReportList.GetSortedList(from, to).Select(r => r.ReportName).ToList();
-            Assert.Contains("- Services -", names);
-            Assert.DoesNotContain("- Closed -", names);
-
-            string pdf = Path.Combine(Path.GetTempPath(), "reporting-test-" + Guid.NewGuid().ToString("N") + ".pdf");
+            string pdf = Path.Combine(Path.GetTempPath(), "reporting-forms-" + Guid.NewGuid().ToString("N") + ".pdf");
             try
             {
-                ReportingUtils.ExportToPdf(new ReportParameters(from, to), pdf, openFile: false);
-
+                Garrirex.Applications.Reporting.ReportingUtils.ExportToPdf(new ReportParameters(from, to), pdf, openFile: false);
                 var reader = new iTextSharp.text.pdf.PdfReader(pdf);
-                string page = Encoding.GetEncoding(1252).GetString(reader.GetPageContent(1));
-                Assert.Contains("S0315", page);
-                Assert.DoesNotContain("S0401", page);
+                string text = string.Concat(Enumerable.Range(1, reader.NumberOfPages).Select(p => System.Text.Encoding.GetEncoding(1252).GetString(reader.GetPageContent(p))));
+                reader.Close();
+                Assert.Contains("(Policlinica Lista SRL)Tj", text);
+                Assert.Contains("(Ecografie)Tj", text);
             }
             finally
             {
                 File.Delete(pdf);
             }
-        }
-
-        private static void DeployReportLibrary()
-        {
-            var options = new CompilerParameters
-            {
-                OutputAssembly = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Garrirex.Drasalix.TestProduct.Reporting.dll"),
-            };
-            options.ReferencedAssemblies.AddRange(new[]
-            {
-                "System.dll", "System.Data.dll", "System.Xml.dll", "System.Drawing.dll", "System.Windows.Forms.dll",
-                typeof(BaseReport).Assembly.Location,
-                typeof(CrystalDecisions.CrystalReports.Engine.ReportClass).Assembly.Location,
-                typeof(ReportParameters).Assembly.Location,
-            });
-            CompilerResults results = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(options, ReportLibrarySource);
-            Assert.False(results.Errors.HasErrors, string.Join(Environment.NewLine, results.Errors.Cast<CompilerError>()));
         }
     }
 }
