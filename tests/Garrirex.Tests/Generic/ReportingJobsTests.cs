@@ -199,6 +199,30 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void LaboratoryServicesAreExportedAndSentToTheInsurer()
+        {
+            data.Db.Execute("INSERT INTO [LABORATORIES_SERVICES] ([CODE], [NAME], [SERVICE_TYPE], [VALID_FROM]) VALUES (?, ?, 1, ?)", "2101", "Blood count", new DateTime(2009, 1, 1));
+            data.Db.Execute("INSERT INTO [PID_PARACLINIC_SERVICES] ([PID], [DOCTOR_STENCIL_NO], [QUANTITY], [SERVICE_DATE], [LABORATORY_SERVICE_ID], [LABORATORY_SERVICE_TARIFF], [MEDICAL_PACKAGE_ID], [PERSON_TYPE_ID], [MEDICAL_NOTE_STENCIL_NO], [MEDICAL_NOTE_SERIAL_NO], [MEDICAL_NOTE_DATA]) "
+                + "SELECT ?, ?, 2, ?, MAX([ID]), 12.5, 1, 1, ?, ?, ? FROM [LABORATORIES_SERVICES]", ReportingDatabase.Patient, ProgramDatabase.PhysicianStencilNo, new DateTime(2010, 4, 6), "B777", "123", new DateTime(2010, 4, 5));
+            var wp = new WorkerProperties
+            {
+                operation = CommandTypes.UploadParaclinicReport, uriToWS = data.Insurer.ServiceUrl, userName = "12345678_U1", passWord = "try",
+                fileFolder = data.Db.Folder, fileName = "LAB_201004.xml", reportType = Garrirex.Applications.Generic.Properties.Settings.Default.ApplicationCodeLabsReports,
+                startDate = new DateTime(2010, 4, 1), endDate = new DateTime(2010, 4, 30),
+            };
+            using (var wizard = new ExportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, wp));
+
+            // the report (checked against LabsServicesReport.xsd) names the service, its tariff and the referral
+            var report = File.ReadAllText(Path.Combine(data.Db.Folder, wp.fileName));
+            Assert.Contains("reportedService=\"2101\"", report);
+            Assert.Contains("reportedTarrif=\"12.5\"", report);
+            Assert.Contains("refferedByStencilNo=\"B777\"", report);
+            Assert.Contains("totalRadiologyValue=\"25\"", report);
+            Assert.Single(Directory.GetFiles(Path.Combine(data.Insurer.DataFolder, "reports"), "LAB_201004*.zip"));
+        }
+
+        [Fact]
         public void AMonthWithoutServicesIsNotExported()
         {
             var wp = new WorkerProperties
