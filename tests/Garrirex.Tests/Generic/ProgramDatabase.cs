@@ -18,7 +18,7 @@ namespace Garrirex.Tests.Generic
     /// every test run shares), which it gives the framework's and the program's DatabaseName settings so
     /// that the program's own start-up uses it, and Database.UpdateDatabase, which runs the UpdateDatabase.xml embedded in
     /// the program (referenced by the tests, so loaded from their folder). Then what the activation wizard
-    /// records after a valid key, written through the program's datasets: the company, its contract (in
+    /// records after a valid key, written through the program's datasets: the company, its contract (of type MF, in
     /// force from ContractFrom, open-ended), the physician and the ADMIN user with the password stored as
     /// the wizard stores it (CryptoHelper.EncryptKey). No activation key is stored: nothing up to the main
     /// window reads one. Also used by TryDatabase (run.sh generic --try), which keeps the database.
@@ -97,6 +97,7 @@ namespace Garrirex.Tests.Generic
                 contract.CompanyId = CompanyId;
                 contract.IssueDate = ContractFrom;
                 contract.ValidFrom = ContractFrom;
+                contract.ContractType = "MF";
                 contract.CMZDM = false;
                 contracts.Contracts.Rows.Add(contract);
                 contracts.SaveDataSet();

@@ -49,7 +49,6 @@ namespace Garrirex.Tests.Generic
             }))
                 Assert.True(Security.PerformLogin(1, 0, new LogonProvider()));
             Assert.Equal(Db.PhysicianId, Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId);
-            Db.Execute("UPDATE [CONTRACTS] SET [CONTRACT_TYPE] = ?", "MF");
 
             var wp = new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = Db.Folder, fileName = "catalogues_20100101.xml", workerInstance = Worker() };
             File.WriteAllText(Path.Combine(Db.Folder, wp.fileName), Catalogues("Consultation"));
