@@ -23,6 +23,7 @@ namespace Garrirex.Applications.Framework
 		private string userFilter;
 		private TextBox filterBox;
 		private DataGridViewColumn filterColumn;
+		private BindingSource boundSource;
 
 		/// <summary>
 		/// Raised when the rows' filter changes; Filter is the whole filter applied.
@@ -44,6 +45,30 @@ namespace Garrirex.Applications.Framework
 			SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 			RowHeadersWidth = 24;
 			BackgroundColor = SystemColors.Window;
+		}
+
+		/// <summary>
+		/// Mono looks the columns' DataPropertyName up only when the grid's own DataSource is set: once
+		/// the grid's BindingSource gets another data source, the columns stay empty. The grid is then
+		/// bound to it again.
+		/// </summary>
+		protected override void OnDataSourceChanged(EventArgs e)
+		{
+			if (boundSource != null)
+				boundSource.DataSourceChanged -= BoundSource_DataSourceChanged;
+			boundSource = DataSource as BindingSource;
+			if (boundSource != null)
+				boundSource.DataSourceChanged += BoundSource_DataSourceChanged;
+			base.OnDataSourceChanged(e);
+		}
+
+		private void BoundSource_DataSourceChanged(object sender, EventArgs e)
+		{
+			BindingSource source = boundSource;
+			string member = DataMember;
+			DataSource = null;
+			DataSource = source;
+			DataMember = member;
 		}
 
 		[Category("Behavior"), DefaultValue(true)]
