@@ -183,6 +183,9 @@ namespace Garrirex.Applications.Framework
 		private bool lookupPending;
 		private int updating;
 		private bool pushing;
+		private bool writePending;
+		[ThreadStatic]
+		private static int showingFields;
 
 		private EditorKind kind = EditorKind.Text;
 		private TextBox textBox;
@@ -231,6 +234,7 @@ namespace Garrirex.Applications.Framework
 		private void Binding_Format(object sender, ConvertEventArgs e)
 		{
 			pushing = true;
+			writePending = false;
 		}
 
 		/// <summary>
@@ -534,7 +538,14 @@ namespace Garrirex.Applications.Framework
 		public override string Text
 		{
 			get { return text; }
-			set { SetText(value, SetByCode()); }
+			set
+			{
+				bool byCode = SetByCode();
+				if (!byCode)
+					showingFields++;
+				try { SetText(value, byCode); }
+				finally { if (!byCode) showingFields--; }
+			}
 		}
 
 		/// <summary>
@@ -1014,7 +1025,26 @@ namespace Garrirex.Applications.Framework
 			if (IsListKind && oldIndex != selectedIndex && ListItemChanged != null)
 				ListItemChanged(this, new ListItemChangedEventArgs(selectedIndex));
 			if (byUser)
+			{
+				// Set by the code of a handler while a binding shows its field: .NET takes the value at
+				// EndEdit, after the other bindings have shown theirs (the editor's own may still replace it).
+				if (showingFields > 0 && IsHandleCreated)
+				{
+					writePending = true;
+					BeginInvoke(new MethodInvoker(WritePending));
+				}
+				else
+					WriteBindings();
+			}
+		}
+
+		private void WritePending()
+		{
+			if (writePending)
+			{
+				writePending = false;
 				WriteBindings();
+			}
 		}
 
 		private void CommitText(string value, int index)
