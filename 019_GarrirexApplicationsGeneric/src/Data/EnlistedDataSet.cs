@@ -172,8 +172,8 @@ namespace Garrirex.Applications.Generic.Data {
         }
 
         /// <summary>
-        /// The physician the logged-in user is (user name = stencil no, PID or name of the physician), valid at the
-        /// operating date; null when the user is no physician.
+        /// The physician valid at the operating date, the one the logged-in user is first (user name = stencil no, PID
+        /// or name of the physician; a practice's ADMIN is none); null when no physician is valid.
         /// </summary>
         public static PhysiciansRow GetActivePhysician() {
             EnlistedDataSet dataSet = new EnlistedDataSet();
