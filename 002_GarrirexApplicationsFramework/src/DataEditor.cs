@@ -1131,9 +1131,12 @@ namespace Garrirex.Applications.Framework
 			if (index < 0 && text.Length != 0 && ListLoading != null && !loadingList)
 			{
 				// The value may belong to a list that is not loaded yet; before the editor is
-				// shown the look-up waits, because its handlers may need the whole form.
-				if (!IsHandleCreated)
+				// shown, and while bindings show their fields, the look-up waits, because its
+				// handlers may need the whole form (the other fields of the row).
+				if (!IsHandleCreated || showingFields > 0)
 				{
+					if (IsHandleCreated && !lookupPending)
+						BeginInvoke(new MethodInvoker(delegate { if (lookupPending) LookupValue(); }));
 					lookupPending = true;
 					selectedIndex = -1;
 					return;
