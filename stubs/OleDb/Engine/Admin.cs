@@ -549,7 +549,12 @@ namespace OleDbSqlite
                     else if (type == "INDEX")
                         throw Errors.Server(15248, "Renaming an index is not carried out by the OleDb stand-in.");
                     else
+                    {
+                        // SQL Server's views keep naming the old table; SQLite would rewrite them to the new name.
+                        s.Run("PRAGMA legacy_alter_table = ON");
                         s.RunSql("ALTER TABLE " + Ddl.Quote(parts[parts.Length - 1]) + " RENAME TO " + Ddl.Quote(newName), f, false);
+                        s.Run("PRAGMA legacy_alter_table = OFF");
+                    }
                     break;
                 }
                 case "sp_executesql":
