@@ -222,6 +222,29 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void PermanentCentreDutiesAreExportedUnderItsContract()
+        {
+            data.Db.Execute("INSERT INTO [CONTRACTS] ([CONTRACT_NO], [COMPANY_ID], [ISSUE_DATE], [VALID_FROM], [VALID_TO], [CONTRACT_TYPE]) VALUES (?, ?, ?, ?, ?, ?)",
+                "CP-7", data.Db.CompanyId, new DateTime(2010, 1, 2), new DateTime(2010, 1, 2), new DateTime(2010, 12, 31), Garrirex.Applications.Generic.Properties.Settings.Default.ContractTypeCodePermanentCenter);
+            data.Db.Execute("INSERT INTO [PERMANENT_CENTER] ([CONTRACT_ID], [PHYSICIAN_ID], [SERVICE_DATE], [SERVICE_HOURS]) SELECT MAX([ID]), ?, ?, 12 FROM [CONTRACTS]", data.Db.PhysicianId, new DateTime(2010, 5, 8));
+            data.Db.Execute("INSERT INTO [PID_PERMANENT_CENTER] ([PERSON_PID], [SERVICE_DATE], [SERVICE_ID]) SELECT ?, ?, MAX([ID]) FROM [PERMANENT_CENTER]", ReportingDatabase.Patient, new DateTime(2010, 5, 8));
+            var contract = Assert.Single(PermanentContracListFactory.CreateContracList().GetSerialList(new DateTime(2010, 5, 1)));
+            var wp = new WorkerProperties
+            {
+                operation = CommandTypes.UploadPermanentCenterReport, workOffline = true, fileFolder = data.Db.Folder, fileName = "CP_201005.xml",
+                startDate = new DateTime(2010, 5, 1), endDate = new DateTime(2010, 5, 31), invoiceNo = contract.Number, invoiceDate = contract.Date,
+            };
+            using (var wizard = new ExportWizard(DataProcessorFactory.CreateDataProcessor(), PermanentContracListFactory.CreateContracList(), ""))
+                Assert.NotNull(ReportingDatabase.Work(wizard, wp));
+
+            // checked against PermanentCenterReport.xsd: the duty, its hours and the patient seen
+            var report = File.ReadAllText(Path.Combine(data.Db.Folder, wp.fileName));
+            Assert.Contains("contractNo=\"CP-7\"", report);
+            Assert.Contains("<permanence serviceDate=\"2010-05-08\" workedHours=\"12\">", report);
+            Assert.Contains("<person pid=\"" + ReportingDatabase.Patient + "\" />", report);
+        }
+
+        [Fact]
         public void AMonthWithoutServicesIsNotExported()
         {
             var wp = new WorkerProperties
@@ -297,7 +320,7 @@ namespace Garrirex.Tests.Generic
                 operation = CommandTypes.EmailReport, reportType = "CM", fileFolder = data.Db.Folder, fileName = "CM_012010_1.zip",
                 reportMonth = 1, reportYear = 2010, reportNo = "1", conventionId = convention,
                 smtpServer = "127.0.0.1", smtpPort = data.Mail.Port, senderAddress = "cabinet@try.example", emailAddress = "reports@insurer.example",
-                userName = ProgramDatabase.FiscalCode, passWord = "K1234-AB12-CD34-EF56",
+                userName = ProgramDatabase.FiscalCode, passWord = "try-password",
             };
             using (var wizard = new EmailReportWizard(DataProcessorFactory.CreateDataProcessor(), ConventionListFactory.Create()))
                 Assert.NotNull(ReportingDatabase.Work(wizard, wp));
