@@ -17,8 +17,8 @@ using Xunit;
 namespace Garrirex.Tests.Generic
 {
     /// <summary>
-    /// The activated database with what the Reports menu works on: the physician logged in (a user named
-    /// by the physician's stencil, whom the log-in takes for the physician), the service catalogues imported
+    /// The activated database with what the Reports menu works on: ADMIN logged in on 2010-04-15 (the
+    /// log-in takes the physician in force for the reports' physician), the service catalogues imported
     /// from a file through the program's data processor, a patient, and the insurer's web service and an
     /// SMTP server as stand-ins (in-process, on free ports). The XML schemas are read from beside the tests.
     /// </summary>
@@ -32,22 +32,7 @@ namespace Garrirex.Tests.Generic
         public ReportingDatabase()
         {
             Garrirex.Applications.Generic.Properties.Settings.Default.XSDSchemaFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Validation schema");
-            using (var users = new UsersDataSet())
-            {
-                var user = users.Users.NewUsersRow();
-                user.Name = ProgramDatabase.PhysicianStencilNo;
-                user.Password = CryptoHelper.EncryptKey(ProgramDatabase.Password);
-                users.Users.Rows.Add(user);
-                users.SaveData();
-            }
-            using (ProgramDatabase.OnForms(form =>
-            {
-                ProgramDatabase.Field<TextBox>(form, "textUserName").Text = ProgramDatabase.PhysicianStencilNo;
-                ProgramDatabase.Field<TextBox>(form, "textPassword").Text = ProgramDatabase.Password;
-                ProgramDatabase.Field<DateTimePicker>(form, "pickerOperateDate").Value = new DateTime(2010, 4, 15);
-                ((Button)form.AcceptButton).PerformClick();
-            }))
-                Assert.True(Security.PerformLogin(1, 0, new LogonProvider()));
+            ProgramDatabase.LogIn(new DateTime(2010, 4, 15));
             Assert.Equal(Db.PhysicianId, Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId);
 
             var wp = new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = Db.Folder, fileName = "catalogues_20100101.xml", workerInstance = Worker() };
