@@ -51,6 +51,15 @@ namespace OleDbSqlite
 
         static Server ServerOf(Session s) => s.Server ?? throw Errors.Server(40000, "Not a SQL Server connection.");
 
+        static void SetLegacyAlterTable(Session s, bool on)
+        {
+            using (var cmd = s.Sqlite.CreateCommand())
+            {
+                cmd.CommandText = "PRAGMA legacy_alter_table = " + (on ? "ON" : "OFF");
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         public static void Execute(List<Token> t, Session s, Frame f)
         {
             var a = t[0];
@@ -549,7 +558,12 @@ namespace OleDbSqlite
                     else if (type == "INDEX")
                         throw Errors.Server(15248, "Renaming an index is not carried out by the OleDb stand-in.");
                     else
-                        s.RunSql("ALTER TABLE " + Ddl.Quote(parts[parts.Length - 1]) + " RENAME TO " + Ddl.Quote(newName), f, false);
+                    {
+                        // as SQL Server's sp_rename, the views that name the table keep naming it (SQLite would point them at the new name)
+                        SetLegacyAlterTable(s, true);
+                        try { s.RunSql("ALTER TABLE " + Ddl.Quote(parts[parts.Length - 1]) + " RENAME TO " + Ddl.Quote(newName), f, false); }
+                        finally { SetLegacyAlterTable(s, false); }
+                    }
                     break;
                 }
                 case "sp_executesql":
