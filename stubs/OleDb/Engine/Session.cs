@@ -214,7 +214,7 @@ namespace OleDbSqlite
             Owner.SessionEnded(this);
         }
 
-        internal void Run(string sql)
+        void Run(string sql)
         {
             using (var cmd = Sqlite.CreateCommand())
             {
