@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Garrirex.Applications.Framework;
+using Garrirex.Applications.Generic;
+using Garrirex.Applications.Generic.Data;
+using Xunit;
+
+namespace Garrirex.Tests.Generic
+{
+    /// <summary>
+    /// The activated database with the catalogues the service screens pick from (packages, services, diagnoses,
+    /// person types and categories, a laboratory investigation with its tariff, an organisation unit, a permanent-centre
+    /// contract) and one insured patient enlisted with the practice's physician; logged in.
+    /// </summary>
+    public sealed class ServicesDatabase : IDisposable
+    {
+        public const string Pid = "2800515123453";
+        public static readonly DateTime From = new DateTime(2010, 1, 1);
+        public readonly ProgramDatabase Db = new ProgramDatabase();
+        public int PermanentContractId { get; }
+
+        public ServicesDatabase()
+        {
+            Db.Execute("INSERT INTO MEDICAL_PACKAGES (CODE, NAME, VALID_FROM) VALUES (?, ?, ?)", "BAZA", "Pachet de baza", From);
+            foreach (var service in new[] { "S1.01", "S1.02" })
+                Db.Execute("INSERT INTO MEDICAL_SERVICES (CODE, NAME, CATEGORY, VALID_FROM) VALUES (?, ?, ?, ?)", service, "Consultatie " + service, "GMS", From);
+            Db.Execute("INSERT INTO MEDICAL_SERVICE_PACKAGES (SERVICE_ID, PACKAGE_ID, POINTS, VALID_FROM) SELECT MS.ID, MP.ID, ?, ? FROM MEDICAL_SERVICES MS, MEDICAL_PACKAGES MP", 5, From);
+            Db.Execute("INSERT INTO PERSON_TYPES (CODE, DESCRIPTION, IS_FOREIGN) VALUES (?, ?, ?)", "ASIGURAT", "Asigurat", false);
+            Db.Execute("INSERT INTO PERSON_CATEGORIES (CODE, DESCRIPTION, IS_OPTIONAL, VALID_FROM) VALUES (?, ?, ?, ?)", "SAL", "Salariat", false, From);
+            Db.Execute("INSERT INTO ICD10S (CODE, DESCRIPTION, VALID_FROM) VALUES (?, ?, ?)", "J06", "Infectii acute ale cailor respiratorii superioare", From);
+            Db.Execute("INSERT INTO DIAGNOSTIC_TYPES (CODE, DESCRIPTION, VALID_FROM) VALUES (?, ?, ?)", "P", "Principal", From);
+            Db.Execute("INSERT INTO PERSONS (PID, LAST_NAME, FIRST_NAME, BIRTH_DATE, GENDER, IS_ENSURED) VALUES (?, ?, ?, ?, ?, ?)", Pid, "IONESCU", "MARIA", new DateTime(1980, 5, 15), "2", true);
+            Db.Execute("INSERT INTO PID_ENLISTED (PERSON_ID, PHYSICIAN_ID, DATE_IN) SELECT PERSON_ID, ?, ? FROM PERSONS WHERE PID = ?", Db.PhysicianId, From, Pid);
+            Db.Execute("INSERT INTO PID_CATEGORIES (PERSON_ID, CATEGORY_ID, VALID_FROM) SELECT P.PERSON_ID, C.ID, ? FROM PERSONS P, PERSON_CATEGORIES C", From);
+            Db.Execute("INSERT INTO LABORATORIES_SERVICES (CODE, NAME, VALID_FROM, SERVICE_TYPE, IS_CONTRACTED) VALUES (?, ?, ?, ?, ?)", "2.101", "Hemoleucograma completa", From, 1, true);
+            Db.Execute("INSERT INTO LABORATORIES_SERVICES_TARIFFS (SERVICE_CODE, TARIFF, VALID_FROM) VALUES (?, ?, ?)", "2.101", 12.5m, From);
+            Db.Execute("INSERT INTO LAB_SRVS_MED_PACK (SERVICE_CODE, MEDICAL_PACKAGE_CODE, VALID_FROM) VALUES (?, ?, ?)", "2.101", "BAZA", From);
+            Db.Execute("INSERT INTO ORG_UNITS (CODE, NAME) VALUES (?, ?)", "CAB1", "Cabinet 1");
+            Db.Execute("INSERT INTO CONTRACTS (CONTRACT_NO, CONTRACT_TYPE, COMPANY_ID, ISSUE_DATE, VALID_FROM) VALUES (?, ?, ?, ?, ?)", "CP-7/2010", "CP", Db.CompanyId, From, From);
+            PermanentContractId = Database.ExecuteScalar<int>("SELECT MAX(ID) FROM CONTRACTS");
+            ProgramDatabase.LogIn();
+        }
+
+        public void Dispose()
+        {
+            Db.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// File ▸ Services, Laboratory Services and Permanent Center: their dialogs driven in code as the screens open
+    /// them, saving to the database; the lists the screens show read the rows back.
+    /// </summary>
+    public class ServicesTests : IClassFixture<ServicesDatabase>
+    {
+        private readonly ServicesDatabase services;
+        private static readonly DateTime Today = DateTime.Today;
+
+        public ServicesTests(ServicesDatabase services)
+        {
+            this.services = services;
+        }
+
+        /// <summary>Shows a dialog; its first form gets <paramref name="fill"/> and OK, every other form (a message) is noted and closed.</summary>
+        private static List<string> Answer<T>(Func<DialogResult> show, Action<T> fill, DialogResult expected = DialogResult.OK) where T : Form
+        {
+            var messages = new List<string>();
+            var result = DialogResult.None;
+            using (ProgramDatabase.OnForms(form =>
+            {
+                var dialog = form as T;
+                if (dialog == null)
+                {
+                    // a question is answered no, except the one the framework asks before dropping the changes
+                    var text = ProgramDatabase.Texts(form);
+                    var dropChanges = text.Contains("Dirty form data");
+                    var answer = Buttons(form).FirstOrDefault(b => b.Text == (dropChanges ? "Yes" : "No"));
+                    if (answer != null)
+                        answer.PerformClick();
+                    else
+                        form.Close();
+                    if (dropChanges)
+                        return;
+                    messages.Add(text);
+                    // the dialog stays open after the form's message: once the message is gone it is closed
+                    var later = new Timer { Interval = 300 };
+                    later.Tick += delegate
+                    {
+                        later.Dispose();
+                        foreach (var open in Application.OpenForms.OfType<T>().ToList())
+                            open.DialogResult = DialogResult.Cancel;
+                    };
+                    later.Start();
+                    return;
+                }
+                fill(dialog);
+                ((Button)dialog.AcceptButton).PerformClick();
+            }))
+                result = show();
+            Assert.True(expected == result, result + ": " + string.Join(" | ", messages));
+            return messages;
+        }
+
+        private static IEnumerable<Button> Buttons(Control control)
+        {
+            return control.Controls.OfType<Button>().Concat(control.Controls.Cast<Control>().SelectMany(Buttons));
+        }
+
+        private static DataEditor Editor(Form form, string name)
+        {
+            return ProgramDatabase.Field<DataEditor>(form, name);
+        }
+
+        private static PersonsListDataSet.PersonsListRow Patient()
+        {
+            var persons = new PersonsListDataSet();
+            persons.LoadDataSet(Database.ExecuteScalar<int>("SELECT PERSON_ID FROM PERSONS"));
+            return persons.PersonsList[0];
+        }
+
+        [Fact]
+        public void AServiceIsRecordedForAPatientReadBackForEditAndDeleted()
+        {
+            Assert.Empty(Answer<EditServiceForm>(() => EditServiceForm.Display(Patient(), MedicalServiceDataSet.CategoryCode.Other, Today, Today), form =>
+            {
+                Editor(form, "dataEditorMedicalCode").Value = "S1.02";
+                Editor(form, "dataEditorDiagnostic").Value = Database.ExecuteScalar<int>("SELECT ID FROM ICD10S");
+                Editor(form, "dataEditorDiagType").Value = "P";
+            }));
+            // the Other tab of the services screen
+            var list = new MedicalServicesListDataSet();
+            list.LoadDataSet(Today, Today);
+            var row = (MedicalServicesListDataSet.MedicalServicesListRow)list.GetFilterByCategory(MedicalServiceDataSet.CategoryCode.Other, Today).Cast<System.Data.DataRowView>().Single().Row;
+            Assert.Equal(ServicesDatabase.Pid, row.PID);
+
+            // opened for edit, the dialog shows what was stored (package, service, diagnosis) and saves a change
+            var shown = new List<string>();
+            Assert.Empty(Answer<EditServiceForm>(() => EditServiceForm.Display(row.ID, MedicalServiceDataSet.CategoryCode.Other, Today, Today), form =>
+            {
+                shown.AddRange(new[] { "dataEditorPackage", "dataEditorMedicalCode", "dataEditorDiagnostic", "dataEditorDiagType" }.Select(n => Editor(form, n).DisplayText));
+                Editor(form, "dataEditorRegister").Text = "R17";
+            }));
+            Assert.Equal(new[] { "Pachet de baza", "Consultatie S1.02", "Infectii acute ale cailor respiratorii superioare", "Principal" }, shown);
+            Assert.Equal("R17 BAZA P", Database.ExecuteScalar<string>("SELECT EXAM_REGISTER_NO + ' ' + PACKAGE_CODE + ' ' + DIAGNOSTIC_TYPE FROM PID_SERVICES"));
+
+            list.DeleteService(row.ID);
+            list.LoadDataSet(Today, Today);
+            Assert.Equal(0, list.MedicalServicesList.Count);
+        }
+
+        [Fact]
+        public void AServiceLeftOutGivesTheFormsMessageAndNothingIsSaved()
+        {
+            var messages = Answer<EditServiceForm>(() => EditServiceForm.Display(Patient(), MedicalServiceDataSet.CategoryCode.Other, Today, Today), form => { }, DialogResult.Cancel);
+            Assert.Contains("servicename is required", Assert.Single(messages));
+            Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM PID_SERVICES"));
+        }
+
+        [Fact]
+        public void ALaboratoryServiceIsRecordedWithTheInvestigationsTariff()
+        {
+            var enlisted = new EnlistedPersonsListDataSet();
+            enlisted.LoadDataSet(Today, AuditInfoPhysicianId(), true);
+            // saved, the dialog asks whether more services follow (answered no)
+            var asked = Answer<ParaclinicServiceDialog>(() => ParaclinicServiceDialog.Display(enlisted.EnlistedPersonsList[0]), form =>
+            {
+                Editor(form, "dataEditorOrgUnit").Value = Database.ExecuteScalar<int>("SELECT ID FROM ORG_UNITS");
+                Editor(form, "dataEditorPersonCategory").Value = Database.ExecuteScalar<int>("SELECT ID FROM PERSON_CATEGORIES");
+                Editor(form, "dataEditorDiagnostic").Value = Database.ExecuteScalar<int>("SELECT ID FROM ICD10S");
+                Editor(form, "dataEditorInvestigation").Value = Database.ExecuteScalar<int>("SELECT ID FROM LABORATORIES_SERVICES");
+                Editor(form, "dataEditorRegisterNo").Text = "L5";
+            });
+            Assert.Contains("multiple services", Assert.Single(asked));
+            var list = new ParaclinicServicesListDataSet();
+            list.LoadDataSet(Today, Today);
+            Assert.Equal(1, list.ParaclinicServices.Count);
+            var row = list.ParaclinicServices[0];
+            Assert.Equal(ServicesDatabase.Pid, row.PID);
+            Assert.Equal(12.5m, Database.ExecuteScalar<decimal>("SELECT LABORATORY_SERVICE_TARIFF FROM PID_PARACLINIC_SERVICES"));
+        }
+
+        [Fact]
+        public void APermanentCentreDutyIsRecordedEditedAndALeftOutPhysicianGivesTheFormsMessage()
+        {
+            var messages = Answer<EditPermanentCenterForm>(() => EditPermanentCenterForm.DisplayNew(services.PermanentContractId) == 0 ? DialogResult.Cancel : DialogResult.OK, form => { }, DialogResult.Cancel);
+            Assert.Contains("physician text is required", Assert.Single(messages));
+
+            Assert.Empty(Answer<EditPermanentCenterForm>(() => EditPermanentCenterForm.DisplayNew(services.PermanentContractId) == 0 ? DialogResult.Cancel : DialogResult.OK, form =>
+            {
+                Editor(form, "dataEditorPhysician").Value = services.Db.PhysicianId;
+                var persons = ProgramDatabase.Field<BindingSource>(form, "bindingSourcePidPermanentCenter");
+                form.GetType().GetMethod("AddPidRow", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, null);
+                ((PermanentCenterDataSet.PidPermanentCenterRow)((System.Data.DataRowView)persons.Current).Row).PERSON_PID = ServicesDatabase.Pid;
+            }));
+            var list = new PermanentCenterDataSet();
+            list.LoadList(services.PermanentContractId, Today, Today);
+            Assert.Equal(1, list.PermanentCenterList.Count);
+            var id = list.PermanentCenterList[0].ID;
+
+            // opened for edit, the physician shows by name and the hours are saved
+            string physician = null;
+            Assert.Empty(Answer<EditPermanentCenterForm>(() => EditPermanentCenterForm.Display(id), form =>
+            {
+                physician = Editor(form, "dataEditorPhysician").DisplayText;
+                Editor(form, "dataEditorServiceHours").Text = "8";
+            }));
+            Assert.Equal(ProgramDatabase.PhysicianName, physician);
+            Assert.Equal(8, Database.ExecuteScalar<int>("SELECT SERVICE_HOURS FROM PERMANENT_CENTER"));
+            Assert.Equal(ServicesDatabase.Pid, Database.ExecuteScalar<string>("SELECT PERSON_PID FROM PID_PERMANENT_CENTER"));
+        }
+
+        private static int AuditInfoPhysicianId()
+        {
+            return Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId;
+        }
+    }
+}
