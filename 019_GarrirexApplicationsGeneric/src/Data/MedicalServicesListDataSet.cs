@@ -32,13 +32,28 @@ namespace Garrirex.Applications.Generic.Data {
 
         /// <summary>
         /// The services of the category, by the rules of MedicalServiceDataSet.GetFilterExpressionByCategory for the
-        /// date (the foreign patients' services apart).
+        /// date (the foreign patients' services apart); the permanence services are those of PID_PERMANENCE_SERVICES.
         /// </summary>
         public DataView GetFilterByCategory(MedicalServiceDataSet.CategoryCode categoryCode, DateTime date) {
+            if (categoryCode == MedicalServiceDataSet.CategoryCode.Permanency)
+                return new DataView(PID_PERMANENCE_SERVICES);
             string filter = MedicalServiceDataSet.GetFilterExpressionByCategory(categoryCode, date,
                 MedicalServicesList.SERVICE_CODEColumn.ColumnName, MedicalServicesList.CATEGORYColumn.ColumnName,
                 MedicalServicesList.IS_SCHOOLColumn.ColumnName, true);
-            return new DataView(MedicalServicesList, filter, null, DataViewRowState.CurrentRows);
+            return new CategoryView(MedicalServicesList, filter);
+        }
+
+        /// <summary>
+        /// A category's view keeps its filter when a BindingSource takes it as data source (Mono's gives the view the
+        /// BindingSource's own empty filter, and every tab listed every service).
+        /// </summary>
+        private sealed class CategoryView : DataView {
+            public CategoryView(DataTable table, string filter) : base(table, filter, null, DataViewRowState.CurrentRows) { }
+
+            public override string RowFilter {
+                get { return base.RowFilter; }
+                set { if (!string.IsNullOrEmpty(value)) base.RowFilter = value; }
+            }
         }
 
         /// <summary>
