@@ -220,9 +220,9 @@ FROM         ((((((((((PRESCRIPTIONS LEFT OUTER JOIN
 WHERE     (PRESCRIPTIONS.ID = ?)
 ORDER BY PRESCRIPTION_DRUGS.CRT_NO";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ID", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("VALID_FROM", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VALID_FROM", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("VALID_TO", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "VALID_TO", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ID", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[1].Connection = this.Connection;
             // Two hard-coded drug lines of prescription 1, with CRT_NO 1 and 2, joined by UNION.
@@ -247,15 +247,15 @@ FROM COUNTIES COUNTIES_1 WHERE (CODE = 'BV')";
             // Parameters are set by index on the shared command, replacing whatever the previous
             // call left there.
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ID));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(VALID_FROM));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ID));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((System.DateTime)(VALID_FROM));
             // A null Nullable cannot be handed to the provider as is. DBNull.Value is what OLE DB
             // sends as SQL NULL.
             if ((VALID_TO.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((System.DateTime)(VALID_TO.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(VALID_TO.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             // Clear runs before the query, so if Fill throws, the caller's table has already been
             // emptied.
@@ -273,13 +273,13 @@ FROM COUNTIES COUNTIES_1 WHERE (CODE = 'BV')";
         public virtual PrescriptionReportDataSet.PrescriptionDataTable GetData(int ID, System.DateTime VALID_FROM, System.Nullable<System.DateTime> VALID_TO) {
             // ClearBeforeFill plays no part here because the rows always go into a new table.
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ID));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(VALID_FROM));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((int)(ID));
+            this.Adapter.SelectCommand.Parameters[0].Value = ((System.DateTime)(VALID_FROM));
             if ((VALID_TO.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((System.DateTime)(VALID_TO.Value));
+                this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(VALID_TO.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             PrescriptionReportDataSet.PrescriptionDataTable dataTable = new PrescriptionReportDataSet.PrescriptionDataTable();
             this.Adapter.Fill(dataTable);
