@@ -28,6 +28,8 @@ namespace Garrirex.Tests.Generic
                 return;
             var from = new DateTime(2000, 1, 1);
             db.Execute("INSERT INTO ORG_UNITS (CODE, NAME, DESCRIPTION, VALID_FROM) VALUES ('CJ', 'CAS Cluj', 'CAS Cluj', ?)", from);
+            // the contract is with the county's health insurance house (the printed forms' header)
+            db.Execute("UPDATE CONTRACTS SET ORG_UNIT_ID = (SELECT ID FROM ORG_UNITS WHERE CODE = 'CJ')");
             db.Execute("INSERT INTO PERSON_STATES (CODE, DESCRIPTION, VALID_FROM) VALUES ('S', 'Salariat', ?)", from);
             db.Execute("INSERT INTO PRESCRIPTION_TYPES (CODE, DESCRIPTION, NAME, FOR_NARCOTICS, VALID_FROM) VALUES ('P', 'Compensata', 'Compensata', 0, ?)", from);
             db.Execute("INSERT INTO PERSONS (PID, LAST_NAME, FIRST_NAME, GENDER, BIRTH_DATE, IS_ENSURED, ORG_UNIT_ID) SELECT '2800101123452', 'Ionescu', 'Maria', 'F', ?, 1, ID FROM ORG_UNITS WHERE CODE = 'CJ'", new DateTime(1980, 1, 1));
@@ -131,6 +133,103 @@ namespace Garrirex.Tests.Generic
             Assert.Contains("Prescrition unique series", Assert.Single(messages));
             Assert.NotEqual(DialogResult.OK, result);
             Assert.Equal(1, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PRESCRIPTIONS] WHERE [SERIAL_NO] = '0000101'"));
+        }
+
+        /// <summary>The text a report's PDF export shows (its first page).</summary>
+        private static string Exported(CrystalDecisions.CrystalReports.Engine.ReportDocument report)
+        {
+            var pdf = Path.Combine(Path.GetTempPath(), "form-" + Guid.NewGuid().ToString("N") + ".pdf");
+            report.ExportToDisk(ExportFormatType.PortableDocFormat, pdf);
+            var reader = new iTextSharp.text.pdf.PdfReader(pdf);
+            var page = Reports.ShownText.Of(System.Text.Encoding.GetEncoding(1252).GetString(reader.GetPageContent(1)));
+            reader.Close();
+            File.Delete(pdf);
+            return page;
+        }
+
+        /// <summary>
+        /// File ▸ Medical Notes: a laboratory note with its investigation saved through the dialog's dataset
+        /// (MedicalNotesDataSet.SaveDataSet), in the form's list, and printed through the lab preview's data and
+        /// DefaultLabMedicalNoteReport.
+        /// </summary>
+        [Fact]
+        public void ALaboratoryNoteIsSavedListedAndPrinted()
+        {
+            ProgramDatabase.LogIn();
+            db.Execute("INSERT INTO MEDICAL_NOTE_INVESTIGATION_TYPE (CODE, DESCRIPTION) VALUES (1, 'CLINIC')");
+            db.Execute("INSERT INTO MEDICAL_NOTE_INVESTIGATION_TYPE (CODE, DESCRIPTION) VALUES (2, 'DE LABORATOR')");
+            db.Execute("INSERT INTO LABORATORIES_SERVICES (CODE, NAME, DESCRIPTION, VALID_FROM) VALUES ('2104', 'Hemoleucograma completa', 'Hemoleucograma completa', ?)", new DateTime(2000, 1, 1));
+            var patient = Patient();
+
+            var notes = new MedicalNotesDataSet();
+            var note = notes.Medical_Notes.NewMedical_NotesRow();
+            note.STENCIL_NO = ProgramDatabase.PhysicianStencilNo;
+            note.CONTRACT_NO = ProgramDatabase.ContractNo;
+            note.SERIAL_CODE = "BT";
+            note.SERIAL_NUMBER = "0000301";
+            note.MEDICAL_NOTE_DATA = DateUtils.OperateDate;
+            note.INVESTIGATION_TYPE = 2;
+            note.PID = patient.PID;
+            note.PERSON_ID = patient.PERSON_ID;
+            note.PERSON_LAST_NAME = patient.LAST_NAME;
+            note.PERSON_FIRST_NAME = patient.FIRST_NAME;
+            note.PERSON_ORG_UNIT_ID = patient.ORG_UNIT_ID;
+            note.OBS_DIAGNOSTICE = "Control anual";
+            notes.Medical_Notes.Rows.Add(note);
+            var investigation = notes.MedicalNotesInvestigations.NewMedicalNotesInvestigationsRow();
+            investigation.MEDICAL_NOTE_ID = note.ID;
+            investigation.INVESTIGATION_ID = Database.ExecuteScalar<int>("SELECT ID FROM LABORATORIES_SERVICES WHERE CODE = '2104'");
+            investigation.POSITION = 1;
+            investigation.QUANTITY = 1;
+            notes.MedicalNotesInvestigations.Rows.Add(investigation);
+            var shown = new List<string>();
+            using (ProgramDatabase.OnForms(form => { shown.Add(ProgramDatabase.Texts(form)); form.Close(); }))
+                notes.SaveDataSet();
+            Assert.True(shown.Count == 0, string.Join(" | ", shown));
+
+            var list = new MedicalNotesListDataSet();
+            list.LoadDataSet(DateUtils.OperateDate.Date, DateUtils.OperateDate.Date);
+            var listed = list.MedicalNotesList.Cast<MedicalNotesListDataSet.MedicalNotesListRow>().Single(r => r.SERIAL.Contains("0000301"));
+            // the form's print preview opens the laboratory layout for this type
+            Assert.Equal("DE LABORATOR", listed.INVESTIGATION_TYPE_DESC.ToUpper());
+
+            var print = new MedicalNotePrintDataSet();
+            print.LoadDataSet(listed.ID, listed.MEDICAL_NOTE_DATA);
+            var report = new DefaultLabMedicalNoteReport();
+            report.SetDataSource(print);
+            var page = Exported(report);
+            Assert.Contains("Hemoleucograma", page);
+            Assert.Contains("Ionescu", page);
+        }
+
+        /// <summary>
+        /// File ▸ Sick Leaves: a certificate (as the edit form writes it to PID_SICK_LEAVES) opens in the
+        /// form's print preview, SickLeavePrintPreview, with its data on DefaultSickLeaveReport.
+        /// </summary>
+        [Fact]
+        public void ASickLeaveCertificatePrintsThroughItsPreview()
+        {
+            ProgramDatabase.LogIn();
+            db.Execute("INSERT INTO CONVENTIONS (ISSUE_DATE, ORG_UNIT_ID, SERIAL_NO, VALID_FROM) SELECT ?, ID, 'CV-7', ? FROM ORG_UNITS WHERE CODE = 'CJ'", new DateTime(2010, 1, 1), new DateTime(2010, 1, 1));
+            db.Execute("INSERT INTO SICK_LEAVES_INDEMNIFICATIONS (CODE, DESCRIPTION, VALID_FROM) VALUES ('01', 'Boala obisnuita', ?)", new DateTime(2000, 1, 1));
+            var day = DateUtils.OperateDate.Date;
+            db.Execute("INSERT INTO PID_SICK_LEAVES (CONVENTION_ID, COMPANY_ID, PERSON_ID, STENCIL_NO, SERIAL_CODE, SERIAL_NO, VALID_MONTH, VALID_YEAR, INDEMNIFICATION_ID, AMB_ISSUE_DATE, AMB_VALID_FROM, AMB_VALID_TO, AMB_DIAG_CODE) " +
+                "SELECT (SELECT MAX(ID) FROM CONVENTIONS), ?, PERSON_ID, ?, 'CCMAM', '4000401', ?, ?, (SELECT MAX(ID) FROM SICK_LEAVES_INDEMNIFICATIONS), ?, ?, ?, '879' FROM PERSONS WHERE PID = ?",
+                db.CompanyId, ProgramDatabase.PhysicianStencilNo, day.Month, day.Year, day, day, day.AddDays(4), Patient().PID);
+            var id = Database.ExecuteScalar<int>("SELECT ID FROM PID_SICK_LEAVES WHERE SERIAL_NO = '4000401'");
+
+            var shown = new List<string>();
+            using (ProgramDatabase.OnForms(form => { shown.Add(ProgramDatabase.Texts(form)); form.Close(); }))
+            using (var preview = new SickLeavePrintPreview(id))
+            {
+                Assert.True(shown.Count == 0, string.Join(" | ", shown));
+                var data = ProgramDatabase.Field<SickLeavePrintDataSet>(preview, "sickLeavePrintDataSet1");
+                Assert.Equal("4000401", data.SickLeave[0].SERIAL_NO);
+                var viewer = ProgramDatabase.Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(preview, "crystalReportViewer");
+                var page = Exported((CrystalDecisions.CrystalReports.Engine.ReportDocument)viewer.ReportSource);
+                Assert.Contains("4000401", page);
+                Assert.Contains("IONESCU", page.ToUpperInvariant());
+            }
         }
     }
 }
