@@ -326,7 +326,8 @@ namespace Garrirex.Applications.Framework
 
 		/// <summary>
 		/// Mono writes the user settings that were read but never changed as empty values when settings
-		/// are saved; this gives them their default text before each save, so that they keep it.
+		/// are saved (after a Reload or Upgrade too, which hands them back as empty text); this gives them
+		/// their default text before each save, so that they keep it.
 		/// </summary>
 		/// <param name="settings">The settings class, from its constructor.</param>
 		public static void KeepUnchangedUserSettings(ApplicationSettingsBase settings)
@@ -334,7 +335,7 @@ namespace Garrirex.Applications.Framework
 			settings.SettingsSaving += (sender, e) =>
 			{
 				foreach (SettingsPropertyValue value in settings.PropertyValues)
-					if (!value.IsDirty && value.SerializedValue == null)
+					if (!value.IsDirty && (value.SerializedValue == null || value.SerializedValue as string == ""))
 						value.SerializedValue = value.Property.DefaultValue;
 			};
 		}
