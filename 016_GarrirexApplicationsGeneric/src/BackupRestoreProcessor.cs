@@ -24,8 +24,8 @@ namespace Garrirex.Applications.Generic
 
         /// <summary>
         /// Chooses the database from a marker in the configured update manifest location, compared
-        /// case-insensitively. For example, a location containing "brideza-pns" selects BridezaNhp. It is
-        /// null when no marker matches, and every command built from it then refers to no database.
+        /// case-insensitively. For example, a location containing "brideza-pns" selects BridezaNhp. When no
+        /// marker matches (this program's own location), it is the database the framework connects to.
         /// </summary>
         private string DatabaseName
         {
@@ -40,7 +40,7 @@ namespace Garrirex.Applications.Generic
                 else if (Garrirex.Applications.Generic.Properties.Settings.Default.defaultCataloguesUpdateManifestLocation.ToUpperInvariant().Contains("BRIDEZA-FARM-CD"))
                     return "BridezaFarmCD";
                 else
-                    return null;
+                    return Database.DatabaseName;
             }
         }
 
