@@ -129,10 +129,13 @@ namespace Garrirex.Tests.Generic
                 Editor(form, "dataEditorDiagnostic").Value = Database.ExecuteScalar<int>("SELECT ID FROM ICD10S");
                 Editor(form, "dataEditorDiagType").Value = "P";
             }));
-            // the Other tab of the services screen
+            // the services screen's tabs (their BindingSources take the category's view): Other lists it, Immunizations not
             var list = new MedicalServicesListDataSet();
             list.LoadDataSet(Today, Today);
-            var row = (MedicalServicesListDataSet.MedicalServicesListRow)list.GetFilterByCategory(MedicalServiceDataSet.CategoryCode.Other, Today).Cast<System.Data.DataRowView>().Single().Row;
+            Assert.Equal(0, new BindingSource { DataSource = list.GetFilterByCategory(MedicalServiceDataSet.CategoryCode.Imunization, Today) }.Count);
+            var other = new BindingSource { DataSource = list.GetFilterByCategory(MedicalServiceDataSet.CategoryCode.Other, Today) };
+            Assert.Equal(1, other.Count);
+            var row = (MedicalServicesListDataSet.MedicalServicesListRow)((System.Data.DataRowView)other[0]).Row;
             Assert.Equal(ServicesDatabase.Pid, row.PID);
 
             // opened for edit, the dialog shows what was stored (package, service, diagnosis) and saves a change
