@@ -162,7 +162,7 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
-        public void ALaboratoryServiceIsRecordedWithTheInvestigationsTariff()
+        public void ALaboratoryServiceIsRecordedWithTheInvestigationsTariffAndEdited()
         {
             var enlisted = new EnlistedPersonsListDataSet();
             enlisted.LoadDataSet(Today, AuditInfoPhysicianId(), true);
@@ -182,6 +182,16 @@ namespace Garrirex.Tests.Generic
             var row = list.ParaclinicServices[0];
             Assert.Equal(ServicesDatabase.Pid, row.PID);
             Assert.Equal(12.5m, Database.ExecuteScalar<decimal>("SELECT LABORATORY_SERVICE_TARIFF FROM PID_PARACLINIC_SERVICES"));
+
+            // opened for edit, the investigation shows by name and a change is saved
+            string investigation = null;
+            Assert.Empty(Answer<ParaclinicServiceDialog>(() => ParaclinicServiceDialog.Display(row.ID), form =>
+            {
+                investigation = Editor(form, "dataEditorInvestigation").DisplayText;
+                Editor(form, "dataEditorRegisterNo").Text = "L6";
+            }));
+            Assert.Equal("Hemoleucograma completa", investigation);
+            Assert.Equal("L6", Database.ExecuteScalar<string>("SELECT REGISTER_NO FROM PID_PARACLINIC_SERVICES"));
         }
 
         [Fact]
