@@ -458,6 +458,9 @@ namespace Garrirex.Applications.Generic
 					newRow.CATAGRAPHS_NO_SCHOOL = 0;
 				}	
 			}
+			// EndEdit commits the current row: .NET's AddNew makes the new row current, Mono's leaves
+			// the position, so the last new row was not saved.
+			bindingSourceImmCatagraphsEdit.MoveLast();
 			bindingSourceImmCatagraphsEdit.EndEdit();
 			// The list table only feeds the grid, so its changes are accepted before saving,
 			// leaving pending changes in the edit table.

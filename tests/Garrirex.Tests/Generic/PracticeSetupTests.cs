@@ -32,6 +32,7 @@ namespace Garrirex.Tests.Generic
             db.Execute("INSERT INTO DEGREES (CODE, DESCRIPTION, POINTS, VALID_FROM) VALUES (?, ?, ?, ?)", "MP", "Medic primar", 10, from);
             db.Execute("INSERT INTO ORG_UNITS (CODE, NAME, DESCRIPTION, VALID_FROM) VALUES (?, ?, ?, ?)", "CAS-B", "CAS Bucuresti", "CAS Bucuresti", from);
             db.Execute("INSERT INTO MEDICAL_SERVICES (CODE, NAME, CATEGORY, VALID_FROM) VALUES (?, ?, ?, ?)", "IMM01", "Vaccin hepatita B", "IMM", from);
+            db.Execute("INSERT INTO MEDICAL_SERVICES (CODE, NAME, CATEGORY, VALID_FROM) VALUES (?, ?, ?, ?)", "IMM02", "Vaccin ROR", "IMM", from);
             db.Execute("INSERT INTO CLASSIFIED_LISTS_TABLES (TABLE_NAME, TABLE_VERSION, LAST_UPDATE) VALUES (?, ?, ?)", "COUNTIES", "1", from);
             ProgramDatabase.LogIn();
         }
@@ -185,9 +186,11 @@ namespace Garrirex.Tests.Generic
         {
             var messages = Run(CatagraphListDialog.Display, form =>
             {
-                var row = Field<ImunizationsCatagraphsDataSet>(form, "imunizationsCatagraphsDataSet").ImmunizationsCatagraphsList.Cast<ImunizationsCatagraphsDataSet.ImmunizationsCatagraphsListRow>().Single();
-                row.CATAGRAPHS_NO_LIST = 15;
-                row.CATAGRAPHS_NO_SCHOOL = 8;
+                // the rows as the grid edits them
+                var rows = Field<BindingSource>(form, "bindingSourceImmCatagraphList").Cast<DataRowView>().Select(v => (ImunizationsCatagraphsDataSet.ImmunizationsCatagraphsListRow)v.Row).ToList();
+                rows[0].CATAGRAPHS_NO_LIST = 15;
+                rows[0].CATAGRAPHS_NO_SCHOOL = 8;
+                rows[1].CATAGRAPHS_NO_LIST = 4;
                 Ok(form);
             });
 
@@ -195,6 +198,7 @@ namespace Garrirex.Tests.Generic
             var date = DateUtils.OperateDate;
             Assert.Equal(15, ImunizationsCatagraphsDataSet.GetCatagraphsNoList(date.Year, date.Month, "IMM01"));
             Assert.Equal(8, ImunizationsCatagraphsDataSet.GetCatagraphsNoSchool(date.Year, date.Month, "IMM01"));
+            Assert.Equal(4, ImunizationsCatagraphsDataSet.GetCatagraphsNoList(date.Year, date.Month, "IMM02"));
         }
 
         [Fact]
