@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Garrirex.Applications.Framework;
+using Garrirex.Applications.Generic;
+using Garrirex.Applications.Generic.Data;
+using Xunit;
+
+namespace Garrirex.Tests.Generic
+{
+    /// <summary>
+    /// File ▸ Persons, Enlisteds and Chronics (issue 11) through the datasets their screens use, on the database as
+    /// activation leaves it (plus the catalogue rows the screens pick from), and the checks they make.
+    /// </summary>
+    public class PatientsTests : IClassFixture<ProgramDatabase>
+    {
+        private readonly ProgramDatabase db;
+
+        public PatientsTests(ProgramDatabase db)
+        {
+            this.db = db;
+            if (Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [CITIES]") > 0)
+                return;
+            db.Execute("INSERT INTO [COUNTRIES] ([CODE], [NAME]) VALUES (?, ?)", "RO", "Romania");
+            db.Execute("INSERT INTO [COUNTIES] ([CODE], [COUNTRY_ID], [NAME]) VALUES (?, ?, ?)", "B", 1, "Bucuresti");
+            db.Execute("INSERT INTO [CITIES] ([CITY_TYPE_ID], [CODE], [COUNTY_ID], [NAME]) VALUES (?, ?, ?, ?)", 1, "179132", 1, "Bucuresti Sector 1");
+            db.Execute("INSERT INTO [GENDERS] ([CODE], [DESCRIPTION]) VALUES (?, ?)", "1", "Masculin");
+            db.Execute("INSERT INTO [GENDERS] ([CODE], [DESCRIPTION]) VALUES (?, ?)", "2", "Feminin");
+            db.Execute("INSERT INTO [EVENTS] ([CODE], [DESCRIPTION], [EVENT_IN], [EVENT_OUT], [ISSUE_DATE]) VALUES (?, ?, ?, ?, ?)", "1", "Inscriere", true, false, ProgramDatabase.ContractFrom);
+            db.Execute("INSERT INTO [CHRONIC_DISEASES_CATEGORIES] ([CODE], [DESCRIPTION], [VALID_FROM]) VALUES (?, ?, ?)", "1", "Boli cardiovasculare", ProgramDatabase.ContractFrom);
+            db.Execute("INSERT INTO [CHRONIC_DISEASES] ([CATEGORY_ID], [CODE], [DESCRIPTION], [ORDER_NO], [VALID_FROM]) VALUES (?, ?, ?, ?, ?)", 1, "I10", "Hipertensiune arteriala", 1, ProgramDatabase.ContractFrom);
+            db.Execute("INSERT INTO [PERSON_CATEGORIES] ([CODE], [DESCRIPTION], [VALID_FROM]) VALUES (?, ?, ?)", "C", "Cronici", ProgramDatabase.ContractFrom);
+        }
+
+        private static IEnumerable<Control> Controls(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+
+        /// <summary>A person with an address, as the person dialog saves it (PersonsDataSet 005).</summary>
+        private static int AddPerson(string pid, string lastName, string firstName)
+        {
+            using (var ds = new PersonsDataSet())
+            {
+                ds.LoadGenders();
+                ds.LoadAddressCounties();
+                ds.LoadAddressCities(1);
+                var address = ds.Addresses.NewAddressesRow();
+                address.CITY_ID = 1;
+                address.STREET_NAME = "Victoriei";
+                address.STREET_NO = "5";
+                ds.Addresses.Rows.Add(address);
+                var person = ds.Persons.NewPersonsRow();
+                person.PID = pid;
+                person.LAST_NAME = lastName;
+                person.FIRST_NAME = firstName;
+                person.GENDER = pid.Substring(0, 1);
+                person.BIRTH_DATE = PidUtils.ExtractBirthDay(pid);
+                person.ADDRESS_ID = address.ID;
+                ds.Persons.Rows.Add(person);
+                ds.SaveDataSet();
+                return person.PERSON_ID;
+            }
+        }
+
+        /// <summary>The enlistment OperationDialog saves (EnlistedDataSet 019), with the physician of the fixture.</summary>
+        private void Enlist(int personId)
+        {
+            using (var ds = new EnlistedDataSet())
+            {
+                var row = ds.Enlisted.NewEnlistedRow();
+                row.PERSON_ID = personId;
+                row.PHYSICIAN_ID = db.PhysicianId;
+                row.EVENT_IN_ID = 1;
+                row.DATE_IN = DateTime.Today;
+                row.ISSUE_DATE_IN = DateTime.Today;
+                ds.Enlisted.Rows.Add(row);
+                ds.SaveDataSet();
+            }
+        }
+
+        [Fact]
+        public void APersonIsSavedWithItsAddressReadBackAndDeleted()
+        {
+            var id = AddPerson("1800101400024", "Ionescu", "Maria");
+            using (var ds = new PersonsDataSet())
+            {
+                ds.LoadDataSet(id);
+                Assert.Equal("Ionescu", ds.Persons[0].LAST_NAME);
+                Assert.Equal(new DateTime(1980, 1, 1), ds.Persons[0].BIRTH_DATE);
+                Assert.Equal("Victoriei", ds.Addresses.Rows.Cast<PersonsDataSet.AddressesRow>().Single(a => a.ID == ds.Persons[0].ADDRESS_ID).STREET_NAME);
+                ds.DeletePerson(id);
+            }
+            Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PERSONS] WHERE [PERSON_ID] = " + id));
+        }
+
+        [Fact]
+        public void AnEnlistedPersonIsOnThePhysiciansListAndCannotBeEnlistedTwice()
+        {
+            var id = AddPerson("2800202400030", "Popa", "Ana");
+            Assert.True(EnlistedDataSet.CanEnlistPersonIn(0, id, db.PhysicianId, DateTime.Today));
+            Enlist(id);
+            using (var list = new EnlistedPersonsListDataSet())
+            {
+                list.LoadDataSet(DateTime.Today, db.PhysicianId);
+                Assert.Contains(list.EnlistedPersonsList.Rows.Cast<EnlistedPersonsListDataSet.EnlistedPersonsListRow>(), r => r.PERSON_ID == id && r.LAST_NAME == "Popa");
+            }
+            // OperationDialog refuses a second enlistment with the same physician
+            Assert.False(EnlistedDataSet.CanEnlistPersonIn(0, id, db.PhysicianId, DateTime.Today));
+        }
+
+        [Fact]
+        public void AChronicDiseaseRecordedForAPatientIsListedForThePhysician()
+        {
+            var id = AddPerson("1700101123454", "Stan", "Ion");
+            using (var ds = new ChronicDiseasesDataSet())
+            {
+                var row = ds.PidChronicDiseases.NewPidChronicDiseasesRow();
+                row.PERSON_ID = id;
+                row.CHRONIC_DISEASE_ID = 1;
+                row.PERSON_CATEGORY_ID = 1;
+                row.STENCIL_NO = ProgramDatabase.PhysicianStencilNo;
+                row.ENTRY_DATE = DateTime.Today;
+                ds.PidChronicDiseases.Rows.Add(row);
+                ds.SaveDataSet();
+            }
+            using (var ds = new ChronicDiseasesDataSet())
+            {
+                ds.LoadExistingList(ProgramDatabase.PhysicianStencilNo, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+                var listed = ds.ExistingChronicDiseasesList.Rows.Cast<ChronicDiseasesDataSet.ExistingChronicDiseasesListRow>().Single(r => r.PERSON_ID == id);
+                Assert.Equal("I10", listed.CHRONIC_DISEASE_CODE);
+            }
+        }
+
+        [Fact]
+        public void DeleteValidatorMFRefusesAnEnlistedPersonWithItsWarningAndLetsAnUnreferencedOneGo()
+        {
+            var enlisted = AddPerson("1750315400014", "Georgescu", "Dan");
+            var free = AddPerson("2901014000113", "Marin", "Elena");
+            Enlist(enlisted);
+            var messages = new List<string>();
+            bool canDeleteEnlisted;
+            using (ProgramDatabase.OnForms(form => { messages.Add(ProgramDatabase.Texts(form)); form.Close(); }))
+                canDeleteEnlisted = DeleteValidatorFactory.CreateValidator().CanDelete(DELETABLE_OBJECT.PERSON, enlisted);
+            Assert.False(canDeleteEnlisted);
+            Assert.Contains(Garrirex.Applications.Generic.Properties.Resources.ErrorDeletingPersonMessageText, Assert.Single(messages));
+            Assert.True(DeleteValidatorFactory.CreateValidator().CanDelete(DELETABLE_OBJECT.PERSON, free));
+        }
+
+        [Fact]
+        public void TheChronicDiseaseDialogRefusesOKWithoutAPatient()
+        {
+            var messages = new List<string>();
+            DialogResult result;
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is EditChronicDiseaseDialog)
+                {
+                    ((Button)form.AcceptButton).PerformClick();
+                    form.Close();
+                }
+                else
+                {
+                    messages.Add(ProgramDatabase.Texts(form));
+                    form.Close();
+                }
+            }))
+                result = EditChronicDiseaseDialog.Display(0, ProgramDatabase.PhysicianStencilNo);
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.Contains("is required", Assert.Single(messages));
+            Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PID_CHRONIC_DISEASES] WHERE [PERSON_ID] IS NULL"));
+        }
+            [Theory]
+        [InlineData("1800101400027", "MessageInvalidPID")]
+        [InlineData("1800303400027", "MessagePIDAlreadyExists")]
+        public void ThePersonDialogRefusesAPersonalNumericCodeThatFailsItsCheckOrIsTaken(string pid, string message)
+        {
+            if (Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PERSONS] WHERE [PID] = '1800303400027'") == 0)
+                AddPerson("1800303400027", "Dinu", "Radu");
+            var persons = Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PERSONS]");
+            var messages = new List<string>();
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is EditEnlistedForm)
+                {
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorPID").Text = pid;
+                    ((Button)form.AcceptButton).PerformClick();
+                    form.DialogResult = DialogResult.Cancel;
+                }
+                else
+                {
+                    // the warnings are closed; "Dirty form data" (leave without saving?) is answered Yes
+                    messages.Add(ProgramDatabase.Texts(form));
+                    var yes = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                    if (yes != null)
+                        yes.PerformClick();
+                    else
+                        form.Close();
+                }
+            }))
+                Assert.Equal(0, EditEnlistedForm.Display());
+            Assert.Contains(Garrirex.Applications.Generic.Properties.Resources.ResourceManager.GetString(message), messages.First());
+            Assert.Equal(persons, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PERSONS]"));
+        }
+    }
+}
