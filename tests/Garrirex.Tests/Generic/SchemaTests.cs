@@ -24,6 +24,8 @@ namespace Garrirex.Tests.Generic
             Database.CreateDatabase(Name, Configuration.ApplicationDatabaseInstance);
             if (!Database.Initialize(Name))
                 throw new InvalidOperationException("The database could not be opened.");
+            // the program among the loaded modules whichever test class ran first, so that its UpdateDatabase.xml is run
+            typeof(Garrirex.Applications.Generic.MainForm).Assembly.GetName();
             Database.UpdateDatabase();
         }
 
