@@ -1060,7 +1060,29 @@ namespace Garrirex.Applications.Framework
 			{
 				if (binding.DataSourceUpdateMode != DataSourceUpdateMode.Never && binding.IsBinding)
 					binding.WriteValue();
+				else if (binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+					WriteUnboundField(binding);
 			}
+		}
+
+		/// <summary>
+		/// Mono binds a control only when its form is shown (.NET as soon as the control joins its form): a
+		/// value the code sets before goes to the current row of the binding source itself, else the binding
+		/// would show the row's old value over it.
+		/// </summary>
+		private void WriteUnboundField(Binding binding)
+		{
+			BindingSource source = binding.DataSource as BindingSource;
+			DataRowView row = source == null ? null : source.Current as DataRowView;
+			string field = binding.BindingMemberInfo.BindingField;
+			if (row == null || !row.Row.Table.Columns.Contains(field))
+				return;
+			Type type = row.Row.Table.Columns[field].DataType;
+			object value = binding.PropertyName == "Value" ? Value : text;
+			if (value == null || value == DBNull.Value || value is string && ((string)value).Trim().Length == 0 && type != typeof(string))
+				row[field] = DBNull.Value;
+			else
+				row[field] = Convert.ChangeType(value, type, CultureInfo.CurrentCulture);
 		}
 
 		/// <summary>

@@ -31,7 +31,7 @@ namespace Garrirex.Tests.Generic
             // the contract is with the county's health insurance house (the printed forms' header)
             db.Execute("UPDATE CONTRACTS SET ORG_UNIT_ID = (SELECT ID FROM ORG_UNITS WHERE CODE = 'CJ')");
             db.Execute("INSERT INTO PERSON_STATES (CODE, DESCRIPTION, VALID_FROM) VALUES ('S', 'Salariat', ?)", from);
-            db.Execute("INSERT INTO PRESCRIPTION_TYPES (CODE, DESCRIPTION, NAME, FOR_NARCOTICS, VALID_FROM) VALUES ('P', 'Compensata', 'Compensata', 0, ?)", from);
+            db.Execute("INSERT INTO PRESCRIPTION_TYPES (CODE, DESCRIPTION, NAME, FOR_NARCOTICS, VALID_FROM) VALUES ('U', 'Compensata', 'Compensata', 0, ?)", from);
             db.Execute("INSERT INTO PERSONS (PID, LAST_NAME, FIRST_NAME, GENDER, BIRTH_DATE, IS_ENSURED, ORG_UNIT_ID) SELECT '2800101123452', 'Ionescu', 'Maria', 'F', ?, 1, ID FROM ORG_UNITS WHERE CODE = 'CJ'", new DateTime(1980, 1, 1));
         }
 
