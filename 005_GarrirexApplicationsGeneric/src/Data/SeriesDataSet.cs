@@ -306,6 +306,8 @@ namespace Garrirex.Applications.Generic.Data {
         public static void SaveSeries(string seriesName, string serialCode, string startNo, string endNo, string currentNo) {
             using (SeriesTableAdapter ta = new SeriesTableAdapter()) {
                 ta.Connection = Database.Connection;
+                // the dialogs save the series counter inside the transaction that saves their document
+                ta.SetupActiveTransaction();
                 foreach (SeriesRow row in ta.GetValidByNameAndCode(seriesName, serialCode)) {
                     if (row.START_NO == startNo && row.END_NO == endNo) {
                         UpdateCurrentNumber(row.ID, currentNo);
@@ -350,6 +352,8 @@ namespace Garrirex.Applications.Generic.Data {
             }
             using (SeriesTableAdapter ta = new SeriesTableAdapter()) {
                 ta.Connection = Database.Connection;
+                // the dialogs save the series counter inside the transaction that saves their document
+                ta.SetupActiveTransaction();
                 foreach (SeriesRow row in ta.GetValidByNameAndCode(seriesName, serialCode)) {
                     decimal start, end;
                     if (TryParseNumber(row.START_NO, out start) && TryParseNumber(row.END_NO, out end)

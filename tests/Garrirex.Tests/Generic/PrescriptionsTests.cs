@@ -32,6 +32,8 @@ namespace Garrirex.Tests.Generic
             db.Execute("UPDATE CONTRACTS SET ORG_UNIT_ID = (SELECT ID FROM ORG_UNITS WHERE CODE = 'CJ')");
             db.Execute("INSERT INTO PERSON_STATES (CODE, DESCRIPTION, VALID_FROM) VALUES ('S', 'Salariat', ?)", from);
             db.Execute("INSERT INTO PRESCRIPTION_TYPES (CODE, DESCRIPTION, NAME, FOR_NARCOTICS, VALID_FROM) VALUES ('U', 'Compensata', 'Compensata', 0, ?)", from);
+            // the prescription forms the physician holds (Tools ▸ Standard Form Series)
+            db.Execute("INSERT INTO SERIES (NAME, CODE, START_NO, END_NO, CRT_NO, IS_VALID) VALUES ('PRESC', 'CJAB', '0000100', '0000199', '0000100', 1)");
             db.Execute("INSERT INTO PERSONS (PID, LAST_NAME, FIRST_NAME, GENDER, BIRTH_DATE, IS_ENSURED, ORG_UNIT_ID) SELECT '2800101123452', 'Ionescu', 'Maria', 'F', ?, 1, ID FROM ORG_UNITS WHERE CODE = 'CJ'", new DateTime(1980, 1, 1));
         }
 
@@ -44,8 +46,9 @@ namespace Garrirex.Tests.Generic
 
         /// <summary>
         /// Opens the prescription dialog as the form's Add does (Display with the patient picked), fills in
-        /// what the user types (series and number, person state, diagnostic) and one drug line as the drug
-        /// dialog adds it, presses OK; returns the messages shown.
+        /// what the user types (a number of his own, when given, over the next one of the series; person
+        /// state, register number, diagnostic) and one drug line as the drug dialog adds it, presses OK;
+        /// returns the messages shown.
         /// </summary>
         private static List<string> Issue(string serialNo, out DialogResult result)
         {
@@ -54,8 +57,8 @@ namespace Garrirex.Tests.Generic
             {
                 if (form is PrescriptionDialog)
                 {
-                    ProgramDatabase.Field<DataEditor>(form, "dataEditorSerialCode").Text = "CJAB";
-                    ProgramDatabase.Field<DataEditor>(form, "dataEditorSerialNo").Text = serialNo;
+                    if (serialNo != null)
+                        ProgramDatabase.Field<DataEditor>(form, "dataEditorSerialNo").Text = serialNo;
                     var data = ProgramDatabase.Field<PrescriptionsDataSet>(form, "prescriptionsDataSet");
                     data.LoadPersonStates(DateUtils.OperateDate);
                     ProgramDatabase.Field<DataEditor>(form, "dataEditorPersonState").Value = data.PersonStates[0].ID;
@@ -94,14 +97,17 @@ namespace Garrirex.Tests.Generic
         {
             ProgramDatabase.LogIn();
             DialogResult result;
-            var messages = Issue("0000201", out result);
+            var messages = Issue(null, out result);
             Assert.True(messages.Count == 0, string.Join(" | ", messages));
             Assert.Equal(DialogResult.OK, result);
 
+            // the next number of the series, which now counts it as used
+            var number = Database.ExecuteScalar<string>("SELECT CRT_NO FROM SERIES WHERE CODE = 'CJAB'");
+            Assert.NotEqual("0000100", number);
             // the form's list of the day
             var list = new PrescriptionsListDataSet();
             list.LoadDataSet(DateUtils.OperateDate.Date, DateUtils.OperateDate.Date);
-            var row = list.PrescriptionsList.Cast<PrescriptionsListDataSet.PrescriptionsListRow>().Single(r => r.Serial == "CJAB/0000201");
+            var row = list.PrescriptionsList.Cast<PrescriptionsListDataSet.PrescriptionsListRow>().Single(r => r.Serial == "CJAB/" + number);
             Assert.Equal("Ionescu", row.LastName);
 
             // printed: the form's data and layout through the report
@@ -125,14 +131,17 @@ namespace Garrirex.Tests.Generic
         {
             ProgramDatabase.LogIn();
             DialogResult result;
-            if (Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PRESCRIPTIONS] WHERE [SERIAL_NO] = '0000101'") == 0)
-                Issue("0000101", out result);
+            Issue(null, out result);
+            var used = Database.ExecuteScalar<string>("SELECT CRT_NO FROM SERIES WHERE CODE = 'CJAB'");
 
-            var messages = Issue("0000101", out result);
+            // the next prescription offers the following number; the user types the one used
+            var messages = Issue(used, out result);
 
             Assert.Contains("Prescrition unique series", Assert.Single(messages));
             Assert.NotEqual(DialogResult.OK, result);
-            Assert.Equal(1, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PRESCRIPTIONS] WHERE [SERIAL_NO] = '0000101'"));
+            var list = new PrescriptionsListDataSet();
+            list.LoadDataSet(DateUtils.OperateDate.Date, DateUtils.OperateDate.Date);
+            Assert.Single(list.PrescriptionsList.Cast<PrescriptionsListDataSet.PrescriptionsListRow>().Where(r => r.Serial == "CJAB/" + used));
         }
 
         /// <summary>The text a report's PDF export shows (its first page).</summary>
