@@ -183,6 +183,9 @@ namespace Garrirex.Applications.Framework
 		private bool lookupPending;
 		private int updating;
 		private bool pushing;
+		private bool writePending;
+		[ThreadStatic]
+		private static int showingFields;
 
 		private EditorKind kind = EditorKind.Text;
 		private TextBox textBox;
@@ -231,6 +234,7 @@ namespace Garrirex.Applications.Framework
 		private void Binding_Format(object sender, ConvertEventArgs e)
 		{
 			pushing = true;
+			writePending = false;
 		}
 
 		/// <summary>
@@ -482,10 +486,10 @@ namespace Garrirex.Applications.Framework
 		/// <summary>
 		/// Row filter applied to the list (BindingSource.Filter or DataView.RowFilter syntax).
 		/// </summary>
-		[Category("Data"), DefaultValue(null)]
+		[Category("Data"), DefaultValue("")]
 		public string ListItemsFilter
 		{
-			get { return listItemsFilter; }
+			get { return listItemsFilter ?? string.Empty; }
 			set
 			{
 				listItemsFilter = value;
@@ -534,7 +538,14 @@ namespace Garrirex.Applications.Framework
 		public override string Text
 		{
 			get { return text; }
-			set { SetText(value, SetByCode()); }
+			set
+			{
+				bool byCode = SetByCode();
+				if (!byCode)
+					showingFields++;
+				try { SetText(value, byCode); }
+				finally { if (!byCode) showingFields--; }
+			}
 		}
 
 		/// <summary>
@@ -1014,7 +1025,26 @@ namespace Garrirex.Applications.Framework
 			if (IsListKind && oldIndex != selectedIndex && ListItemChanged != null)
 				ListItemChanged(this, new ListItemChangedEventArgs(selectedIndex));
 			if (byUser)
+			{
+				// Set by the code of a handler while a binding shows its field: .NET takes the value at
+				// EndEdit, after the other bindings have shown theirs (the editor's own may still replace it).
+				if (showingFields > 0 && IsHandleCreated)
+				{
+					writePending = true;
+					BeginInvoke(new MethodInvoker(WritePending));
+				}
+				else
+					WriteBindings();
+			}
+		}
+
+		private void WritePending()
+		{
+			if (writePending)
+			{
+				writePending = false;
 				WriteBindings();
+			}
 		}
 
 		private void CommitText(string value, int index)
@@ -1123,9 +1153,12 @@ namespace Garrirex.Applications.Framework
 			if (index < 0 && text.Length != 0 && ListLoading != null && !loadingList)
 			{
 				// The value may belong to a list that is not loaded yet; before the editor is
-				// shown the look-up waits, because its handlers may need the whole form.
-				if (!IsHandleCreated)
+				// shown, and while bindings show their fields, the look-up waits, because its
+				// handlers may need the whole form (the other fields of the row).
+				if (!IsHandleCreated || showingFields > 0)
 				{
+					if (IsHandleCreated && !lookupPending)
+						BeginInvoke(new MethodInvoker(delegate { if (lookupPending) LookupValue(); }));
 					lookupPending = true;
 					selectedIndex = -1;
 					return;
