@@ -87,6 +87,14 @@ namespace Garrirex.Tests.Generic
             Assert.Empty(Answer<NewUserDialog>(() => NewUserDialog.Display(), new Dictionary<string, string>
                 { { "dataEditorUserName", "MEDIC" }, { "dataEditorPassword", "abc123" }, { "dataEditorConfirmPassword", "abc123" } }));
             Assert.True(UsersDataSet.ValidateUserPassword("MEDIC", CryptoHelper.EncryptKey("abc123")));
+            using (ProgramDatabase.OnForms(form =>
+            {
+                ProgramDatabase.Field<TextBox>(form, "textUserName").Text = "MEDIC";
+                ProgramDatabase.Field<TextBox>(form, "textPassword").Text = "abc123";
+                ((Button)form.AcceptButton).PerformClick();
+            }))
+                Assert.True(Security.PerformLogin(1, 0, new LogonProvider()));
+            Assert.Equal("MEDIC", Security.UserName);
 
             Assert.Empty(Answer<PasswordDialog>(() => PasswordDialog.Display(UserId("MEDIC")), new Dictionary<string, string>
                 { { "dataEditorOldPassword", "abc123" }, { "dataEditorPassword", "xyz789" }, { "dataEditorConfirmPassword", "xyz789" } }));
