@@ -14,7 +14,7 @@ namespace Garrirex.Applications.Framework
 		/// </summary>
 		public static string ApplicationPath()
 		{
-			return AppDomain.CurrentDomain.BaseDirectory;
+			return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
 		}
 
 		/// <summary>
