@@ -85,6 +85,28 @@ namespace Garrirex.Applications.Framework
 			buttonAccept.Location = new Point(ClientSize.Width - 192, ClientSize.Height - 40);
 			buttonCancel.Location = new Point(ClientSize.Width - 96, ClientSize.Height - 40);
 			base.OnLoad(e);
+			ReadEditorBindings(this);
+		}
+
+		/// <summary>
+		/// Mono binds the editors before the Load handlers add and fill the dialog's row, and does not show
+		/// the values set on that row afterwards (.NET shows them once the row is committed): the editors read
+		/// their fields again.
+		/// </summary>
+		private static void ReadEditorBindings(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				if (control is DataEditor)
+				{
+					foreach (Binding binding in control.DataBindings)
+					{
+						if (binding.IsBinding)
+							binding.ReadValue();
+					}
+				}
+				ReadEditorBindings(control);
+			}
 		}
 
 		/// <summary>
