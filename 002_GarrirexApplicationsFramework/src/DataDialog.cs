@@ -88,6 +88,19 @@ namespace Garrirex.Applications.Framework
 			ReadEditorBindings(this);
 		}
 
+		private static void WriteBindings(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				foreach (Binding binding in control.DataBindings)
+				{
+					if (binding.IsBinding && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation)
+						binding.WriteValue();
+				}
+				WriteBindings(control);
+			}
+		}
+
 		/// <summary>
 		/// Mono binds the editors before the Load handlers add and fill the dialog's row, and does not show
 		/// the values set on that row afterwards (.NET shows them once the row is committed): the editors read
@@ -135,10 +148,13 @@ namespace Garrirex.Applications.Framework
 
 		/// <summary>
 		/// The edit still in the focused control (written on leaving it) goes to its data source,
-		/// as when focus moves to the OK button.
+		/// as when focus moves to the OK button; so do the values of the other controls, as .NET's
+		/// EndEdit takes them (Mono writes only what a control validates: a month set by the code in a
+		/// disabled box never reached the row).
 		/// </summary>
 		private void WriteFocusedBindings()
 		{
+			WriteBindings(this);
 			Control control = ActiveControl;
 			while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
 				control = ((ContainerControl)control).ActiveControl;
