@@ -30,7 +30,12 @@ namespace Garrirex.Tests.Generic
         public void Dispose()
         {
             Directory.Delete(folder, true);
+            foreach (var setting in settingsBefore)
+                Garrirex.Applications.Generic.Properties.Settings.Default[setting.Key] = setting.Value;
         }
+
+        private readonly Dictionary<string, object> settingsBefore = new[] { "XSDSchemaFolder", "defaultImportFolder" }
+            .ToDictionary(name => name, name => Garrirex.Applications.Generic.Properties.Settings.Default[name]);
 
         /// <summary>The schemas' folder beside the program, as the program's relative XSDSchemaFolder names it.</summary>
         private static void SchemaFolderBesideTheProgram()
@@ -186,6 +191,8 @@ namespace Garrirex.Tests.Generic
         {
             var updates = Path.Combine(folder, "updates");
             Directory.CreateDirectory(updates);
+            // the folder the update is fetched to (the program's own, beside it, is shared by every test run)
+            Garrirex.Applications.Generic.Properties.Settings.Default["defaultImportFolder"] = Directory.CreateDirectory(Path.Combine(folder, "import")).FullName;
             File.WriteAllText(Path.Combine(updates, "manifest.xml"), "<manifest><versions><current major=\"" + major + "\" minor=\"0\" build=\"0\" revision=\"0\" executable=\"setup.exe\"><files><file name=\"setup.exe\" /></files></current></versions></manifest>");
             File.WriteAllText(Path.Combine(updates, "setup.exe"), "setup");
             return updates;
