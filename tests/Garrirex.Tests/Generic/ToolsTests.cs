@@ -100,6 +100,7 @@ namespace Garrirex.Tests.Generic
             }))
                 Assert.True(Security.PerformLogin(1, 0, new LogonProvider()));
             Assert.Equal("MEDIC", Security.UserName);
+            ProgramDatabase.LogIn();
 
             Assert.Empty(Answer<PasswordDialog>(() => PasswordDialog.Display(UserId("MEDIC")), new Dictionary<string, string>
                 { { "dataEditorOldPassword", "abc123" }, { "dataEditorPassword", "xyz789" }, { "dataEditorConfirmPassword", "xyz789" } }));
