@@ -30,17 +30,6 @@ namespace Garrirex.Tests.Generic
         public void Dispose()
         {
             Directory.Delete(folder, true);
-            foreach (var setting in settingsBefore)
-                Garrirex.Applications.Generic.Properties.Settings.Default[setting.Key] = setting.Value;
-        }
-
-        private readonly Dictionary<string, object> settingsBefore = new[] { "XSDSchemaFolder", "defaultImportFolder" }
-            .ToDictionary(name => name, name => Garrirex.Applications.Generic.Properties.Settings.Default[name]);
-
-        /// <summary>The schemas' folder beside the program, as the program's relative XSDSchemaFolder names it.</summary>
-        private static void SchemaFolderBesideTheProgram()
-        {
-            Garrirex.Applications.Generic.Properties.Settings.Default["XSDSchemaFolder"] = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Validation schema");
         }
 
         private static BackgroundWorker Worker()
@@ -130,7 +119,6 @@ namespace Garrirex.Tests.Generic
             db.Execute("INSERT INTO [ADDRESSES]([CITY_ID], [STREET_NAME], [STREET_NO]) VALUES (?, ?, ?)", Database.ExecuteScalar<int>("SELECT MAX([ID]) FROM [CITIES]"), "Strada Lunga", "12");
             db.Execute("INSERT INTO [PERSONS]([PID], [FIRST_NAME], [LAST_NAME], [BIRTH_DATE], [GENDER], [ADDRESS_ID]) VALUES (?, ?, ?, ?, ?, ?)",
                 "1800101123456", "Ion", "Ionescu", new DateTime(1980, 1, 1), "M", Database.ExecuteScalar<int>("SELECT MAX([ID]) FROM [ADDRESSES]"));
-            SchemaFolderBesideTheProgram();
             var file = Path.Combine(folder, "persons.xml");
             var processor = PersonsImpexFactory.CreatePersonsImpexProcessor();
             var properties = new PersonsImpexWorkerProperties { workerInstance = Worker(), filePath = file, operation = PersonsImpexOperation.Export };
@@ -147,7 +135,6 @@ namespace Garrirex.Tests.Generic
         [Fact]
         public void APersonsFileTheSchemaRefusesImportsNothing()
         {
-            SchemaFolderBesideTheProgram();
             var file = Path.Combine(folder, "people.xml");
             File.WriteAllText(file, "<people xmlns=\"http://localhost\"><person pid=\"2900202123456\" lastName=\"Pop\" /></people>");
             var properties = new PersonsImpexWorkerProperties { workerInstance = Worker(), filePath = file, operation = PersonsImpexOperation.Import };
@@ -192,8 +179,6 @@ namespace Garrirex.Tests.Generic
         {
             var updates = Path.Combine(folder, "updates");
             Directory.CreateDirectory(updates);
-            // the folder the update is fetched to (the program's own, beside it, is shared by every test run)
-            Garrirex.Applications.Generic.Properties.Settings.Default["defaultImportFolder"] = Directory.CreateDirectory(Path.Combine(folder, "import")).FullName;
             File.WriteAllText(Path.Combine(updates, "manifest.xml"), "<manifest><versions><current major=\"" + major + "\" minor=\"0\" build=\"0\" revision=\"0\" executable=\"setup.exe\"><files><file name=\"setup.exe\" /></files></current></versions></manifest>");
             File.WriteAllText(Path.Combine(updates, "setup.exe"), "setup");
             return updates;
