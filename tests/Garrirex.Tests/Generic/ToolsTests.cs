@@ -32,12 +32,6 @@ namespace Garrirex.Tests.Generic
             Directory.Delete(folder, true);
         }
 
-        /// <summary>The schemas' folder beside the program, as the program's relative XSDSchemaFolder names it.</summary>
-        private static void SchemaFolderBesideTheProgram()
-        {
-            Garrirex.Applications.Generic.Properties.Settings.Default["XSDSchemaFolder"] = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Validation schema");
-        }
-
         private static BackgroundWorker Worker()
         {
             return new BackgroundWorker { WorkerReportsProgress = true };
@@ -95,6 +89,7 @@ namespace Garrirex.Tests.Generic
             }))
                 Assert.True(Security.PerformLogin(1, 0, new LogonProvider()));
             Assert.Equal("MEDIC", Security.UserName);
+            ProgramDatabase.LogIn();
 
             Assert.Empty(Answer<PasswordDialog>(() => PasswordDialog.Display(UserId("MEDIC")), new Dictionary<string, string>
                 { { "dataEditorOldPassword", "abc123" }, { "dataEditorPassword", "xyz789" }, { "dataEditorConfirmPassword", "xyz789" } }));
@@ -124,7 +119,6 @@ namespace Garrirex.Tests.Generic
             db.Execute("INSERT INTO [ADDRESSES]([CITY_ID], [STREET_NAME], [STREET_NO]) VALUES (?, ?, ?)", Database.ExecuteScalar<int>("SELECT MAX([ID]) FROM [CITIES]"), "Strada Lunga", "12");
             db.Execute("INSERT INTO [PERSONS]([PID], [FIRST_NAME], [LAST_NAME], [BIRTH_DATE], [GENDER], [ADDRESS_ID]) VALUES (?, ?, ?, ?, ?, ?)",
                 "1800101123456", "Ion", "Ionescu", new DateTime(1980, 1, 1), "M", Database.ExecuteScalar<int>("SELECT MAX([ID]) FROM [ADDRESSES]"));
-            SchemaFolderBesideTheProgram();
             var file = Path.Combine(folder, "persons.xml");
             var processor = PersonsImpexFactory.CreatePersonsImpexProcessor();
             var properties = new PersonsImpexWorkerProperties { workerInstance = Worker(), filePath = file, operation = PersonsImpexOperation.Export };
@@ -141,7 +135,6 @@ namespace Garrirex.Tests.Generic
         [Fact]
         public void APersonsFileTheSchemaRefusesImportsNothing()
         {
-            SchemaFolderBesideTheProgram();
             var file = Path.Combine(folder, "people.xml");
             File.WriteAllText(file, "<people xmlns=\"http://localhost\"><person pid=\"2900202123456\" lastName=\"Pop\" /></people>");
             var properties = new PersonsImpexWorkerProperties { workerInstance = Worker(), filePath = file, operation = PersonsImpexOperation.Import };
