@@ -4,13 +4,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 RUNNER=$(ls -d ${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 OUT=$(mktemp)
-# Mono on arm64 now and then spins for ever inside a native-callback wrapper (Mono.Data.Sqlite binding its
-# functions as a connection opens): a run that outlasts 10 minutes is killed and run once more.
-for run in 1 2; do
-  xvfb-run -a timeout -s KILL 600 mono "$RUNNER" tests/Garrirex.Tests/bin/Garrirex.Tests.dll -noshadow -parallel none -xml "$OUT.xml" 2>&1 | tee "$OUT"
-  grep -q 'TEST EXECUTION SUMMARY' "$OUT" && break
-  echo "test run $run did not finish"
-done
+xvfb-run -a mono "$RUNNER" tests/Garrirex.Tests/bin/Garrirex.Tests.dll -noshadow -parallel none -xml "$OUT.xml" 2>&1 | tee "$OUT"
 python3 - "$OUT.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:
