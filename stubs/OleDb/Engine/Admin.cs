@@ -51,15 +51,6 @@ namespace OleDbSqlite
 
         static Server ServerOf(Session s) => s.Server ?? throw Errors.Server(40000, "Not a SQL Server connection.");
 
-        static void SetLegacyAlterTable(Session s, bool on)
-        {
-            using (var cmd = s.Sqlite.CreateCommand())
-            {
-                cmd.CommandText = "PRAGMA legacy_alter_table = " + (on ? "ON" : "OFF");
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         public static void Execute(List<Token> t, Session s, Frame f)
         {
             var a = t[0];
@@ -560,9 +551,9 @@ namespace OleDbSqlite
                     else
                     {
                         // as SQL Server's sp_rename, the views that name the table keep naming it (SQLite would point them at the new name)
-                        SetLegacyAlterTable(s, true);
+                        s.Run("PRAGMA legacy_alter_table = ON");
                         try { s.RunSql("ALTER TABLE " + Ddl.Quote(parts[parts.Length - 1]) + " RENAME TO " + Ddl.Quote(newName), f, false); }
-                        finally { SetLegacyAlterTable(s, false); }
+                        finally { s.Run("PRAGMA legacy_alter_table = OFF"); }
                     }
                     break;
                 }

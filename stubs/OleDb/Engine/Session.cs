@@ -214,7 +214,7 @@ namespace OleDbSqlite
             Owner.SessionEnded(this);
         }
 
-        void Run(string sql)
+        internal void Run(string sql)
         {
             using (var cmd = Sqlite.CreateCommand())
             {
