@@ -1,6 +1,7 @@
 // Part of the Crystal Reports stand-in: ReportDocument.ExportToDisk writes the report's content
 // (see ReportContent.cs) as a PDF with iTextSharp: the title, the header texts, then each table
-// of the data source with its column headings repeated on every page, then the subreports.
+// of the data source with its column headings repeated on every page, then the subreports; a
+// report with a layout (its bands) has each object's text written at its place, page by page.
 using System.Data;
 using System.IO;
 using iTextSharp.text;
@@ -22,15 +23,25 @@ namespace CrystalDecisions.CrystalReports.Engine
             var document = new Document(pageSize, margin, margin, margin, margin);
             using (var stream = new FileStream(fileName, FileMode.Create))
             {
-                PdfWriter.GetInstance(document, stream);
+                PdfWriter writer = PdfWriter.GetInstance(document, stream);
                 document.Open();
-                Add(document, content, fonts, true);
+                Add(document, writer, content, fonts, true);
                 document.Close();
             }
         }
 
-        private static void Add(Document document, ReportContent content, Font[] fonts, bool main)
+        private static void Add(Document document, PdfWriter writer, ReportContent content, Font[] fonts, bool main)
         {
+            if (content.Bands.Count > 0)
+            {
+                AddBands(document, writer, content, fonts[2].BaseFont);
+                foreach (ReportContent subreport in content.Subreports)
+                {
+                    document.NewPage();
+                    Add(document, writer, subreport, fonts, false);
+                }
+                return;
+            }
             document.Add(new Paragraph(content.Title, main ? fonts[0] : fonts[1]) { SpacingAfter = 4 });
             foreach (string text in content.Texts)
             {
@@ -63,7 +74,39 @@ namespace CrystalDecisions.CrystalReports.Engine
             }
             foreach (ReportContent subreport in content.Subreports)
             {
-                Add(document, subreport, fonts, false);
+                Add(document, writer, subreport, fonts, false);
+            }
+        }
+
+        /// <summary>Writes the bands as ReportPages lays them (1/100 inch from the top left corner; PDF points from the bottom).</summary>
+        private static void AddBands(Document document, PdfWriter writer, ReportContent content, BaseFont baseFont)
+        {
+            const float points = 72f / 100f;
+            float y = ReportContent.Margin;
+            bool empty = true;
+            foreach (ReportContent.Band band in content.Bands)
+            {
+                if (y + band.Height > ReportContent.PageHeight - ReportContent.Margin && y > ReportContent.Margin)
+                {
+                    document.NewPage();
+                    y = ReportContent.Margin;
+                }
+                PdfContentByte canvas = writer.DirectContent;
+                foreach (ReportContent.BandItem i in band.Items)
+                {
+                    float size = i.Font.SizeInPoints;
+                    canvas.BeginText();
+                    canvas.SetFontAndSize(baseFont, size);
+                    canvas.ShowTextAligned(Element.ALIGN_LEFT, i.Text, (ReportContent.Margin + i.Bounds.X) * points,
+                        document.PageSize.Height - (y + i.Bounds.Y) * points - size, 0);
+                    canvas.EndText();
+                    empty = false;
+                }
+                y += band.Height;
+            }
+            if (empty)
+            {
+                document.Add(new Paragraph(" "));
             }
         }
     }

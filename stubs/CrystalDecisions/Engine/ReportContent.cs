@@ -2,6 +2,9 @@
 // viewer and the printer draw it on pages (the PDF export is in PdfExporter.cs).
 // A report shows its title, the texts of its visible text objects and its formulas, then each
 // table of its data source (name, column headings, rows), then each subreport the same way.
+// A report holding fields bound to its data's columns (a form's report, see ReportDocument) shows
+// its layout instead: each section in turn (a section with fields once per row of their table),
+// each visible object at its place, a field showing its column's value, a text object its text.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -24,10 +27,34 @@ namespace CrystalDecisions.CrystalReports.Engine
         internal readonly List<string> Texts = new List<string>();
         internal readonly List<DataTable> Tables = new List<DataTable>();
         internal readonly List<ReportContent> Subreports = new List<ReportContent>();
+        // the layout's sections as drawn, in turn; none when the report holds no bound field
+        internal readonly List<Band> Bands = new List<Band>();
+
+        /// <summary>One section as drawn; sizes in 1/100 inch.</summary>
+        internal sealed class Band
+        {
+            internal float Height;
+            internal readonly List<BandItem> Items = new List<BandItem>();
+        }
+
+        internal sealed class BandItem
+        {
+            internal RectangleF Bounds; // from the band's top left corner
+            internal string Text;
+            internal Font Font;
+        }
 
         internal static ReportContent Of(ReportDocument document)
         {
             var content = new ReportContent { Title = document.ReportTitle };
+            if (LayBands(document, content))
+            {
+                foreach (ReportDocument subreport in document.Subreports.Items)
+                {
+                    content.Subreports.Add(Of(subreport));
+                }
+                return content;
+            }
             foreach (Section section in document.ReportDefinition.Sections.Items)
             {
                 foreach (ReportObject obj in section.Items)
@@ -54,10 +81,100 @@ namespace CrystalDecisions.CrystalReports.Engine
             return content;
         }
 
+        /// <summary>Lays the sections out as Bands when the report holds a bound field; false when it holds none.</summary>
+        private static bool LayBands(ReportDocument document, ReportContent content)
+        {
+            bool bound = false;
+            foreach (Section section in document.ReportDefinition.Sections.Items)
+            {
+                bound |= section.Items.Exists(o => o is FieldObject && ((FieldObject)o).Column != null);
+            }
+            if (!bound)
+            {
+                return false;
+            }
+            foreach (Section section in document.ReportDefinition.Sections.Items)
+            {
+                // a section with fields is drawn once per row of the first field's table
+                ReportObject first = section.Items.Find(o => o is FieldObject && ((FieldObject)o).Column != null);
+                DataTable table = first == null ? null : TableOf(document, ((FieldObject)first).Column);
+                var rows = new List<DataRow>();
+                if (table != null)
+                {
+                    foreach (DataRow row in table.Rows)
+                    {
+                        if (row.RowState != DataRowState.Deleted)
+                        {
+                            rows.Add(row);
+                        }
+                    }
+                }
+                int count = first == null ? 1 : rows.Count;
+                for (int r = 0; r < count; r++)
+                {
+                    var band = new Band { Height = section.Height / 14.4f };
+                    foreach (ReportObject obj in section.Items)
+                    {
+                        var field = obj as FieldObject;
+                        if (field == null || obj.ObjectFormat.EnableSuppress)
+                        {
+                            continue;
+                        }
+                        string text = field is TextObject ? ((TextObject)field).Text : ValueOf(document, field.Column, table, rows.Count > r ? rows[r] : null);
+                        if (!string.IsNullOrEmpty(text))
+                        {
+                            band.Items.Add(new BandItem
+                            {
+                                Bounds = new RectangleF(obj.Left / 14.4f, obj.Top / 14.4f, obj.Width / 14.4f, obj.Height / 14.4f),
+                                Text = text,
+                                Font = field.Font,
+                            });
+                        }
+                    }
+                    content.Bands.Add(band);
+                }
+            }
+            return true;
+        }
+
+        private static DataTable TableOf(ReportDocument document, string column)
+        {
+            string tableName = column.Substring(0, Math.Max(0, column.IndexOf('.')));
+            return document.Tables.Find(t => string.Equals(t.TableName, tableName, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>The column's value in row when it is of table, else in the first row of the column's table.</summary>
+        private static string ValueOf(ReportDocument document, string column, DataTable table, DataRow row)
+        {
+            DataTable own = column == null ? null : TableOf(document, column);
+            string name = column == null ? null : column.Substring(column.IndexOf('.') + 1);
+            if (own == null || !own.Columns.Contains(name))
+            {
+                return null;
+            }
+            if (own != table)
+            {
+                row = null;
+                foreach (DataRow r in own.Rows)
+                {
+                    if (r.RowState != DataRowState.Deleted)
+                    {
+                        row = r;
+                        break;
+                    }
+                }
+            }
+            return row == null ? null : Format(row[name]);
+        }
+
         internal bool Landscape
         {
             get
             {
+                if (Bands.Count > 0)
+                {
+                    return false;
+                }
                 foreach (DataTable table in AllTables())
                 {
                     if (table.Columns.Count > PortraitColumns)
@@ -125,6 +242,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             internal Font Font;
             internal string[] Cells; // a table row when set
             internal bool Border;
+            internal RectangleF? Place; // a layout's object: where it is drawn, clipped
         }
 
         private readonly List<List<Item>> pages = new List<List<Item>>();
@@ -186,8 +304,36 @@ namespace CrystalDecisions.CrystalReports.Engine
             Add(new Item { Text = text, Font = font, Height = size.Height + 4 });
         }
 
+        /// <summary>Lays the bands of a layout one under the other, a band that does not fit going to the next page.</summary>
+        private void LayBands(ReportContent content)
+        {
+            foreach (ReportContent.Band band in content.Bands)
+            {
+                if (y + band.Height > height - ReportContent.Margin && y > ReportContent.Margin)
+                {
+                    NewPage();
+                }
+                foreach (ReportContent.BandItem i in band.Items)
+                {
+                    var place = new RectangleF(ReportContent.Margin + i.Bounds.X, y + i.Bounds.Y, i.Bounds.Width, i.Bounds.Height);
+                    pages[pages.Count - 1].Add(new Item { Top = place.Y, Height = place.Height, Text = i.Text, Font = i.Font, Place = place });
+                }
+                y += band.Height;
+            }
+        }
+
         private void Lay(ReportContent content, Graphics measure, bool main)
         {
+            if (content.Bands.Count > 0)
+            {
+                LayBands(content);
+                foreach (ReportContent subreport in content.Subreports)
+                {
+                    y += 12;
+                    Lay(subreport, measure, false);
+                }
+                return;
+            }
             AddText(content.Title, main ? TitleFont : HeadingFont, measure);
             foreach (string text in content.Texts)
             {
@@ -250,6 +396,11 @@ namespace CrystalDecisions.CrystalReports.Engine
             {
                 foreach (Item item in pages[index])
                 {
+                    if (item.Place != null)
+                    {
+                        g.DrawString(item.Text, item.Font, Brushes.Black, item.Place.Value, cellFormat);
+                        continue;
+                    }
                     if (item.Cells == null)
                     {
                         g.DrawString(item.Text, item.Font, Brushes.Black, new RectangleF(left, item.Top, ContentWidth, item.Height));

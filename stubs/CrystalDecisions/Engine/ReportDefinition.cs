@@ -4,7 +4,8 @@
 // object is made when the code first names it (or read back from a layout file that SaveAs wrote).
 // As the code may then use a named object as a text, a field or a subreport object, the one class
 // such an object is made of, SubreportObject, derives from TextObject, which derives from
-// FieldObject.
+// FieldObject. A form's report gets a field object per column of its data (see
+// ReportDocument.SetDataSource), bound to that column.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -233,6 +234,9 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             this.font = font;
         }
+
+        /// <summary>The data column the field shows ("Table.Column"); null for an object the code named.</summary>
+        internal string Column { get; set; }
     }
 
     public class TextObject : FieldObject

@@ -2,7 +2,10 @@
 // The .rpt layouts are absent, so a report shows, prints and exports what it holds: the header
 // texts and formulas the code wrote, then every table of its data source, then its subreports.
 // Load and SaveAs read and write the layout (sections and objects) as the stand-in's own XML; a
-// layout file that is not there leaves the report's layout as it is.
+// layout file that is not there leaves the report's layout as it is. A form's report (one given a
+// layout file: FileName or Load) that holds no field when it gets its data lays out one field per
+// column (each table in a section of its own, drawn once per row) and, when its layout file is not
+// there yet, writes that layout to it: the layout the form's editor then moves.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -72,13 +75,70 @@ namespace CrystalDecisions.CrystalReports.Engine
             {
                 Tables.Add(table);
             }
+            LayOutFields();
             OnChanged();
         }
 
         public void SetDataSource(DataTable dataTable)
         {
             Tables = new List<DataTable> { dataTable };
+            LayOutFields();
             OnChanged();
+        }
+
+        // the field grid, in twips: four fields to a line across the printable width of A4
+        private const int FieldsPerLine = 4;
+        private const int FieldWidth = 2600;
+        private const int FieldHeight = 240;
+        private const int FieldPitchX = 2616;
+        private const int FieldPitchY = 280;
+
+        /// <summary>
+        /// For a form's report holding no field (see the top of this file): a field per column of each
+        /// table, named as the column (as "Table.Column" when another table's column has the name).
+        /// </summary>
+        private void LayOutFields()
+        {
+            if (fileName == null)
+            {
+                return;
+            }
+            var names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            foreach (Section section in reportDefinition.Sections.Items)
+            {
+                foreach (ReportObject obj in section.Items)
+                {
+                    if (obj is FieldObject && ((FieldObject)obj).Column != null)
+                    {
+                        return;
+                    }
+                    names.Add(obj.Name);
+                }
+            }
+            for (int t = 0; t < Tables.Count; t++)
+            {
+                Section section = reportDefinition.Sections[t];
+                DataColumnCollection columns = Tables[t].Columns;
+                for (int c = 0; c < columns.Count; c++)
+                {
+                    string column = Tables[t].TableName + "." + columns[c].ColumnName;
+                    var field = new FieldObject(section, names.Add(columns[c].ColumnName) ? columns[c].ColumnName : column)
+                    {
+                        Column = column,
+                        Left = c % FieldsPerLine * FieldPitchX,
+                        Top = c / FieldsPerLine * FieldPitchY,
+                        Width = FieldWidth,
+                        Height = FieldHeight,
+                    };
+                    names.Add(field.Name);
+                    section.Items.Add(field);
+                }
+                section.Height = Math.Max(section.Height, (columns.Count + FieldsPerLine - 1) / FieldsPerLine * FieldPitchY + FieldPitchY - FieldHeight);
+            }
+            if (!File.Exists(fileName))
+            {
+                SaveAs(fileName);
+            }
         }
 
         /// <summary>The data is the code's own data source, so a refresh only draws the report again.</summary>
@@ -122,6 +182,7 @@ namespace CrystalDecisions.CrystalReports.Engine
                     string name = (string)o.Attribute("name");
                     ReportObject obj = kind == "line" ? new LineObject(section, name)
                         : kind == "box" ? (ReportObject)new BoxObject(section, name)
+                        : kind == "field" ? new FieldObject(section, name) { Column = (string)o.Attribute("column") }
                         : new SubreportObject(section, name);
                     obj.Left = (int)o.Attribute("left");
                     obj.Top = (int)o.Attribute("top");
@@ -133,7 +194,11 @@ namespace CrystalDecisions.CrystalReports.Engine
                     {
                         field.ApplyFont(new Font((string)o.Attribute("font"), (float)o.Attribute("size"),
                             (FontStyle)Enum.Parse(typeof(FontStyle), (string)o.Attribute("style"))));
-                        ((TextObject)field).Text = (string)o.Attribute("text");
+                    }
+                    var text = obj as TextObject;
+                    if (text != null)
+                    {
+                        text.Text = (string)o.Attribute("text");
                     }
                     section.Items.Add(obj);
                 }
@@ -141,7 +206,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             OnChanged();
         }
 
-        /// <summary>Writes the layout: each section's height and each object's geometry, suppression, font and text.</summary>
+        /// <summary>Writes the layout: each section's height and each object's geometry, suppression, font, text and column.</summary>
         public void SaveAs(string filename)
         {
             var root = new XElement("report", new XAttribute("name", ReportTitle));
@@ -151,16 +216,24 @@ namespace CrystalDecisions.CrystalReports.Engine
                 foreach (ReportObject obj in section.Items)
                 {
                     var o = new XElement("object",
-                        new XAttribute("kind", obj is LineObject ? "line" : obj is BoxObject ? "box" : "text"),
+                        new XAttribute("kind", obj is LineObject ? "line" : obj is BoxObject ? "box" : obj is TextObject ? "text" : "field"),
                         new XAttribute("name", obj.Name),
                         new XAttribute("left", obj.Left), new XAttribute("top", obj.Top),
                         new XAttribute("width", obj.Width), new XAttribute("height", obj.Height),
                         new XAttribute("suppress", obj.ObjectFormat.EnableSuppress));
-                    var field = obj as TextObject;
+                    var field = obj as FieldObject;
                     if (field != null)
                     {
                         o.Add(new XAttribute("font", field.Font.FontFamily.Name), new XAttribute("size", field.Font.Size),
-                            new XAttribute("style", field.Font.Style.ToString()), new XAttribute("text", field.Text ?? string.Empty));
+                            new XAttribute("style", field.Font.Style.ToString()));
+                    }
+                    if (obj is TextObject)
+                    {
+                        o.Add(new XAttribute("text", ((TextObject)obj).Text ?? string.Empty));
+                    }
+                    else if (field != null)
+                    {
+                        o.Add(new XAttribute("column", field.Column));
                     }
                     s.Add(o);
                 }

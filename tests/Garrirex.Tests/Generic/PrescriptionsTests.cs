@@ -144,6 +144,68 @@ namespace Garrirex.Tests.Generic
             Assert.Single(list.PrescriptionsList.Cast<PrescriptionsListDataSet.PrescriptionsListRow>().Where(r => r.Serial == "CJAB/" + used));
         }
 
+        /// <summary>
+        /// Tools ▸ Standard Form Configuration ▸ Copayed Prescription: in the layout editor the preview's button opens,
+        /// a field dragged to another place and saved (Save and Close) stays there when the preview opens again.
+        /// </summary>
+        [Fact]
+        public void AFieldMovedInThePrescriptionLayoutIsKept()
+        {
+            ProgramDatabase.LogIn();
+            var settings = Garrirex.Applications.Generic.Properties.Settings.Default;
+            var layouts = new[] { settings.DefaultPrescriptionReportPath, settings.CustomPrescriptionReportPath }.Select(p => Path.Combine(Application.StartupPath, p)).ToList();
+            layouts.ForEach(File.Delete);
+            var messages = new List<string>();
+            System.Drawing.Point before = default(System.Drawing.Point), dragged = default(System.Drawing.Point);
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is Garrirex.Applications.Reporting.Crystal.ReportEditor)
+                {
+                    // the user drags the field 300 by 50 pixels (3000 by 500 twips at the editor's scale) and saves
+                    var field = form.Controls.Find("PERSON_LAST_NAME", true).OfType<Garrirex.Applications.Reporting.Crystal.RepObjectControl>().FirstOrDefault();
+                    if (field == null)
+                    {
+                        messages.Add("The layout editor shows no PERSON_LAST_NAME field.");
+                        form.Close();
+                        return;
+                    }
+                    before = new System.Drawing.Point(field.RepObj.Left, field.RepObj.Top);
+                    Mouse(field, "OnMouseDown", 10, 10);
+                    Mouse(field, "OnMouseMove", 310, 60);
+                    Mouse(field, "OnMouseUp", 310, 60);
+                    dragged = new System.Drawing.Point(field.RepObj.Left, field.RepObj.Top);
+                    ProgramDatabase.Field<Button>(form, "buttonSaveAndClose").PerformClick();
+                }
+                else if (!(form is CustomPrescriptionPrintPreview))
+                {
+                    messages.Add(ProgramDatabase.Texts(form));
+                    form.Close();
+                }
+            }))
+            using (var preview = new CustomPrescriptionPrintPreview(0, DateUtils.OperateDate))
+            {
+                preview.Show();
+                ProgramDatabase.Field<Button>(preview, "btnConfigLayout").PerformClick();
+            }
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+
+            using (var preview = new CustomPrescriptionPrintPreview(0, DateUtils.OperateDate))
+            {
+                var viewer = ProgramDatabase.Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(preview, "crystalReportViewer");
+                var moved = ((CrystalDecisions.CrystalReports.Engine.ReportDocument)viewer.ReportSource).ReportDefinition.ReportObjects["PERSON_LAST_NAME"];
+                Assert.InRange(dragged.X - before.X, 2990, 3000);
+                Assert.InRange(dragged.Y - before.Y, 490, 500);
+                Assert.Equal(dragged, new System.Drawing.Point(moved.Left, moved.Top));
+            }
+            layouts.ForEach(File.Delete);
+        }
+
+        private static void Mouse(Control control, string handler, int x, int y)
+        {
+            typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+        }
+
         /// <summary>The text a report's PDF export shows (its first page).</summary>
         private static string Exported(CrystalDecisions.CrystalReports.Engine.ReportDocument report)
         {
