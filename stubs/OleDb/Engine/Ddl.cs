@@ -112,6 +112,7 @@ namespace OleDbSqlite
             public bool Unique;
             public string Default;
             public bool IsText;
+            public string References;
         }
 
         static string CreateTable(List<Token> s, int p, ITranslateHost host)
@@ -139,6 +140,8 @@ namespace OleDbSqlite
                     if (part[0].IsWord("CONSTRAINT")) q = 2;
                     if (q < part.Count && part[q].IsWord("PRIMARY"))
                         primaryKey = KeyColumns(part, q);
+                    else if (q < part.Count && part[q].IsWord("FOREIGN"))
+                        constraints.Add("FOREIGN KEY (" + string.Join(", ", KeyColumns(part, q).Select(Quote)) + ") " + References(part, part.FindIndex(t => t.IsWord("REFERENCES")), out _));
                     else if (q < part.Count && part[q].IsWord("UNIQUE"))
                         constraints.Add("UNIQUE (" + string.Join(", ", KeyColumns(part, q).Select(Quote)) + ")");
                     continue;
@@ -170,6 +173,7 @@ namespace OleDbSqlite
                 if (c.NotNull) sb.Append(" NOT NULL");
                 if (c.Default != null) sb.Append(" DEFAULT (").Append(c.Default).Append(')');
                 if (c.IsText) sb.Append(" COLLATE NOCASE");
+                if (c.References != null) sb.Append(' ').Append(c.References);
             }
             if (primaryKey != null)
             {
@@ -194,6 +198,17 @@ namespace OleDbSqlite
             "NOT", "NULL", "IDENTITY", "PRIMARY", "KEY", "UNIQUE", "DEFAULT", "CONSTRAINT", "COLLATE", "SPARSE", "ROWGUIDCOL",
             "REFERENCES", "CHECK", "CLUSTERED", "NONCLUSTERED", "AUTOINCREMENT", "FOREIGN", "ON", "ASC", "DESC", "WITH", "FILESTREAM"
         };
+
+        /// <summary>REFERENCES [schema.]t [(c, ...)] at p, as SQLite takes it (the table unqualified); next is its last token.</summary>
+        static string References(List<Token> part, int p, out int next)
+        {
+            var table = Name(part, p + 1, out next);
+            var sb = new StringBuilder("REFERENCES ").Append(Quote(Unquote(table.Substring(table.LastIndexOf('.') + 1))));
+            if (next < part.Count && part[next].Kind == TokenKind.Group)
+                sb.Append(" (").Append(string.Join(", ", KeyColumns(part, next).Select(Quote))).Append(')');
+            else next--;
+            return sb.ToString();
+        }
 
         static Column ParseColumn(List<Token> part, ITranslateHost host)
         {
@@ -250,7 +265,8 @@ namespace OleDbSqlite
                 }
                 else if (t.IsWord("REFERENCES"))
                 {
-                    // REFERENCES t (c) [ON DELETE ...]: kept out (SQLite leaves foreign keys unchecked by default)
+                    // REFERENCES t (c): kept (each connection turns foreign keys on); ON DELETE ... is left out
+                    c.References = References(part, q, out q);
                     while (q + 1 < part.Count && !part[q + 1].IsWord("NOT", "NULL", "DEFAULT", "CONSTRAINT", "PRIMARY", "UNIQUE", "CHECK")) q++;
                 }
                 else if (t.IsWord("CHECK")) { if (q + 1 < part.Count && part[q + 1].Kind == TokenKind.Group) q++; }

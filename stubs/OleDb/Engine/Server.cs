@@ -75,7 +75,7 @@ INSERT OR IGNORE INTO syslogins (name, createdate, sysadmin) VALUES ('sa', '2000
             c.Open();
             using (var cmd = c.CreateCommand())
             {
-                cmd.CommandText = "PRAGMA busy_timeout = 10000";
+                cmd.CommandText = "PRAGMA busy_timeout = 10000; PRAGMA foreign_keys = ON";
                 cmd.ExecuteNonQuery();
             }
             return c;

@@ -149,6 +149,19 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void DeletingAnEnlistedPersonFromThePersonsListIsRefusedWithItsWarningAndThePersonStays()
+        {
+            var id = AddPerson("1850505400012", "Dobre", "Mihai");
+            Enlist(id);
+            var messages = new List<string>();
+            using (ProgramDatabase.OnForms(form => { messages.Add(ProgramDatabase.Texts(form)); form.Close(); }))
+            using (var ds = new PersonsDataSet())
+                ds.DeletePerson(id);
+            Assert.Contains(Garrirex.Applications.Generic.Properties.Resources.ErrorDeletingPersonMessageText, Assert.Single(messages));
+            Assert.Equal(1, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PERSONS] WHERE [PERSON_ID] = " + id));
+        }
+
+        [Fact]
         public void TheChronicDiseaseDialogRefusesOKWithoutAPatient()
         {
             var messages = new List<string>();
