@@ -162,6 +162,33 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void AForeignPersonIsSavedFoundByTheDialogsTakenPidCheckAndDeleted()
+        {
+            int id;
+            using (var ds = new ForeignPersonsDataSet())
+            {
+                var row = ds.ForeignPersons.NewForeignPersonsRow();
+                row.LastName = "Schmidt";
+                row.FirstName = "Hans";
+                row.Gender = "1";
+                row.BirthDate = new DateTime(1970, 1, 2);
+                row.CountryId = 1;
+                row.IsEuropean = false;
+                row.IsResident = true;
+                row.Pid = "7700102400011";
+                ds.ForeignPersons.Rows.Add(row);
+                ds.SaveDataSet();
+                id = row.Id;
+            }
+            // ForeignPersonDialog refuses a resident PID another foreign person has, not the person's own
+            Assert.True(ForeignPersonsDataSet.CheckExistingPID("7700102400011"));
+            Assert.False(ForeignPersonsDataSet.CheckExistingPID("7700102400011", id));
+            using (var ds = new ForeignPersonsDataSet())
+                ds.DeletePerson(id);
+            Assert.False(ForeignPersonsDataSet.CheckExistingPID("7700102400011"));
+        }
+
+        [Fact]
         public void TheChronicDiseaseDialogRefusesOKWithoutAPatient()
         {
             var messages = new List<string>();
