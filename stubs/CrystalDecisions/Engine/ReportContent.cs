@@ -84,31 +84,16 @@ namespace CrystalDecisions.CrystalReports.Engine
         /// <summary>Lays the sections out as Bands when the report holds a bound field; false when it holds none.</summary>
         private static bool LayBands(ReportDocument document, ReportContent content)
         {
-            bool bound = false;
-            foreach (Section section in document.ReportDefinition.Sections.Items)
-            {
-                bound |= section.Items.Exists(o => o is FieldObject && ((FieldObject)o).Column != null);
-            }
-            if (!bound)
+            if (!document.ReportDefinition.Sections.Items.Exists(s => s.Items.Exists(IsBound)))
             {
                 return false;
             }
             foreach (Section section in document.ReportDefinition.Sections.Items)
             {
                 // a section with fields is drawn once per row of the first field's table
-                ReportObject first = section.Items.Find(o => o is FieldObject && ((FieldObject)o).Column != null);
+                ReportObject first = section.Items.Find(IsBound);
                 DataTable table = first == null ? null : TableOf(document, ((FieldObject)first).Column);
-                var rows = new List<DataRow>();
-                if (table != null)
-                {
-                    foreach (DataRow row in table.Rows)
-                    {
-                        if (row.RowState != DataRowState.Deleted)
-                        {
-                            rows.Add(row);
-                        }
-                    }
-                }
+                List<DataRow> rows = LiveRows(table);
                 int count = first == null ? 1 : rows.Count;
                 for (int r = 0; r < count; r++)
                 {
@@ -137,6 +122,28 @@ namespace CrystalDecisions.CrystalReports.Engine
             return true;
         }
 
+        internal static bool IsBound(ReportObject obj)
+        {
+            return obj is FieldObject && ((FieldObject)obj).Column != null;
+        }
+
+        /// <summary>The rows of table that are not deleted; none when there is no table.</summary>
+        private static List<DataRow> LiveRows(DataTable table)
+        {
+            var rows = new List<DataRow>();
+            if (table != null)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    if (row.RowState != DataRowState.Deleted)
+                    {
+                        rows.Add(row);
+                    }
+                }
+            }
+            return rows;
+        }
+
         private static DataTable TableOf(ReportDocument document, string column)
         {
             string tableName = column.Substring(0, Math.Max(0, column.IndexOf('.')));
@@ -154,15 +161,8 @@ namespace CrystalDecisions.CrystalReports.Engine
             }
             if (own != table)
             {
-                row = null;
-                foreach (DataRow r in own.Rows)
-                {
-                    if (r.RowState != DataRowState.Deleted)
-                    {
-                        row = r;
-                        break;
-                    }
-                }
+                List<DataRow> rows = LiveRows(own);
+                row = rows.Count > 0 ? rows[0] : null;
             }
             return row == null ? null : Format(row[name]);
         }

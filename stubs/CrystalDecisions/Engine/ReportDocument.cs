@@ -108,7 +108,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             {
                 foreach (ReportObject obj in section.Items)
                 {
-                    if (obj is FieldObject && ((FieldObject)obj).Column != null)
+                    if (ReportContent.IsBound(obj))
                     {
                         return;
                     }
