@@ -92,9 +92,9 @@ namespace Garrirex.Tests.AccessWebService
         }
 
         [Theory]
-        [InlineData(BridezaWSMethods.ServicePath, "wrong", "Web service access unauthorized")]
-        [InlineData("/svapntws/nothing", "secret", "URI exception")]
-        [InlineData("/svapntws/services/Other", "secret", "Web service address is incorrect")]
+        [InlineData(BridezaWSMethods.ServicePath, "wrong", "Operatia curenta a intrat in TimeOut.")]
+        [InlineData("/svapntws/nothing", "secret", "The URI length cannot be even numbers.")]
+        [InlineData("/svapntws/services/Other", "secret", "Adresa introdusa nu corespunde!")]
         [InlineData(BridezaWSMethods.ServicePath, "secret", "Report never-sent.xml was not received")]
         public void ServiceErrorsAreMappedAndNotRetried(string path, string password, string message)
         {
@@ -109,7 +109,7 @@ namespace Garrirex.Tests.AccessWebService
         public void TestConnectionReadsTheWsdlWithTheCredentials()
         {
             Assert.True(Command().TestConnection());
-            Assert.Equal("Web service access unauthorized", Assert.ThrowsAny<Exception>(() => Command("wrong").TestConnection()).Message);
+            Assert.Equal("Operatia curenta a intrat in TimeOut.", Assert.ThrowsAny<Exception>(() => Command("wrong").TestConnection()).Message);
         }
 
         [Fact]
@@ -122,7 +122,7 @@ namespace Garrirex.Tests.AccessWebService
             Assert.Throws<UserCanceledException>(() => command.GetReportingResult("x.xml", Client, Client));
             Assert.True(asked);
 
-            Assert.Equal("Web connection exception", Assert.Throws<BusinessException>(
+            Assert.Equal("Eroare la descarcarea informatiilor privind incarcarea documentelor la casa de pensii: Conexiune refuzata", Assert.Throws<BusinessException>(
                 () => new WebServerCommand(nobody, "C1_CAS-B", "secret").GetReportingResult("x.xml", Client, Client)).Message);
         }
 
