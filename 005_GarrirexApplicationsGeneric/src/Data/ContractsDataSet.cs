@@ -266,12 +266,12 @@ namespace Garrirex.Applications.Generic.Data {
         }
 
         /// <summary>
-        /// The number of contracts in force on the date.
+        /// The number of contracts in force on the date that are not permanence-centre contracts.
         /// </summary>
         public static int GetCurrentContractsCount(DateTime date) {
             using (ContractsTableAdapter ta = new ContractsTableAdapter()) {
                 ta.Connection = Database.Connection;
-                int? count = ta.GetCurrentContractsCount(date, date);
+                int? count = ta.GetCurrentContractsCount(date, date, Properties.Settings.Default.ContractTypeCodePermanentCenter);
                 return count.HasValue ? count.Value : 0;
             }
         }

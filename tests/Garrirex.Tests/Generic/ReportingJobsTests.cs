@@ -210,7 +210,7 @@ namespace Garrirex.Tests.Generic
         public void PermanentCentreDutiesAreExportedUnderItsContract()
         {
             data.Db.Execute("INSERT INTO [CONTRACTS] ([CONTRACT_NO], [COMPANY_ID], [ISSUE_DATE], [VALID_FROM], [VALID_TO], [CONTRACT_TYPE]) VALUES (?, ?, ?, ?, ?, ?)",
-                "CP-7", data.Db.CompanyId, new DateTime(2010, 1, 2), new DateTime(2010, 1, 2), new DateTime(2010, 12, 31), Garrirex.Applications.Generic.Properties.Settings.Default.ContractTypeCodePermanentCenter);
+                "CP-7", data.Db.CompanyId, new DateTime(2010, 1, 2), new DateTime(2010, 1, 2), DBNull.Value, Garrirex.Applications.Generic.Properties.Settings.Default.ContractTypeCodePermanentCenter);
             data.Db.Execute("INSERT INTO [PERMANENT_CENTER] ([CONTRACT_ID], [PHYSICIAN_ID], [SERVICE_DATE], [SERVICE_HOURS]) SELECT MAX([ID]), ?, ?, 12 FROM [CONTRACTS]", data.Db.PhysicianId, new DateTime(2010, 5, 8));
             data.Db.Execute("INSERT INTO [PID_PERMANENT_CENTER] ([PERSON_PID], [SERVICE_DATE], [SERVICE_ID]) SELECT ?, ?, MAX([ID]) FROM [PERMANENT_CENTER]", ReportingDatabase.Patient, new DateTime(2010, 5, 8));
             var contract = Assert.Single(PermanentContracListFactory.CreateContracList().GetSerialList(new DateTime(2010, 5, 1)));
@@ -227,6 +227,13 @@ namespace Garrirex.Tests.Generic
             Assert.Contains("contractNo=\"CP-7\"", report);
             Assert.Contains("<permanence serviceDate=\"2010-05-08\" workedHours=\"12\">", report);
             Assert.Contains("<person pid=\"" + ReportingDatabase.Patient + "\" />", report);
+
+            // Export Data beside the CP contract in force: the one-contract check leaves CP contracts out
+            data.RecordConsultations(new DateTime(2010, 5, 4));
+            wp = new WorkerProperties { operation = CommandTypes.UploadReport, workOffline = true, fileFolder = data.Db.Folder, fileName = "MF_201005.xml", startDate = wp.startDate, endDate = wp.endDate, exportReportsOption = ExportReportsTypes.DoNotExportReports };
+            using (var wizard = new ExportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, wp));
+            Assert.Contains("contractNo=\"" + ProgramDatabase.ContractNo + "\"", File.ReadAllText(Path.Combine(data.Db.Folder, wp.fileName)));
         }
 
         [Fact]

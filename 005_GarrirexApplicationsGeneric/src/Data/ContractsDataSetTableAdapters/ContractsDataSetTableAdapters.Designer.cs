@@ -174,10 +174,11 @@ ORDER BY VALID_FROM DESC, ID DESC";
             this._commandCollection[3].Connection = this.Connection;
             this._commandCollection[3].CommandText = @"SELECT     COUNT(*)
 FROM         CONTRACTS
-WHERE     (CONTRACTS.VALID_FROM <= ?) AND (CONTRACTS.VALID_TO >= ? OR CONTRACTS.VALID_TO IS NULL)";
+WHERE     (CONTRACTS.VALID_FROM <= ?) AND (CONTRACTS.VALID_TO >= ? OR CONTRACTS.VALID_TO IS NULL) AND (CONTRACT_TYPE <> ? OR CONTRACT_TYPE IS NULL)";
             this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[3].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("VALID_FROM", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "VALID_FROM", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[3].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("VALID_TO", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "VALID_TO", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[3].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("CONTRACT_TYPE", global::System.Data.OleDb.OleDbType.WChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "ContractType", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[4] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[4].Connection = this.Connection;
             this._commandCollection[4].CommandText = @"SELECT     TOP 1 SUPERVISOR_STENCIL_NO
@@ -251,10 +252,16 @@ WHERE     (ID = ?)";
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual global::System.Nullable<int> GetCurrentContractsCount(global::System.DateTime VALID_FROM, global::System.DateTime VALID_TO) {
+        public virtual global::System.Nullable<int> GetCurrentContractsCount(global::System.DateTime VALID_FROM, global::System.DateTime VALID_TO, string CONTRACT_TYPE) {
             global::System.Data.OleDb.OleDbCommand command = this.CommandCollection[3];
                 command.Parameters[0].Value = ((global::System.DateTime)(VALID_FROM));
                 command.Parameters[1].Value = ((global::System.DateTime)(VALID_TO));
+                if ((CONTRACT_TYPE == null)) {
+                    command.Parameters[2].Value = global::System.DBNull.Value;
+                }
+                else {
+                    command.Parameters[2].Value = ((string)(CONTRACT_TYPE));
+                }
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
             if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
