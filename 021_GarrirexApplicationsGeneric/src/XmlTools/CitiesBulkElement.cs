@@ -28,10 +28,10 @@ namespace Garrirex.Applications.Generic.XmlTools
         [FieldTypes]
         enum Cities
         {
-            code,
-            name,
-            district,
-            cityType
+            code = 0,
+            name = 0,
+            district = 0,
+            cityType = 0
         }
 
         public CitiesBulkElement()

@@ -237,6 +237,16 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void ImportedCitiesGetTheirCounty()
+        {
+            var file = Path.Combine(data.Db.Folder, "catalogues_20100201.xml");
+            File.WriteAllText(file, ReportingDatabase.Catalogues("Consultation").Replace("<errors>", "<districts><district code=\"CJ\" name=\"Cluj\" /></districts><cities><city code=\"54975\" name=\"Cluj-Napoca\" district=\"CJ\" cityType=\"1\" /></cities><errors>"));
+            using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
+            Assert.Equal("Cluj", Database.ExecuteScalar<string>("SELECT [COUNTIES].[NAME] FROM [CITIES] INNER JOIN [COUNTIES] ON [CITIES].[COUNTY_ID] = [COUNTIES].[ID] WHERE [CITIES].[NAME] = 'Cluj-Napoca'"));
+        }
+
+        [Fact]
         public void AMonthWithoutServicesIsNotExported()
         {
             var wp = new WorkerProperties
