@@ -327,11 +327,23 @@ namespace Garrirex.Applications.Framework
 		/// <summary>
 		/// Mono writes the user settings that were read but never changed as empty values when settings
 		/// are saved (null, or empty text when another setting was read first, as the upgrade check
-		/// does); this gives them their default text before each save, so that they keep it.
+		/// does); this gives them their default text before each save, so that they keep it. Mono also reads
+		/// the user settings that the program's .exe.config gives (userSettings) back empty or as their built
+		/// default while user.config does not hold them; these get the .exe.config's value when loaded.
 		/// </summary>
 		/// <param name="settings">The settings class, from its constructor.</param>
 		public static void KeepUnchangedUserSettings(ApplicationSettingsBase settings)
 		{
+			var given = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).GetSection("userSettings/" + settings.GetType().FullName) as ClientSettingsSection;
+			settings.SettingsLoaded += (sender, e) =>
+			{
+				foreach (SettingsPropertyValue value in settings.PropertyValues)
+				{
+					SettingElement element = given == null ? null : given.Settings.Get(value.Name);
+					if (element != null && !value.IsDirty && (value.SerializedValue == null || "".Equals(value.SerializedValue) || Equals(value.Property.DefaultValue, value.SerializedValue)))
+						value.SerializedValue = element.Value.ValueXml.InnerText;
+				}
+			};
 			settings.SettingsSaving += (sender, e) =>
 			{
 				foreach (SettingsPropertyValue value in settings.PropertyValues)

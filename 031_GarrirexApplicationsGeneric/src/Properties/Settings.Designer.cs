@@ -280,7 +280,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://vendor.example")]
         public string defaultExportURL {
             get {
                 return ((string)(this["defaultExportURL"]));
@@ -323,7 +323,7 @@ namespace Garrirex.Applications.Generic.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/svapntws/services/BridezaWS")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://webservice.example:8088/svapntws/services/BridezaWS")]
         public string defaultWebServerLocation {
             get {
                 return ((string)(this["defaultWebServerLocation"]));
@@ -650,7 +650,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/brideza-stoma/updates")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.10/portal/furnizori/brideza-stoma/updates")]
         public string defaultVersionUpdateManifestLocation {
             get {
                 return ((string)(this["defaultVersionUpdateManifestLocation"]));
@@ -1033,7 +1033,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/portal/")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.10/portal/")]
         public string OnlinePortalUrl {
             get {
                 return ((string)(this["OnlinePortalUrl"]));
@@ -1069,7 +1069,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/brideza-stoma/catalogues")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.10/portal/furnizori/brideza-stoma/catalogues")]
         public string defaultCataloguesUpdateManifestLocation {
             get {
                 return ((string)(this["defaultCataloguesUpdateManifestLocation"]));
@@ -1582,7 +1582,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/brideza-stoma/updates")]
+        [global::System.Configuration.DefaultSettingValueAttribute("\\\\fileserver.example\\brideza_published\\brideza-stoma\\updates")]
         public string alternateVersionUpdateManifestLocation {
             get {
                 return ((string)(this["alternateVersionUpdateManifestLocation"]));
@@ -1591,7 +1591,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("/tmp/brideza-stoma/catalogues")]
+        [global::System.Configuration.DefaultSettingValueAttribute("\\\\fileserver.example\\brideza_published\\brideza-stoma\\catalogues")]
         public string alternateCataloguesUpdateManifestLocation {
             get {
                 return ((string)(this["alternateCataloguesUpdateManifestLocation"]));
