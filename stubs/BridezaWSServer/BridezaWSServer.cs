@@ -3,7 +3,9 @@
 // by path with one handler per web method (BridezaWSMethods.cs registers BridezaWS, ReportingWSMethods.cs
 // the reporting service and OCSP token endpoint 001 calls), plain HTTP
 // endpoints by path; every request needs Basic authentication (save endpoints added as anonymous), files are served from
-// <data>/downloads with byte ranges. Used by `mono bin/BridezaWSServer.exe` and by tests in-process.
+// <data>/downloads with byte ranges. The vendor's portal: GET /portal/<path> hands out <data>/portal/<path> to anyone
+// (the Generic program's updates and catalogues folders, portal/furnizori/brideza-stoma/...).
+// Used by `mono bin/BridezaWSServer.exe` and by tests in-process.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -59,6 +61,7 @@ namespace Garrirex.Stubs.BridezaWS
         public static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
         public static readonly XNamespace Wsdl = "http://schemas.xmlsoap.org/wsdl/";
         public const string DownloadPath = "/svapntws/downloadSecure";
+        public const string PortalPath = "/portal/";
 
         private class Service { public string Namespace; public Dictionary<string, SoapOperation> Operations = new Dictionary<string, SoapOperation>(); }
 
@@ -89,6 +92,7 @@ namespace Garrirex.Stubs.BridezaWS
         public string BaseUrl { get { return "http://127.0.0.1:" + Port; } }
         public string ServiceUrl { get { return BaseUrl + BridezaWSMethods.ServicePath; } }
         public string DownloadsFolder { get { return Path.Combine(DataFolder, "downloads"); } }
+        public string PortalFolder { get { return Path.Combine(DataFolder, "portal"); } }
 
         public void AddService(string path, string ns, IDictionary<string, SoapOperation> operations)
         {
@@ -152,7 +156,8 @@ namespace Garrirex.Stubs.BridezaWS
                 Service service;
                 bool known = services.TryGetValue(path, out service);
                 string user = Authenticate(req);
-                if (user == null && !anonymous.Contains(path))
+                bool portal = req.HttpMethod == "GET" && path.StartsWith(PortalPath, StringComparison.OrdinalIgnoreCase);
+                if (user == null && !anonymous.Contains(path) && !portal)
                 {
                     ctx.Response.AddHeader("WWW-Authenticate", "Basic realm=\"BridezaWS\"");
                     WriteText(ctx, 401, "Unauthorized");
@@ -166,7 +171,9 @@ namespace Garrirex.Stubs.BridezaWS
                 else if (req.HttpMethod == "POST" && path.Contains("/services/"))
                     WriteXml(ctx, 500, Fault(new SoapFault("Server.NoService", "The AXIS engine could not find a target service to invoke!  targetService is " + path.Substring(path.LastIndexOf('/') + 1))));
                 else if (req.HttpMethod == "GET" && path.Equals(DownloadPath, StringComparison.OrdinalIgnoreCase))
-                    ServeFile(ctx, req.QueryString["file"]);
+                    ServeFile(ctx, DownloadsFolder, req.QueryString["file"]);
+                else if (portal)
+                    ServeFile(ctx, PortalFolder, Uri.UnescapeDataString(path.Substring(PortalPath.Length)));
                 else if (handlers.TryGetValue(path, out handler))
                     handler(ctx);
                 else
@@ -270,10 +277,10 @@ namespace Garrirex.Stubs.BridezaWS
             return DownloadPath + "?file=" + Uri.EscapeDataString(relativeFile.Replace('\\', '/'));
         }
 
-        private void ServeFile(HttpListenerContext ctx, string relativeFile)
+        private void ServeFile(HttpListenerContext ctx, string folder, string relativeFile)
         {
-            string root = DownloadsFolder + Path.DirectorySeparatorChar;
-            string file = relativeFile == null ? null : Path.GetFullPath(Path.Combine(DownloadsFolder, relativeFile));
+            string root = folder + Path.DirectorySeparatorChar;
+            string file = relativeFile == null ? null : Path.GetFullPath(Path.Combine(folder, relativeFile));
             if (file == null || !file.StartsWith(root) || !File.Exists(file))
             {
                 WriteText(ctx, 404, "Not Found");

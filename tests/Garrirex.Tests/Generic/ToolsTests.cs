@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic;
 using Garrirex.Applications.Generic.Data;
+using Garrirex.Stubs.BridezaWS;
 using Xunit;
 
 namespace Garrirex.Tests.Generic
@@ -19,6 +20,7 @@ namespace Garrirex.Tests.Generic
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "garrirex-tests-tools-" + Guid.NewGuid().ToString("N"));
         private readonly ProgramDatabase db;
+        private BridezaWSServer portal;
 
         public ToolsTests(ProgramDatabase db)
         {
@@ -29,6 +31,7 @@ namespace Garrirex.Tests.Generic
 
         public void Dispose()
         {
+            portal?.Dispose();
             Directory.Delete(folder, true);
         }
 
@@ -175,17 +178,20 @@ namespace Garrirex.Tests.Generic
             Assert.True(UsersDataSet.CheckIfUserExists(ProgramDatabase.UserName));
         }
 
+        /// <summary>The portal's updates folder on the stand-in, with a manifest of that version.</summary>
         private string UpdateFolder(int major)
         {
-            var updates = Path.Combine(folder, "updates");
+            portal = new BridezaWSServer(Path.Combine(folder, "server"));
+            var updates = Path.Combine(portal.PortalFolder, "furnizori", "brideza-stoma", "updates");
             Directory.CreateDirectory(updates);
             File.WriteAllText(Path.Combine(updates, "manifest.xml"), "<manifest><versions><current major=\"" + major + "\" minor=\"0\" build=\"0\" revision=\"0\" executable=\"setup.exe\"><files><file name=\"setup.exe\" /></files></current></versions></manifest>");
             File.WriteAllText(Path.Combine(updates, "setup.exe"), "setup");
-            return updates;
+            portal.Start();
+            return portal.BaseUrl + "/portal/furnizori/brideza-stoma/updates";
         }
 
         [Fact]
-        public void TheVersionUpdateFetchesTheSetupOfANewerVersionFromTheManifestFolder()
+        public void TheVersionUpdateFetchesTheSetupOfANewerVersionFromThePortal()
         {
             var update = VersionUpdateProcessor.CreateProcessor(Worker(), UpdateFolder(99), "manifest.xml");
             Assert.True(update.GetUpdate());
