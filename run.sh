@@ -18,8 +18,10 @@ case "$1" in
 generic)
   # as an installer would: the value by which the framework sees the SQL Server instance installed
   csharp -e 'Microsoft.Win32.Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Microsoft SQL Server\DRASALIX_BRIDEZA\MSSQLServer\CurrentVersion", "CurrentVersion", "10.50.1600.1");' || exit 1
-  mkdir -p /tmp/garrirex-ws/portal/furnizori/brideza-stoma/updates /tmp/garrirex-mails
+  mkdir -p /tmp/garrirex-ws/portal/furnizori/brideza-stoma/updates /tmp/garrirex-mails bin/Backup
   cp stubs/GenericUpdates/manifest.xml /tmp/garrirex-ws/portal/furnizori/brideza-stoma/updates/
+  # as Windows does: the system drive, where a backup goes while no export folder is saved
+  export SystemDrive="$ROOT/bin/Backup"
   standin bin/BridezaWSServer.exe /tmp/garrirex-ws 8731
   standin bin/SmtpSink.exe /tmp/garrirex-mails 2525
   cd bin

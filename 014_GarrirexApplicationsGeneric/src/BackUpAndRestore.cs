@@ -164,9 +164,9 @@ namespace Garrirex.Applications.Generic
                 dataEditorBackUpFile.ReadOnly = true;
             }
             dataEditorBackUpFolder.ReadOnly = true;
-            // This runs after the saved export folder was loaded, so the folder editor always ends
-            // up with the system drive as its value.
-            dataEditorBackUpFolder.Value = System.Environment.GetEnvironmentVariable("SystemDrive");
+            // Without a saved export folder, the folder editor falls back to the system drive.
+            if (string.IsNullOrEmpty(dataEditorBackUpFolder.Text))
+                dataEditorBackUpFolder.Value = System.Environment.GetEnvironmentVariable("SystemDrive");
         }
 
         /// <summary>

@@ -146,13 +146,26 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PERSONS] WHERE [PID] = '2900202123456'"));
         }
 
+        /// <summary>Tools ▸ Database ▸ Backup writes to the saved export folder (not the system drive over it).</summary>
         [Fact]
         public void ABackupRestoredBringsBackTheDataChangedSince()
         {
-            var file = Path.Combine(folder, "backup.bkp");
+            Garrirex.Applications.Generic.Properties.Settings.Default.defaultExportFolder = folder;
             var processor = BackUpRestoreFactory.CreateBackUpRestoreProcessor();
+            using (var form = new BackUpAndRestore(processor))
+            using (ProgramDatabase.OnForms(f => { if (f != form) f.Close(); }))
+            {
+                form.Show();
+                var wizard = ProgramDatabase.Field<WizardControl>(form, "wizardControl");
+                wizard.Next();
+                Assert.True(wizard.NextEnabled);
+                wizard.Next();
+                for (var until = DateTime.Now.AddSeconds(30); wizard.SelectedPage != ProgramDatabase.Field<WizardPage>(form, "wizardPageEnd") && DateTime.Now < until; )
+                    Application.DoEvents();
+            }
+            Garrirex.Applications.Generic.Properties.Settings.Default.defaultExportFolder = "";
+            var file = Assert.Single(Directory.GetFiles(folder));
             var worker = Worker();
-            Assert.True(processor.Backup(file, ref worker));
             db.Execute("UPDATE [COMPANIES] SET [NAME] = ?", "Changed after the backup");
 
             processor.Restore(file, Garrirex.Applications.Generic.RestoreMode.Overwrite, ref worker);
