@@ -58,5 +58,37 @@ namespace Garrirex.Tests
                 File.Delete(pdf);
             }
         }
+
+        /// <summary>
+        /// Print in a report's preview with no printer on the machine: the viewer says so, as the list's Print
+        /// button does, and the preview stays open.
+        /// </summary>
+        [Fact]
+        public void PrintInAPreviewWithNoPrinterSaysSoAndThePreviewStaysOpen()
+        {
+            var from = new DateTime(2008, 2, 1);
+            var messages = new System.Collections.Generic.List<string>();
+            // the preview as the list's Preview opens it (BaseReport.Show), its viewer's Print pressed, the print dialog's OK
+            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaClinic.Reports.BaseReports.BaseReportAnexa2F", from, from.AddMonths(1).AddDays(-1)))
+            {
+                report.Show();
+                var viewer = report.ReportForm.Controls.Find("reportViewer", true).OfType<CrystalDecisions.Windows.Forms.CrystalReportViewer>().Single();
+                using (ProgramDatabase.OnForms(form =>
+                {
+                    if (form == report.ReportForm)
+                        return;
+                    if (form.Text == "Print")
+                        ((Button)form.AcceptButton).PerformClick();
+                    else
+                    {
+                        messages.Add(form.GetType().Name == "MessageBoxForm" ? ProgramDatabase.Field<string>(form, "msgbox_text") : ProgramDatabase.Texts(form));
+                        form.Close();
+                    }
+                }))
+                    viewer.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+                Assert.True(report.ReportForm.Visible);
+                Assert.Equal("No printer", Assert.Single(messages));
+            }
+        }
     }
 }

@@ -92,7 +92,7 @@ namespace CrystalDecisions.Windows.Forms
             pagesView.Display(Document);
         }
 
-        /// <summary>Prints the report on a printer the user picks.</summary>
+        /// <summary>Prints the report on a printer the user picks; says so when there is none.</summary>
         public void PrintReport()
         {
             if (Document == null)
@@ -104,7 +104,15 @@ namespace CrystalDecisions.Windows.Forms
             {
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    document.Print();
+                    try
+                    {
+                        document.Print();
+                    }
+                    catch (InvalidPrinterException)
+                    {
+                        // as the report list's Print button: a message, and the viewer stays open
+                        MessageBox.Show(this, "No printer", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                 }
             }
         }
