@@ -573,8 +573,9 @@ namespace OleDbSqlite
             for (int i = 0; i < list.Count; i++)
             {
                 var t = list[i];
-                // a date written as text ('2010-01-01') is stored and compared the way dates are
-                if (t.Kind == TokenKind.String && t.Text.Length >= 10 && t.Text.Length <= 27 && IsoDate.IsMatch(t.Text)
+                // a date written as text ('2010-01-01') is stored and compared the way dates are; one named
+                // as a column ('2010-01-01' AS x) stays text, as Jet and the FoxPro driver return it
+                if (t.Kind == TokenKind.String && t.Text.Length >= 10 && t.Text.Length <= 27 && IsoDate.IsMatch(t.Text) && !(i + 1 < list.Count && list[i + 1].IsWord("AS"))
                     && DateTime.TryParse(t.Text, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var date))
                     list[i] = new Token(TokenKind.String, Values.FormatDate(date));
                 if (t.Kind == TokenKind.Op && t.Text == "\\") list[i] = new Token(TokenKind.Op, "/");

@@ -105,6 +105,29 @@ namespace Garrirex.Tests.DbfToXml
             Assert.Equal(2, prescription.Elements(Ns + "prescriptionDrugs").Count());
         }
 
+        /// <summary>Pharmacy drug register (ExportFarmCI): the header's dates are the quoted texts the query names, not dates.</summary>
+        [Fact]
+        public void DrugRegisterHeaderDates_StayAsTheQueryWritesThem()
+        {
+            var fields = "REG_ID H_DEP_CODE CHIEF_CONT CHIEF_PARA CHIEF_SPEC HOSP_REGNO IS_PRESC POSITION SUPP_CODE QUANTITY RET_PRICE PERS_PID DIS_CODE NHP_NO NHP_CATEG PAT_INS_H MER_NO PHY_CONT PHY_PARA PHY_SPEC IS_INSURED SUPP_TYPE".Split(' ');
+            using (var writer = new DbfWriter(Path.Combine(folder, "FARMCI.DBF")))
+            {
+                writer.Open(fields.Select(f => new DbfField(f, DbfFieldTypes.Character, 10)).Concat(new[] { new DbfField("H_REG_DATE", DbfFieldTypes.Date), new DbfField("MER_DATE", DbfFieldTypes.Date) }).ToArray());
+                foreach (var f in fields) writer.AddField(f, "1");
+                writer.AddField("H_REG_DATE", new DateTime(2024, 2, 5)); writer.AddField("MER_DATE", new DateTime(2024, 2, 5));
+                writer.WriteRecord(true);
+            }
+            var prop = Header();
+            var connection = new FoxProConnection(folder);
+            var dataSet = new DataSet();
+            var worker = new BackgroundWorker();
+
+            ExportFarmCI.BuildDataSet(new[] { Path.Combine(folder, "FARMCI.DBF") }, ref connection, ref dataSet, ref worker, ref prop);
+
+            var report = dataSet.Tables["report"].Rows[0];
+            Assert.Equal(new object[] { "2024-03-01", "2024-02-01", "2024-02-29" }, new[] { report["reportingDate"], report["startFrom"], report["endTo"] });
+        }
+
         [Fact]
         public void RepeatedPrescriptionKey_IsReportedWithTheKey()
         {
