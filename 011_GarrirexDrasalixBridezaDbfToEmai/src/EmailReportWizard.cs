@@ -1152,9 +1152,6 @@ namespace Garrirex.Drasalix.BridezaDbfToEmail
         {
             string companyCode = editCompanyCode.Text;
             string orgUnitCode = editInsuranceHouse.Text;
-            // This local hides the activationKey field, so only the saved setting is updated here.
-            // The field is filled by GetActivationKey.
-            string activationKey;
             activationKey = string.Format("{0}-{1}-{2}-{3}",
                 editSerialKeyPart1.Text, editSerialKeyPart2.Text, editSerialKeyPart3.Text,
                 editSerialKeyPart4.Text);
