@@ -270,7 +270,7 @@ namespace Drasalix.Brideza.XmlSender {
 
         private void wizardControl_AfterSwitchPages(object sender, WizardControl.AfterSwitchPagesEventArgs e) {
             // On the progress page this leaves only Cancel enabled, which leads to the
-            // cancellation path in MainForm_FormClosing.
+            // cancellation path in MainForm_FormClosing; on the results page (the last) Cancel closes with OK.
             EnableNavControls(true);
         }
 

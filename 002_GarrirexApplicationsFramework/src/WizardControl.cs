@@ -8,7 +8,8 @@ namespace Garrirex.Applications.Framework
 {
 	/// <summary>
 	/// Shows its Pages one at a time above Back, Next (Finish on the last page) and Cancel
-	/// buttons. BeforeSwitchPages may cancel or redirect a move; Finish and Cancel close the form.
+	/// buttons. BeforeSwitchPages may cancel or redirect a move; Finish and Cancel close the form
+	/// (Cancel on the last page with OK, as Finish).
 	/// </summary>
 	public class WizardControl : UserControl
 	{
@@ -277,7 +278,8 @@ namespace Garrirex.Applications.Framework
 			Form form = FindForm();
 			if (form != null)
 			{
-				form.DialogResult = DialogResult.Cancel;
+				// on the last page the work is done: Cancel closes as Finish does
+				form.DialogResult = NextIndex(selectedIndex, 1) < 0 ? DialogResult.OK : DialogResult.Cancel;
 				if (!form.Modal)
 					form.Close();
 			}

@@ -149,6 +149,28 @@ namespace Garrirex.Tests.XmlSender
             Assert.False(Directory.Exists(Path.Combine(server.DataFolder, "reporting")));
         }
 
+        /// <summary>
+        /// A feedback run's results page, where only Cancel is enabled, closes the wizard with OK: the branch of
+        /// MainForm_FormClosing that shows the feedback file is reached. Behind the serial check: the wizard is
+        /// put on its progress page, as the operation page's Next leaves it.
+        /// </summary>
+        [Fact]
+        public void ResultsPageClosesWithOkForTheFeedbackFileToBeShown()
+        {
+            var wizard = (Garrirex.Applications.Framework.WizardControl)typeof(MainForm).GetField("wizardControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            form.Show();
+            typeof(Garrirex.Applications.Framework.WizardControl).GetField("selectedIndex", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(wizard, 2);
+            var feedback = new WorkerProperties { CommandType = CommandType.GetXmlFeedback, ResponseFilePath = Path.Combine(dir, "client", "none_feedback.xml") };
+            Invoke("backgroundWorker_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(feedback, null, false));
+            Assert.Equal(3, wizard.Pages.IndexOf(wizard.SelectedPage));
+            Assert.False(wizard.NextEnabled);
+
+            ((Button)typeof(Garrirex.Applications.Framework.WizardControl).GetField("buttonCancel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard)).PerformClick();
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.False(form.Visible);
+        }
+
         [Fact]
         public void SerialNotMadeForTheProviderIsRejected()
         {
