@@ -1294,9 +1294,8 @@ namespace Garrirex.Applications.Generic
 		private void dataEditorOperateDate_TextChanged(object sender, EventArgs e)
 		{
 			DateTime oldOperateDate = AuditInfo.OperateDate;
-			// The cast assumes the editor always holds a date; a cleared editor with a null Value
-			// would throw here, and this handler has no try/catch.
-			DateTime newOperateDate = (DateTime)dataEditorOperateDate.Value;
+			// A value that is not yet a date (a cleared or half-typed editor) changes nothing.
+			DateTime newOperateDate = dataEditorOperateDate.Value as DateTime? ?? oldOperateDate;
 
             // Setting Value below fires TextChanged again. The guard stops the loop, because the
             // re-entrant call sees the restored date equal to AuditInfo.OperateDate.

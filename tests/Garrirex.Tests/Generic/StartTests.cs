@@ -32,6 +32,22 @@ namespace Garrirex.Tests.Generic
                 Assert.Equal(ProgramDatabase.UserName, ProgramDatabase.Field<ToolStripStatusLabel>(main, "statusUser").Text);
             }
         }
+
+        [Fact]
+        public void TypingInTheOperatingDateWhatIsNotYetADateChangesNothing()
+        {
+            ProgramDatabase.LogIn();
+            using (var main = new MainForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                // typed into the editor's box: "1", then cleared (was a NullReferenceException that ended the program)
+                var box = ProgramDatabase.Field<DataEditor>(main, "dataEditorOperateDate").Controls.OfType<TextBox>().Single();
+                box.Text = "1";
+                box.Text = "";
+                Assert.Equal(System.DateTime.Today, Garrirex.Applications.Generic.Properties.AuditInfo.OperateDate);
+            }
+        }
     }
 
     public class FirstStartTests
