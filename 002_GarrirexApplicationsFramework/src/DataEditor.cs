@@ -1078,8 +1078,9 @@ namespace Garrirex.Applications.Framework
 						return value;
 					return ParseBool(value).ToString();
 				case EditorKind.Number:
+					// Digits typed are kept as typed (a postal code keeps its leading zeros); a format re-formats them.
 					object number = ParseNumber(value);
-					return number != null ? FormatNumber(number) : value;
+					return number != null && NumberFormat != null ? FormatNumber(number) : value;
 			}
 			return value;
 		}

@@ -211,6 +211,26 @@ namespace Garrirex.Tests.Generic
             Assert.Contains("is required", Assert.Single(messages));
             Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PID_CHRONIC_DISEASES] WHERE [PERSON_ID] IS NULL"));
         }
+        [Fact]
+        public void ThePersonDialogsPostalCodeKeepsItsLeadingZero()
+        {
+            object postalCode = null;
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is EditPersonForm)
+                {
+                    // the numeric editor as it takes the digits typed when it is left
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorPostalCode").Text = "021234";
+                    postalCode = ((System.Data.DataRowView)ProgramDatabase.Field<BindingSource>(form, "addressesBindingSource").Current)["POSTAL_CODE"];
+                    form.DialogResult = DialogResult.Cancel;
+                }
+                else
+                    Controls(form).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
+            }))
+                EditPersonForm.Display(0);
+            Assert.Equal("021234", postalCode);
+        }
+
             [Theory]
         [InlineData("1800101400027", "MessageInvalidPID")]
         [InlineData("1800303400027", "MessagePIDAlreadyExists")]
