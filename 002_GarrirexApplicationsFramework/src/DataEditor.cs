@@ -1089,6 +1089,9 @@ namespace Garrirex.Applications.Framework
 		{
 			foreach (Binding binding in DataBindings)
 			{
+				// A list bound to its own data source shows the row chosen (MoveListPosition): nothing is written into the list.
+				if (IsListKind && binding.DataSource == listDataSource)
+					continue;
 				if (binding.DataSourceUpdateMode != DataSourceUpdateMode.Never && binding.IsBinding)
 					binding.WriteValue();
 				else if (binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
@@ -1195,9 +1198,14 @@ namespace Garrirex.Applications.Framework
 				&& decimal.TryParse(b, NumberStyles.Any, CultureInfo.CurrentCulture, out y) && x == y;
 		}
 
+		/// <summary>
+		/// As a combo box does, a chosen item moves the position of the list's data source (so a binding to that
+		/// source writes the chosen row).
+		/// </summary>
 		private void MoveListPosition()
 		{
-			BindingSource source = listDataSource as BindingSource;
+			BindingManagerBase source = listDataSource is BindingSource ? ((BindingSource)listDataSource).CurrencyManager
+				: listDataSource is IList || listDataSource is IListSource ? BindingContext[listDataSource] : null;
 			if (source != null && selectedIndex >= 0 && selectedIndex < source.Count && source.Position != selectedIndex)
 				source.Position = selectedIndex;
 		}

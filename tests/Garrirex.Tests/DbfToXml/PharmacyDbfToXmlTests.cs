@@ -129,6 +129,39 @@ namespace Garrirex.Tests.DbfToXml
             Assert.Contains(xmlFile, error.Message);
         }
 
+        [Fact]
+        public void PickingAnInsuranceHouseKeepsTheListWhole()
+        {
+            // the insurer's list as the wizard reads it, from the Database folder beside the program
+            string list = Path.Combine(System.Windows.Forms.Application.StartupPath, "Database", "BRIDEZA_ORG.DBF");
+            Directory.CreateDirectory(Path.GetDirectoryName(list));
+            using (var writer = new DbfWriter(list))
+            {
+                writer.Open(new[] { new DbfField("CODE", DbfFieldTypes.Character, 8), new DbfField("NAME", DbfFieldTypes.Character, 30) });
+                writer.AddField("CODE", "CAS-B"); writer.AddField("NAME", "CAS Bucuresti"); writer.WriteRecord(true);
+                writer.AddField("CODE", "CAS-CJ"); writer.AddField("NAME", "CAS Cluj"); writer.WriteRecord(true);
+            }
+            try
+            {
+                using (var form = new MainForm())
+                {
+                    form.Show();
+                    Generic.ProgramDatabase.Field<DataEditor>(form, "dataEditorImportType").ListSelectedIndex = 0;
+                    Generic.ProgramDatabase.Field<WizardControl>(form, "wizardControl").Next();   // the reporting page
+                    System.Windows.Forms.Application.DoEvents();
+                    var editor = Generic.ProgramDatabase.Field<DataEditor>(form, "dataEditorInsuranceHouse");
+                    editor.ListSelectedIndex = 1;   // CAS-CJ chosen in the selector
+                    Assert.Equal("CAS-CJ", editor.Text);
+                    Assert.Equal(1, form.BindingContext[editor.ListDataSource].Position);   // as a combo box moves it
+                    Assert.Equal(new[] { "CAS-B", "CAS-CJ" }, ((DataView)editor.ListDataSource).Cast<DataRowView>().Select(r => ((string)r["CODE"]).Trim()));
+                }
+            }
+            finally
+            {
+                File.Delete(list);
+            }
+        }
+
         private static WorkerProperties Header()
         {
             return new WorkerProperties
