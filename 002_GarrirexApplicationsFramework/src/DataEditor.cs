@@ -899,7 +899,8 @@ namespace Garrirex.Applications.Framework
 					comboBox.DropDownStyle = kind == EditorKind.List ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
 					comboBox.MaxDropDownItems = maxDropDownItems;
 					comboBox.DropDown += ComboBox_DropDown;
-					comboBox.SelectionChangeCommitted += ComboBox_SelectionChangeCommitted;
+					// Mono commits a selection only for a mouse pick; the index changes for a pick with the keyboard too.
+					comboBox.SelectedIndexChanged += ComboBox_SelectionChangeCommitted;
 					comboBox.Leave += ComboBox_Leave;
 					comboBox.TextUpdate += ComboBox_TextUpdate;
 					Controls.Add(comboBox);

@@ -61,7 +61,10 @@ namespace Garrirex.Tests.Generic
                         ProgramDatabase.Field<DataEditor>(form, "dataEditorSerialNo").Text = serialNo;
                     var data = ProgramDatabase.Field<PrescriptionsDataSet>(form, "prescriptionsDataSet");
                     data.LoadPersonStates(DateUtils.OperateDate);
-                    ProgramDatabase.Field<DataEditor>(form, "dataEditorPersonState").Value = data.PersonStates[0].ID;
+                    // the person state picked with the Down key once the combo lists the states
+                    Application.DoEvents();
+                    var states = ProgramDatabase.Field<DataEditor>(form, "dataEditorPersonState").Controls.OfType<ComboBox>().Single();
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(states, new object[] { new KeyEventArgs(Keys.Down) });
                     var drug = data.PrescriptionDrugs.NewPrescriptionDrugsRow();
                     drug.PRESCRIPTION_ID = data.Prescriptions[0].ID;
                     drug.CRT_NO = 1;
