@@ -1378,6 +1378,9 @@ namespace Garrirex.Applications.Framework
 			{
 				int oldIndex = selectedIndex;
 				selectedIndex = FindValue(GetList());
+				// A list emptied to be loaded again (as after a check box changes what it lists) is loaded as for a value set.
+				if (selectedIndex < 0 && oldIndex >= 0)
+					LookupValue();
 				if (oldIndex != selectedIndex)
 					MoveListPosition();
 			}

@@ -32,6 +32,7 @@ namespace Garrirex.Applications.Generic.Data {
                     ta.Connection = Garrirex.Applications.Framework.Database.Connection;
                     ta.Fill(this.ForeignPersons, foreignPersonId);
                 }
+                LoadGenders();
             }
         }
         public void LoadGenders() {

@@ -183,6 +183,22 @@ namespace Garrirex.Tests.Generic
             // ForeignPersonDialog refuses a resident PID another foreign person has, not the person's own
             Assert.True(ForeignPersonsDataSet.CheckExistingPID("7700102400011"));
             Assert.False(ForeignPersonsDataSet.CheckExistingPID("7700102400011", id));
+            // reopened, the dialog shows the sex and, the European box ticked, the country by name
+            string shown = null;
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is ForeignPersonDialog)
+                {
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorIsEuropean").Value = true;
+                    Application.DoEvents();
+                    shown = ProgramDatabase.Field<DataEditor>(form, "dataEditorSex").DisplayText + "/" + ProgramDatabase.Field<DataEditor>(form, "dataEditorCountry").DisplayText;
+                    form.DialogResult = DialogResult.Cancel;
+                }
+                else
+                    Controls(form).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
+            }))
+                ForeignPersonDialog.Display(id);
+            Assert.Equal("Masculin/Romania", shown);
             using (var ds = new ForeignPersonsDataSet())
                 ds.DeletePerson(id);
             Assert.False(ForeignPersonsDataSet.CheckExistingPID("7700102400011"));
