@@ -1201,7 +1201,7 @@ namespace Garrirex.Applications.Framework
 
 		/// <summary>
 		/// As a combo box does, a chosen item moves the position of the list's data source (so a binding to that
-		/// source writes the chosen row).
+		/// source shows the chosen row).
 		/// </summary>
 		private void MoveListPosition()
 		{
