@@ -899,7 +899,8 @@ namespace Garrirex.Applications.Framework
 					comboBox.DropDownStyle = kind == EditorKind.List ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
 					comboBox.MaxDropDownItems = maxDropDownItems;
 					comboBox.DropDown += ComboBox_DropDown;
-					comboBox.SelectionChangeCommitted += ComboBox_SelectionChangeCommitted;
+					// Mono commits a selection only for a mouse pick; the index changes for a pick with the keyboard too.
+					comboBox.SelectedIndexChanged += ComboBox_SelectionChangeCommitted;
 					comboBox.Leave += ComboBox_Leave;
 					comboBox.TextUpdate += ComboBox_TextUpdate;
 					Controls.Add(comboBox);
@@ -1078,8 +1079,9 @@ namespace Garrirex.Applications.Framework
 						return value;
 					return ParseBool(value).ToString();
 				case EditorKind.Number:
+					// Digits typed are kept as typed (a postal code keeps its leading zeros); a format re-formats them.
 					object number = ParseNumber(value);
-					return number != null ? FormatNumber(number) : value;
+					return number != null && NumberFormat != null ? FormatNumber(number) : value;
 			}
 			return value;
 		}
@@ -1088,6 +1090,9 @@ namespace Garrirex.Applications.Framework
 		{
 			foreach (Binding binding in DataBindings)
 			{
+				// A list bound to its own data source shows the row chosen (MoveListPosition): nothing is written into the list.
+				if (IsListKind && binding.DataSource == listDataSource)
+					continue;
 				if (binding.DataSourceUpdateMode != DataSourceUpdateMode.Never && binding.IsBinding)
 					binding.WriteValue();
 				else if (binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
@@ -1194,9 +1199,14 @@ namespace Garrirex.Applications.Framework
 				&& decimal.TryParse(b, NumberStyles.Any, CultureInfo.CurrentCulture, out y) && x == y;
 		}
 
+		/// <summary>
+		/// As a combo box does, a chosen item moves the position of the list's data source (so a binding to that
+		/// source shows the chosen row).
+		/// </summary>
 		private void MoveListPosition()
 		{
-			BindingSource source = listDataSource as BindingSource;
+			BindingManagerBase source = listDataSource is BindingSource ? ((BindingSource)listDataSource).CurrencyManager
+				: listDataSource is IList || listDataSource is IListSource ? BindingContext[listDataSource] : null;
 			if (source != null && selectedIndex >= 0 && selectedIndex < source.Count && source.Position != selectedIndex)
 				source.Position = selectedIndex;
 		}
@@ -1368,6 +1378,9 @@ namespace Garrirex.Applications.Framework
 			{
 				int oldIndex = selectedIndex;
 				selectedIndex = FindValue(GetList());
+				// A list emptied to be loaded again (as after a check box changes what it lists) is loaded as for a value set.
+				if (selectedIndex < 0 && oldIndex >= 0)
+					LookupValue();
 				if (oldIndex != selectedIndex)
 					MoveListPosition();
 			}
