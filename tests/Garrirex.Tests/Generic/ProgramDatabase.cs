@@ -107,7 +107,7 @@ namespace Garrirex.Tests.Generic
             {
                 var physician = physicians.Physicians.NewPhysiciansRow();
                 physician.Name = PhysicianName;
-                physician.Pid = "1700101123456";
+                physician.Pid = "1700101123454";
                 physician.StencilNo = PhysicianStencilNo;
                 physician.CompanyId = CompanyId;
                 physician.ValidFrom = ContractFrom;
