@@ -1213,7 +1213,9 @@ namespace Garrirex.Applications.Generic
             // The just-saved row is marked unchanged, so the RejectChanges on a later cancel
             // cannot undo it.
             currentTableRow.AcceptChanges();
-            bindingSourceParaclinicService.AddNew();
+            // The time is copied before the editors move onto the new row: Mono's binding throws on
+            // a blank time where .NET's passes it over.
+            ((ParaclinicServicesDataSet.ParaclinicServicesRow)((DataRowView)bindingSourceParaclinicService.AddNew()).Row).SERVICE_TIME = currentTableRow.SERVICE_TIME;
             // The new row is appended at the end, so this moves the editors onto it.
             bindingSourceParaclinicService.Position = bindingSourceParaclinicService.Count - 1;
             ParaclinicServicesDataSet.ParaclinicServicesRow newRow = 
@@ -1309,6 +1311,8 @@ namespace Garrirex.Applications.Generic
             //Permite validarea 
             tabValidated = false;
             bindingSourceParaclinicService.EndEdit();
+            // The editors show the copied fields (Mono's bindings do not follow a change of the current row).
+            bindingSourceParaclinicService.ResetBindings(false);
 
             //Copiaza diagnosticele secundare
             paraclinicServicesDataSet.PIDparaclinicServiceDiagnosticList.Clear();

@@ -64,7 +64,8 @@ namespace Garrirex.Tests.Generic
         }
 
         /// <summary>Shows a dialog; its first form gets <paramref name="fill"/> and OK, every other form (a message) is noted and closed.</summary>
-        private static List<string> Answer<T>(Func<DialogResult> show, Action<T> fill, DialogResult expected = DialogResult.OK) where T : Form
+        /// <param name="next">given: a question is answered yes, and the dialog still open after it gets this before it is closed</param>
+        private static List<string> Answer<T>(Func<DialogResult> show, Action<T> fill, DialogResult expected = DialogResult.OK, Action<T> next = null) where T : Form
         {
             var messages = new List<string>();
             var result = DialogResult.None;
@@ -76,7 +77,7 @@ namespace Garrirex.Tests.Generic
                     // a question is answered no, except the one the framework asks before dropping the changes
                     var text = ProgramDatabase.Texts(form);
                     var dropChanges = text.Contains("Dirty form data");
-                    var answer = Buttons(form).FirstOrDefault(b => b.Text == (dropChanges ? "Yes" : "No"));
+                    var answer = Buttons(form).FirstOrDefault(b => b.Text == (dropChanges || next != null ? "Yes" : "No"));
                     if (answer != null)
                         answer.PerformClick();
                     else
@@ -90,7 +91,10 @@ namespace Garrirex.Tests.Generic
                     {
                         later.Dispose();
                         foreach (var open in Application.OpenForms.OfType<T>().ToList())
+                        {
+                            next?.Invoke(open);
                             open.DialogResult = DialogResult.Cancel;
+                        }
                     };
                     later.Start();
                     return;
@@ -167,14 +171,7 @@ namespace Garrirex.Tests.Generic
             var enlisted = new EnlistedPersonsListDataSet();
             enlisted.LoadDataSet(Today, AuditInfoPhysicianId(), true);
             // saved, the dialog asks whether more services follow (answered no)
-            var asked = Answer<ParaclinicServiceDialog>(() => ParaclinicServiceDialog.Display(enlisted.EnlistedPersonsList[0]), form =>
-            {
-                Editor(form, "dataEditorOrgUnit").Value = Database.ExecuteScalar<int>("SELECT ID FROM ORG_UNITS");
-                Editor(form, "dataEditorPersonCategory").Value = Database.ExecuteScalar<int>("SELECT ID FROM PERSON_CATEGORIES");
-                Editor(form, "dataEditorDiagnostic").Value = Database.ExecuteScalar<int>("SELECT ID FROM ICD10S");
-                Editor(form, "dataEditorInvestigation").Value = Database.ExecuteScalar<int>("SELECT ID FROM LABORATORIES_SERVICES");
-                Editor(form, "dataEditorRegisterNo").Text = "L5";
-            });
+            var asked = Answer<ParaclinicServiceDialog>(() => ParaclinicServiceDialog.Display(enlisted.EnlistedPersonsList[0]), form => FillLaboratoryService(form, "L5"));
             Assert.Contains("multiple services", Assert.Single(asked));
             var list = new ParaclinicServicesListDataSet();
             list.LoadDataSet(Today, Today);
@@ -192,6 +189,29 @@ namespace Garrirex.Tests.Generic
             }));
             Assert.Equal("Hemoleucograma completa", investigation);
             Assert.Equal("L6", Database.ExecuteScalar<string>("SELECT REGISTER_NO FROM PID_PARACLINIC_SERVICES"));
+        }
+
+        private static void FillLaboratoryService(Form form, string registerNo)
+        {
+            Editor(form, "dataEditorOrgUnit").Value = Database.ExecuteScalar<int>("SELECT ID FROM ORG_UNITS");
+            Editor(form, "dataEditorPersonCategory").Value = Database.ExecuteScalar<int>("SELECT ID FROM PERSON_CATEGORIES");
+            Editor(form, "dataEditorDiagnostic").Value = Database.ExecuteScalar<int>("SELECT ID FROM ICD10S");
+            Editor(form, "dataEditorInvestigation").Value = Database.ExecuteScalar<int>("SELECT ID FROM LABORATORIES_SERVICES");
+            Editor(form, "dataEditorRegisterNo").Text = registerNo;
+        }
+
+        [Fact]
+        public void AnotherLaboratoryServiceOpensWithTheSavedOnesFieldsCopied()
+        {
+            var enlisted = new EnlistedPersonsListDataSet();
+            enlisted.LoadDataSet(Today, AuditInfoPhysicianId(), true);
+            // "add multiple services" answered yes: the dialog stays open on the next service
+            string register = null;
+            var asked = Answer<ParaclinicServiceDialog>(() => ParaclinicServiceDialog.Display(enlisted.EnlistedPersonsList[0]), form => FillLaboratoryService(form, "L7"),
+                DialogResult.Cancel, next => register = Editor(next, "dataEditorRegisterNo").Text);
+            Assert.Contains("multiple services", Assert.Single(asked));
+            Assert.Equal("L7", register);
+            new ParaclinicServicesDataSet().DeleteService(Database.ExecuteScalar<int>("SELECT ID FROM PID_PARACLINIC_SERVICES WHERE REGISTER_NO = 'L7'"));
         }
 
         [Fact]
