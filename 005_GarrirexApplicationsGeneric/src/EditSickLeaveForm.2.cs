@@ -356,11 +356,11 @@ namespace Garrirex.Applications.Generic
                 // Convert.ToInt64 throws if the loaded number is not purely numeric, so the series
                 // must come back as digits only.
                 long serialNumberValue = Convert.ToInt64(serialNumber);
-                // Reformats with as many zero placeholders as the loaded text has characters, so
-                // leading zeros keep their width: "000123" parses to 123 and prints again as
-                // "000123".
+                // The series counter holds the last number used, so the next one is offered, with
+                // as many zero placeholders as the loaded text has characters: "000123" gives
+                // "000124".
                 string formatNumberValue = new string('0', serialNumber.Length);
-                serialNumber = String.Format("{0:" + formatNumberValue + "}", serialNumberValue);
+                serialNumber = String.Format("{0:" + formatNumberValue + "}", ++serialNumberValue);
 
                 serialCodeDataEditor.Text = serialNumberCode;
                 serialNumberDataEditor.Text = serialNumber;

@@ -274,6 +274,25 @@ namespace Garrirex.Tests.Generic
         }
 
         /// <summary>
+        /// File ▸ Sick Leaves ▸ Add: the series counter holds the number the last certificate used (the form's
+        /// SaveSeries records it), so the next certificate is offered the one after it.
+        /// </summary>
+        [Fact]
+        public void ASickLeaveIsOfferedTheNumberAfterTheLastOneUsed()
+        {
+            ProgramDatabase.LogIn();
+            db.Execute("INSERT INTO SERIES (NAME, CODE, START_NO, END_NO, CRT_NO, IS_VALID) VALUES ('SICK', 'CCMAM', '4000400', '4000499', '4000400', 1)");
+            var shown = new List<string>();
+            using (ProgramDatabase.OnForms(form =>
+            {
+                shown.Add(form is EditSickLeaveForm ? ProgramDatabase.Field<DataEditor>(form, "serialNumberDataEditor").Text : ProgramDatabase.Texts(form));
+                form.Close();
+            }))
+                EditSickLeaveForm.Display(Patient(), 1);
+            Assert.Equal(new[] { "4000401" }, shown);
+        }
+
+        /// <summary>
         /// File ▸ Sick Leaves: a certificate (as the edit form writes it to PID_SICK_LEAVES) opens in the
         /// form's print preview, SickLeavePrintPreview, with its data on DefaultSickLeaveReport.
         /// </summary>
