@@ -272,6 +272,9 @@ namespace Garrirex.Applications.Generic
 						// Pending edits are committed into the dataset before saving, or the last
 						// typed values would not be written.
 						bindingSourceConvention.EndEdit();
+						// EndEdit commits the current row: .NET's AddNew makes the new row current, Mono's
+						// leaves the position, so the last physician added was not saved.
+						bindingSourceConventionsPhysicians.MoveLast();
 						bindingSourceConventionsPhysicians.EndEdit();
 						datasetConvention.SaveDataSet();
 					}

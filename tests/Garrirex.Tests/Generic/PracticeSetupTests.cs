@@ -140,12 +140,17 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
-        public void ConventionWithAPhysicianIsSavedForTheYearOfItsIssueDate()
+        public void ConventionWithTwoPhysiciansIsSavedForTheYearOfItsIssueDate()
         {
+            db.Execute("INSERT INTO PHYSICIANS (NAME, STENCIL_NO, COMPANY_ID, VALID_FROM, IS_MEDIC) VALUES (?, ?, ?, ?, ?)", "Albu Dan", "C11111", db.CompanyId, new DateTime(2010, 1, 1), true);
+            var picked = 0;
             var messages = Run(() => ConventionDialog.Display(0), form =>
             {
                 if (form is SelectorDialog)
                 {
+                    // the first physician of the list, then the second
+                    var grid = Field<DataGridView[]>(form, "grids")[0];
+                    grid.CurrentCell = grid.Rows[picked++].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                     Field<Button>(form, "buttonSelect").PerformClick();
                     return;
                 }
@@ -153,12 +158,13 @@ namespace Garrirex.Tests.Generic
                 Field<DataEditor>(form, "dataEditorIssueDate").Value = new DateTime(2011, 3, 1);
                 Field<DataEditor>(form, "dataEditorOrgUnit").Value = Id("SELECT ID FROM ORG_UNITS WHERE CODE = 'CAS-B'");
                 Field<Button>(form, "buttonAdd").PerformClick();
+                Field<Button>(form, "buttonAdd").PerformClick();
                 Ok(form);
             });
 
             Assert.Empty(messages);
             Assert.Equal(new DateTime(2011, 12, 31), Database.ExecuteScalar<DateTime>("SELECT VALID_TO FROM CONVENTIONS WHERE SERIAL_NO = 'CV-15'"));
-            Assert.Equal(1, Id("SELECT COUNT(*) FROM CONVENTIONS_PHYSICIANS P INNER JOIN CONVENTIONS C ON C.ID = P.CONVENTION_ID WHERE C.SERIAL_NO = 'CV-15'"));
+            Assert.Equal(2, Id("SELECT COUNT(*) FROM CONVENTIONS_PHYSICIANS P INNER JOIN CONVENTIONS C ON C.ID = P.CONVENTION_ID WHERE C.SERIAL_NO = 'CV-15'"));
         }
 
         [Fact]
