@@ -124,6 +124,9 @@ namespace Garrirex.Applications.Generic
             if (indexSpec == -1)
             {
                 DataRowView rowView = physicianSpecialityBindingSource.AddNew() as DataRowView;
+                // The editors edit the current row: .NET's AddNew makes the new row current, Mono's
+                // leaves the position (a second speciality overwrote the first and was not saved).
+                physicianSpecialityBindingSource.MoveLast();
                 specRow = rowView.Row as PhysiciansDataSet.PhysicianSpecialitiesRow;
                 // A new speciality row belongs to the physician given to the dialog, so
                 // physicianID must be set before the form loads.
@@ -139,6 +142,7 @@ namespace Garrirex.Applications.Generic
             if (indexDegree == -1)
             {
                 DataRowView rowView = physicianDegreeBindingSource.AddNew() as DataRowView;
+                physicianDegreeBindingSource.MoveLast();
                 degreeRow = rowView.Row as PhysiciansDataSet.PhysicianSpecialityDegreesRow;
                 // A new degree row is linked to the speciality row straight away, so it points to
                 // the new or the existing speciality even before the close handler assigns the

@@ -92,13 +92,15 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
-        public void PhysicianIsAddedWithASpecialityAndItsDegree()
+        public void PhysicianIsAddedWithTwoSpecialitiesAndTheirDegrees()
         {
+            db.Execute("INSERT INTO SPECIALITIES (CODE, NAME, VALID_FROM) VALUES (?, ?, ?)", "M02", "Pediatrie", new DateTime(2000, 1, 1));
+            var specialities = new Queue<string>(new[] { "M01", "M02" });
             var messages = Run(() => PhysicianFormMF.Display(0), form =>
             {
                 if (form is PhysicianSpecialitiesDegreesDialog)
                 {
-                    Field<DataEditor>(form, "dataEditorSpeciality").Value = Id("SELECT ID FROM SPECIALITIES WHERE CODE = 'M01'");
+                    Field<DataEditor>(form, "dataEditorSpeciality").Value = Id("SELECT ID FROM SPECIALITIES WHERE CODE = '" + specialities.Dequeue() + "'");
                     Field<DataEditor>(form, "dataEditorDegree").Value = Id("SELECT ID FROM DEGREES WHERE CODE = 'MP'");
                     Ok(form);
                     return;
@@ -109,13 +111,15 @@ namespace Garrirex.Tests.Generic
                 Field<DataEditor>(form, "dataEditorIsPhysician").Value = true;
                 Field<DataEditor>(form, "dataEditorStencilNo").Text = "B54321";
                 Field<Button>(form, "buttonAdd").PerformClick();
+                Field<Button>(form, "buttonAdd").PerformClick();
                 Ok(form);
             });
 
             Assert.Empty(messages);
             var physicianId = Id("SELECT ID FROM PHYSICIANS WHERE PID = '1800101410013'");
             Assert.Equal("B54321", Database.ExecuteScalar<string>("SELECT STENCIL_NO FROM PHYSICIANS WHERE ID = " + physicianId));
-            Assert.Equal(Id("SELECT ID FROM DEGREES WHERE CODE = 'MP'"), Id("SELECT D.DEGREE_ID FROM PHYSICIAN_SPECIALITIES_DEGREES D INNER JOIN PHYSICIAN_SPECIALITIES S ON S.ID = D.PHYSICIAN_SPECIALITY_ID WHERE S.PHYSICIAN_ID = " + physicianId));
+            Assert.Equal("M01 M02", Database.ExecuteScalar<string>("SELECT MIN(P.CODE) + ' ' + MAX(P.CODE) FROM PHYSICIAN_SPECIALITIES S INNER JOIN SPECIALITIES P ON P.ID = S.SPECIALITY_ID WHERE S.PHYSICIAN_ID = " + physicianId));
+            Assert.Equal(2, Id("SELECT COUNT(*) FROM PHYSICIAN_SPECIALITIES_DEGREES D INNER JOIN PHYSICIAN_SPECIALITIES S ON S.ID = D.PHYSICIAN_SPECIALITY_ID WHERE S.PHYSICIAN_ID = " + physicianId + " AND D.DEGREE_ID = " + Id("SELECT ID FROM DEGREES WHERE CODE = 'MP'")));
         }
 
         [Fact]
