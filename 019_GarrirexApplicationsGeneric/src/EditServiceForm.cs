@@ -657,6 +657,9 @@ namespace Garrirex.Applications.Generic
 				if (this.dataEditorMedicalCode.CanFocus) this.dataEditorMedicalCode.Focus();
             }
 
+			// EndEdit commits the current row: .NET's AddNew makes the new row current, Mono's leaves
+			// the position, so the copy was lost and the editors changed the service just saved.
+			pidMedicalServiceBindingSource.MoveLast();
 			pidMedicalServiceBindingSource.EndEdit();
 		}
 
@@ -1164,6 +1167,9 @@ namespace Garrirex.Applications.Generic
 					if (DialogResult == DialogResult.OK)
 					{
 						this.pidMedicalServiceBindingSource.EndEdit();
+						// EndEdit commits the current row: .NET's AddNew makes the new row current, Mono's
+						// leaves the position, so the last secondary immunization added was not saved.
+						this.bindingSourcePIDSecondaryImmunizations.MoveLast();
 						this.bindingSourcePIDSecondaryImmunizations.EndEdit();
 
 						// New immunization records go through UpdateCatagraphy first. When an

@@ -451,6 +451,9 @@ namespace Garrirex.Applications.Generic
                         // Pending edits are committed into the data set before SaveDataSet,
                         // otherwise the values being edited would not be saved.
                         this.medicalNotesInvestigationsBindingSource.EndEdit();
+                        // EndEdit commits the current row: .NET's AddNew makes the new row current, Mono's
+                        // leaves the position, so the last secondary diagnostic added was not saved.
+                        this.bindingSourceMedicalNotesDiagnostics.MoveLast();
                         this.bindingSourceMedicalNotesDiagnostics.EndEdit();
                         this.medicalNotesBindingSource.EndEdit();
                        

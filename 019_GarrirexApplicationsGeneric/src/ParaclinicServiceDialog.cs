@@ -877,6 +877,9 @@ namespace Garrirex.Applications.Generic
                     if (DialogResult == DialogResult.OK)
                     {
                         bindingSourceParaclinicService.EndEdit();
+                        // EndEdit commits the current row: .NET's AddNew makes the new row current, Mono's
+                        // leaves the position, so the last secondary diagnostic added was not saved.
+                        bindingSourcePIDDiagnostics.MoveLast();
                         bindingSourcePIDDiagnostics.EndEdit();
                         paraclinicServicesDataSet.SaveDataSet();
 
