@@ -649,7 +649,9 @@ namespace Garrirex.Applications.Generic
             for (int i = 0; i < AvailableReports.Count; i++)
             {
                 bindingSourceReportList.AddNew();
-                // AddNew makes the new row Current, so the row is filled in through Current.
+                // The row is filled in through Current: .NET's AddNew makes the new row current, Mono's
+                // leaves the position (every report was written into the first row).
+                bindingSourceReportList.MoveLast();
                 Data.AvailableReportsList.ReportsListRow file = (Data.AvailableReportsList.ReportsListRow)((System.Data.DataRowView)bindingSourceReportList.Current).Row;
                 // Id stores the position in AvailableReports, and ExportPrintable uses it to find
                 // the report class.

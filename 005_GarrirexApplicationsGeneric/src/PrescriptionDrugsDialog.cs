@@ -857,6 +857,9 @@ namespace Garrirex.Applications.Generic
         {
             // add the prescription detail
             this.prescriptionDrugsBindingSource.AddNew();
+            // The editors edit the current row: .NET's AddNew makes the new row current, Mono's
+            // leaves the position (the drug added overwrote the prescription's first drug).
+            this.prescriptionDrugsBindingSource.MoveLast();
             // The current number is the row count after adding, so the rows are numbered from 1.
             // For example, the third drug gets 3.
             this.dataEditorCrtNo.Value = this.prescriptionDrugsBindingSource.Count;

@@ -774,6 +774,9 @@ namespace Garrirex.Applications.Generic
                     if (position == -1)
                     {
                         personAttributesRow = bindingSourcePersonAttribute.AddNew() as DataRowView;
+                        // EndEdit commits the current row and the editors edit it: .NET's AddNew makes the new
+                        // row current, Mono's leaves the position (a second attribute overwrote the first).
+                        bindingSourcePersonAttribute.MoveLast();
                         // EndEdit commits the new row to the table at once. The closing handler
                         // then sees an Added row, which it can cancel or remove.
                         bindingSourcePersonAttribute.EndEdit(); //otherwise we do not have begin edition recogin
@@ -821,6 +824,7 @@ namespace Garrirex.Applications.Generic
 	                if (position == -1)
 	                {
 	                    personAttributesRow = bindingSourcePersonAttribute.AddNew() as DataRowView;
+	                    bindingSourcePersonAttribute.MoveLast();
 	                    bindingSourcePersonAttribute.EndEdit();
 	                }
 	                else
@@ -865,6 +869,7 @@ namespace Garrirex.Applications.Generic
                     if (position == -1)
                     {
                         personAttributesRow = bindingSourcePersonAttribute.AddNew() as DataRowView;
+                        bindingSourcePersonAttribute.MoveLast();
                         bindingSourcePersonAttribute.EndEdit();
                     }
                     else
@@ -909,6 +914,7 @@ namespace Garrirex.Applications.Generic
                     if (position == -1)
                     {
                         personAttributesRow = bindingSourcePersonAttribute.AddNew() as DataRowView;
+                        bindingSourcePersonAttribute.MoveLast();
                         bindingSourcePersonAttribute.EndEdit();
                     }
                     else
@@ -953,6 +959,7 @@ namespace Garrirex.Applications.Generic
                     if (position == -1)
                     {
                         personAttributesRow = bindingSourcePersonAttribute.AddNew() as DataRowView;
+                        bindingSourcePersonAttribute.MoveLast();
                         bindingSourcePersonAttribute.EndEdit();
                     }
                     else
@@ -997,6 +1004,7 @@ namespace Garrirex.Applications.Generic
                     if (position == -1)
                     {
                         personAttributesRow = bindingSourcePersonAttribute.AddNew() as DataRowView;
+                        bindingSourcePersonAttribute.MoveLast();
                         bindingSourcePersonAttribute.EndEdit();
                     }
                     else
@@ -1041,6 +1049,7 @@ namespace Garrirex.Applications.Generic
                     if (position == -1)
                     {
                         personAttributesRow = bindingSourcePersonAttribute.AddNew() as DataRowView;
+                        bindingSourcePersonAttribute.MoveLast();
                         bindingSourcePersonAttribute.EndEdit();
                     }
                     else
@@ -1073,6 +1082,7 @@ namespace Garrirex.Applications.Generic
             if (position == -1)
             {
                 personAttributesRow = bindingSourcePersonDocument.AddNew() as DataRowView;
+                bindingSourcePersonDocument.MoveLast();
                 bindingSourcePersonDocument.EndEdit(); //otherwise we do not have begin edition recogin
             }
             else

@@ -312,6 +312,9 @@ namespace Garrirex.Applications.Generic
                                     {
                                         // Add a new row to the binding source
                                         rowView = (DataRowView)bindingSourcePersonCategories.AddNew();
+                                        // EndEdit below commits the current row: .NET's AddNew makes the
+                                        // new row current, Mono's leaves the position.
+                                        bindingSourcePersonCategories.MoveLast();
                                     }
                                     else
                                     {

@@ -95,6 +95,10 @@ namespace Garrirex.Applications.Generic
                 // closing handler can fill the matching pair.
                 medicalNoteInvestigationBindingSource.AddNew();
                 medNoteInvestListbindingSource.AddNew();
+                // The editors edit the current row: .NET's AddNew makes the new row current, Mono's
+                // leaves the position (a second investigation overwrote the first).
+                medicalNoteInvestigationBindingSource.MoveLast();
+                medNoteInvestListbindingSource.MoveLast();
                 // In add mode the new row is already counted, so Count is the one-based index of
                 // that row, e.g. two existing rows give index 3.
                 dataEditorIndex.Value = medicalNoteInvestigationBindingSource.Count;
