@@ -158,6 +158,27 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void AnotherServiceOpensOnANewRowWithThePatientCopied()
+        {
+            // "add multiple services" answered yes: the dialog stays open on a new row, the patient copied
+            string copy = null;
+            var asked = Answer<EditServiceForm>(() => EditServiceForm.Display(Patient(), MedicalServiceDataSet.CategoryCode.PerCapita, Today, Today), form =>
+            {
+                Editor(form, "dataEditorMedicalCode").Value = "S1.01";
+                Editor(form, "dataEditorDiagnostic").Value = Database.ExecuteScalar<int>("SELECT ID FROM ICD10S");
+                Editor(form, "dataEditorDiagType").Value = "P";
+                Editor(form, "dataEditorQuantity").Value = 1;
+            }, DialogResult.Cancel, form =>
+            {
+                var next = (System.Data.DataRowView)ProgramDatabase.Field<BindingSource>(form, "pidMedicalServiceBindingSource").Current;
+                copy = next["PID"] + " " + next.Row.RowState;
+            });
+            Assert.Contains("multiple services", Assert.Single(asked));
+            Assert.Equal(ServicesDatabase.Pid + " Added", copy);
+            new MedicalServicesListDataSet().DeleteService(Database.ExecuteScalar<int>("SELECT ID FROM PID_SERVICES"));
+        }
+
+        [Fact]
         public void AServiceLeftOutGivesTheFormsMessageAndNothingIsSaved()
         {
             var messages = Answer<EditServiceForm>(() => EditServiceForm.Display(Patient(), MedicalServiceDataSet.CategoryCode.Other, Today, Today), form => { }, DialogResult.Cancel);
