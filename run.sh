@@ -37,7 +37,7 @@ dbftoemail)
   mkdir -p /tmp/BridezaDbfToEmail/updates && cp stubs/DbfToEmailUpdates/manifest.xml /tmp/BridezaDbfToEmail/updates/
   eval $SCREEN mono bin/Garrirex.Drasalix.BridezaDbfToEmail.exe ;;
 dbftoxml)
-  cd bin && eval $SCREEN mono Garrirex.Tools.DbfToXml.exe ;;
+  cd bin/DbfToXml && eval $SCREEN mono Garrirex.Tools.DbfToXml.exe ;;
 *)
   echo "usage: $0 generic [--try] | xmlsender | dbftoemail | dbftoxml" >&2
   exit 2 ;;

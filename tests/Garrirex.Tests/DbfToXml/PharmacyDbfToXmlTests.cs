@@ -152,6 +152,33 @@ namespace Garrirex.Tests.DbfToXml
             Assert.Contains(xmlFile, error.Message);
         }
 
+        /// <summary>
+        /// A conversion first empties &lt;program folder&gt;/Database of the files it does not know
+        /// (CopyFileToWorkingFolder), where the Generic program keeps its database: laid out as the
+        /// build lays out both programs, the conversion leaves the Generic program's database alone.
+        /// </summary>
+        [Fact]
+        public void Conversion_LeavesTheGenericProgramsDatabaseAlone()
+        {
+            string bin = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(PharmacyDbfToXmlTests).Assembly.Location), "..", "..", "..", "bin"));
+            Assert.True(File.Exists(Path.Combine(bin, "Garrirex.Applications.Generic.exe")));
+            string program = Path.GetDirectoryName(Directory.GetFiles(bin, "Garrirex.Tools.DbfToXml.exe", SearchOption.AllDirectories).Single());
+            string genericDatabase = Path.Combine(folder, Database.DATABASE_FOLDER, "TESTDB.mdf");
+            string working = Path.Combine(folder + program.Substring(bin.Length), "Database");
+            Directory.CreateDirectory(Path.GetDirectoryName(genericDatabase));
+            File.WriteAllText(genericDatabase, "");
+            Directory.CreateDirectory(working);
+            File.WriteAllText(Path.Combine(working, "OLD.DBF"), "");
+            WritePharmacyTable("FARMACII", false);
+
+            using (var form = new MainForm())
+                typeof(MainForm).GetMethod("CopyFileToWorkingFolder", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { new[] { Path.Combine(folder, "FARMACII.DBF") }, working });
+
+            Assert.True(File.Exists(genericDatabase));
+            Assert.Equal(new[] { "FARMACII.DBF" }, Directory.GetFiles(working).Select(Path.GetFileName));
+        }
+
         [Fact]
         public void PickingAnInsuranceHouseKeepsTheListWhole()
         {
