@@ -2673,7 +2673,7 @@ namespace Garrirex.Applications.Generic
             // 
             // buttonDeleteDiagnostic
             // 
-            this.buttonDeleteDiagnostic.Location = new Point(125, 244);
+            this.buttonDeleteDiagnostic.Location = new Point(125, 177);
             this.buttonDeleteDiagnostic.Name = "buttonDeleteDiagnostic";
             this.buttonDeleteDiagnostic.Size = new Size(128, 28);
             this.buttonDeleteDiagnostic.TabIndex = 2;
@@ -2683,7 +2683,7 @@ namespace Garrirex.Applications.Generic
             // 
             // buttonAddDiagnostic
             // 
-            this.buttonAddDiagnostic.Location = new Point(8, 244);
+            this.buttonAddDiagnostic.Location = new Point(8, 177);
             this.buttonAddDiagnostic.Name = "buttonAddDiagnostic";
             this.buttonAddDiagnostic.Size = new Size(111, 28);
             this.buttonAddDiagnostic.TabIndex = 1;
@@ -2701,7 +2701,7 @@ namespace Garrirex.Applications.Generic
             this.gridControlSecondaryDiagnostics.DataSource = this.bindingSourcePIDDiagnosticsList;
             this.gridControlSecondaryDiagnostics.Location = new Point(3, 6);
             this.gridControlSecondaryDiagnostics.Name = "gridControlSecondaryDiagnostics";
-            this.gridControlSecondaryDiagnostics.Size = new Size(722, 232);
+            this.gridControlSecondaryDiagnostics.Size = new Size(722, 165);
             this.gridControlSecondaryDiagnostics.TabIndex = 0;
             this.gridControlSecondaryDiagnostics.TabStop = false;
             // 
