@@ -231,7 +231,7 @@ namespace Drasalix.Brideza.XmlSender {
             // 
             this.buttonTestConnection.Location = new System.Drawing.Point(510, 38);
             this.buttonTestConnection.Name = "buttonTestConnection";
-            this.buttonTestConnection.Size = new System.Drawing.Size(88, 26);
+            this.buttonTestConnection.Size = new System.Drawing.Size(88, 24);
             this.buttonTestConnection.TabIndex = 2;
             this.buttonTestConnection.Text = "Test";
             this.buttonTestConnection.UseVisualStyleBackColor = true;
@@ -242,7 +242,7 @@ namespace Drasalix.Brideza.XmlSender {
             this.dataLabelWebServiceUrl.Location = new System.Drawing.Point(14, 19);
             this.dataLabelWebServiceUrl.Name = "dataLabelWebServiceUrl";
             this.dataLabelWebServiceUrl.Required = true;
-            this.dataLabelWebServiceUrl.Size = new System.Drawing.Size(584, 19);
+            this.dataLabelWebServiceUrl.Size = new System.Drawing.Size(584, 16);
             this.dataLabelWebServiceUrl.TabIndex = 0;
             this.dataLabelWebServiceUrl.Text = "Web Service Address";
             // 
