@@ -894,7 +894,7 @@ namespace Garrirex.Applications.Framework
 					break;
 				case EditorKind.List:
 				case EditorKind.Combo:
-					comboBox = new ComboBox();
+					comboBox = new ListComboBox(this);
 					comboBox.Dock = DockStyle.Fill;
 					comboBox.DropDownStyle = kind == EditorKind.List ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
 					comboBox.MaxDropDownItems = maxDropDownItems;
@@ -1681,12 +1681,18 @@ namespace Garrirex.Applications.Framework
 		{
 			if (updating > 0)
 				return;
+			if (!LoadComboList())
+				comboBox.DroppedDown = false;
+		}
+
+		/// <summary>
+		/// Loads the list as it opens and shows its items; false when the ListLoading handler cancels.
+		/// </summary>
+		private bool LoadComboList()
+		{
 			ListLoadingEventArgs args = RaiseListLoading();
 			if (args.Cancel)
-			{
-				comboBox.DroppedDown = false;
-				return;
-			}
+				return false;
 			updating++;
 			try
 			{
@@ -1695,6 +1701,73 @@ namespace Garrirex.Applications.Framework
 			finally
 			{
 				updating--;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Mono's combo box opens on a click or Alt+Down, and moves on Down or Up, only when it already has items (a
+		/// click on an empty one raises DropDown without opening), it takes no F4, and it leaves Enter and Escape to the
+		/// dialog while its list is open: a list loaded as it opens is loaded before the click or key is handled, F4
+		/// opens or closes it, and Enter or Escape closes the open list only.
+		/// </summary>
+		private sealed class ListComboBox : ComboBox
+		{
+			private readonly DataEditor editor;
+
+			public ListComboBox(DataEditor editor)
+			{
+				this.editor = editor;
+			}
+
+			protected override void OnMouseDown(MouseEventArgs e)
+			{
+				if (Items.Count > 0 || e.Button != MouseButtons.Left)
+				{
+					base.OnMouseDown(e);
+					return;
+				}
+				// Loaded here, the list is not loaded again as it opens.
+				editor.LoadComboList();
+				editor.updating++;
+				try
+				{
+					base.OnMouseDown(e);
+				}
+				finally
+				{
+					editor.updating--;
+				}
+			}
+
+			protected override bool IsInputKey(Keys keyData)
+			{
+				return DroppedDown && (keyData == Keys.Enter || keyData == Keys.Escape) || base.IsInputKey(keyData);
+			}
+
+			protected override void OnKeyDown(KeyEventArgs e)
+			{
+				bool f4 = e.KeyCode == Keys.F4 && !e.Alt;
+				bool open = f4 || e.Alt && e.KeyCode == Keys.Down;
+				bool load = Items.Count == 0 && (open || e.KeyCode == Keys.Down || e.KeyCode == Keys.Up);
+				if (load)
+					editor.LoadComboList();
+				if (load && open)
+					editor.updating++;
+				try
+				{
+					if (f4)
+					{
+						e.Handled = true;
+						DroppedDown = !DroppedDown;
+					}
+					base.OnKeyDown(e);
+				}
+				finally
+				{
+					if (load && open)
+						editor.updating--;
+				}
 			}
 		}
 

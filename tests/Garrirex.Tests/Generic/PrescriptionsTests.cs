@@ -60,11 +60,8 @@ namespace Garrirex.Tests.Generic
                     if (serialNo != null)
                         ProgramDatabase.Field<DataEditor>(form, "dataEditorSerialNo").Text = serialNo;
                     var data = ProgramDatabase.Field<PrescriptionsDataSet>(form, "prescriptionsDataSet");
-                    data.LoadPersonStates(DateUtils.OperateDate);
-                    // the person state picked with the Down key once the combo lists the states
-                    Application.DoEvents();
-                    var states = ProgramDatabase.Field<DataEditor>(form, "dataEditorPersonState").Controls.OfType<ComboBox>().Single();
-                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(states, new object[] { new KeyEventArgs(Keys.Down) });
+                    // the person state picked with the Down key: the list, never opened, loads first
+                    Key(form, "dataEditorPersonState", Keys.Down);
                     var drug = data.PrescriptionDrugs.NewPrescriptionDrugsRow();
                     drug.PRESCRIPTION_ID = data.Prescriptions[0].ID;
                     drug.CRT_NO = 1;
@@ -93,6 +90,70 @@ namespace Garrirex.Tests.Generic
             }))
                 result = PrescriptionDialog.Display(Patient());
             return messages;
+        }
+
+        /// <summary>A key pressed in a list editor's combo box.</summary>
+        private static ComboBox Key(Form form, string editor, Keys key)
+        {
+            var combo = ProgramDatabase.Field<DataEditor>(form, editor).Controls.OfType<ComboBox>().Single();
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { new KeyEventArgs(key) });
+            return combo;
+        }
+
+        /// <summary>
+        /// Issue 26: the drug dialog's diagnostic types, a list that loads as it opens, are picked with the keyboard
+        /// alone (F4 opens the list never opened with its items and closes it, Down picks), and the dialog opened again
+        /// for the prescription's second drug (on the prescription's dataset) lists each type once.
+        /// </summary>
+        [Fact]
+        public void TheDiagnosticTypesArePickedWithTheKeyboardAndListedOnceForTheSecondDrug()
+        {
+            ProgramDatabase.LogIn();
+            if (Database.ExecuteScalar<int>("SELECT COUNT(*) FROM DIAGNOSTIC_TYPES") == 0)
+            {
+                db.Execute("INSERT INTO DIAGNOSTIC_TYPES (CODE, DESCRIPTION, VALID_FROM) VALUES ('A', 'Acut', ?)", new DateTime(2000, 1, 1));
+                db.Execute("INSERT INTO DIAGNOSTIC_TYPES (CODE, DESCRIPTION, VALID_FROM) VALUES ('C', 'Cronic', ?)", new DateTime(2000, 1, 1));
+            }
+            var shown = new List<string>();
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is PrescriptionDialog)
+                {
+                    var data = ProgramDatabase.Field<PrescriptionsDataSet>(form, "prescriptionsDataSet");
+                    var drug = data.PrescriptionDrugs.NewPrescriptionDrugsRow();
+                    drug.PRESCRIPTION_ID = data.Prescriptions[0].ID;
+                    drug.CRT_NO = 1;
+                    data.PrescriptionDrugs.Rows.Add(drug);
+                    PrescriptionDrugsDialog.Display(data, drug.ID, true, null);
+                    PrescriptionDrugsDialog.Display(data, drug.ID, true, null);
+                    form.Close();
+                }
+                else if (form is PrescriptionDrugsDialog)
+                {
+                    var types = Key(form, "dataEditorDiagnosticType", Keys.F4);
+                    shown.Add(types.DroppedDown + " " + string.Join(",", types.Items.Cast<string>()));
+                    Key(form, "dataEditorDiagnosticType", Keys.F4);
+                    if (shown.Count == 1)
+                    {
+                        Key(form, "dataEditorDiagnosticType", Keys.Down);
+                        shown.Add(ProgramDatabase.Field<DataEditor>(form, "dataEditorDiagnosticType").Text);
+                    }
+                    form.Close();
+                }
+                else
+                {
+                    var yes = form.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                    if (yes != null)
+                        yes.PerformClick();
+                    else
+                    {
+                        shown.Add(ProgramDatabase.Texts(form));
+                        form.Close();
+                    }
+                }
+            }))
+                PrescriptionDialog.Display(Patient());
+            Assert.Equal(new[] { "True Acut,Cronic", "A", "True Acut,Cronic" }, shown);
         }
 
         [Fact]
