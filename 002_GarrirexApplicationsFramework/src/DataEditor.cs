@@ -181,6 +181,7 @@ namespace Garrirex.Applications.Framework
 		private bool listRefreshPending;
 		private bool loadingList;
 		private bool lookupPending;
+		private bool listLoadedEmpty;
 		private int updating;
 		private bool pushing;
 		private bool writePending;
@@ -562,6 +563,9 @@ namespace Garrirex.Applications.Framework
 					IList list = GetList();
 					if (list != null && selectedIndex >= 0 && selectedIndex < list.Count)
 						return ItemDisplayText(list[selectedIndex]);
+					// A value not among the data source's items shows no text, as a combo box bound to it shows none.
+					if (listDataSource != null)
+						return string.Empty;
 				}
 				return text;
 			}
@@ -1142,7 +1146,7 @@ namespace Garrirex.Applications.Framework
 				{
 					RefreshComboItems();
 					if (comboBox.DropDownStyle == ComboBoxStyle.DropDown && selectedIndex < 0)
-						comboBox.Text = text;
+						comboBox.Text = DisplayText;
 				}
 			}
 			finally
@@ -1171,6 +1175,7 @@ namespace Garrirex.Applications.Framework
 				RaiseListLoading();
 				list = GetList();
 				index = FindValue(list);
+				listLoadedEmpty = list == null || list.Count == 0;
 			}
 			lookupPending = false;
 			selectedIndex = index;
@@ -1377,9 +1382,11 @@ namespace Garrirex.Applications.Framework
 			if (IsListKind)
 			{
 				int oldIndex = selectedIndex;
-				selectedIndex = FindValue(GetList());
-				// A list emptied to be loaded again (as after a check box changes what it lists) is loaded as for a value set.
-				if (selectedIndex < 0 && oldIndex >= 0)
+				IList list = GetList();
+				selectedIndex = FindValue(list);
+				// A list emptied to be loaded again (as after a check box changes what it lists) is loaded as for a value
+				// set, also when the value was not among its items; once, if the load leaves it empty.
+				if (selectedIndex < 0 && (oldIndex >= 0 || (list == null || list.Count == 0) && !listLoadedEmpty))
 					LookupValue();
 				if (oldIndex != selectedIndex)
 					MoveListPosition();

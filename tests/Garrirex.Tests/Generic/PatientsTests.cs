@@ -164,6 +164,12 @@ namespace Garrirex.Tests.Generic
         [Fact]
         public void AForeignPersonIsSavedFoundByTheDialogsTakenPidCheckAndDeleted()
         {
+            ProgramDatabase.LogIn();
+            if (Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [COUNTRIES_EU_MEMBERS]") == 0)
+            {
+                db.Execute("INSERT INTO [COUNTRIES] ([CODE], [NAME]) VALUES (?, ?)", "MD", "Moldova");
+                db.Execute("INSERT INTO [COUNTRIES_EU_MEMBERS] ([COUNRTY_CODE], [VALID_FROM]) VALUES (?, ?)", "RO", new DateTime(2007, 1, 1));
+            }
             int id;
             using (var ds = new ForeignPersonsDataSet())
             {
@@ -172,7 +178,7 @@ namespace Garrirex.Tests.Generic
                 row.FirstName = "Hans";
                 row.Gender = "1";
                 row.BirthDate = new DateTime(1970, 1, 2);
-                row.CountryId = 1;
+                row.CountryId = Database.ExecuteScalar<int>("SELECT [ID] FROM [COUNTRIES] WHERE [CODE] = 'MD'");
                 row.IsEuropean = false;
                 row.IsResident = true;
                 row.Pid = "7700102400011";
@@ -183,22 +189,28 @@ namespace Garrirex.Tests.Generic
             // ForeignPersonDialog refuses a resident PID another foreign person has, not the person's own
             Assert.True(ForeignPersonsDataSet.CheckExistingPID("7700102400011"));
             Assert.False(ForeignPersonsDataSet.CheckExistingPID("7700102400011", id));
-            // reopened, the dialog shows the sex and, the European box ticked, the country by name
+            // reopened, the dialog shows the sex and the country by name; the European box ticked, the country, not
+            // among the EU's, shows no text (not its id), and unticked its name again
             string shown = null;
             using (ProgramDatabase.OnForms(form =>
             {
                 if (form is ForeignPersonDialog)
                 {
-                    ProgramDatabase.Field<DataEditor>(form, "dataEditorIsEuropean").Value = true;
-                    Application.DoEvents();
-                    shown = ProgramDatabase.Field<DataEditor>(form, "dataEditorSex").DisplayText + "/" + ProgramDatabase.Field<DataEditor>(form, "dataEditorCountry").DisplayText;
+                    var country = ProgramDatabase.Field<DataEditor>(form, "dataEditorCountry");
+                    shown = ProgramDatabase.Field<DataEditor>(form, "dataEditorSex").DisplayText + "/" + country.DisplayText;
+                    foreach (var european in new[] { true, false })
+                    {
+                        ProgramDatabase.Field<DataEditor>(form, "dataEditorIsEuropean").Value = european;
+                        Application.DoEvents();
+                        shown += "/" + country.DisplayText;
+                    }
                     form.DialogResult = DialogResult.Cancel;
                 }
                 else
                     Controls(form).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
             }))
                 ForeignPersonDialog.Display(id);
-            Assert.Equal("Masculin/Romania", shown);
+            Assert.Equal("Masculin/Moldova//Moldova", shown);
             using (var ds = new ForeignPersonsDataSet())
                 ds.DeletePerson(id);
             Assert.False(ForeignPersonsDataSet.CheckExistingPID("7700102400011"));
