@@ -181,6 +181,7 @@ namespace Garrirex.Applications.Framework
 		private bool listRefreshPending;
 		private bool loadingList;
 		private bool lookupPending;
+		private bool listLoadedEmpty;
 		private int updating;
 		private bool pushing;
 		private bool writePending;
@@ -562,6 +563,9 @@ namespace Garrirex.Applications.Framework
 					IList list = GetList();
 					if (list != null && selectedIndex >= 0 && selectedIndex < list.Count)
 						return ItemDisplayText(list[selectedIndex]);
+					// A value not among the data source's items shows no text, as a combo box bound to it shows none.
+					if (listDataSource != null)
+						return string.Empty;
 				}
 				return text;
 			}
@@ -894,7 +898,7 @@ namespace Garrirex.Applications.Framework
 					break;
 				case EditorKind.List:
 				case EditorKind.Combo:
-					comboBox = new ComboBox();
+					comboBox = new ListComboBox(this);
 					comboBox.Dock = DockStyle.Fill;
 					comboBox.DropDownStyle = kind == EditorKind.List ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
 					comboBox.MaxDropDownItems = maxDropDownItems;
@@ -1142,7 +1146,7 @@ namespace Garrirex.Applications.Framework
 				{
 					RefreshComboItems();
 					if (comboBox.DropDownStyle == ComboBoxStyle.DropDown && selectedIndex < 0)
-						comboBox.Text = text;
+						comboBox.Text = DisplayText;
 				}
 			}
 			finally
@@ -1171,6 +1175,7 @@ namespace Garrirex.Applications.Framework
 				RaiseListLoading();
 				list = GetList();
 				index = FindValue(list);
+				listLoadedEmpty = list == null || list.Count == 0;
 			}
 			lookupPending = false;
 			selectedIndex = index;
@@ -1377,9 +1382,11 @@ namespace Garrirex.Applications.Framework
 			if (IsListKind)
 			{
 				int oldIndex = selectedIndex;
-				selectedIndex = FindValue(GetList());
-				// A list emptied to be loaded again (as after a check box changes what it lists) is loaded as for a value set.
-				if (selectedIndex < 0 && oldIndex >= 0)
+				IList list = GetList();
+				selectedIndex = FindValue(list);
+				// A list emptied to be loaded again (as after a check box changes what it lists) is loaded as for a value
+				// set, also when the value was not among its items; once, if the load leaves it empty.
+				if (selectedIndex < 0 && (oldIndex >= 0 || (list == null || list.Count == 0) && !listLoadedEmpty))
 					LookupValue();
 				if (oldIndex != selectedIndex)
 					MoveListPosition();
@@ -1681,12 +1688,18 @@ namespace Garrirex.Applications.Framework
 		{
 			if (updating > 0)
 				return;
+			if (!LoadComboList())
+				comboBox.DroppedDown = false;
+		}
+
+		/// <summary>
+		/// Loads the list as it opens and shows its items; false when the ListLoading handler cancels.
+		/// </summary>
+		private bool LoadComboList()
+		{
 			ListLoadingEventArgs args = RaiseListLoading();
 			if (args.Cancel)
-			{
-				comboBox.DroppedDown = false;
-				return;
-			}
+				return false;
 			updating++;
 			try
 			{
@@ -1695,6 +1708,73 @@ namespace Garrirex.Applications.Framework
 			finally
 			{
 				updating--;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Mono's combo box opens on a click or Alt+Down, and moves on Down or Up, only when it already has items (a
+		/// click on an empty one raises DropDown without opening), it takes no F4, and it leaves Enter and Escape to the
+		/// dialog while its list is open: a list loaded as it opens is loaded before the click or key is handled, F4
+		/// opens or closes it, and Enter or Escape closes the open list only.
+		/// </summary>
+		private sealed class ListComboBox : ComboBox
+		{
+			private readonly DataEditor editor;
+
+			public ListComboBox(DataEditor editor)
+			{
+				this.editor = editor;
+			}
+
+			protected override void OnMouseDown(MouseEventArgs e)
+			{
+				if (Items.Count > 0 || e.Button != MouseButtons.Left)
+				{
+					base.OnMouseDown(e);
+					return;
+				}
+				// Loaded here, the list is not loaded again as it opens.
+				editor.LoadComboList();
+				editor.updating++;
+				try
+				{
+					base.OnMouseDown(e);
+				}
+				finally
+				{
+					editor.updating--;
+				}
+			}
+
+			protected override bool IsInputKey(Keys keyData)
+			{
+				return DroppedDown && (keyData == Keys.Enter || keyData == Keys.Escape) || base.IsInputKey(keyData);
+			}
+
+			protected override void OnKeyDown(KeyEventArgs e)
+			{
+				bool f4 = e.KeyCode == Keys.F4 && !e.Alt;
+				bool open = f4 || e.Alt && e.KeyCode == Keys.Down;
+				bool load = Items.Count == 0 && (open || e.KeyCode == Keys.Down || e.KeyCode == Keys.Up);
+				if (load)
+					editor.LoadComboList();
+				if (load && open)
+					editor.updating++;
+				try
+				{
+					if (f4)
+					{
+						e.Handled = true;
+						DroppedDown = !DroppedDown;
+					}
+					base.OnKeyDown(e);
+				}
+				finally
+				{
+					if (load && open)
+						editor.updating--;
+				}
 			}
 		}
 
