@@ -797,7 +797,6 @@ namespace Garrirex.Applications.Framework
 				case DataEditorStyle.Lookup:
 				case DataEditorStyle.EditableLookup:
 				case DataEditorStyle.Browseable:
-				case DataEditorStyle.Locator:
 				case DataEditorStyle.TextPickList:
 					return EditorKind.Selector;
 				case DataEditorStyle.ComboBox:
@@ -825,6 +824,7 @@ namespace Garrirex.Applications.Framework
 				case DataEditorStyle.MaskedButtonText:
 				case DataEditorStyle.TextViaButtonNonEditable:
 				case DataEditorStyle.EllipsisNoEdit:
+				case DataEditorStyle.Locator:
 				case DataEditorStyle.Folder:
 				case DataEditorStyle.File:
 					return EditorKind.Ellipsis;

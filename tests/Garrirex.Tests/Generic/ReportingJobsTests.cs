@@ -247,6 +247,42 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void TheExportFoldersButtonOpensTheFolderDialogAndKeepsTheFolderChosen()
+        {
+            var settings = Garrirex.Applications.Generic.Properties.Settings.Default;
+            var before = settings.defaultExportFolder;
+            var folder = Directory.CreateDirectory(Path.Combine(data.Db.Folder, "chosen")).FullName;
+            string dialog = null;
+            try
+            {
+                using (var wizard = new ExportWizard(DataProcessorFactory.CreateDataProcessor()))
+                {
+                    wizard.Show();
+                    Application.DoEvents();
+                    var editor = ProgramDatabase.Field<DataEditor>(wizard, "folderEditor");
+                    editor.Text = folder;
+                    // the "..." of the Locator editor (it showed an empty list): the folder dialog, answered OK
+                    using (ProgramDatabase.OnForms(form =>
+                    {
+                        if (form == wizard)
+                            return;
+                        dialog = ProgramDatabase.Texts(form);
+                        ((Button)form.AcceptButton).PerformClick();
+                    }))
+                        editor.Controls.OfType<Button>().Single().PerformClick();
+                    Assert.Equal(folder, editor.Text);
+                }
+                Assert.NotNull(dialog);
+                Assert.Equal(folder, settings.defaultExportFolder);
+            }
+            finally
+            {
+                settings.defaultExportFolder = before;
+                settings.Save();
+            }
+        }
+
+        [Fact]
         public void AMonthWithoutServicesIsNotExported()
         {
             var wp = new WorkerProperties
