@@ -251,8 +251,13 @@ namespace Garrirex.Applications.Framework
 
 		private static void Binding_Parse(object sender, ConvertEventArgs e)
 		{
+			DataEditor editor = ((Binding)sender).Control as DataEditor;
+			DateTime date;
 			if (e.Value is string && ((string)e.Value).Trim().Length == 0 && e.DesiredType != typeof(string))
 				e.Value = DBNull.Value;
+			// A date goes to its field as the editor reads its text (in its format, which need not be the culture's).
+			else if (e.Value is string && e.DesiredType == typeof(DateTime) && editor != null && editor.TryParseDate((string)e.Value, out date))
+				e.Value = date;
 		}
 
 		#region Properties
@@ -1113,7 +1118,7 @@ namespace Garrirex.Applications.Framework
 			if (row == null || !row.Row.Table.Columns.Contains(field))
 				return;
 			Type type = row.Row.Table.Columns[field].DataType;
-			object value = binding.PropertyName == "Value" ? Value : text;
+			object value = binding.PropertyName == "Value" || type == typeof(DateTime) ? Value : text;
 			if (value == null || value == DBNull.Value || value is string && ((string)value).Trim().Length == 0 && type != typeof(string))
 				row[field] = DBNull.Value;
 			else
@@ -1290,7 +1295,8 @@ namespace Garrirex.Applications.Framework
 			{
 				if (kind == EditorKind.Time)
 					return string.IsNullOrEmpty(customFormat) ? CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern : customFormat.Trim();
-				string date = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+				// The program's date format, which its screens parse the editors' texts with.
+				string date = Configuration.DateFormat;
 				if (kind == EditorKind.DateTime)
 					return date + " " + CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
 				return date;
@@ -1314,6 +1320,15 @@ namespace Garrirex.Applications.Framework
 			if (kind == EditorKind.Date)
 				date = date.Date;
 			return true;
+		}
+
+		/// <summary>
+		/// Whether the text is a whole date (and time) in the editor's format.
+		/// </summary>
+		private bool IsWholeDate(string value)
+		{
+			DateTime date;
+			return DateTime.TryParseExact(value.Trim(), DateFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out date);
 		}
 
 		private static bool ParseBool(string value)
@@ -1531,6 +1546,10 @@ namespace Garrirex.Applications.Framework
 		{
 			if (updating > 0 || IsListKind)
 				return;
+			// A date box takes what is typed once it is a whole date: half-typed (or cleared) text leaves
+			// the value as it was until the box is left.
+			if ((kind == EditorKind.Date || kind == EditorKind.DateTime) && !IsWholeDate(textBox.Text))
+				return;
 			string old = text;
 			text = textBox.Text;
 			if (old != text)
@@ -1539,9 +1558,11 @@ namespace Garrirex.Applications.Framework
 
 		private void TextBox_Validated(object sender, EventArgs e)
 		{
-			// A typed date or number is shown in its format once the user leaves it.
+			// A typed date or number is shown in its format once the user leaves it; a date box left
+			// half-typed shows its value again.
+			bool halfDate = (kind == EditorKind.Date || kind == EditorKind.DateTime) && textBox.Text.Trim().Length != 0 && !IsWholeDate(textBox.Text);
 			if (!IsListKind)
-				SetText(textBox.Text, false);
+				SetText(halfDate ? text : textBox.Text, false);
 		}
 
 		private void TextBox_KeyPress(object sender, KeyPressEventArgs e)

@@ -1325,11 +1325,11 @@ namespace Garrirex.Applications.Generic
                 dataEditorStartDate.Text = oldStartDateText;
                 return;
             }else
-                if (!inLoad)
+                if (!inLoad && oldStartDateText.Length != 0 && dataEditorStartDate.HasValue)
                 {
-                    // oldStartDateText is parsed with Configuration.DateFormat, so the editor text
-                    // must be in that format. During load the old text has not been captured yet,
-                    // which is why inLoad skips this branch.
+                    // oldStartDateText is parsed with Configuration.DateFormat, the editor's format.
+                    // During load the old text has not been captured yet, which is why inLoad skips
+                    // this branch; an emptied start (before or now) has no date to compare.
                     DateTime oldStartDate = DateTime.ParseExact(oldStartDateText, Framework.Configuration.DateFormat, System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat);
                     // Moving the start from on or after CoCa2010Date to before it pulls the end
                     // back to the day before that date, so an edited period does not span it. The
@@ -1354,10 +1354,10 @@ namespace Garrirex.Applications.Generic
                 dataEditorEndDate.Text = oldEndDateText;
                 return;
             }else
-                if (!inLoad)
+                if (!inLoad && oldEndDateText.Length != 0 && dataEditorEndDate.HasValue)
                 {
                     // oldEndDateText is parsed with Configuration.DateFormat. It is skipped during
-                    // load, before any previous end text has been recorded.
+                    // load, before any previous end text has been recorded, and for an emptied end.
                     DateTime oldEndDate = DateTime.ParseExact(oldEndDateText, Framework.Configuration.DateFormat, System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat);
                     // Moving the end from before CoCa2010Date to on or after it pushes the start
                     // up to that date, so an edited period does not span it. The mirrored check in

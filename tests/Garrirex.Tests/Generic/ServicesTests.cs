@@ -265,6 +265,34 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(ServicesDatabase.Pid, Database.ExecuteScalar<string>("SELECT PERSON_PID FROM PID_PERMANENT_CENTER"));
         }
 
+        [Fact]
+        public void TheServicesPeriodTakesADateOnlyWhenItIsTypedWholeOrEmptied()
+        {
+            using (var form = new ServicesForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                DataEditor start = Editor(form, "dataEditorStartDate"), end = Editor(form, "dataEditorEndDate");
+                var box = start.Controls.OfType<TextBox>().Single();
+                var first = start.Value;
+                // one BackSpace at the end of the start date (was a FormatException that ended the program)
+                box.Text = box.Text.Substring(0, box.Text.Length - 1);
+                Assert.Equal(first, start.Value);
+
+                // a start before CoCa2010Date typed key by key into the cleared box: taken once whole, the end is pulled back before that date
+                box.Text = "";
+                foreach (var key in new DateTime(2010, 3, 1).ToString(Configuration.DateFormat))
+                    box.Text += key;
+                Assert.Equal(new DateTime(2010, 3, 1), start.Value);
+                Assert.Equal(new DateTime(2010, 3, 31), end.Value);
+
+                // the start emptied (as the box left empty does), then a date again
+                start.Text = "";
+                box.Text = new DateTime(2010, 2, 1).ToString(Configuration.DateFormat);
+                Assert.Equal(new DateTime(2010, 2, 1), start.Value);
+            }
+        }
+
         private static int AuditInfoPhysicianId()
         {
             return Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId;

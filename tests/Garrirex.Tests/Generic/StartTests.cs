@@ -34,9 +34,10 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
-        public void TypingInTheOperatingDateWhatIsNotYetADateChangesNothing()
+        public void TheOperatingDateChangesOnlyToADateTypedWhole()
         {
             ProgramDatabase.LogIn();
+            var messages = new List<string>();
             using (var main = new MainForm())
             {
                 main.Show();
@@ -46,7 +47,26 @@ namespace Garrirex.Tests.Generic
                 box.Text = "1";
                 box.Text = "";
                 Assert.Equal(System.DateTime.Today, Garrirex.Applications.Generic.Properties.AuditInfo.OperateDate);
+
+                // a date of the year before typed key by key: no half-typed one is tried ("Invalid operate date" at "10.12.2"), the whole one is taken
+                var date = System.DateTime.Today.AddYears(-1);
+                using (ProgramDatabase.OnForms(form =>
+                {
+                    if (form == main)
+                        return;
+                    messages.Add(ProgramDatabase.Texts(form));
+                    form.Close();
+                }))
+                {
+                    foreach (var key in date.ToString(Configuration.DateFormat))
+                    {
+                        box.Text += key;
+                        Application.DoEvents();
+                    }
+                }
+                Assert.Equal(date, Garrirex.Applications.Generic.Properties.AuditInfo.OperateDate);
             }
+            Assert.Empty(messages);
         }
     }
 
