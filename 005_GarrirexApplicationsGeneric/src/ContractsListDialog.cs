@@ -45,7 +45,7 @@ namespace Garrirex.Applications.Generic
         {
             // Zero asks the contract dialog for a new contract, and the list reloads only when
             // that dialog returns OK.
-            if (ContractDialog.Display(0) == DialogResult.OK)
+            if (ContractDialogMF.Display(0) == DialogResult.OK)
             {
                 RefreshData();
             }
@@ -66,7 +66,7 @@ namespace Garrirex.Applications.Generic
             }
 
             rowData = row.Row as ContractsListDataSet.ContractsListRow;
-            if (ContractDialog.Display(rowData.Id) == DialogResult.OK)
+            if (ContractDialogMF.Display(rowData.Id) == DialogResult.OK)
             {
                 RefreshData();
             }

@@ -143,6 +143,40 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(new DateTime(2009, 12, 31), Database.ExecuteScalar<DateTime>("SELECT VALID_TO FROM CONTRACTS WHERE CONTRACT_NO = '50/2009'"));
         }
 
+        /// <summary>
+        /// Tools ▸ Contracts ▸ Add opens the MF contract dialog (ContractDialogMF), which gives a contract its type
+        /// (CONTRACT_TYPES, from the schema): a permanent-centre contract (CP) is saved beside the family-doctor one.
+        /// Its period is one the open-ended 100/2010 does not cover: the built settings' ValidateContractPeriodOnly
+        /// (031, True) has the base dialog refuse any overlap, whatever the type.
+        /// </summary>
+        [Fact]
+        public void PermanentCentreContractIsAddedFromTheListBesideTheFamilyDoctorOne()
+        {
+            var messages = Run(ContractsListDialog.Display, form =>
+            {
+                if (!(form is ContractDialogMF))
+                {
+                    if (form is ContractsListDialog)
+                        Field<Button>(form, "btnAdd").PerformClick();
+                    form.Close();
+                    return;
+                }
+                Field<DataEditor>(form, "dataEditorContractNo").Text = "CP-12/2008";
+                Field<DataEditor>(form, "dataEditorContractType").Value = "CP";
+                Field<DataEditor>(form, "dataEditorIssueDate").Value = new DateTime(2007, 12, 15);
+                Field<DataEditor>(form, "dataEditorOrgUnit").Value = Id("SELECT ID FROM ORG_UNITS WHERE CODE = 'CAS-B'");
+                Field<DataEditor>(form, "dataEditorValidFrom").Value = new DateTime(2008, 1, 1);
+                Field<DataEditor>(form, "dataEditorValidTo").Value = new DateTime(2008, 12, 31);
+                Ok(form);
+                if (form.Visible)
+                    form.Close();
+            });
+
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            Assert.Equal("CP", Database.ExecuteScalar<string>("SELECT CONTRACT_TYPE FROM CONTRACTS WHERE CONTRACT_NO = 'CP-12/2008'"));
+            Assert.Equal("MF", Database.ExecuteScalar<string>("SELECT CONTRACT_TYPE FROM CONTRACTS WHERE CONTRACT_NO = '100/2010'"));
+        }
+
         [Fact]
         public void ConventionWithTwoPhysiciansIsSavedForTheYearOfItsIssueDate()
         {
