@@ -419,8 +419,9 @@ namespace Garrirex.Applications.Generic
                     Garrirex.Applications.Framework.CharacterFilter.Numeric)==DialogResult.OK)
             {
                 
-                // Copies the serial chosen in the list dialog into the editors and keeps its id
-                // for SaveSeries.
+                // Copies the serial chosen in the list dialog into the editors, with the number
+                // after the last one used (which the list gives), and keeps its id for SaveSeries.
+                SeriesDataSet.GetNextSeriesNumber(AuditInfo.PhysicianId, ref serialNumberCode, ref serialNumber);
                 serialCodeDataEditor.Text = serialNumberCode;
                 serialNumberDataEditor.Text = serialNumber;
                 this.serialId=serialId;

@@ -1599,6 +1599,7 @@ namespace Garrirex.Applications.Generic
 					CharacterFilter.AlphaNumeric)
 					== DialogResult.OK)
 				{
+					SeriesDataSet.GetNextSeriesNumber(AuditInfo.PhysicianId, ref serialCode, ref serialNoCrt);
 					dataEditorSerialCode.Text = serialCode;
 					dataEditorSerialNo.Text = serialNoCrt;
 					hasSeries = true;
@@ -1616,6 +1617,7 @@ namespace Garrirex.Applications.Generic
 					CharacterFilter.AlphaNumeric)
 					== DialogResult.OK)
 				{
+					SeriesDataSet.GetNextSeriesNumber(AuditInfo.PhysicianId, ref serialCode, ref serialNoCrt);
 					dataEditorSerialCode.Text = serialCode;
 					dataEditorSerialNo.Text = serialNoCrt;
 					hasSeries = true;

@@ -1378,6 +1378,7 @@ namespace Garrirex.Applications.Generic
             if (SeriesListDialog.Display(seriesName, ref serialCode, ref number, ref requesterName, ref requesterComment, ref requesterId,
                 minCodeLength, maxCodeLength, numberLength, CharacterFilter.Numeric | CharacterFilter.Alphabetic) == DialogResult.OK)
             {
+                SeriesDataSet.GetNextSeriesNumber(AuditInfo.PhysicianId, ref serialCode, ref number);
                 this.serialCodeDataEditor.Text = serialCode;
                 this.serialNumberDataEditor.Text = number;
                 hasSeries = true;

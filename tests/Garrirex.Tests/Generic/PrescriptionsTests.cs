@@ -324,5 +324,55 @@ namespace Garrirex.Tests.Generic
                 Assert.Contains("IONESCU", page.ToUpperInvariant());
             }
         }
+
+        /// <summary>
+        /// The series button of the prescription, sick-leave and medical-note dialogs: a series picked from
+        /// SeriesListDialog (which gives its counter, the last number used) offers the number after it, as a series
+        /// loaded when the dialog opens does.
+        /// </summary>
+        [Fact]
+        public void ASeriesPickedFromTheListOffersTheNumberAfterTheLastOneUsed()
+        {
+            ProgramDatabase.LogIn();
+            db.Execute("INSERT INTO SERIES (NAME, CODE, START_NO, END_NO, CRT_NO, IS_VALID) VALUES ('SICK', 'CCMAP', '5000500', '5000599', '5000500', 1)");
+            db.Execute("INSERT INTO SERIES (NAME, CODE, START_NO, END_NO, CRT_NO, IS_VALID) VALUES ('MN', 'BTP', '0000700', '0000799', '0000700', 1)");
+            var last = Database.ExecuteScalar<string>("SELECT CRT_NO FROM SERIES WHERE CODE = 'CJAB'");
+            var next = (decimal.Parse(last) + 1).ToString(new string('0', last.Length));
+
+            Assert.Equal(new[] { next }, Picked(() => PrescriptionDialog.Display(Patient()), "CJAB", "dataEditorSerialNo"));
+            Assert.Equal(new[] { "5000501" }, Picked(() => EditSickLeaveForm.Display(Patient(), 1), "CCMAP", "serialNumberDataEditor"));
+            Assert.Equal(new[] { "0000701" }, Picked(() => MedicalNoteDialog.Display(Patient(), -1, 2), "BTP", "serialNumberDataEditor"));
+        }
+
+        /// <summary>
+        /// Opens the dialog, presses its series button and picks the series of that code from the list; returns the
+        /// number the dialog then shows (and the texts of any other form that opened).
+        /// </summary>
+        private static List<string> Picked(Func<DialogResult> display, string code, string numberEditor)
+        {
+            var shown = new List<string>();
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is SeriesListDialog)
+                {
+                    var series = ProgramDatabase.Field<BindingSource>(form, "bindingSourceSeries");
+                    series.Position = series.Cast<System.Data.DataRowView>().ToList().FindIndex(r => (string)r["CODE"] == code);
+                    ProgramDatabase.Field<Button>(form, "btnSelect").PerformClick();
+                }
+                else if (form is PrescriptionDialog || form is EditSickLeaveForm || form is MedicalNoteDialog)
+                {
+                    ProgramDatabase.Field<Button>(form, "buttonSeries").PerformClick();
+                    shown.Add(ProgramDatabase.Field<DataEditor>(form, numberEditor).Text);
+                    form.Close();
+                }
+                else
+                {
+                    shown.Add(ProgramDatabase.Texts(form));
+                    form.Close();
+                }
+            }))
+                display();
+            return shown;
+        }
     }
 }
