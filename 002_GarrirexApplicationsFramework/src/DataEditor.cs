@@ -181,6 +181,7 @@ namespace Garrirex.Applications.Framework
 		private bool listRefreshPending;
 		private bool loadingList;
 		private bool lookupPending;
+		private bool textChangePending;
 		private int updating;
 		private bool pushing;
 		private bool writePending;
@@ -997,8 +998,7 @@ namespace Garrirex.Applications.Framework
 			base.OnHandleCreated(e);
 			if (listStale)
 				OnListChanged();
-			if (lookupPending)
-				LookupValue();
+			FinishLookup();
 		}
 		#endregion
 
@@ -1021,7 +1021,10 @@ namespace Garrirex.Applications.Framework
 			if (IsListKind)
 				LookupValue();
 			ShowText();
-			if (old != text)
+			// A list value whose look-up waits tells of its change once it is looked up (the list's source shows its row).
+			if (old != text && lookupPending)
+				textChangePending = true;
+			else if (old != text)
 				OnTextChanged(EventArgs.Empty);
 			if (IsListKind && oldIndex != selectedIndex && ListItemChanged != null)
 				ListItemChanged(this, new ListItemChangedEventArgs(selectedIndex));
@@ -1163,7 +1166,7 @@ namespace Garrirex.Applications.Framework
 				if (!IsHandleCreated || showingFields > 0)
 				{
 					if (IsHandleCreated && !lookupPending)
-						BeginInvoke(new MethodInvoker(delegate { if (lookupPending) LookupValue(); }));
+						BeginInvoke(new MethodInvoker(FinishLookup));
 					lookupPending = true;
 					selectedIndex = -1;
 					return;
@@ -1176,6 +1179,41 @@ namespace Garrirex.Applications.Framework
 			selectedIndex = index;
 			MoveListPosition();
 			ShowText();
+		}
+
+		/// <summary>
+		/// The look-up that waited for the bindings to show their fields, then the change of text it held, as when
+		/// it is done while its binding shows the field: the fields shown after that one show theirs again over
+		/// what the TextChanged handlers set in them.
+		/// </summary>
+		private void FinishLookup()
+		{
+			if (!lookupPending)
+				return;
+			LookupValue();
+			if (lookupPending || !textChangePending)
+				return;
+			textChangePending = false;
+			showingFields++;
+			try
+			{
+				OnTextChanged(EventArgs.Empty);
+				Binding own = DataBindings.Count > 0 ? DataBindings[0] : null;
+				bool after = false;
+				if (own != null && own.BindingManagerBase != null)
+				{
+					foreach (Binding binding in own.BindingManagerBase.Bindings)
+					{
+						if (after && binding.IsBinding)
+							binding.ReadValue();
+						after |= binding == own;
+					}
+				}
+			}
+			finally
+			{
+				showingFields--;
+			}
 		}
 
 		private int FindValue(IList list)
@@ -1415,6 +1453,9 @@ namespace Garrirex.Applications.Framework
 		/// </summary>
 		private void EnsureListCurrent()
 		{
+			// A value read once the bindings have shown their fields is looked up at once.
+			if (showingFields == 0 && IsHandleCreated)
+				FinishLookup();
 			if (listStale)
 			{
 				listStale = false;

@@ -127,6 +127,25 @@ namespace Garrirex.Tests.Generic
             File.Delete(pdf);
             Assert.Contains("Amoxicilinum", page);
             Assert.Contains("CJAB", page);
+
+            // reopened (the form's Edit): the dialog shows the saved prescription, its type and number; closed unchanged
+            string shown = null;
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is PrescriptionDialog)
+                {
+                    shown = ProgramDatabase.Field<DataEditor>(form, "dataEditorPrescType").DisplayText + " " + ProgramDatabase.Field<DataEditor>(form, "dataEditorSerialNo").Text;
+                    form.Close();
+                }
+                else
+                {
+                    messages.Add(ProgramDatabase.Texts(form));
+                    form.Close();
+                }
+            }))
+                PrescriptionDialog.Display(row.Id);
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            Assert.Equal("Compensata " + number, shown);
         }
 
         [Fact]
