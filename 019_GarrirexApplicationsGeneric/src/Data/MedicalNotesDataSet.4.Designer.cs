@@ -770,7 +770,7 @@ namespace Garrirex.Applications.Generic.Data {
                 this.columnCODE = new global::System.Data.DataColumn("CODE", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnCODE);
                 this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnDESCRIPTION);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { this.columnID }, true));
-                this.columnID.AllowDBNull = false; this.columnID.Unique = true;
+                this.columnID.AutoIncrement = true; this.columnID.AutoIncrementSeed = -1; this.columnID.AutoIncrementStep = -1; this.columnID.AllowDBNull = false; this.columnID.Unique = true;
             }
             public MedicalNotesDiagnosticsListRow NewMedicalNotesDiagnosticsListRow() { return ((MedicalNotesDiagnosticsListRow)(this.NewRow())); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MedicalNotesDiagnosticsListRow(builder); }

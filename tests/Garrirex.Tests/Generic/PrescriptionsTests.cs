@@ -228,6 +228,11 @@ namespace Garrirex.Tests.Generic
                 .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
 
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
         /// <summary>The text a report's PDF export shows (its first page).</summary>
         private static string Exported(CrystalDecisions.CrystalReports.Engine.ReportDocument report)
         {
@@ -293,6 +298,91 @@ namespace Garrirex.Tests.Generic
             var page = Exported(report);
             Assert.Contains("Hemoleucograma", page);
             Assert.Contains("Ionescu", page);
+        }
+
+        /// <summary>
+        /// File ▸ Medical Notes ▸ Edit: a clinical note saved with two secondary diagnoses (as the dialog's dataset
+        /// saves it) reopens in MedicalNoteDialog with both listed and the patient's country; two more secondary
+        /// diagnoses added there with the dialog's button are listed too.
+        /// </summary>
+        [Fact]
+        public void AMedicalNoteWithTwoSecondaryDiagnosesIsReopenedAndTakesTwoMore()
+        {
+            ProgramDatabase.LogIn();
+            var from = new DateTime(2000, 1, 1);
+            foreach (var code in new[] { "A01", "A02", "Z01", "Z02" })
+                db.Execute("INSERT INTO ICD10S (CODE, DESCRIPTION, VALID_FROM) VALUES (?, ?, ?)", code, "Boala " + code, from);
+            var patient = Patient();
+            var notes = new MedicalNotesDataSet();
+            var note = notes.Medical_Notes.NewMedical_NotesRow();
+            note.STENCIL_NO = ProgramDatabase.PhysicianStencilNo;
+            note.CONTRACT_NO = ProgramDatabase.ContractNo;
+            note.SERIAL_CODE = "BT";
+            note.SERIAL_NUMBER = "0000401";
+            note.MEDICAL_NOTE_DATA = DateUtils.OperateDate;
+            note.INVESTIGATION_TYPE = 1;
+            note.PID = patient.PID;
+            note.PERSON_ID = patient.PERSON_ID;
+            note.PERSON_LAST_NAME = patient.LAST_NAME;
+            note.PERSON_FIRST_NAME = patient.FIRST_NAME;
+            note.PERSON_ORG_UNIT_ID = patient.ORG_UNIT_ID;
+            note.COUNTRY = Garrirex.Applications.Generic.Properties.Settings.Default.DefaultCountryName;
+            note.OBS_DIAGNOSTICE = "Boala Z01, Boala Z02";
+            notes.Medical_Notes.Rows.Add(note);
+            foreach (var code in new[] { "Z01", "Z02" })
+            {
+                var diagnostic = notes.MedicalNoteDiagnostics.NewMedicalNoteDiagnosticsRow();
+                diagnostic.MEDICAL_NOTE_ID = note.ID;
+                diagnostic.DISEASE_ID = Database.ExecuteScalar<int>("SELECT ID FROM ICD10S WHERE CODE = '" + code + "'");
+                notes.MedicalNoteDiagnostics.Rows.Add(diagnostic);
+            }
+            var messages = new List<string>();
+            using (ProgramDatabase.OnForms(form => { messages.Add(ProgramDatabase.Texts(form)); form.Close(); }))
+                notes.SaveDataSet();
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            var id = Database.ExecuteScalar<int>("SELECT ID FROM MEDICAL_NOTES WHERE SERIAL_NUMBER = '0000401'");
+
+            var listed = new List<string>();
+            var picked = 0;
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is SelectorDialog)
+                {
+                    // A01, then A02
+                    var grid = ProgramDatabase.Field<DataGridView[]>(form, "grids")[0];
+                    var code = "A0" + ++picked;
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => code.Equals(c.Value))).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    ProgramDatabase.Field<Button>(form, "buttonSelect").PerformClick();
+                }
+                else if (form is MedicalNoteDialog)
+                {
+                    var list = ProgramDatabase.Field<BindingSource>(form, "bindingSourceMedicalNotesDiagnosticsList");
+                    listed.Add(ProgramDatabase.Field<DataEditor>(form, "dataEditorCountry").Text);
+                    try
+                    {
+                        ProgramDatabase.Field<Button>(form, "buttonAddDiagnostic").PerformClick();
+                        ProgramDatabase.Field<Button>(form, "buttonAddDiagnostic").PerformClick();
+                    }
+                    finally
+                    {
+                        listed.AddRange(list.Cast<System.Data.DataRowView>().Select(v => (string)v["CODE"]));
+                        form.DialogResult = DialogResult.Cancel;
+                    }
+                }
+                else
+                {
+                    // the changes are dropped when Cancel asks
+                    messages.Add(ProgramDatabase.Texts(form));
+                    var yes = Descendants(form).OfType<Button>().FirstOrDefault(b => b.Text == "Yes");
+                    if (yes != null)
+                        yes.PerformClick();
+                    else
+                        form.Close();
+                }
+            }))
+                MedicalNoteDialog.Display(id);
+            Assert.Contains("Dirty form data", Assert.Single(messages), StringComparison.OrdinalIgnoreCase);
+            Assert.Equal(new[] { Garrirex.Applications.Generic.Properties.Settings.Default.DefaultCountryName, "Z01", "Z02", "A01", "A02" }, listed);
         }
 
         /// <summary>
