@@ -62,6 +62,19 @@ namespace Garrirex.Applications.Framework
 			base.OnDataSourceChanged(e);
 		}
 
+		/// <summary>
+		/// Mono clears a bound grid's rows, raising RowsRemoved, each time it builds them again from its list (bound
+		/// anew, list reset); .NET raises RowsRemoved only for rows taken out of the list, which the screens take for
+		/// the user's change.
+		/// </summary>
+		protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+		{
+			CurrencyManager manager = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember] as CurrencyManager;
+			if (manager != null && (e.RowCount == 0 || Rows.Count < manager.Count))
+				return;
+			base.OnRowsRemoved(e);
+		}
+
 		private void BoundSource_DataSourceChanged(object sender, EventArgs e)
 		{
 			BindingSource source = boundSource;

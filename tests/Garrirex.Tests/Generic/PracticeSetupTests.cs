@@ -171,6 +171,32 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(2, Id("SELECT COUNT(*) FROM CONVENTIONS_PHYSICIANS P INNER JOIN CONVENTIONS C ON C.ID = P.CONVENTION_ID WHERE C.SERIAL_NO = 'CV-15'"));
         }
 
+        /// <summary>An edit dialog opened on a saved physician or convention and cancelled unchanged closes without asking.</summary>
+        [Fact]
+        public void UnchangedPhysicianOrConventionEditIsCancelledWithoutAsking()
+        {
+            db.Execute("INSERT INTO CONVENTIONS (ISSUE_DATE, ORG_UNIT_ID, SERIAL_NO, VALID_FROM) SELECT ?, ID, 'CV-16', ? FROM ORG_UNITS WHERE CODE = 'CAS-B'", new DateTime(2010, 1, 1), new DateTime(2010, 1, 1));
+            db.Execute("INSERT INTO CONVENTIONS_PHYSICIANS (CONVENTION_ID, PHYSICIAN_ID) SELECT MAX(ID), ? FROM CONVENTIONS", db.PhysicianId);
+            var shown = new List<string>();
+            Action<Form> cancel = form =>
+            {
+                shown.Add(form.GetType().Name);
+                ((Button)form.CancelButton).PerformClick();
+                if (!form.Visible)
+                    return;
+                // asked, and answered No: the dialog stays; the test closes it
+                for (var type = form.GetType(); type != typeof(Form); type = type.BaseType)
+                    foreach (var field in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly).Where(f => f.FieldType == typeof(DataValidator)))
+                        ((DataValidator)field.GetValue(form)).IsDirty = false;
+                ((Button)form.CancelButton).PerformClick();
+            };
+            var messages = Run(() => PhysicianFormMF.Display(db.PhysicianId), cancel);
+            messages.AddRange(Run(() => ConventionDialog.Display(Id("SELECT ID FROM CONVENTIONS WHERE SERIAL_NO = 'CV-16'")), cancel));
+
+            Assert.Empty(messages);
+            Assert.Equal(new[] { "PhysicianFormMF", "ConventionDialog" }, shown);
+        }
+
         [Fact]
         public void WorkingDaysOfTheMonthAreCheckedAndSaved()
         {
