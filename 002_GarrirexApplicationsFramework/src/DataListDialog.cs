@@ -23,8 +23,8 @@ namespace Garrirex.Applications.Framework
 			MinimizeBox = false;
 			ShowInTaskbar = false;
 			ClientSize = new Size(632, 366);
-			// the font the derived dialogs were laid out in (AutoScaleDimensions 8 x 16); with Mono's default
-			// 8.25 pt their designer sizes shrink, and a 9.75 pt button text no longer fits its button
+			// The font the derived dialogs were laid out in (AutoScaleDimensions 8 x 16): with Mono's default
+			// 8.25 pt their designer sizes shrink, and a 9.75 pt button text no longer fits its button.
 			Font = new Font("Microsoft Sans Serif", 9.75F);
 
 			btnAdd = CreateButton("btnAdd", Properties.Resources.ButtonAdd, 12, 0);

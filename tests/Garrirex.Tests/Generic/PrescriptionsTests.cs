@@ -142,7 +142,7 @@ namespace Garrirex.Tests.Generic
                 }
                 else
                 {
-                    var yes = form.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                    var yes = Descendants(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
                     if (yes != null)
                         yes.PerformClick();
                     else
