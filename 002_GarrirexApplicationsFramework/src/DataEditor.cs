@@ -569,8 +569,9 @@ namespace Garrirex.Applications.Framework
 					IList list = GetList();
 					if (list != null && selectedIndex >= 0 && selectedIndex < list.Count)
 						return ItemDisplayText(list[selectedIndex]);
-					// A value not among the data source's items shows no text, as a combo box bound to it shows none.
-					if (listDataSource != null)
+					// A value not among the data source's items shows no text, as a combo box bound to it shows none,
+					// unless the display member is the value member: there the value is its own text.
+					if (listDataSource != null && DisplayMember != listValueMember)
 						return string.Empty;
 				}
 				return text;

@@ -147,17 +147,33 @@ namespace Garrirex.Tests.Generic
         /// Tools ▸ Contracts ▸ Add opens the MF contract dialog (ContractDialogMF), which gives a contract its type
         /// (CONTRACT_TYPES, from the schema): a permanent-centre contract (CP) is saved beside the family-doctor one.
         /// Its period is one the open-ended 100/2010 does not cover: the built settings' ValidateContractPeriodOnly
-        /// (031, True) has the base dialog refuse any overlap, whatever the type.
+        /// (031, True) has the base dialog refuse any overlap, whatever the type. Edit then shows each contract's type,
+        /// though the dialog lists the types only for a new contract.
         /// </summary>
         [Fact]
         public void PermanentCentreContractIsAddedFromTheListBesideTheFamilyDoctorOne()
         {
+            var shown = new List<string>();
             var messages = Run(ContractsListDialog.Display, form =>
             {
                 if (!(form is ContractDialogMF))
                 {
                     if (form is ContractsListDialog)
+                    {
                         Field<Button>(form, "btnAdd").PerformClick();
+                        var contracts = Field<BindingSource>(form, "contractsListBindingSource");
+                        for (var i = 0; i < contracts.Count; i++)
+                        {
+                            contracts.Position = i;
+                            Field<Button>(form, "btnEdit").PerformClick();
+                        }
+                    }
+                    form.Close();
+                    return;
+                }
+                if (Field<DataEditor>(form, "dataEditorContractNo").Text.Length != 0)
+                {
+                    shown.Add(Field<DataEditor>(form, "dataEditorContractNo").Text + " " + Field<DataEditor>(form, "dataEditorContractType").DisplayText);
                     form.Close();
                     return;
                 }
@@ -175,6 +191,8 @@ namespace Garrirex.Tests.Generic
             Assert.True(messages.Count == 0, string.Join(" | ", messages));
             Assert.Equal("CP", Database.ExecuteScalar<string>("SELECT CONTRACT_TYPE FROM CONTRACTS WHERE CONTRACT_NO = 'CP-12/2008'"));
             Assert.Equal("MF", Database.ExecuteScalar<string>("SELECT CONTRACT_TYPE FROM CONTRACTS WHERE CONTRACT_NO = '100/2010'"));
+            Assert.Contains("100/2010 MF", shown);
+            Assert.Contains("CP-12/2008 CP", shown);
         }
 
         [Fact]
