@@ -933,6 +933,8 @@ namespace Garrirex.Applications.Framework
 					textBox.KeyPress += TextBox_KeyPress;
 					textBox.KeyDown += TextBox_KeyDown;
 					textBox.Validated += TextBox_Validated;
+					// Mono raises no Validated on a box of an MDI parent when the focus goes into one of its children.
+					textBox.LostFocus += delegate(object s, EventArgs e) { if (ParentForm != null && ParentForm.IsMdiContainer) TextBox_Validated(s, e); };
 					if (kind == EditorKind.Date || kind == EditorKind.DateTime || kind == EditorKind.Selector || kind == EditorKind.Ellipsis)
 					{
 						button = new Button();
@@ -1714,6 +1716,9 @@ namespace Garrirex.Applications.Framework
 		private void ShowCalendar()
 		{
 			MonthCalendar calendar = new MonthCalendar();
+			// In the box's font: in the drop-down's (the menus' 11 pt) Mono's day cells, as high as the font's Height, are a
+			// pixel lower than a line of Liberation Sans, and libgdiplus draws no line taller than its cell.
+			calendar.Font = Font;
 			calendar.MaxSelectionCount = 1;
 			DateTime date;
 			if (TryParseDate(text, out date))

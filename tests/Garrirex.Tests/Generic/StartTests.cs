@@ -68,6 +68,25 @@ namespace Garrirex.Tests.Generic
             }
             Assert.Empty(messages);
         }
+
+        [Fact]
+        public void TheOperatingDateBoxLeftHalfTypedForAnOpenScreenShowsTheDateInUse()
+        {
+            ProgramDatabase.LogIn();
+            using (var main = new MainForm())
+            {
+                main.Show();
+                ProgramDatabase.Field<ToolStripMenuItem>(main, "menuFilePersons").PerformClick();
+                Application.DoEvents();
+                // typed, then the focus goes into the open screen: Mono raises no Validated there (the text stayed)
+                var box = ProgramDatabase.Field<DataEditor>(main, "dataEditorOperateDate").Controls.OfType<TextBox>().Single();
+                box.Focus();
+                box.Text = "05/11/20";
+                main.ActiveMdiChild.SelectNextControl(null, true, true, true, true);
+                Application.DoEvents();
+                Assert.Equal(System.DateTime.Today.ToString(Configuration.DateFormat), box.Text);
+            }
+        }
     }
 
     public class FirstStartTests
