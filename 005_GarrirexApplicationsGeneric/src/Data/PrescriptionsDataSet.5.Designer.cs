@@ -126,14 +126,18 @@ namespace Garrirex.Applications.Generic.Data {
         /// <summary>Loads the prescription and its drugs; a copy (copy = true) gets new rows, with new ids, to be saved as another prescription.</summary>
         public void LoadDataSet(int prescriptionId, bool copy) {
             using (new Garrirex.Applications.Framework.WaitCursor()) {
-                using (global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter = new global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
-                    adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
-                    adapter.FillById(this.Prescriptions, prescriptionId);
-                }
+                // the drugs before their prescription (constraints off till both are in): the dialog, bound to the
+                // prescription, makes the autocompleted diagnostic from the drugs as it shows the prescription
+                this.EnforceConstraints = false;
                 using (global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionDrugsTableAdapter adapter = new global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionDrugsTableAdapter()) {
                     adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
                     adapter.FillByPrescriptionId(this.PrescriptionDrugs, prescriptionId);
                 }
+                using (global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter adapter = new global::Garrirex.Applications.Generic.Data.PrescriptionsDataSetTableAdapters.PrescriptionsTableAdapter()) {
+                    adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
+                    adapter.FillById(this.Prescriptions, prescriptionId);
+                }
+                this.EnforceConstraints = true;
                 if (copy) {
                     // new ids (the drugs follow their prescription through the relation), then every row is saved as a new one
                     foreach (PrescriptionsRow row in this.Prescriptions) { row.ID = this.Prescriptions.NewPrescriptionsRow().ID; }

@@ -209,6 +209,44 @@ namespace Garrirex.Tests.Generic
             Assert.Equal("Compensata " + number, shown);
         }
 
+        /// <summary>
+        /// Issue 30: File ▸ Prescriptions ▸ Edit on a prescription whose diagnostic its drugs make (autocomplete ticked)
+        /// shows the saved diagnostic; the register number changed there is saved with OK.
+        /// </summary>
+        [Fact]
+        public void AReopenedPrescriptionShowsItsDiagnosticAndSavesTheChangedRegisterNumber()
+        {
+            ProgramDatabase.LogIn();
+            const string diagnostic = "Infectie acuta a cailor respiratorii";
+            if (Database.ExecuteScalar<int>("SELECT COUNT(*) FROM ICD10S WHERE CODE = 'J06'") == 0)
+                db.Execute("INSERT INTO ICD10S (CODE, DESCRIPTION, VALID_FROM) VALUES ('J06', ?, ?)", diagnostic, new DateTime(2000, 1, 1));
+            DialogResult result;
+            var messages = Issue(null, out result);
+            var id = Database.ExecuteScalar<int>("SELECT MAX(ID) FROM PRESCRIPTIONS");
+            string shown = null;
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is PrescriptionDialog)
+                {
+                    shown = ProgramDatabase.Field<DataEditor>(form, "dataEditorDiagnostic").Text;
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorRegNo").Text = "126";
+                    ((Button)form.AcceptButton).PerformClick();
+                    if (form.Visible)
+                        form.Close();
+                }
+                else
+                {
+                    messages.Add(ProgramDatabase.Texts(form));
+                    form.Close();
+                }
+            }))
+                result = PrescriptionDialog.Display(id);
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            Assert.Equal(diagnostic, shown);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal("126 " + diagnostic, Database.ExecuteScalar<string>("SELECT MEDICAL_EXAMINATION_REGISTER_NO & ' ' & DIAGNOSTIC FROM PRESCRIPTIONS WHERE ID = {0}", id));
+        }
+
         [Fact]
         public void ASeriesNumberAlreadyUsedGivesTheFormsMessageAndIsNotSaved()
         {
