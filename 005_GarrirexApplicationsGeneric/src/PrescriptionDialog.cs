@@ -2121,10 +2121,13 @@ namespace Garrirex.Applications.Generic
 
 		private void dataEditorIssueDate_TextChanged(object sender, EventArgs e)
 		{
+			// An emptied issue date picks nothing; the validator asks for it on OK.
+			if (!dataEditorIssueDate.HasValue)
+				return;
 			using (Garrirex.Applications.Generic.Data.ContractsDataSet contractsDS = new Garrirex.Applications.Generic.Data.ContractsDataSet())
 			{
 				// Changing the issue date picks the contract and physician list valid on that
-				// date. This cast assumes the date editor holds a value.
+				// date.
 				string validContractNoNotPRM = contractsDS.GetValidContractNotPRM((DateTime)dataEditorIssueDate.Value);
 				if (!string.IsNullOrEmpty(validContractNoNotPRM))
 				{

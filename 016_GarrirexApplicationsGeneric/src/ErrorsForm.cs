@@ -68,12 +68,11 @@ namespace Garrirex.Applications.Generic
                 DateTime? fromStartDate = null;
                 DateTime? fromEndDate = null;
 
-                // An empty date editor yields DBNull, which becomes a null bound passed to
-                // LoadReports.
-                if (dataEditorFromDate.Value != DBNull.Value)
+                // An empty date editor becomes a null bound passed to LoadReports.
+                if (dataEditorFromDate.HasValue)
                     fromStartDate = (DateTime)dataEditorFromDate.Value;
 
-                if (dataEditorToDate.Value != DBNull.Value)
+                if (dataEditorToDate.HasValue)
                     fromEndDate = (DateTime)dataEditorToDate.Value;
 
                 // Detach CurrentChanged while the reports table is reloaded, so the rebuild does
@@ -150,7 +149,7 @@ namespace Garrirex.Applications.Generic
             {
                 // The default period is the current month. Both dates are set before
                 // LoadReportsGrid reads them, so the first query uses these bounds rather than
-                // DBNull.
+                // none.
                 dataEditorFromDate.Value = DateUtils.FirstDayOfCurrentMonth;
                 dataEditorToDate.Value = DateUtils.LastDayOfCurrentMonth;
                 LoadReportsGrid();

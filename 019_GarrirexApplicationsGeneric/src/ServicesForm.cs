@@ -1550,9 +1550,9 @@ namespace Garrirex.Applications.Generic
             success = tabPageMedicalCategory.TryGetValue(selectedTabName, out categoryCodes);
             if (success)
             {
-                // Only the start date reaches the filter. The end date limits the data when it is
-                // loaded in RefreshData.
-                categoryCodes.bindingSource.DataSource = medicalServicesListDataSet.GetFilterByCategory(categoryCodes.categoryCode, (DateTime)dataEditorStartDate.Value);
+                // Only the start date reaches the filter (an empty start is DateTime.MinValue, as in
+                // AddRow). The end date limits the data when it is loaded in RefreshData.
+                categoryCodes.bindingSource.DataSource = medicalServicesListDataSet.GetFilterByCategory(categoryCodes.categoryCode, (dataEditorStartDate.HasValue) ? (DateTime)dataEditorStartDate.Value : DateTime.MinValue);
             }
         }
 

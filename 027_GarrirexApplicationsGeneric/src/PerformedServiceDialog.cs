@@ -562,7 +562,7 @@ namespace Garrirex.Applications.Generic
 
         private void dataEditorService_ListLoading(object sender, DataEditor.ListLoadingEventArgs e)
         {
-            LoadServices((System.DateTime)dataEditorIssueDate.Value);
+            LoadServices(dataEditorIssueDate.HasValue ? (DateTime)dataEditorIssueDate.Value : AuditInfo.OperateDate);
         }
 
         #endregion
@@ -600,7 +600,7 @@ namespace Garrirex.Applications.Generic
             servicesLoaded = false;
 
             DataRowView currentServices = servicesBindingSource.Current as DataRowView;
-            if (currentServices == null)
+            if (currentServices == null || !dataEditorIssueDate.HasValue)
             {
                 return;
             }

@@ -1162,6 +1162,8 @@ namespace Garrirex.Tools.DbfToXml
         /// </summary>
         private void dataEditorReportingDate_TextChanged(object sender, EventArgs e)
         {
+            if (!dataEditorReportingDate.HasValue)
+                return;
             DateTime sd = (DateTime)dataEditorReportingDate.Value;
             DateTime startDate = sd.AddDays(-(sd.Day)+1).AddMonths(-1);
             DateTime endDate = startDate.AddMonths(1).AddDays(-1);

@@ -212,6 +212,19 @@ namespace Garrirex.Tests.DbfToXml
             }
         }
 
+        /// <summary>Issue 30: the reporting date emptied keeps the period it gave (was a NullReferenceException that ended the program).</summary>
+        [Fact]
+        public void EmptyingTheReportingDateKeepsThePeriod()
+        {
+            using (var form = new MainForm())
+            {
+                var reporting = Generic.ProgramDatabase.Field<DataEditor>(form, "dataEditorReportingDate");
+                reporting.Value = new DateTime(2024, 3, 15);
+                reporting.Text = "";
+                Assert.Equal(new DateTime(2024, 2, 1), Generic.ProgramDatabase.Field<DataEditor>(form, "dataEditorStartDate").Value);
+            }
+        }
+
         private static WorkerProperties Header()
         {
             return new WorkerProperties

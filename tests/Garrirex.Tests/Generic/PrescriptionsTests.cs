@@ -228,6 +228,39 @@ namespace Garrirex.Tests.Generic
         }
 
         /// <summary>
+        /// Issue 30: the issue date emptied (the box left empty), the other fields filled in, OK ends on the validator's
+        /// message with the dialog still open (was a NullReferenceException in the date's handler that closed every window).
+        /// </summary>
+        [Fact]
+        public void AnEmptiedIssueDateGivesTheValidatorsMessage()
+        {
+            ProgramDatabase.LogIn();
+            var messages = new List<string>();
+            var open = false;
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is PrescriptionDialog)
+                {
+                    Key(form, "dataEditorPersonState", Keys.Down);
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorDiagnostic").Text = "Infectie acuta a cailor respiratorii";
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorRegNo").Text = "125";
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorIssueDate").Text = "";
+                    ((Button)form.AcceptButton).PerformClick();
+                    open = form.Visible;
+                    form.Close();
+                }
+                else
+                {
+                    messages.Add(ProgramDatabase.Texts(form));
+                    form.Close();
+                }
+            }))
+                PrescriptionDialog.Display(Patient());
+            Assert.True(open);
+            Assert.Contains("issue date is required", Assert.Single(messages));
+        }
+
+        /// <summary>
         /// Tools ▸ Standard Form Configuration ▸ Copayed Prescription: in the layout editor the preview's button opens,
         /// a field dragged to another place and saved (Save and Close) stays there when the preview opens again.
         /// </summary>

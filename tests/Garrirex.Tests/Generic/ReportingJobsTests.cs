@@ -345,6 +345,22 @@ namespace Garrirex.Tests.Generic
             }
         }
 
+        /// <summary>Issue 30: View Errors with the period's start emptied lists from an open start (was an error message, NullReferenceException).</summary>
+        [Fact]
+        public void ViewErrorsRefreshesWithThePeriodStartEmptied()
+        {
+            var messages = new System.Collections.Generic.List<string>();
+            using (ProgramDatabase.OnForms(form => { if (form is ErrorsForm) return; messages.Add(ProgramDatabase.Texts(form)); form.Close(); }))
+            using (var errors = new ErrorsForm())
+            {
+                errors.Show();
+                Application.DoEvents();
+                ProgramDatabase.Field<DataEditor>(errors, "dataEditorFromDate").Text = "";
+                ProgramDatabase.Field<Button>(errors, "buttonRefresh").PerformClick();
+            }
+            Assert.Empty(messages);
+        }
+
         [Fact]
         public void EmailWizardMailsTheSickLeavesOfTheMonth()
         {

@@ -293,6 +293,22 @@ namespace Garrirex.Tests.Generic
             }
         }
 
+        /// <summary>Issue 30: with the period's start emptied another tab is shown (was a NullReferenceException that ended the program).</summary>
+        [Fact]
+        public void AnotherTabIsShownWithThePeriodStartEmptied()
+        {
+            using (var form = new ServicesForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                Editor(form, "dataEditorStartDate").Text = "";
+                var tabs = ProgramDatabase.Field<TabControl>(form, "tabControlGrids");
+                tabs.SelectedIndex = tabs.TabCount - 1;
+                Application.DoEvents();
+                Assert.True(form.Visible);
+            }
+        }
+
         private static int AuditInfoPhysicianId()
         {
             return Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId;
