@@ -71,10 +71,10 @@ namespace Garrirex.Applications.Generic {
         /// <param name="refreshContracts">True if contracts list should be refreshed.</param>
         private void RefreshData(bool refreshContracts) {
             String contractNo = dataEditorContractNo.Text;
-            // A cleared date editor holds DBNull. It becomes null here so that the date filter on
+            // A cleared date editor holds no value. It becomes null here so that the date filter on
             // that side is left open.
-            DateTime? startDate = DBNull.Value.Equals(dataEditorStartDate.Value) ? (DateTime?)null : Convert.ToDateTime(dataEditorStartDate.Value);
-            DateTime? endDate = DBNull.Value.Equals(dataEditorEndDate.Value) ? (DateTime?)null : Convert.ToDateTime(dataEditorEndDate.Value);
+            DateTime? startDate = !dataEditorStartDate.HasValue ? (DateTime?)null : Convert.ToDateTime(dataEditorStartDate.Value);
+            DateTime? endDate = !dataEditorEndDate.HasValue ? (DateTime?)null : Convert.ToDateTime(dataEditorEndDate.Value);
 
             if (refreshContracts) {
                 // Contracts are loaded for one reference date: the start date, else the end date,

@@ -244,7 +244,7 @@ namespace Garrirex.Tests.Generic
             Assert.True(messages.Count == 0, string.Join(" | ", messages));
             Assert.Equal(diagnostic, shown);
             Assert.Equal(DialogResult.OK, result);
-            Assert.Equal("126 " + diagnostic, Database.ExecuteScalar<string>("SELECT MEDICAL_EXAMINATION_REGISTER_NO & ' ' & DIAGNOSTIC FROM PRESCRIPTIONS WHERE ID = {0}", id));
+            Assert.Equal("126 " + diagnostic, ReportingDatabase.Scalar<string>("SELECT MEDICAL_EXAMINATION_REGISTER_NO & ' ' & DIAGNOSTIC FROM PRESCRIPTIONS WHERE ID = ?", id));
         }
 
         [Fact]
@@ -465,7 +465,7 @@ namespace Garrirex.Tests.Generic
             {
                 var diagnostic = notes.MedicalNoteDiagnostics.NewMedicalNoteDiagnosticsRow();
                 diagnostic.MEDICAL_NOTE_ID = note.ID;
-                diagnostic.DISEASE_ID = Database.ExecuteScalar<int>("SELECT ID FROM ICD10S WHERE CODE = '" + code + "'");
+                diagnostic.DISEASE_ID = ReportingDatabase.Scalar<int>("SELECT ID FROM ICD10S WHERE CODE = ?", code);
                 notes.MedicalNoteDiagnostics.Rows.Add(diagnostic);
             }
             var messages = new List<string>();

@@ -263,6 +263,16 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(ProgramDatabase.PhysicianName, physician);
             Assert.Equal(8, Database.ExecuteScalar<int>("SELECT SERVICE_HOURS FROM PERMANENT_CENTER"));
             Assert.Equal(ServicesDatabase.Pid, Database.ExecuteScalar<string>("SELECT PERSON_PID FROM PID_PERMANENT_CENTER"));
+
+            // the list with the period's end emptied leaves that end open (it was taken for 01/01/0001 and listed nothing)
+            using (var form = new PermanentCenterForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                Editor(form, "dataEditorEndDate").Text = "";
+                ProgramDatabase.Field<Button>(form, "buttonRefresh").PerformClick();
+                Assert.Equal(1, ProgramDatabase.Field<BindingSource>(form, "bindingSourcePermanentCenter").Count);
+            }
         }
 
         [Fact]
