@@ -1005,6 +1005,18 @@ namespace Garrirex.Applications.Framework
 				control.Focus();
 		}
 
+		/// <summary>
+		/// A list bound to its own data source shows the row chosen (MoveListPosition): leaving the box
+		/// writes nothing into the list, whatever text it shows.
+		/// </summary>
+		protected override void OnValidating(CancelEventArgs e)
+		{
+			foreach (Binding binding in DataBindings)
+				if (IsListKind && binding.DataSource == listDataSource)
+					binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+			base.OnValidating(e);
+		}
+
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			base.OnHandleCreated(e);

@@ -193,6 +193,7 @@ namespace Garrirex.Tests.DbfToXml
             }
             try
             {
+                DbfToXmlSettings.Default.DefaultOrgUnitCode = "";   // fresh settings: no house chosen yet
                 using (var form = new MainForm())
                 {
                     form.Show();
@@ -200,6 +201,11 @@ namespace Garrirex.Tests.DbfToXml
                     Generic.ProgramDatabase.Field<WizardControl>(form, "wizardControl").Next();   // the reporting page
                     System.Windows.Forms.Application.DoEvents();
                     var editor = Generic.ProgramDatabase.Field<DataEditor>(form, "dataEditorInsuranceHouse");
+                    // Issue 33: the page shows the empty setting; the box left so writes nothing into the list
+                    Assert.Equal("", editor.Text);
+                    form.ValidateChildren();
+                    editor.ListSelectedIndex = 0;
+                    Assert.Equal("CAS-B", editor.Text);
                     editor.ListSelectedIndex = 1;   // CAS-CJ chosen in the selector
                     Assert.Equal("CAS-CJ", editor.Text);
                     Assert.Equal(1, form.BindingContext[editor.ListDataSource].Position);   // as a combo box moves it

@@ -211,7 +211,7 @@ namespace Garrirex.Tests.Generic
 
         /// <summary>
         /// Issue 30: File ▸ Prescriptions ▸ Edit on a prescription whose diagnostic its drugs make (autocomplete ticked)
-        /// shows the saved diagnostic; the register number changed there is saved with OK.
+        /// shows the saved diagnostic and its drug's name; the register number changed there is saved with OK.
         /// </summary>
         [Fact]
         public void AReopenedPrescriptionShowsItsDiagnosticAndSavesTheChangedRegisterNumber()
@@ -223,12 +223,14 @@ namespace Garrirex.Tests.Generic
             DialogResult result;
             var messages = Issue(null, out result);
             var id = Database.ExecuteScalar<int>("SELECT MAX(ID) FROM PRESCRIPTIONS");
-            string shown = null;
+            string shown = null, drugName = null;
             using (ProgramDatabase.OnForms(form =>
             {
                 if (form is PrescriptionDialog)
                 {
                     shown = ProgramDatabase.Field<DataEditor>(form, "dataEditorDiagnostic").Text;
+                    // issue 33: the drug, given by its active substance (no copayment drug), is named in the grid
+                    drugName = ProgramDatabase.Field<DataGridView>(form, "gridControlDrugs").Rows[0].Cells["columnDRUG_NAME"].Value as string;
                     ProgramDatabase.Field<DataEditor>(form, "dataEditorRegNo").Text = "126";
                     ((Button)form.AcceptButton).PerformClick();
                     if (form.Visible)
@@ -243,6 +245,7 @@ namespace Garrirex.Tests.Generic
                 result = PrescriptionDialog.Display(id);
             Assert.True(messages.Count == 0, string.Join(" | ", messages));
             Assert.Equal(diagnostic, shown);
+            Assert.Equal("Amoxicilinum", drugName);
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal("126 " + diagnostic, ReportingDatabase.Scalar<string>("SELECT MEDICAL_EXAMINATION_REGISTER_NO & ' ' & DIAGNOSTIC FROM PRESCRIPTIONS WHERE ID = ?", id));
         }
