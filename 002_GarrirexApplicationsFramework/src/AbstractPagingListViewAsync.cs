@@ -50,7 +50,7 @@ namespace Garrirex.Applications.Framework
 
       lock (this)
       {
-        if (list != null && list.Count > 0)
+        if (!parameters.CustomQuery && list != null && list.Count > 0)
         {
           // The page index only moves forward when rows came back, so an empty page is asked for
           // again.
