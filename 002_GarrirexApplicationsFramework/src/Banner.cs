@@ -288,26 +288,35 @@ namespace Garrirex.Applications.Framework
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             CustomGraphics.DrawControlBackground(e.Graphics, this);
-            // Falls back to the application logo. If both are null, img.Height throws.
+            // Falls back to the application logo. If both are null, no logo is drawn.
             Image img = logo != null ? logo : Configuration.ApplicationLogo;
-            Rectangle imageRect = ClientRectangle;
+            if (img != null)
+            {
+                Rectangle imageRect = ClientRectangle;
 
-            // Centres the logo vertically. A logo taller than the banner is clamped to the top.
-            // Example: height 64 and a 48-pixel image give Y = 8.
-            imageRect.Y = Math.Max(0, imageRect.Height - img.Height);
-            imageRect.Y = imageRect.Y/2;
-            // The vertical margin is reused as the horizontal gap. Right-aligned example: width
-            // 500, image 48, Y 8 gives X = 444.
-            imageRect.X = (logoAlign == LogoAlign.Left) ? imageRect.Y : Math.Max(0, imageRect.Width - img.Width - imageRect.Y);
-            imageRect.Size = img.Size;
-            // With a left logo the labels start after it, with an equal gap on each side. Example:
-            // 8*2 + 48 = 64.
-            int labelsLeft = (logoAlign == LogoAlign.Left) ? imageRect.X*2 + imageRect.Size.Width : defaultLabelsLeft;
-            lblTitle.Left = labelsLeft;
-            lblVersion.Left = labelsLeft;
-            lblCopyright.Left = labelsLeft;
+                // Centres the logo vertically. A logo taller than the banner is clamped to the top.
+                // Example: height 64 and a 48-pixel image give Y = 8.
+                imageRect.Y = Math.Max(0, imageRect.Height - img.Height);
+                imageRect.Y = imageRect.Y/2;
+                // The vertical margin is reused as the horizontal gap. Right-aligned example: width
+                // 500, image 48, Y 8 gives X = 444.
+                imageRect.X = (logoAlign == LogoAlign.Left) ? imageRect.Y : Math.Max(0, imageRect.Width - img.Width - imageRect.Y);
+                imageRect.Size = img.Size;
+                // With a left logo the labels start after it, with an equal gap on each side. Example:
+                // 8*2 + 48 = 64.
+                int labelsLeft = (logoAlign == LogoAlign.Left) ? imageRect.X*2 + imageRect.Size.Width : defaultLabelsLeft;
+                lblTitle.Left = labelsLeft;
+                lblVersion.Left = labelsLeft;
+                lblCopyright.Left = labelsLeft;
 
-            e.Graphics.DrawImageUnscaled(img, imageRect);
+                e.Graphics.DrawImageUnscaled(img, imageRect);
+            }
+            else
+            {
+                lblTitle.Left = defaultLabelsLeft;
+                lblVersion.Left = defaultLabelsLeft;
+                lblCopyright.Left = defaultLabelsLeft;
+            }
 
             Border3DSide side;
 
