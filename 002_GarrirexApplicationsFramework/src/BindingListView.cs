@@ -105,9 +105,9 @@ namespace Garrirex.Applications.Framework
               sorting += String.Format( ( sortDescription.SortDirection == ListSortDirection.Descending ) ? "{0} DESC" : "{0}", sortDescription.PropertyDescriptor.Name );
             }
           }
-          // If no description has a supported type, sorting stays empty and is still passed to
-          // OrderBy.
-          queryable = queryable.OrderBy( sorting );
+          // If no description has a supported type, sorting stays empty and no ordering is applied.
+          if ( sorting.Length > 0 )
+            queryable = queryable.OrderBy( sorting );
         }
 
         foreach ( T item in queryable )
