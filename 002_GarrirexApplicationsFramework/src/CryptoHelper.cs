@@ -216,6 +216,7 @@ namespace Garrirex.Applications.Framework
 
 				byte[] readBuffer = new byte[1024 * 32];
 				long lengthLeft = stream.Length;
+				bool finalBlockDone = false;
 				while (true)
 				{
 					if (lengthLeft == 0)
@@ -227,10 +228,16 @@ namespace Garrirex.Applications.Framework
 
 					lengthLeft -= r;
 					if (r < readBuffer.Length || lengthLeft == 0)
+					{
 						hashStrategy.TransformFinalBlock(readBuffer, 0, r);
+						finalBlockDone = true;
+					}
 					else
 						hashStrategy.TransformBlock(readBuffer, 0, readBuffer.Length, readBuffer, 0);
 				}
+
+				if (!finalBlockDone)
+					hashStrategy.TransformFinalBlock(readBuffer, 0, 0);
 
 				computedHash = hashStrategy.Hash;
 
