@@ -377,7 +377,7 @@ namespace Garrirex.Applications.Framework
 					column.Width = (int)(graphics.MeasureString(column.ColumnName, Font).Width);
 					// Replaces any configured DetailsRowsHeight with the measured line height.
 					detailsRowsHeight = rowHeight;
-					for (int k = 0; k < list.Count; k++)
+					for (int k = 0; column.FieldName.Length != 0 && k < list.Count; k++)
 					{
 						s = GetFieldText(list[k], column.FieldName);
 						column.Width = System.Math.Max(column.Width, (int)(graphics.MeasureString(s, Font).Width));
