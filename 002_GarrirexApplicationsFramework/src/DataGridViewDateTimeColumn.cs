@@ -63,11 +63,11 @@ namespace Garrirex.Applications.Framework
             }
             set
             {
-                //make sure that the cell template is a CalendarCell
+                //make sure that the cell template is a DateTimeCell
                 if ((value != null) &&
-                    !value.GetType().IsAssignableFrom(typeof(CalendarCell)))
+                    !value.GetType().IsAssignableFrom(typeof(DateTimeCell)))
                 {
-                    throw new InvalidCastException("Must be a CalendarCell");
+                    throw new InvalidCastException("Must be a DateTimeCell");
                 }
                 base.CellTemplate = value;
             }
