@@ -15,13 +15,13 @@ namespace Garrirex.Applications.Framework
         public DataGridViewMonthYearColumn()
             : base(new MonthYearCell())
         {
-            // The constructor sets Automatic, so new columns sort on header click even though the
-            // DefaultValue attribute below says Programmatic.
+            // The constructor sets Automatic, so new columns sort on header click, matching the
+            // DefaultValue attribute below.
             SortMode = DataGridViewColumnSortMode.Automatic;
         }
 
         //! Sort mode of the column
-        [DefaultValue(DataGridViewColumnSortMode.Programmatic)]
+        [DefaultValue(DataGridViewColumnSortMode.Automatic)]
         public new DataGridViewColumnSortMode SortMode
         {
             get
