@@ -101,7 +101,11 @@ namespace Garrirex.Applications.Framework {
 				Database.Open();
 				// The connection is closed even when Fill throws.
 				try {
-					adapter.Fill(dataSet);
+					if (dataSet != null) {
+						adapter.Fill(dataSet);
+					} else {
+						adapter.Fill(dataTables[0]);
+					}
 				} finally {
 					Database.Close();
 				}
@@ -483,6 +487,8 @@ namespace Garrirex.Applications.Framework {
 					// Only a first column that auto-increments with seed -1 and step -1 is
 					// rewritten. Any other layout passes through unchanged.
 					if (first.AutoIncrement && first.AutoIncrementSeed == -1 && first.AutoIncrementStep == -1) {
+						// Each row gets its own copy of the shared insert command before it is rewritten.
+						e.Command = (OleDbCommand) ((ICloneable) e.Command).Clone();
 						// True sends the row's own key value to the server. False lets the server
 						// assign the key and reads it back into the row.
 						if (overwriteIdentity == true) {
