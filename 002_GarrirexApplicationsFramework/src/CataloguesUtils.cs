@@ -24,8 +24,7 @@ namespace Garrirex.Applications.Framework
                 command.CommandText = "SELECT [FILE_DATE] FROM [CLASSIFIED_LISTS] "+
                                         "WHERE [ID] = ( SELECT MAX( [ID] ) FROM [CLASSIFIED_LISTS] )";
 
-	            // Open reports whether the connection was already open; it is closed below only
-	            // when Open returned false.
+	            // Open reports whether it opened the connection; it is closed below only then.
 	            bool opened = Database.Open();
 	            try
 	            {
@@ -46,7 +45,7 @@ namespace Garrirex.Applications.Framework
 	            }
 	            finally
 	            {
-		            if( false == opened )
+		            if( opened )
 			            Database.Close();
 	            }
             }

@@ -195,7 +195,8 @@ namespace Garrirex.Applications.Framework
 			PrepareCommand(command);
 			try
 			{
-				DbDataReader reader = command.ExecuteReader(keepAlive ? CommandBehavior.Default :
+				// a connection that a transaction holds open stays open when the reader closes
+				DbDataReader reader = command.ExecuteReader(keepAlive || command.Transaction != null ? CommandBehavior.Default :
 																		 CommandBehavior.CloseConnection);
 				return reader;
 			}
@@ -444,23 +445,23 @@ namespace Garrirex.Applications.Framework
 			{
 				while (reader.Read())
 				{
-					var item = new T();
-					onItemCreated(item);
+					object item = new T();
+					onItemCreated((T)item);
 					for (var i = 0; i < reader.FieldCount; i++)
 					{
 						if (reader.IsDBNull(i))
 							continue;
 
 						var columnName = reader.GetName(i);
-						if (populateAttributeFunc == null || !populateAttributeFunc(item, columnName, reader[i]))
+						if (populateAttributeFunc == null || !populateAttributeFunc((T)item, columnName, reader[i]))
 						{
 							var property = properties.FirstOrDefault(p => p.Name == columnName);
 							if (property != null)
 								property.SetValue(item, reader[i], null);
 						}
 					}
-					list.Add(item);
-					onItemPopulated(item);
+					list.Add((T)item);
+					onItemPopulated((T)item);
 				}
 			}
 			return list;
@@ -635,7 +636,7 @@ namespace Garrirex.Applications.Framework
 			using (var command = new OleDbCommand(cmd, Connection))
 			{
 				SetupTransaction(command);
-				var result = command.ExecuteScalar();
+				var result = ExecuteScalar(command);
 				if (result == DBNull.Value)
 				{
 					return 1;
@@ -821,7 +822,7 @@ namespace Garrirex.Applications.Framework
 				cmd.CommandText =
 					string.Format("SELECT [{0}] FROM [{1}] WHERE {2}",
 								  fieldName, tableName, condition);
-				var value = cmd.ExecuteScalar();
+				var value = ExecuteScalar(cmd);
 				return
 					DBNull.Value.Equals(value) ? null : value;
 			}
@@ -887,8 +888,10 @@ namespace Garrirex.Applications.Framework
 							repaired = true;
 							Log.WriteInfo("MSSQL Login has been messed up with. Proceeding with repair");
 							RepairMsSqlLogin();
+							continue;
 						}
 					}
+					return false;
 				}
 				if (retVal)
 					Log.WriteVerbose("Database connection succeeded...");
@@ -935,6 +938,10 @@ namespace Garrirex.Applications.Framework
 						{
 							return false;
 						}
+					}
+					else
+					{
+						IsInitilized = InitializeConnection();
 					}
 
 					Log.WriteVerbose("Testing database connection...");
@@ -1649,7 +1656,7 @@ namespace Garrirex.Applications.Framework
 
 			if (version == null)
 			{
-				new BusinessException(@"There was an error while trying to retrieve the database version. ");
+				throw new BusinessException(@"There was an error while trying to retrieve the database version. ");
 			}
 
 			Stream resource = Configuration.GetEmbeddedResourceStream(Assembly.GetEntryAssembly(), @"OldUpdateDatabase.xml");
@@ -1881,6 +1888,7 @@ ALTER TABLE [dbo].[DATABASE_VERSION]
 		{
 			bool retVal = false;
 			bool repaired = false;
+			bool restarted = false;
 			while (true == true)
 			{
 				repaired = false;
@@ -1888,14 +1896,14 @@ ALTER TABLE [dbo].[DATABASE_VERSION]
 				{
 					using (var sqlCommand = CreateAdminCommand())
 					{
-						sqlCommand.CommandText = "SELECT COUNT(1) FROM master.dbo.sysdatabases WHERE [name] LIKE ? + N'%'";
+						sqlCommand.CommandText = "SELECT COUNT(1) FROM master.dbo.sysdatabases WHERE [name] = ?";
 						AddParamWithValue(sqlCommand, "name", databaseName);
 						Log.WriteInfo(string.Format(@"Executing SQL: {0}", sqlCommand.CommandText));
 						var count = ExecuteScalar(sqlCommand) as int?;
 						retVal = count.HasValue && count.Value > 0;
 						if (retVal == true)
 						{
-							sqlCommand.CommandText = "SELECT [filename] FROM master.dbo.sysdatabases WHERE [name] LIKE ? + N'%'";
+							sqlCommand.CommandText = "SELECT [filename] FROM master.dbo.sysdatabases WHERE [name] = ?";
 							string filename = (string)ExecuteScalar(sqlCommand);
 							retVal = File.Exists(filename);
 							if (retVal == false)
@@ -1907,10 +1915,10 @@ ALTER TABLE [dbo].[DATABASE_VERSION]
 				{
 					Log.WriteError(x);
 					if (x.Message.EndsWith(@"SQL Server does not exist or access denied.")
-						&& IsLocalDatasource())
+						&& IsLocalDatasource() && !restarted)
 					{
 						Log.WriteInfo(@"Restart SQLServer to unlock the database (if locked by prevoius installation)...");
-						repaired = RestartDatabase(databaseInstance);
+						repaired = restarted = RestartDatabase(databaseInstance);
 					}
 				}
 				if (repaired == false)
@@ -1943,15 +1951,19 @@ ALTER TABLE [dbo].[DATABASE_VERSION]
 				using (var worker = new BackgroundWorker())
 				{
 					worker.WorkerReportsProgress = true;
+					RunWorkerCompletedEventArgs completion = null;
 					worker.DoWork += worker_DoWork;
+					worker.RunWorkerCompleted += (sender, e) => completion = e;
 					worker.RunWorkerAsync(arguments);
 
-					while (worker.IsBusy)
+					while (worker.IsBusy || completion == null)
 					{
 						Thread.Sleep(1000);
 					}
 
 					worker.DoWork -= worker_DoWork;
+					if (completion.Error != null)
+						throw new BusinessException(Properties.Resources.SQL_FailedToInitDatabase);
 				}
 			}
 			else
@@ -2404,7 +2416,7 @@ END CATCH", DatabaseName, allowDataLoss ? @"REPAIR_ALLOW_DATA_LOSS" : @"REPAIR_R
 				command.Connection.Open();
 				if (closeExistingConnections)
 				{
-					KillProcesses(command);
+					KillProcesses(command, databaseName);
 				}
 
 				try
@@ -2472,6 +2484,11 @@ END CATCH", DatabaseName, allowDataLoss ? @"REPAIR_ALLOW_DATA_LOSS" : @"REPAIR_R
 		/// <param name="cmd"></param>
 		internal static void KillProcesses(DbCommand cmd)
 		{
+			KillProcesses(cmd, DatabaseName);
+		}
+
+		private static void KillProcesses(DbCommand cmd, string databaseName)
+		{
 			try
 			{
 				Log.WriteInfo(@"Killing all user sessions...");
@@ -2493,7 +2510,7 @@ FETCH NEXT FROM processes_to_kill INTO @spid
 END
 
 CLOSE processes_to_kill 
-DEALLOCATE processes_to_kill", DatabaseName);
+DEALLOCATE processes_to_kill", databaseName);
 
 				Log.WriteVerbose(@"kill processes: " + cmd.CommandText);
 				cmd.ExecuteNonQuery();
