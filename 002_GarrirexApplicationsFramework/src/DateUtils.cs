@@ -487,11 +487,10 @@ namespace Garrirex.Applications.Framework
 			int dayofweek = (int) dtOperateDate.DayOfWeek == 0 ? 7 : (int) dtOperateDate.DayOfWeek;
 			if (dayofweek > 4)
 			{
-				return (int) Math.Floor(Convert.ToDecimal(operateDate.DayOfYear - (7 - dayofweek))/7);
+				return (int) Math.Floor(Convert.ToDecimal(operateDate.DayOfYear + dayofweek - 2)/7);
 			}
-			// Uses the raw DayOfWeek here, where Sunday is still 0; this branch only runs for
-			// Monday to Thursday or Sunday.
-			return (int) Math.Floor(Convert.ToDecimal(operateDate.DayOfYear + (7 - (int) dtOperateDate.DayOfWeek))/7m);
+			// Uses the Monday-based day number; this branch only runs for Monday to Thursday.
+			return (int) Math.Floor(Convert.ToDecimal(operateDate.DayOfYear + dayofweek + 5)/7m);
 		}
 
 		//*********************************** GET ISO WEEK NUMBER for a YEAR-WEEK *************************************
