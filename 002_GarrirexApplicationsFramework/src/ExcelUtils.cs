@@ -61,7 +61,15 @@ namespace Garrirex.Applications.Framework
             }
             else
             {
-                return ExportToExcel(gridControl, name, title, true);
+                WorkerParams arg = new WorkerParams(gridControl, name, title, RemoveDiacritics(name + "_" + DateTime.Now.ToString("dd.MM.yyyy_hhmm") + ".xls"));
+
+                //background worker process
+                using (var pgb = new ProgressDialog(BackgroundWorkerTask, arg))
+                {
+                    pgb.Text = Properties.Resources.ExportToExcel;
+
+                    return pgb.ShowDialog() == DialogResult.OK;
+                }
             }
         }
 
@@ -147,9 +155,9 @@ namespace Garrirex.Applications.Framework
             // every format string, is interpreted in that culture.
             using (var culture = new WorkingCulture(new System.Globalization.CultureInfo("en-US")))
             {
+                Microsoft.Office.Interop.Excel.Application oXL = null;
                 try
                 {
-                    Microsoft.Office.Interop.Excel.Application oXL;
                     Microsoft.Office.Interop.Excel._Workbook oWB;
                     Microsoft.Office.Interop.Excel._Worksheet oSheet;
 
@@ -210,9 +218,10 @@ namespace Garrirex.Applications.Framework
                         // 200 = 52.
                         worker.ReportProgress(10 + (85 * i / totalNoOfRows));
                         // Cancelling here returns without saving. The Excel instance that was
-                        // already created is left hidden.
+                        // already created is closed and released.
                         if (worker.CancellationPending)
                         {
+                            QuitExcel(oXL);
                             e.Cancel = true;
                             return;
                         }
@@ -330,6 +339,7 @@ namespace Garrirex.Applications.Framework
                         // problem. Any other COM error is rethrown to the outer handler.
                         if (ex.Message.ToUpperInvariant().Contains("CANNOT ACCES"))
                         {
+                            QuitExcel(oXL);
                             worker.ReportProgress(99, Properties.Resources.FileCannotBeDeleted);
                         }
                         else
@@ -340,17 +350,20 @@ namespace Garrirex.Applications.Framework
                     catch (IOException ex)
                     {
                         Log.WriteError(ex);
+                        QuitExcel(oXL);
                         worker.ReportProgress(99, Properties.Resources.FileCannotBeDeleted);
                     }
                 }
                 catch (COMException ex)
                 {
                     Log.WriteError(ex);
+                    QuitExcel(oXL);
                     Messages.ShowWarning(Properties.Resources.WarningExcelNotInstalledOrUnavailable);
                 }
                 catch (Exception ex)
                 {
                     Log.WriteError(ex);
+                    QuitExcel(oXL);
                     throw;
                 }
             }
@@ -384,9 +397,9 @@ namespace Garrirex.Applications.Framework
 
             using (var culture = new WorkingCulture(new System.Globalization.CultureInfo("en-US")))
             {
+                Microsoft.Office.Interop.Excel.Application oXL = null;
                 try
                 {
-                    Microsoft.Office.Interop.Excel.Application oXL;
                     Microsoft.Office.Interop.Excel._Workbook oWB;
                     Microsoft.Office.Interop.Excel._Worksheet oSheet;
 
@@ -456,6 +469,7 @@ namespace Garrirex.Applications.Framework
                         worker.ReportProgress(10 + (85 * i / arg.masterTableBindingSource.Count));
                         if (worker.CancellationPending)
                         {
+                            QuitExcel(oXL);
                             e.Cancel = true;
                             return;
                         }
@@ -617,13 +631,32 @@ namespace Garrirex.Applications.Framework
                 catch (COMException ex)
                 {
                     Log.WriteError(ex);
+                    QuitExcel(oXL);
                     Messages.ShowWarning(Properties.Resources.WarningExcelNotInstalledOrUnavailable);
                 }
                 catch (Exception ex)
                 {
                     Log.WriteError(ex);
+                    QuitExcel(oXL);
                     throw;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Closes a hidden Excel instance without saving and releases it.
+        /// </summary>
+        private static void QuitExcel(Microsoft.Office.Interop.Excel.Application oXL)
+        {
+            if (oXL == null)
+            {
+                return;
+            }
+            oXL.DisplayAlerts = false;
+            oXL.Quit();
+            if (Marshal.IsComObject(oXL))
+            {
+                Marshal.ReleaseComObject(oXL);
             }
         }
 

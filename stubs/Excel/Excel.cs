@@ -31,6 +31,18 @@ namespace Microsoft.Office.Interop.Excel
 		/// Kept only: there is no Excel window to show.
 		/// </summary>
 		public bool Visible { get; set; }
+
+		/// <summary>
+		/// Kept only: there is no Excel window to ask from.
+		/// </summary>
+		public bool DisplayAlerts { get; set; }
+
+		/// <summary>
+		/// Nothing to close: the workbooks live in memory only.
+		/// </summary>
+		public void Quit()
+		{
+		}
 	}
 
 	public class Workbooks
