@@ -176,9 +176,9 @@ namespace Garrirex.Applications.Framework.Model
 		[SuppressMessage( "Microsoft.Design", "CA1054" )]
 		public void DeleteObjectAndSaveChanges<TEntity>( TEntity entity, string entitySetName = null ) where TEntity : EntityObject
 		{
-			// A detached entity without a key is attached first, since DeleteObject needs a
+			// A detached entity is attached first, since DeleteObject needs a
 			// tracked entity.
-			if ( entity.EntityState == EntityState.Detached && entity.EntityKey == null )
+			if ( entity.EntityState == EntityState.Detached )
 				AttachTo( entitySetName ?? GetObjectSet( entity ), entity );
 			DeleteObject( entity );
 			SaveChanges();
