@@ -84,8 +84,8 @@ namespace Garrirex.Applications.Framework
 
     public override int GetHashCode()
     {
-      // A null FilterString throws here, although Equals allows it.
-      return FilterString.GetHashCode();
+      // A null FilterString hashes to zero, as Equals allows it.
+      return FilterString == null ? 0 : FilterString.GetHashCode();
     }
 
     public virtual void Dispose()
@@ -146,7 +146,7 @@ namespace Garrirex.Applications.Framework
 
     public override int GetHashCode()
     {
-      return FilterString.GetHashCode();
+      return FilterString == null ? 0 : FilterString.GetHashCode();
     }
 
     public override void Dispose()
