@@ -46,7 +46,7 @@ namespace Garrirex.Applications.Framework {
         tokenSource = new CancellationTokenSource();
 
         // Submit the work function to be executed in a separate thread
-        Task<TResult> worker = Task.Factory.StartNew<TResult>(() => workerFunction(), tokenSource.Token, TaskCreationOptions.LongRunning, Configuration.UiTaskScheduler);
+        Task<TResult> worker = Task.Factory.StartNew<TResult>(() => workerFunction(), tokenSource.Token, TaskCreationOptions.LongRunning, TaskScheduler.Default);
 
         // When the work is done, call the results submitted by the user
         worker.ContinueWith((Task<TResult> prev) => {
@@ -63,8 +63,8 @@ namespace Garrirex.Applications.Framework {
           Hide();
 
           // Call the results function set by the user
-          resultsAction(prev.Result, prev.Exception);
-        }, CancellationToken.None, TaskContinuationOptions.NotOnFaulted | TaskContinuationOptions.NotOnCanceled | TaskContinuationOptions.ExecuteSynchronously, Configuration.UiTaskScheduler);
+          resultsAction(prev.IsFaulted ? default(TResult) : prev.Result, prev.Exception);
+        }, CancellationToken.None, TaskContinuationOptions.NotOnCanceled | TaskContinuationOptions.ExecuteSynchronously, Configuration.UiTaskScheduler);
       }
     }
   }
