@@ -120,7 +120,7 @@ namespace Garrirex.Applications.Framework
 	                            FROM ({0}) AS T
                                  {1}
                             )
-                            SELECT  {3} * FROM PaginatingQuery WHERE __RowNumber>={4}",
+                            SELECT  {3} * FROM PaginatingQuery WHERE __RowNumber>{4}",
                             parameters.QuerySql.Sql
                             , (!string.IsNullOrEmpty(filterString) ? "WHERE " + filterString : string.Empty)
                             , sortString
@@ -149,7 +149,7 @@ namespace Garrirex.Applications.Framework
                             {
                                 while (reader.Read())
                                 {
-                                    var item = default(T) != null ? default(T) : new T();
+                                    object item = default(T) != null ? default(T) : new T();
                                     for (int i = 0; i < reader.FieldCount; i++)
                                     {
                                         if (!reader.IsDBNull(i))
@@ -162,7 +162,7 @@ namespace Garrirex.Applications.Framework
                                             }
                                         }
                                     }
-                                    list.Add(item);
+                                    list.Add((T)item);
                                 }
                             }
                         }
