@@ -91,7 +91,7 @@ namespace Garrirex.Applications.Framework
             var take = parameters.ReadTillEnd ? 0 : parameters.PageSize;
             try
             {
-                return queryable.Skip(skip).Take(take).ToList();
+                return (parameters.ReadTillEnd ? queryable.Skip(skip) : queryable.Skip(skip).Take(take)).ToList();
             }
             catch (NotSupportedException nse)
             {
@@ -101,6 +101,7 @@ namespace Garrirex.Applications.Framework
             catch (Exception exc)
             {
                 Log.WriteError(exc);
+                throw;
             }
             return new List<T>();
         }
