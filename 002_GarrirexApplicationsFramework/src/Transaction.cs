@@ -18,6 +18,7 @@ namespace Garrirex.Applications.Framework
 	{
 		private readonly bool isNewConnection;
 		private System.Data.Common.DbTransaction transaction;
+		private DbConnection dbConnection;
 		private bool isCommited;
 		private bool disposed;
 
@@ -37,6 +38,7 @@ namespace Garrirex.Applications.Framework
 				if ( connection.State != System.Data.ConnectionState.Open )
 					connection.Open();
 				transaction = connection.BeginTransaction();
+				dbConnection = connection;
 			}
 		}
 
@@ -216,7 +218,7 @@ namespace Garrirex.Applications.Framework
 		/// <exception cref="InvalidOperationException">Aceasta exceptie va fi aruncata daca a aparut o eroare imprevizibila in aceasta metoda.</exception>
 		protected virtual void Dispose( bool disposing )
 		{
-			if ( transaction != null )
+			if ( disposing && transaction != null )
 			{
 				try
 				{
@@ -229,12 +231,12 @@ namespace Garrirex.Applications.Framework
 					// object is closed.
 					if ( isNewConnection )
 					{
-						if ( transaction.Connection != null )
-							lock ( transaction.Connection )
+						if ( dbConnection != null )
+							lock ( dbConnection )
 							{
-								if ( transaction.Connection.State != ConnectionState.Closed && transaction.Connection.State != ConnectionState.Broken )
-									transaction.Connection.Close();
-								transaction.Connection.Dispose();
+								if ( dbConnection.State != ConnectionState.Closed && dbConnection.State != ConnectionState.Broken )
+									dbConnection.Close();
+								dbConnection.Dispose();
 							}
 					}
 				}
