@@ -102,9 +102,12 @@ namespace Garrirex.Applications.Framework
             // The message prefix is built once, using the final rowsCount.
             string tableDataString = string.Format(Resources.WizardMessageBulkUpdatingTable, tagName, rowsCount);
             Database.BeginTransaction();
+            bool wasEmpty = false;
             using (OleDbCommand command = Database.Connection.CreateCommand())
             {
                 Database.SetupTransaction(command);
+                try
+                {
                 if (clearData)
                 {
                     reporter.ReportProgress(tableDataString + Resources.WizardMessageBulkUpdatingTableClear);
@@ -112,7 +115,7 @@ namespace Garrirex.Applications.Framework
                 }
                 else
                 {
-                    clearData = (0 == Count(command));
+                    clearData = wasEmpty = (0 == Count(command));
                 }
 
                 bool dropTable = false;
@@ -129,8 +132,6 @@ namespace Garrirex.Applications.Framework
                     dropTable = true;
                 }
 
-                try
-                {
                     // With no rows, no queries run, but the version table is still updated and the
                     // transaction committed.
                     if (rowsCount > 0)
@@ -167,6 +168,13 @@ namespace Garrirex.Applications.Framework
                 {
                     Database.RollbackTransaction();
                     throw;
+                }
+                finally
+                {
+                    if (wasEmpty)
+                    {
+                        clearData = false;
+                    }
                 }
             }
         }
@@ -230,7 +238,7 @@ namespace Garrirex.Applications.Framework
                                 // "1,234.5" becomes "01234.5", ".5" becomes "0.5", and an empty
                                 // value becomes "0". Schema.ini declares "." as the decimal
                                 // symbol.
-                                fieldsValues[i] = "0" + reader.Value.Replace(",", "");
+                                fieldsValues[i] = reader.Value.StartsWith("-") ? "-0" + reader.Value.Substring(1).Replace(",", "") : "0" + reader.Value.Replace(",", "");
                                 break;
                             case FieldTypes.Text:
                             default:

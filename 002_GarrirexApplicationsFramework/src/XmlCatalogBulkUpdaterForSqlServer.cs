@@ -188,6 +188,7 @@ namespace Garrirex.Applications.Framework
 			string tempTableName = "#TEMP_" + tableName;
 
 			Database.BeginTransaction();
+			bool wasEmpty = false;
 			using (OleDbCommand command = Database.Connection.CreateCommand())
 			{
 				try
@@ -204,7 +205,7 @@ namespace Garrirex.Applications.Framework
 					else
 					{
 						command.CommandText = string.Format("SELECT COUNT(1) FROM [{0}]", tableName);
-						clearData = Convert.ToInt32(command.ExecuteScalar()) == 0;
+						clearData = wasEmpty = Convert.ToInt32(command.ExecuteScalar()) == 0;
 					}
 
 					reporter.ReportProgress(tableDataString + Resources.WizardMessageBulkUpdatingTableImport);
@@ -237,6 +238,11 @@ namespace Garrirex.Applications.Framework
 				{
 					Database.RollbackTransaction();
 					throw;
+				}
+				finally
+				{
+					if (wasEmpty)
+						clearData = false;
 				}
 			}
 			OnImported();
