@@ -168,6 +168,7 @@ namespace Garrirex.Applications.Framework {
             // The whole section runs in one transaction, committed only when the closing tag is
             // reached and rolled back on any exception.
             Database.BeginTransaction();
+            bool wasEmpty = false;
             try {
                 // create command
                 using (OleDbCommand command = Database.Connection.CreateCommand()) {
@@ -180,7 +181,7 @@ namespace Garrirex.Applications.Framework {
                         Delete(command);
                     } else {
                         // An empty table switches to insert-only mode for the rest of this import.
-                        clearData = (0 == Count(command));
+                        clearData = wasEmpty = (0 == Count(command));
                     }
                     OnStarted(command);
 
@@ -224,10 +225,14 @@ namespace Garrirex.Applications.Framework {
                 Database.RollbackTransaction();
                 throw;
             } finally {
+                if (wasEmpty) {
+                    clearData = false;
+                }
                 reporter.ReportProgress(string.Format(Resources.WizardMessageEndUpdatingTable, tagName));
             }
-            // Reached when input ends without the closing tag. Nothing is committed or rolled back
+            // Reached when input ends without the closing tag. The transaction is rolled back
             // on this path.
+            Database.RollbackTransaction();
             return false;
         }
 
