@@ -62,7 +62,9 @@ namespace Garrirex.Applications.Framework {
                     try {
                         ReportProgress( Resources.WizardMessageImportClassifiedLists, false );
                         
-                        while( xmlReader.Read() ) {
+                        bool skipped = false;
+                        while( skipped || xmlReader.Read() ) {
+                            skipped = false;
                             // Tag names are upper-cased before comparison, so rootTagName must be
                             // upper case.
                             if( (XmlNodeType.EndElement == xmlReader.NodeType) && (xmlReader.Name.ToUpper() == rootTagName) ) {
@@ -81,6 +83,7 @@ namespace Garrirex.Applications.Framework {
                                     // entered so its children are read.
                                     if( importedTable != rootTagName ) {
                                         xmlReader.Skip();
+                                        skipped = true;
                                     }
                                 }
                             }
