@@ -344,6 +344,12 @@ namespace Garrirex.Applications.Framework
         private void ClearMessages()
         {
             errorList = new string[] { };
+            isFileValid = true;
+            crtNodeName = string.Empty;
+            crtNodePath = new string[] { };
+            crtNodeErrors = new string[] { };
+            crtNodeErrorPath = string.Empty;
+            crtNodeIsEmpty = true;
         }
 
         /// <summary>
@@ -415,8 +421,8 @@ namespace Garrirex.Applications.Framework
         {
             // The last matching entry is found. The path is cut to the entries before the one
             // ahead of it, and that entry is returned. With path [A,B], closing B returns A and
-            // leaves the path empty. An unknown name returns the first entry and empties the path.
-            int index = 0;
+            // leaves the path empty. An unknown name returns the last entry and cuts it from the path.
+            int index = crtNodePath.Length - 1;
             for (int j = crtNodePath.Length - 1; j >= 0; j--)
             {
                 if (crtNodePath[j] == childName)
