@@ -54,11 +54,10 @@ namespace Garrirex.Drasalix.AccessWebService
       isRunning = false;
 
       // AutoReset keeps the timer firing every 60 seconds until it is stopped, and it starts
-      // counting as soon as the object is built, before any download begins.
+      // counting when a download is resumed.
       timeOutCounter = new System.Timers.Timer(60000);
       timeOutCounter.Elapsed += new ElapsedEventHandler(timeOutCounter_Elapsed);
       timeOutCounter.AutoReset = true;
-      timeOutCounter.Start();
 
       localBw = dldBw;
 
@@ -412,25 +411,28 @@ namespace Garrirex.Drasalix.AccessWebService
       if ((available == 0) || (isRunning))
         return downloadedFile;
 
-      // The running flag is set before the URI checks, so a throw here leaves it true and later
-      // calls return at once.
+      // The running flag is set before the URI checks; each throw below clears it first, so a
+      // later call tries again.
       isRunning = true;
       localBw.ReportProgress(1, "Resume start");
 
       if (string.IsNullOrEmpty(UriToDownloadFrom))
       {
+          isRunning = false;
           throw new Exception("Missing URI to download file!");
       }
 
       if ((!UriToDownloadFrom.StartsWith("http://")) &&
           (!UriToDownloadFrom.StartsWith("https://")))
       {
+        isRunning = false;
         throw new Exception("Unsupported URI format!");
       }
 
       // create new object to resume download
       downloadOp = new HttpDownloadOperation();
       localBw.ReportProgress(1, "Resume download");
+      timeOutCounter.Start();
       downloadOp.StartDownload(UriToDownloadFrom, this);
 
       // This polls every 500 ms until the download operation stops or a pause, timeout or finish
@@ -444,6 +446,7 @@ namespace Garrirex.Drasalix.AccessWebService
       if (downloadOp.exception != null)
       {
           Log.WriteError(downloadOp.exception);
+          isRunning = false;
           throw downloadOp.exception;
       }
 
@@ -462,32 +465,39 @@ namespace Garrirex.Drasalix.AccessWebService
     /// </summary>
     public void PauseDownload()
     {
-      timeOutCounter.Stop();
-      localBw.ReportProgress(1, "Pause start");
-
-      // Aborting the request stops more data from arriving before the header is written and the
-      // file is closed.
-      if ((downloadOp != null) && (downloadOp.theRequest != null))
+      lock (this)
       {
-        downloadOp.theRequest.Abort();
+        timeOutCounter.Stop();
+        localBw.ReportProgress(1, "Pause start");
+
+        // Aborting the request stops more data from arriving before the header is written and the
+        // file is closed.
+        if ((downloadOp != null) && (downloadOp.theRequest != null))
+        {
+          downloadOp.theRequest.Abort();
+        }
+
+        // The header is written last, at offset 0, so it records the partial size reached at the
+        // time of the pause.
+        if (fileHandle != null && fileHandle.CanSeek && fileHandle.CanWrite)
+        {
+          fileWriter.Seek(0, SeekOrigin.Begin);
+          fileWriter.Write(fileHeader.WrappHeader());
+        }
+
+        localBw.ReportProgress(1, "closing file in Pause");
+        // close file
+        if (fileWriter != null)
+          fileWriter.Close();
+        if (fileHandle != null)
+          fileHandle.Close();
+        fileWriter = null;
+        fileHandle = null;
+
+        localBw.ReportProgress(1, "Pause end");
+
+        isRunning = false;
       }
-
-      // The header is written last, at offset 0, so it records the partial size reached at the
-      // time of the pause.
-      if (fileHandle.CanSeek && fileHandle.CanWrite)
-      {
-        fileWriter.Seek(0, SeekOrigin.Begin);
-        fileWriter.Write(fileHeader.WrappHeader());
-      }
-
-      localBw.ReportProgress(1, "closing file in Pause");
-      // close file
-      fileWriter.Close();
-      fileHandle.Close();
-
-      localBw.ReportProgress(1, "Pause end");
-
-      isRunning = false;
     }
 
     /// <summary>
@@ -634,6 +644,11 @@ namespace Garrirex.Drasalix.AccessWebService
       timeOutCounter.Stop();
 
       localBw.ReportProgress(1, "Timeout start");
+      if ((downloadOp != null) && (downloadOp.theRequest != null))
+      {
+        downloadOp.theRequest.Abort();
+      }
+
       if (fileHandle.CanSeek && fileHandle.CanWrite)
       {
         fileWriter.Seek(0, SeekOrigin.Begin);
@@ -644,6 +659,8 @@ namespace Garrirex.Drasalix.AccessWebService
       // close file
       fileWriter.Close();          // close writer also closes the file
       fileHandle.Close();          // in case it couldn't close it
+      fileWriter = null;
+      fileHandle = null;
 
       opStatus = DownloadStatus.TimedOut;
 
