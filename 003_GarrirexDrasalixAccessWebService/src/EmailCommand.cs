@@ -89,6 +89,13 @@ namespace Garrirex.Drasalix.AccessWebService
                 client.Credentials = new
                     NetworkCredential(smtpUsername, smtpPassword);
 
+            // The mail and its attachment files are released before SendCompletedCallback
+            // signals the end of the send.
+            client.SendCompleted += (s, args) =>
+            {
+                email.Dispose();
+                client.Dispose();
+            };
             client.SendCompleted +=
                 new SendCompletedEventHandler(SendCompletedCallback);
 
@@ -97,7 +104,16 @@ namespace Garrirex.Drasalix.AccessWebService
             sendCompleted = false;
             sendCompletedOK = true;
             sendError = null;
-            client.SendAsync(email, "..sending mail..");
+            try
+            {
+                client.SendAsync(email, "..sending mail..");
+            }
+            catch
+            {
+                email.Dispose();
+                client.Dispose();
+                throw;
+            }
         }
 
         /// <summary>
