@@ -89,6 +89,7 @@ namespace Garrirex.Drasalix.AccessWebService
                 if (state.requestData.BackWorker.CancellationPending)
                 {
                     state.request.Abort();
+                    this.isRunning = false;
                 }
                 else
                 {
@@ -118,6 +119,14 @@ namespace Garrirex.Drasalix.AccessWebService
                 Console.WriteLine("\nReadCallBack WebException raised!");
                 Console.WriteLine("\nMessage:{0}", exception.Message);
                 Console.WriteLine("\nStatus:{0}", exception.Status);
+            }
+            catch (Exception exception2)
+            {
+                this.exception = exception2;
+                this.isRunning = false;
+                Console.WriteLine("\nReadCallBack Exception raised!");
+                Console.WriteLine("Source :{0} ", exception2.Source);
+                Console.WriteLine("Message :{0} ", exception2.Message);
             }
         }
 
