@@ -442,8 +442,9 @@ namespace Garrirex.Drasalix.AccessWebService
             switch (webServerClient.operation)
             {
                 case WebServiceCommandTypes.DownloadReportFeedBack:
-                    // A retryable exception restarts the whole request. There is no retry count or
-                    // pause, so the loop ends only on a final status or a non-retryable exception.
+                    // A retryable exception restarts the whole request after a 500 ms pause. There is
+                    // no retry count, so the loop ends only on a final status, a pending cancel or a
+                    // non-retryable exception.
                     while (!successTerminatedWithProperFlag)
                     {
                         //aruncat in BGW o operatie BF / LIVE
@@ -497,7 +498,15 @@ namespace Garrirex.Drasalix.AccessWebService
                             Log.WriteError(ex.ToString());
 
                             if (WebServerCommand.CanContinue(ex))
+                            {
+                                if (webServerClient.workerInstance.CancellationPending)
+                                {
+                                    webServerClient.operationCanceled = true;
+                                    return;
+                                }
+                                Thread.Sleep(500);
                                 successTerminatedWithProperFlag = false;
+                            }
                             else
                             {
                                 //in caz contrat opream operatia
@@ -562,7 +571,15 @@ namespace Garrirex.Drasalix.AccessWebService
                             Log.WriteError(ex.ToString());
 
                             if (WebServerCommand.CanContinue(ex))
+                            {
+                                if (webServerClient.workerInstance.CancellationPending)
+                                {
+                                    webServerClient.operationCanceled = true;
+                                    return;
+                                }
+                                Thread.Sleep(500);
                                 successTerminatedWithProperFlag = false;
+                            }
                             else
                             {
                                 //in caz contrat opream operatia
@@ -626,7 +643,15 @@ namespace Garrirex.Drasalix.AccessWebService
                             Log.WriteError(ex.ToString());
 
                             if (WebServerCommand.CanContinue(ex))
+                            {
+                                if (webServerClient.workerInstance.CancellationPending)
+                                {
+                                    webServerClient.operationCanceled = true;
+                                    return;
+                                }
+                                Thread.Sleep(500);
                                 successTerminatedWithProperFlag = false;
+                            }
                             else
                             {
                                 //in caz contrat opream operatia
@@ -645,6 +670,7 @@ namespace Garrirex.Drasalix.AccessWebService
         private void backgroundWorker_RunWorkerCompleted
             (object sender, RunWorkerCompletedEventArgs e)
         {
+            WebServerClient webServerClient = this;
             //daca utilizatorul a anulat operatia
             if (e.Cancelled)
                 webServerClient.operationCanceled = true;
