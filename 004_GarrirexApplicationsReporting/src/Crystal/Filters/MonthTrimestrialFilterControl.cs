@@ -89,7 +89,7 @@ namespace Garrirex.Applications.Reporting.Crystal.Filters
 
         public DateTime MonthStart
         {
-            get { return new DateTime(Year, Month, 1); }
+            get { return radioButtonTrimester.Checked ? DateUtils.GetTrimesterStart((short)Month, Year) : new DateTime(Year, Month, 1); }
         }
 
         public DateTime MonthEnd
