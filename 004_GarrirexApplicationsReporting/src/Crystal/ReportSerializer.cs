@@ -113,9 +113,9 @@ namespace Garrirex.Applications.Reporting.Crystal
         {
 
             SerializableReport R = Deserializer(fileName);
-            // R is null when the file is missing or could not be read, so this line throws a
-            // NullReferenceException instead of a LayoutException in those cases.
-            if (R.Name == report.ResourceName)
+            // R is null when the file is missing or could not be read; those cases fall through
+            // to the LayoutException below.
+            if (R != null && R.Name == report.ResourceName)
             {
                 // Sizes are applied while walking, so a mismatch found in a later section leaves
                 // earlier sections already changed.
