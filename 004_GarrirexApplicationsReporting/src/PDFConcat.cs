@@ -63,6 +63,9 @@ namespace Garrirex.Applications.Reporting.Printing.Crystal
                         PdfImportedPage page = pdfCopy.GetImportedPage( pdfReaderFile, pageItr );
                         pdfCopy.AddPage( page );
                     }
+
+                    pdfCopy.FreeReader( pdfReaderFile );
+                    pdfReaderFile.Close();
                 }
             }
 
