@@ -959,17 +959,25 @@ namespace Garrirex.Applications.Generic
             }
             else
             {
-                iconResult.BackgroundImage = SystemIcons.Information.ToBitmap();
-                textResult.Text = Resources.Operation_Success;
+                bool performed = (bool)e.Result;
                 if (radioButtonBackup.Checked)
                 {
                     // Success is recorded only from a completed run with no error or cancellation.
                     // The flag stops a second run if the user comes back to the progress page.
-                    this.backupPerformed = (bool)e.Result;
+                    this.backupPerformed = performed;
                 }
                 else
                 {
-                    this.restorePerformed = (bool)e.Result;
+                    this.restorePerformed = performed;
+                }
+                if (performed)
+                {
+                    iconResult.BackgroundImage = SystemIcons.Information.ToBitmap();
+                    textResult.Text = Resources.Operation_Success;
+                }
+                else
+                {
+                    iconResult.BackgroundImage = SystemIcons.Exclamation.ToBitmap();
                 }
             }
             // Every outcome ends on the result page, which then shows the text set above.
