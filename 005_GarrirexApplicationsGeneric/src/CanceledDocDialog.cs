@@ -339,10 +339,11 @@ namespace Garrirex.Applications.Generic
                         }
                         catch (Exception exception)
                         {
-                            // If the delegate throws, the close is cancelled, but execution still
-                            // falls through to the save below.
+                            // If the delegate throws, the close is cancelled and nothing is
+                            // saved.
                             e.Cancel = true;
                             Err.Handle(exception);
+                            return;
                         }
 
                         try
