@@ -252,7 +252,7 @@ namespace Garrirex.Applications.Generic
 		
 		private bool ImportUpdate()
 		{
-			string _xmlFile = null;
+			string _xmlFile = updateFile;
 			if (updateFile.ToLower().EndsWith(".zip"))
 			{
 				worker.ReportProgress(10, Properties.Resources.WizardMessageExtractingArchive);

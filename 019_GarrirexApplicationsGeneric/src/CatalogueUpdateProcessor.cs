@@ -277,8 +277,8 @@ namespace Garrirex.Applications.Generic
 
         private bool ImportUpdate()
         {
-            String fileToImport = null;
-            // Only .zip files set fileToImport; any other extension leaves it null for validation.
+            String fileToImport = updateFile;
+            // A .zip file is extracted and its first file imported; any other file is imported as is.
             if (updateFile.ToLower().EndsWith(".zip"))
             {
                 worker.ReportProgress(10, Properties.Resources.WizardMessageExtractingArchive);
