@@ -507,6 +507,7 @@ namespace Garrirex.Applications.Generic
             this.Controls.Add(this.checkIsPerson);
             this.Controls.Add(this.groupBoxAddress);
             this.Controls.Add(this.groupBoxIdentifyData);
+            this.Controls.Add(this.footer);
             this.KeyPreview = true;
             this.Margin = new System.Windows.Forms.Padding(48, 22, 48, 22);
             this.MinimumSize = new System.Drawing.Size(100, 200);
