@@ -51,8 +51,9 @@ namespace Garrirex.Applications.Generic
                 // lanseaza procesul 
                 Process adbProcess = System.Diagnostics.Process.Start(MY_PATH_TO_ACROBAT, acrobatParm);
 
-                // astept ca procesul sa se termine (cand adobe reader se va inchide)               
-                adbProcess.WaitForExit();
+                // eliberez obiectul procesului, fara a astepta inchiderea adobe reader
+                if (adbProcess != null)
+                    adbProcess.Dispose();
             }
             catch (System.ComponentModel.Win32Exception win32Exp)
             {

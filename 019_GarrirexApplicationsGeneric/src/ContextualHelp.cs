@@ -52,8 +52,9 @@ namespace Garrirex.Applications.Generic
                     + @" """ + Application.StartupPath + HELP_FILE_NAME + '"';
 
                 System.Diagnostics.Process proc = System.Diagnostics.Process.Start(acromate32, args);
-                // Blocks the calling thread until the reader process exits.
-                proc.WaitForExit();
+                // The reader runs on its own; the calling thread does not wait for it to close.
+                if (proc != null)
+                    proc.Dispose();
             }
             catch (Win32Exception ex)
             {
