@@ -259,8 +259,16 @@ namespace Garrirex.Applications.Generic
                                                 ro.ObjectFormat.EnableSuppress = rprecord.ObjectFormat.EnableSuppress;
                                                 // The font is copied into a new Font instance rather
                                                 // than shared with the custom report.
-                                                System.Drawing.Font fontlaclassdefract = ((FieldObject)rprecord).Font;
-                                                ((FieldObject)ro).ApplyFont(new System.Drawing.Font(fontlaclassdefract.FontFamily, fontlaclassdefract.Size, fontlaclassdefract.Style));
+                                                if (rprecord is FieldObject && ro is FieldObject)
+                                                {
+                                                    System.Drawing.Font fontlaclassdefract = ((FieldObject)rprecord).Font;
+                                                    ((FieldObject)ro).ApplyFont(new System.Drawing.Font(fontlaclassdefract.FontFamily, fontlaclassdefract.Size, fontlaclassdefract.Style));
+                                                }
+                                                else if (rprecord is TextObject && ro is TextObject)
+                                                {
+                                                    System.Drawing.Font fontlaclassdefract = ((TextObject)rprecord).Font;
+                                                    ((TextObject)ro).ApplyFont(new System.Drawing.Font(fontlaclassdefract.FontFamily, fontlaclassdefract.Size, fontlaclassdefract.Style));
+                                                }
 
                                             }
                                         }
