@@ -11,7 +11,7 @@ namespace Garrirex.Applications.Generic.DbfReporting
     {
       OleDbCommand command = Database.Connection.CreateCommand();
       // The placeholders are positional, so the month must be added before the year.
-      command.CommandText = "SELECT iif (  MAX( SEQUENCE )<>null ,  MAX( SEQUENCE ) , 0)  \r\n                                as SEQ_NO  FROM REPORT_SEQUENCES WHERE   ( REPORT_MONTH= ? AND REPORT_YEAR= ? )";
+      command.CommandText = "SELECT iif (  MAX( SEQUENCE ) IS NULL ,  0 , MAX( SEQUENCE ))  \r\n                                as SEQ_NO  FROM REPORT_SEQUENCES WHERE   ( REPORT_MONTH= ? AND REPORT_YEAR= ? )";
       command.Parameters.AddWithValue("MONTH", (object) reportMonth);
       command.Parameters.AddWithValue("YEAR", (object) reportYear);
       // Opens the shared connection only if needed and leaves it open afterwards.

@@ -25,7 +25,7 @@ namespace Garrirex.Applications.Generic.DbfReporting
              // number; for example, sequences 1 and 2 for one month give 2.
              command.CommandText = 
              
-             @"SELECT iif (  MAX( SEQUENCE )<>null ,  MAX( SEQUENCE ) , 0)  
+             @"SELECT iif (  MAX( SEQUENCE ) IS NULL ,  0 , MAX( SEQUENCE ))  
                                 as SEQ_NO  FROM REPORT_SEQUENCES WHERE   ( REPORT_MONTH= ? AND REPORT_YEAR= ? )";
              // The parameter names are only labels; month and year are bound by position.
              command.Parameters.AddWithValue("MONTH", reportMonth);
