@@ -276,8 +276,8 @@ namespace Garrirex.Applications.Generic
 				PersonsDataSet.PersonsRow personDbRow = (PersonsDataSet.PersonsRow)personRow.Row;
                 // These originals let validation tell whether the user changed the gender or birth
                 // date, so unchanged data is not checked against the PID again.
-                initalBirthDate = personDbRow.BIRTH_DATE;
-                initialGender = personDbRow.GENDER;
+                initalBirthDate = personDbRow.IsBIRTH_DATENull() ? DateTime.MinValue : personDbRow.BIRTH_DATE;
+                initialGender = personDbRow.IsGENDERNull() ? string.Empty : personDbRow.GENDER;
 
                 // An existing person may have no address row. One is created and linked here so
                 // the address fields have a row to bind to before saving.
