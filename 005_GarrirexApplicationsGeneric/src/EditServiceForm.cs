@@ -583,8 +583,11 @@ namespace Garrirex.Applications.Generic
             
             if (serviceRow.IsSTENCIL_NONull())
                 serviceRowView.SetSTENCIL_NONull();
-            else            
+            else
+            {
                 editPhycianStencilNo_ListLoading(null, null);
+                editPhysician.Text = serviceRow.STENCIL_NO;
+            }
             
             // The vehicle loader needs non-null args because it may set e.Cancel. CheckBoxState is
             // set to true on them before the call.
