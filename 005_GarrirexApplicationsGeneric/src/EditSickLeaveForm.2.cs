@@ -525,9 +525,9 @@ namespace Garrirex.Applications.Generic
                 indemn = ";" + dataEditorIndemnifications.DisplayText + ";";
             }
 
-            // With no indemnification chosen, the search text is empty and IndexOf returns 0, so
-            // the result is false. A match must also start after position 0 to count.
-            if (indemnTable.IndexOf(indemn) > 0)
+            // With no indemnification chosen, the search text is empty, so the result is false.
+            // The table is wrapped in semicolons so that its first and last entries match too.
+            if (indemn.Length > 0 && (";" + indemnTable + ";").IndexOf(indemn) >= 0)
             {
                 return true;
             }
