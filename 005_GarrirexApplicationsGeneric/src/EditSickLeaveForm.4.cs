@@ -156,6 +156,7 @@ namespace Garrirex.Applications.Generic
                     dataEditorDiagnosticCode.Text = null;
                     dataEditorDiagnosticCodeLeaving.ReadOnly = false;
                     dataEditorDiagnosticCodeLeaving.Text = null;
+                    lastIndemnificationCode = indemnizationSelected;
                 }
             }
             #endregion
@@ -470,11 +471,11 @@ namespace Garrirex.Applications.Generic
         /// <summary>
         /// More than seven hospital days (MAX_HOSPITALIZED_NOT_MORE_SEVEN) make the department
         /// supervisor required, so 8 requires it and 7 does not. At or below the limit the field is
-        /// locked and cleared. Convert.ToUInt32 throws on a negative value.
+        /// locked and cleared. A negative value counts as within the limit.
         /// </summary>
         private void dataEditorLeavingDays_TextChanged(object sender, EventArgs e)
         {
-            if (dataEditorLeavingDays.HasValue && Convert.ToUInt32(dataEditorLeavingDays.Value) > MAX_HOSPITALIZED_NOT_MORE_SEVEN)
+            if (dataEditorLeavingDays.HasValue && Convert.ToInt32(dataEditorLeavingDays.Value) > MAX_HOSPITALIZED_NOT_MORE_SEVEN)
             {
                 dataValidator.SetRequired(dataEditorDepartmentSupervizor, true);
                 dataEditorDepartmentSupervizor.ReadOnly = false;
