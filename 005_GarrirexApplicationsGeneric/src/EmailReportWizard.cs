@@ -335,7 +335,7 @@ namespace Garrirex.Applications.Generic
                     {
                         // Offline export stops after the zip is built. Nothing is encrypted or
                         // sent.
-                        if (!workerParams.workOffline)
+                        if (result && !workerParams.workOffline)
                         {
                             worker.ReportProgress(60, Resources.ExportWizardMessageTransmitingData);
 
