@@ -109,11 +109,17 @@ namespace Garrirex.Applications.Generic
                 // whatever row ends up current.
                 bindingSourceReports.CurrentChanged -= new EventHandler(bindingSourceReports_CurrentChanged);
                 
-                errorsListDataSet.LoadReports(fromDate, toDate);
+                try
+                {
+                    errorsListDataSet.LoadReports(fromDate, toDate);
+                }
+                finally
+                {
                 
-                // It must be re-attached before the return or the throw. Otherwise later selection
-                // changes in the reports grid stop refreshing the error list.
-                bindingSourceReports.CurrentChanged += new EventHandler(bindingSourceReports_CurrentChanged);
+                    // It must be re-attached before the return or the throw. Otherwise later selection
+                    // changes in the reports grid stop refreshing the error list.
+                    bindingSourceReports.CurrentChanged += new EventHandler(bindingSourceReports_CurrentChanged);
+                }
                 RefreshData();
             }
             catch (Exception ex)
