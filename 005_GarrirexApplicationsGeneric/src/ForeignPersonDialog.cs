@@ -783,7 +783,8 @@ namespace Garrirex.Applications.Generic
                 this.dataValidator.SetKeepFocus(this.dataEditorResidentPID, true);
                 // Clears the placeholder so the user must type a real PID. Required plus KeepFocus
                 // then hold focus on the field until it validates.
-                this.dataEditorResidentPID.Text = null;
+                if (this.dataEditorResidentPID.Text == "0000000000000")
+                    this.dataEditorResidentPID.Text = null;
                 this.dataEditorResidentPID.ReadOnly = false;
                 this.dataEditorResidentPID.TextChanged += new EventHandler(dataEditorResidentPID_TextChanged);
             }
