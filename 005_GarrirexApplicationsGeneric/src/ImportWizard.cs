@@ -1956,7 +1956,8 @@ namespace Garrirex.Applications.Generic
             {
                 Messages.ShowWarning(string.Format(Resources.WizardMessageFileNotExist, serverPath.FullName));
 
-                this.wizardControl.SelectedPage = this.wizardControl.Pages[1];
+                this.wizardControl.SelectedPage = this.wizardPageImportMode;
+                EnableNavControls(true);
                 
                 return;
             }
@@ -1987,7 +1988,8 @@ namespace Garrirex.Applications.Generic
             {
                 Messages.ShowWarning(string.Format(Resources.WizardMessageFileNotExist, serverPath.FullName));
 
-                this.wizardControl.SelectedPage = this.wizardControl.Pages[1];
+                this.wizardControl.SelectedPage = this.wizardPageImportMode;
+                EnableNavControls(true);
 
                 return;
             }
@@ -2015,7 +2017,8 @@ namespace Garrirex.Applications.Generic
             {
                 Messages.ShowWarning(string.Format(Resources.WizardMessageFileNotExist, serverPath.FullName));
 
-                this.wizardControl.SelectedPage = this.wizardControl.Pages[1];
+                this.wizardControl.SelectedPage = this.wizardPageImportMode;
+                EnableNavControls(true);
 
                 return;
             }
@@ -2043,7 +2046,8 @@ namespace Garrirex.Applications.Generic
             {
                 Messages.ShowWarning(string.Format(Resources.WizardMessageFileNotExist, serverPath.FullName));
 
-                this.wizardControl.SelectedPage = this.wizardControl.Pages[1];
+                this.wizardControl.SelectedPage = this.wizardPageImportMode;
+                EnableNavControls(true);
 
                 return;
             }
@@ -2522,6 +2526,8 @@ namespace Garrirex.Applications.Generic
             }
             else if (e.Error != null)
             {
+                this.buttonTestConnection.Text = Resources.ImportWizardTestConnectionText;
+
                 // User cancels and non-error business exceptions, such as catalogues already being
                 // up to date, get an information icon and are logged as warnings.
                 if (e.Error is UserCanceledException || 
