@@ -88,10 +88,12 @@ namespace Garrirex.Applications.Generic
             bool canAdd = true;
 
             // Compared as 64-bit numbers, not as text, so leading zeros don't matter: with a range
-            // of 0001000 to 0002000, 1500 passes and 2500 fails. Non-numeric or empty input makes
-            // Convert throw.
-            canAdd = (Convert.ToInt64(seriesNumber.Trim()) >= Convert.ToInt64(this.startNo.Trim()) &&
-                Convert.ToInt64(seriesNumber.Trim()) <= Convert.ToInt64(this.endNo.Trim()));
+            // of 0001000 to 0002000, 1500 passes and 2500 fails. A non-numeric or empty serial
+            // number fails the check.
+            long number;
+            canAdd = (long.TryParse(seriesNumber.Trim(), out number) &&
+                number >= Convert.ToInt64(this.startNo.Trim()) &&
+                number <= Convert.ToInt64(this.endNo.Trim()));
 
             return canAdd;
         }
