@@ -84,7 +84,7 @@ namespace Garrirex.Applications.Generic
 
             // Only rows from the typed data set are read. The code and name read here replace the
             // ones given to Display, and RefreshData loads by them from then on.
-            if (currentItem.GetType() == typeof(DataRowView))
+            if (currentItem != null && currentItem.GetType() == typeof(DataRowView))
             {
                 DataRow row = ((DataRowView)currentItem).Row;
                 SeriesDataSet.INVALID_SERIESRow found = (SeriesDataSet.INVALID_SERIESRow)row;

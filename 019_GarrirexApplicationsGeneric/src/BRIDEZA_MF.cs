@@ -197,7 +197,7 @@ namespace Garrirex.Applications.Generic
 			// Reset to 0 first, so a current item that is not a DataRowView leaves no stale id
 			// from an earlier selection.
 			currentRowId = 0;
-			if (o.GetType() == typeof(DataRowView))
+			if (o != null && o.GetType() == typeof(DataRowView))
 			{
 				DataRow r = ((DataRowView)o).Row;
 				SeriesDataSet.INVALID_SERIESRow row = (SeriesDataSet.INVALID_SERIESRow)r;
