@@ -542,7 +542,7 @@ namespace Garrirex.Applications.Generic
             // 
             this.personsBindingSource.DataMember = "PersonsList";
             this.personsBindingSource.DataSource = this.personsListDataSet;
-            this.personsBindingSource.Filter = Resources.LabelPrintHeaderRight;
+            this.personsBindingSource.Filter = null;
             // 
             // personsListDataSet
             // 
@@ -703,7 +703,7 @@ namespace Garrirex.Applications.Generic
             // 
             this.foreignPersonsBindingSource.DataMember = "ForeignPersonsList";
             this.foreignPersonsBindingSource.DataSource = this.foreignPersonsListDataSet;
-            this.foreignPersonsBindingSource.Filter = Resources.LabelPrintHeaderRight;
+            this.foreignPersonsBindingSource.Filter = null;
             // 
             // foreignPersonsListDataSet
             // 
