@@ -22,12 +22,14 @@ namespace Garrirex.Applications.Generic
 			properties.workerInstance.ReportProgress(5, Properties.Resources.WizardMessageValidatingFile);
 
 			// Validation happens before the database is opened. An invalid file either throws here
-			// or returns false, and the result is not checked, so a false still goes ahead to the
-			// import.
+			// or returns false, and a false stops before the import.
 			XmlFileValidator validator = new XmlFileValidator();
 			
 			//This may either throw an exception or return true/false.
-			validator.ValidateWithSchema(properties.filePath, Properties.Settings.Default.PersonsImportExportSchema);
+			if (!validator.ValidateWithSchema(properties.filePath, Properties.Settings.Default.PersonsImportExportSchema))
+			{
+				return false;
+			}
 			
 			//
 			// Open the database and start the import.
@@ -59,7 +61,7 @@ namespace Garrirex.Applications.Generic
 				Database.Close();
 			}
 
-			// Only ever returns true. A failure surfaces as an exception from the try block.
+			// Returns true here. A failure surfaces as an exception from the try block.
 			return success;
 		}
 
