@@ -94,11 +94,16 @@ namespace Garrirex.Applications.Generic
         {
             if (backgroundWorker.IsBusy)
             {
-                if ((wizardControl.SelectedPage != wizardPageFinish) &&
-                    !Messages.ShowConfirm(Properties.Resources.MessagesConnfirmOperationCancelation))
+                if (wizardControl.SelectedPage != wizardPageFinish)
                 {
-                    backgroundWorker.CancelAsync();
-                    e.Cancel = true;
+                    if (Messages.ShowConfirm(Properties.Resources.MessagesConnfirmOperationCancelation))
+                    {
+                        backgroundWorker.CancelAsync();
+                    }
+                    else
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
         }
