@@ -95,7 +95,7 @@ namespace Garrirex.Applications.Generic
             // 
             this.bindingSourcePhysicianSpecialities.DataMember = "PhysicianSpecialitiesList";
             this.bindingSourcePhysicianSpecialities.DataSource = this.physiciansDataSet;
-            this.bindingSourcePhysicianSpecialities.Filter = global::Garrirex.Applications.Generic.Properties.Resources.LabelPrintHeaderRight;
+            this.bindingSourcePhysicianSpecialities.Filter = null;
             // 
             // physiciansDataSet
             // 
