@@ -58,6 +58,7 @@ namespace Garrirex.Applications.Generic.Properties
             companyAddress = null;
             fiscalCode = null;
             contractNo = null;
+            contractId = 0;
             contractDate = null;
             companyCityId = 0;
             companyCityName = null;

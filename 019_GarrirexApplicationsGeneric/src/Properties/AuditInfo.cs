@@ -218,6 +218,7 @@ namespace Garrirex.Applications.Generic.Properties
 
             fiscalCode = null;
             contractNo = null;
+            contractId = 0;
             contractDate = null;
 
             companyCityId = 0;
