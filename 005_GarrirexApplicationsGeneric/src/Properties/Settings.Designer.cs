@@ -94,7 +94,7 @@ namespace Garrirex.Applications.Generic.Properties {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("hh:mm")]
+        [global::System.Configuration.DefaultSettingValueAttribute("HH:mm")]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         public string TimeFormat {
             get {
@@ -103,7 +103,7 @@ namespace Garrirex.Applications.Generic.Properties {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("dd\\/MM\\/yyyy hh:mm")]
+        [global::System.Configuration.DefaultSettingValueAttribute("dd\\/MM\\/yyyy HH:mm")]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         public string DateTimeFormat {
             get {
