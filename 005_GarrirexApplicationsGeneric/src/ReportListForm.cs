@@ -252,7 +252,7 @@ namespace Garrirex.Applications.Generic
             // 
             this.reportsListBindingSource.DataMember = "ReportsList";
             this.reportsListBindingSource.DataSource = this.availableReportsList;
-            this.reportsListBindingSource.Filter = global::Garrirex.Applications.Generic.Properties.Resources.LabelPrintHeaderRight;
+            this.reportsListBindingSource.Filter = null;
             // 
             // availableReportsList
             // 
