@@ -22,6 +22,8 @@ namespace Garrirex.Applications.Generic
 
         private StringBuilder errorLog;
 
+        private bool schemaErrorFound;
+
         public string ErrorLog
         {
             get
@@ -99,6 +101,7 @@ namespace Garrirex.Applications.Generic
                case XmlSeverityType.Error:
                         AddToLog("Error: {0}" + args.Message);
                         this.errorLog.Append(args.Message);
+                        this.schemaErrorFound = true;
                     break;
                     case XmlSeverityType.Warning:
                         AddToLog("Warning {0}" + args.Message);
@@ -110,7 +113,8 @@ namespace Garrirex.Applications.Generic
 
         /// <summary>
         /// Returns false, and reports through ReportError, when the schema file is missing, when
-        /// the report is not well-formed XML, or when adding the schema throws. A missing schema
+        /// the report is not well-formed XML, when adding the schema throws, or when the report
+        /// does not match the schema. A missing schema
         /// folder is created, but the method still fails because the file inside it is not there.
         /// </summary>
         public bool ValidateWithSchema()
@@ -171,8 +175,15 @@ namespace Garrirex.Applications.Generic
             {
                 ValidationEventHandler eventHandler = new ValidationEventHandler(this.XMLValidationEventHandler);
                 // Because a handler is passed, schema errors reach the handler instead of
-                // throwing, so this path logs them and still returns true.
+                // throwing, so the handler records them and this path returns false.
+                this.schemaErrorFound = false;
                 doc.Validate(eventHandler);
+                if (this.schemaErrorFound)
+                {
+                    AddToLog("The reporting file does not match the schema.");
+                    ReportError(this.ErrorLog);
+                    return false;
+                }
                 AddToLog("The reporting file is valid.");
             }
             catch(Exception ex)
