@@ -56,8 +56,8 @@ namespace Garrirex.Applications.Generic
         }
 
         /// <summary>
-        /// When nullable is true on entry, the dialog shows the unknown-person check box and gets
-        /// nullable by reference. When it is false, rows with the all-zero PID are hidden instead.
+        /// When nullable is true on entry, the dialog shows the unknown-person check box and returns
+        /// its state by reference. When it is false, rows with the all-zero PID are hidden instead.
         /// </summary>
         public static PersonsListDataSet.PersonsListRow ShowPersonsSelector(ref bool nullable)
         {
@@ -76,15 +76,15 @@ namespace Garrirex.Applications.Generic
                         null,
                         Properties.Resources.SelectorPersonsTitle,
                         Properties.Resources.UnknownPersonCheckBoxText,
-                        ref nullable,
+                        ref showSelector,
                         new SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
                     if(showSelector == true)
                     {
                         nullable = true;
                         return null;
                     }
-                    // Whenever this branch is taken, the caller always sees nullable as false on
-                    // return, whatever the dialog wrote into it.
+                    // When the unknown-person check box is not ticked, the caller sees nullable as
+                    // false on return.
                     nullable = false;
                 }
                 else
@@ -128,7 +128,7 @@ namespace Garrirex.Applications.Generic
                         null,
                         selectorTitle,
                         Properties.Resources.UnknownPersonCheckBoxText,
-                        ref nullable,
+                        ref showSelector,
                         new SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
                     if (showSelector == true)
                     {
