@@ -948,7 +948,7 @@ namespace Garrirex.Applications.Generic
                             (int)maxCodeLength,
                             (int)minseriesLength,
                             (int)seriesLength,
-                            (CharacterFilter)characterFilter);
+                            characterFilter ?? this.dataEditorSerialCode.CharacterFilter);
 
                     }
                     else
@@ -963,7 +963,7 @@ namespace Garrirex.Applications.Generic
                               (int)minCodeLength,
                               (int)maxCodeLength,
                               (int)seriesLength,
-                              (CharacterFilter)characterFilter);
+                              characterFilter ?? this.dataEditorSerialCode.CharacterFilter);
                     }
                    
                 }
@@ -985,8 +985,8 @@ namespace Garrirex.Applications.Generic
             {
                 String code = null;
                 String number = null;
-                // Nothing is opened unless a row is selected. Only the plain branch passes the
-                // selected ID; the limit branches pass 0, which adds a row.
+                // Nothing is opened unless a row is selected. Every branch passes the
+                // selected ID, so the nested dialog edits that row.
                 int id = GetSelectedRowSeriesId(SeriesDataSet.IDTypes.PhysicianSeriesID);
                 if (id != 0)
                 {
@@ -1000,12 +1000,12 @@ namespace Garrirex.Applications.Generic
                                 ref serialStartNo,
                                 ref serialEndNo,
                                 this.seriesId,
-                                0,
+                                id,
                                 (int)minCodeLength,
                                 (int)maxCodeLength,
                                 (int)minseriesLength,
                                 (int)seriesLength,
-                                (CharacterFilter)characterFilter);
+                                characterFilter ?? this.dataEditorSerialCode.CharacterFilter);
                         }
                         else
                         {
@@ -1015,11 +1015,11 @@ namespace Garrirex.Applications.Generic
                               ref serialStartNo,
                               ref serialEndNo,
                               this.seriesId,
-                              0,
+                              id,
                               (int)minCodeLength,
                               (int)maxCodeLength,
                               (int)seriesLength,
-                              (CharacterFilter)characterFilter);
+                              characterFilter ?? this.dataEditorSerialCode.CharacterFilter);
                         }
                     }
                     else
