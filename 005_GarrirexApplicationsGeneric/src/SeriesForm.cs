@@ -518,7 +518,14 @@ namespace Garrirex.Applications.Generic
 
         private void buttonRemove_Click(object sender, EventArgs e)
         {
-            RemoveSeries();
+            try
+            {
+                RemoveSeries();
+            }
+            catch (System.Exception exc)
+            {
+                Err.Handle(exc);
+            }
         }
 
         private void buttonPrint_Click(object sender, EventArgs e)
