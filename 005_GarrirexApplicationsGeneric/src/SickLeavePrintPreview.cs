@@ -182,8 +182,11 @@ namespace Garrirex.Applications.Generic
 
                                                 // The font is rebuilt from family, size and style
                                                 // only.
-                                                Font reportObjectFont = ((FieldObject)reportObject).Font;
-                                                ((FieldObject)repObj).ApplyFont(new Font(reportObjectFont.FontFamily, reportObjectFont.Size, reportObjectFont.Style));
+                                                if (reportObject is FieldObject && repObj is FieldObject)
+                                                {
+                                                    Font reportObjectFont = ((FieldObject)reportObject).Font;
+                                                    ((FieldObject)repObj).ApplyFont(new Font(reportObjectFont.FontFamily, reportObjectFont.Size, reportObjectFont.Style));
+                                                }
                                             }
                                         }
                                     }
