@@ -80,9 +80,9 @@ namespace Garrirex.Applications.Generic
                     DataRowView rowView = (DataRowView)this.stationsBindingSource.Current;
                     VehiclesDataSet.StationsRow row = (VehiclesDataSet.StationsRow)rowView.Row;
 
-                    // The code editor is read-only unless StationCodeIsUsed returns true for the
+                    // The code editor is read-only when StationCodeIsUsed returns true for the
                     // loaded code.
-                    this.dataEditorCode.ReadOnly = !this.vehiclesDataSet.StationCodeIsUsed(row.Code);
+                    this.dataEditorCode.ReadOnly = this.vehiclesDataSet.StationCodeIsUsed(row.Code);
                 }
             }
             catch (Exception exc)
