@@ -68,7 +68,7 @@ namespace Garrirex.Applications.Generic
             // 
             this.usersListBindingSource.DataMember = "UsersList";
             this.usersListBindingSource.DataSource = this.usersListDataSet;
-            this.usersListBindingSource.Filter = Garrirex.Applications.Generic.Properties.Resources.LabelPrintHeaderRight;
+            this.usersListBindingSource.Filter = "";
             // 
             // usersListGrid
             // 
