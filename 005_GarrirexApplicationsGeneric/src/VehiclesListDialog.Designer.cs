@@ -60,7 +60,7 @@ namespace Garrirex.Applications.Generic
             // 
             this.VehiclesListBindingSource.DataMember = "VehiclesList";
             this.VehiclesListBindingSource.DataSource = this.VehiclesListDataSet;
-            this.VehiclesListBindingSource.Filter = global::Garrirex.Applications.Generic.Properties.Resources.LabelPrintHeaderRight;
+            this.VehiclesListBindingSource.Filter = "";
             // 
             // vehiclesGridControl
             // 
