@@ -175,6 +175,7 @@ namespace Garrirex.Applications.Generic
 					catch (WebException exc)
 					{
 						Log.WriteError(exc);
+						throw;
 					}
 				}
 			}

@@ -155,6 +155,7 @@ namespace Garrirex.Applications.Generic
                     catch ( WebException ex )
                     {
                         Log.WriteError( ex );
+                        throw;
                     }
                 }
             }
