@@ -90,10 +90,12 @@ namespace Garrirex.Applications.Generic
 								case "person":
 									personId = ImportPerson( reader );
 									progress ++;
+									ReportProgress( string.Empty );
 									break;
 								case "address":
 									ImportAddress( reader, personId );
 									progress ++;
+									ReportProgress( string.Empty );
 									break;
 							}
 						}

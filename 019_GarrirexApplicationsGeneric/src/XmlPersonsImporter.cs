@@ -49,11 +49,13 @@ namespace Garrirex.Applications.Generic
 									// progress counts both persons and addresses. It feeds the
 									// percentage in ReportProgress.
 									progress++;
+									ReportProgress( string.Empty );
 									break;
 
 								case "address":
 									ImportAddress( xmlReader, personId );
 									progress++;
+									ReportProgress( string.Empty );
 									break;
 							}
 						}
