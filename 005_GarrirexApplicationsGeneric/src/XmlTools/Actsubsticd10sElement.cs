@@ -71,12 +71,16 @@ namespace Garrirex.Applications.Generic.XmlTools
     [VALID_TO] = ? , 
 	[ACTIVE_SUBSTANCE] = DLookUp( ""[ID]"", ""[ACTIVE_SUBSTANCES]"", ""[CODE] = '"" & ? & ""'"") , 
 	[ICD_10] = DLookUp( ""[ID]"", ""[ICD10S]"", ""[CODE] = '"" & ? & ""'"") , 
-	[VALID_FROM] = ?  ";
+	[VALID_FROM] = ?  
+  WHERE [ACTIVE_SUBSTANCE] = DLookUp( ""[ID]"", ""[ACTIVE_SUBSTANCES]"", ""[CODE] = '"" & ? & ""'"") 
+	AND [ICD_10] = DLookUp( ""[ID]"", ""[ICD10S]"", ""[CODE] = '"" & ? & ""'"") ";
 
 			dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
             dbCmd.Parameters.AddWithValue("ACTIVE_SUBSTANCE", XmlConvertorUtils.ConvertToDBValue(activeSubstance));
             dbCmd.Parameters.AddWithValue("ICD_10", XmlConvertorUtils.ConvertToDBValue(icd10));
             dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
+            dbCmd.Parameters.AddWithValue("KEY_ACTIVE_SUBSTANCE", XmlConvertorUtils.ConvertToDBValue(activeSubstance));
+            dbCmd.Parameters.AddWithValue("KEY_ICD_10", XmlConvertorUtils.ConvertToDBValue(icd10));
         }
 
         protected override void Insert(OleDbCommand dbCmd)
