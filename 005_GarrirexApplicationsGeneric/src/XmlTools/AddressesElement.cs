@@ -169,8 +169,8 @@ namespace Garrirex.Applications.Generic.XmlTools
 		}
 
 		/// <summary>
-		/// Unlike ProviderElement.ExistsTable, query errors are not caught here and reach the
-		/// caller.
+		/// As in ProviderElement.ExistsTable, a query error means the table does not exist and
+		/// false is returned.
 		/// </summary>
 		public static bool ExistsTable(OleDbConnection connection)
 		{
@@ -188,6 +188,10 @@ namespace Garrirex.Applications.Generic.XmlTools
 					if (reader != null && reader.Read() && !reader.IsDBNull(0))
 						result = reader.GetInt32(0) > 0;
 					result = true;
+				}
+				catch (OleDbException)
+				{
+					result = false;
 				}
 				finally
 				{
