@@ -166,10 +166,12 @@ namespace Garrirex.Applications.Generic.XmlTools
                                             dbCmd.CommandText, pid, (firstName + " " + lastName), stencilNo, validFrom, validTo)));
                     }
                     dbCmd.Parameters.Clear();
-                    // Runs only after an insert. It has no WHERE clause, so it applies to every
-                    // PHYSICIANS row.
+                    // Runs only after an insert. It applies only to the inserted PHYSICIANS row
+                    // and the import's company.
                     dbCmd.CommandText = "UPDATE PHYSICIANS AS P, COMPANIES AS C " +
-                        " SET P.COMPANY_ID = C.ID";
+                        " SET P.COMPANY_ID = C.ID WHERE P.PID = ? AND C.ID = ?";
+                    dbCmd.Parameters.AddWithValue("PID", XmlConvertorUtils.ConvertToDBValue(pid));
+                    dbCmd.Parameters.AddWithValue("COMPANY_ID", XmlConvertorUtils.ConvertToDBValue(importProcess != null ? (object)importProcess.companyId : null));
                     dbCmd.ExecuteNonQuery();
                 }
                 else if (importProcess != null)
