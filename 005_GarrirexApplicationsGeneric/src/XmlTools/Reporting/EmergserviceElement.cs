@@ -527,6 +527,16 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                     reportWriter.WriteAttributeString(EmergserviceElement.TAG_ATTR_COUNTRY, bungs[i].country);
                 if (bungs[i].emissiveOrgUnitName != null)
                     reportWriter.WriteAttributeString(EmergserviceElement.TAG_ATTR_EMISSIVEORGUNITNAME, bungs[i].emissiveOrgUnitName);
+                if (bungs[i].referringNo != null)
+                    reportWriter.WriteAttributeString(EmergserviceElement.TAG_ATTR_REFERRING_NO, bungs[i].referringNo);
+                if (bungs[i].referringDate != null)
+                    reportWriter.WriteAttributeString(EmergserviceElement.TAG_ATTR_REFERRING_DATE, XmlConvertorUtils.ConvertToString(bungs[i].referringDate));
+                if (bungs[i].referringStencilNo != null)
+                    reportWriter.WriteAttributeString(EmergserviceElement.TAG_ATTR_REFERRING_STENCIL_NO, bungs[i].referringStencilNo);
+                if (bungs[i].approvalNo != null)
+                    reportWriter.WriteAttributeString(EmergserviceElement.TAG_ATTR_APPROVAL_NO, bungs[i].approvalNo);
+                if (bungs[i].approvalDate != null)
+                    reportWriter.WriteAttributeString(EmergserviceElement.TAG_ATTR_APPROVAL_DATE, XmlConvertorUtils.ConvertToString(bungs[i].approvalDate));
 
                 #region airOct28
                 // isPermanence is written only when it has a value and the vehicle type code
@@ -723,6 +733,16 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                                 bungElement.country = dataReaderLocal.GetString(dataReaderLocal.GetOrdinal("COUNTRY"));
                             if (!dataReaderLocal.IsDBNull(dataReaderLocal.GetOrdinal("EMISSIVE_ORG_UNIT_NAME")))
                                 bungElement.emissiveOrgUnitName = dataReaderLocal.GetString(dataReaderLocal.GetOrdinal("EMISSIVE_ORG_UNIT_NAME"));
+                            if (!dataReaderLocal.IsDBNull(dataReaderLocal.GetOrdinal("REFERRAL_NO")))
+                                bungElement.referringNo = Convert.ToString(dataReaderLocal.GetValue(dataReaderLocal.GetOrdinal("REFERRAL_NO")));
+                            if (!dataReaderLocal.IsDBNull(dataReaderLocal.GetOrdinal("REFERRAL_DATE")))
+                                bungElement.referringDate = dataReaderLocal.GetDateTime(dataReaderLocal.GetOrdinal("REFERRAL_DATE"));
+                            if (!dataReaderLocal.IsDBNull(dataReaderLocal.GetOrdinal("REFERRAL_STENCIL_NO")))
+                                bungElement.referringStencilNo = Convert.ToString(dataReaderLocal.GetValue(dataReaderLocal.GetOrdinal("REFERRAL_STENCIL_NO")));
+                            if (!dataReaderLocal.IsDBNull(dataReaderLocal.GetOrdinal("APPROVAL_NO")))
+                                bungElement.approvalNo = Convert.ToString(dataReaderLocal.GetValue(dataReaderLocal.GetOrdinal("APPROVAL_NO")));
+                            if (!dataReaderLocal.IsDBNull(dataReaderLocal.GetOrdinal("APPROVAL_DATE")))
+                                bungElement.approvalDate = dataReaderLocal.GetDateTime(dataReaderLocal.GetOrdinal("APPROVAL_DATE"));
                             if (!dataReaderLocal.IsDBNull(dataReaderLocal.GetOrdinal("IS_PERMANENCE")))
                                 bungElement.isPermanence = dataReaderLocal.GetBoolean(dataReaderLocal.GetOrdinal("IS_PERMANENCE"));
 
