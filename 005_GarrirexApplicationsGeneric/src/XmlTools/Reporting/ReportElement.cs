@@ -399,8 +399,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             {
                 cmd.CommandText = "UPDATE [REPORTS] SET " +
                         "IS_VALID = False WHERE " +
+                        "[DATE_END] >= ? AND " +
                         "[DATE_START] <= ? AND " +
-                        "[DATE_END] <= ? AND " +
                         "[IS_VALID] = True";
                 OleDbDataReader reader = null;
                 

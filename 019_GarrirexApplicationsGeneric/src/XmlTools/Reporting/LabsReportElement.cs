@@ -369,9 +369,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             {
 
                 // Only rows with the same correction flag are invalidated, so normal reports and
-                // correction reports supersede only their own kind. Both dates are compared with
-                // <= against the new report's dates.
-                cmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=?";
+                // correction reports supersede only their own kind. Only reports that overlap the
+                // new report's period are invalidated.
+                cmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=?";
 
                 // Never assigned. The finally block below only guards it.
                 OleDbDataReader reader = null;

@@ -373,10 +373,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             Database.SetupTransaction(command);
             try
             {
-                // Clears valid reports that start on or before startDate and end on or before
-                // endDate. For a March period, February and March reports are cleared, and one
-                // from 15 Mar to 15 Apr is kept.
-                command.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] = True";
+                // Clears valid reports that overlap the period: they end on or after startDate and
+                // start on or before endDate. For a March period, the March report and one from 15
+                // Mar to 15 Apr are cleared, and a February report is kept.
+                command.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] = True";
                 OleDbDataReader reader = null;
                 try
                 {
