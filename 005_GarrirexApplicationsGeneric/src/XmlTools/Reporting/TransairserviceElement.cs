@@ -123,8 +123,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 		public static bool Exporter(System.Xml.XmlWriter reportWriter, OleDbConnection connection, DateTime startDate,
 			DateTime endDate, ReportElement parent, bool isCorrection) 
 		{
-			// Errors inside the query are only logged, so a failed read looks the same as an empty
-			// period and returns false.
+			// Errors inside the query are logged and passed on, so a failed read is not taken for
+			// an empty period.
 			TransairserviceElement[] data = GetCollectionFromDB(connection, startDate, endDate, parent, isCorrection);
 			
 			for(int i=0; i<data.Length; ++i)
@@ -246,7 +246,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 		/// <summary>
 		/// Returns services of air transport category whose mission falls in the period, including
 		/// both end days; never returns null, and returns an empty array when the connection is
-		/// null or the query fails.
+		/// null; a failed query or column read is logged and thrown again.
 		/// </summary>
 		public static TransairserviceElement[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate,
 			ReportElement parent, bool isCorrection)
@@ -345,8 +345,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 							if (!reader.IsDBNull(0)) 
 							{
 								// GetInt32 assumes ID is a 32-bit integer column; any other type
-								// throws and, through the catch below, ends the read with the rows
-								// gathered so far.
+								// throws and, through the catch below, is logged and thrown again.
 								el.AppID = reader.GetInt32(0);
 							}
 							if (!reader.IsDBNull(1)) 
@@ -500,6 +499,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 				catch(Exception e)
 				{
 					Log.WriteError(e.Message);
+					throw;
 				}
 				finally
 				{
