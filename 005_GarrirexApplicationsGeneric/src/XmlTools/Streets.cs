@@ -46,8 +46,8 @@ namespace Garrirex.Applications.Generic.XmlTools
 		/// <param name="importProcess">The current import process</param> 
 		public static void Reader(XmlTextReader reader, OleDbConnection connection, PersonalizedCatalogueElement importProcess)
 		{
-			// One instance is shared by every element in the collection, so an attribute that one
-			// element leaves out keeps the value from the element before it.
+			// A fresh instance is taken for every element in the collection, so an attribute that
+			// one element leaves out never keeps the value from the element before it.
 			VehiclesElement vehicle = new VehiclesElement();
 
 			while (reader.Read())
@@ -61,6 +61,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 
 				if (reader.NodeType == XmlNodeType.Element)
 				{
+					vehicle = new VehiclesElement();
 					//read the element's attributes
 					while (reader.MoveToNextAttribute())
 					{
@@ -529,13 +530,14 @@ namespace Garrirex.Applications.Generic.XmlTools
 
 			try
 			{
-				// This table is created without the INCREASE_PERCENT_PROF_DEGREE column that
+				// This table is created with the INCREASE_PERCENT_PROF_DEGREE column that
 				// Importer writes.
 				command.CommandText = 
 				@" CREATE TABLE [PHYSICIAN_SPECIALITIES] (
 						ID identity NOT NULL PRIMARY KEY ,
 						[PHYSICIAN_ID] NUMBER NOT NULL ,
-						[SPECIALITY_ID] NUMBER NOT NULL)";
+						[SPECIALITY_ID] NUMBER NOT NULL ,
+						[INCREASE_PERCENT_PROF_DEGREE] NUMBER)";
 
 				command.ExecuteNonQuery();
 				
