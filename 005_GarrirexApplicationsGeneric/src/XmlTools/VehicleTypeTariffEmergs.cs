@@ -228,7 +228,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             Garrirex.Applications.Framework.Database.SetupTransaction(cmd);
             try
             {
-                cmd.CommandText = "DROP TABLE VEHICLES";
+                cmd.CommandText = "DROP TABLE [VEHICLE_TYPES_TARIFFS_EMERG]";
                 cmd.ExecuteNonQuery();
             }
             finally
