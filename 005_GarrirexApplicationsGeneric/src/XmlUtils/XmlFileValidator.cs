@@ -252,7 +252,7 @@ namespace Garrirex.Applications.Generic.XmlUtils
         }        
         private string RemoveChildNode(string crtNodeName)
         {
-            int val = 0;
+            int val = crtNodePath.Length - 1;
             // The search runs from the end so the innermost occurrence of a repeated name is the
             // one unwound.
             for (int i = crtNodePath.Length - 1; i >= 0; --i)

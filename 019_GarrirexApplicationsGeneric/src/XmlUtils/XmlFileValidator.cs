@@ -319,14 +319,14 @@ namespace Garrirex.Applications.Generic.XmlUtils
         {
             // Searches from the end for the closing name and keeps only the entries before it. The
             // entry just before it is returned as the new current node.
-            int index = 0;
+            int index = this.crtNodePath.Length - 1;
             for (int i = this.crtNodePath.Length - 1; i >= 0; i--)
             {
                 if (crtNodePath[i] == crtNodeName)
                 {
-                    // If the match is at position 0, index becomes -1 and nothing is removed. The
-                    // same happens with no match at all, because index starts at 0 and the path is
-                    // cut to empty while entry 0 is returned.
+                    // If the match is at position 0, index becomes -1 and nothing is removed. With
+                    // no match at all, the closing node was never put on the path, so its parent
+                    // is the last entry.
                     index = i - 1;
                     break;
                 }
