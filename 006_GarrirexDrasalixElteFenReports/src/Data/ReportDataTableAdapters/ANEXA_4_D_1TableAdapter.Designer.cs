@@ -180,7 +180,8 @@ FROM         (((((((MEDICAL_SERVICES ms INNER JOIN
                       VEHICLE_TYPES_TARIFFS_EMERG vtem ON ms.CATEGORY = vtem.EMERGENCY_CATEGORY_CODE AND 
                       ps.MISSION_DATE_TIME >= vtem.VALID_FROM AND vt.CODE = vtem.VEHICLE_TYPE_CODE) INNER JOIN
                       EMERGENCY_CATEGS em ON vtem.EMERGENCY_CATEGORY_CODE = em.CODE) INNER JOIN
-                      WAITING_TIMES wt ON vt.CODE = wt.VEHICLE_TYPE)
+                      WAITING_TIMES wt ON vt.CODE = wt.VEHICLE_TYPE AND Month(ps.MISSION_DATE_TIME) = Month(wt.ISSUE_DATE) 
+                      AND Year(ps.MISSION_DATE_TIME) = Year(wt.ISSUE_DATE))
 WHERE     (ms.TYPE = 'E') AND (ps.MISSION_DATE_TIME >= ?) AND (ps.MISSION_DATE_TIME <= ?) AND (vtem.VALID_TO >= ps.MISSION_DATE_TIME OR
 											vtem.VALID_TO IS NULL) AND (ps.PERSON_TYPE_ID = ?)
 GROUP BY ve.NAME, vt.NAME, em.NAME, ms.DESCRIPTION, vtem.TARIFF, vtem.NO_REQ, ps.IS_PERMANENCE, vtem.WAITING_TIME";
@@ -208,7 +209,7 @@ FROM         ((((((((SELECT ID, SERVICE_CODE, PERSON_TYPE_ID, MISSION_DATE_TIME,
                       EMERGENCY_CATEGS em ON vtem.EMERGENCY_CATEGORY_CODE = em.CODE) LEFT OUTER JOIN
                       WAITING_TIMES wt ON vt.CODE = wt.VEHICLE_TYPE)
 WHERE     (ms.TYPE = 'E') AND (vtem.VALID_TO >= ps.MISSION_DATE_TIME OR vtem.VALID_TO IS NULL)
-                      AND (vtem.VEHICLE_TYPE_CODE <> 'ACD') AND (ps.PERSON_TYPE_ID = ?)
+                      AND (vtem.VEHICLE_TYPE_CODE <> 'ACD') AND (ps.MISSION_DATE_TIME >= em.VALID_FROM AND (ps.MISSION_DATE_TIME <= em.VALID_TO OR em.VALID_TO is null)) AND (ps.PERSON_TYPE_ID = ?)
 GROUP BY ve.NAME, vt.NAME, em.NAME, ms.DESCRIPTION, vtem.TARIFF, vtem.NO_REQ, ps.SOLICITARI_REALIZAT, ps.IS_PERMANENCE, vtem.WAITING_TIME";
             this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[3].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("MISSION_DATE_TIME", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "MISSION_DATE_TIME", global::System.Data.DataRowVersion.Current, false, null));
