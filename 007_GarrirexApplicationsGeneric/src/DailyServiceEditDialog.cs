@@ -145,7 +145,7 @@ namespace Garrirex.Applications.Generic {
 
 				foreach (DailyServicesDataSet.PID_DAILY_SERVICES_LIST_ViewRow row in dailyServicesDataSet.PID_DAILY_SERVICES_LIST_View.Rows)
 				{
-					if (row.ID == databaseId)
+					if (row.RowState != DataRowState.Deleted && row.ID == databaseId)
 					{
 						selectedRow = row;
 						break;
