@@ -1444,10 +1444,9 @@ namespace Garrirex.Applications.Generic
                 return;
             }
 
-            // Saving is refused while the service list table has no rows. Rows marked deleted
-            // still count toward this total, so a list whose every service was removed in this
-            // session passes this check.
-            if (this.dailyServicesDataSet.PID_DAILY_SERVICES_LIST_View.Count == 0)
+            // Saving is refused while the service list table has no current rows. Rows marked
+            // deleted do not count toward this total.
+            if (this.dailyServicesDataSet.PID_DAILY_SERVICES_LIST_View.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows).Length == 0)
             {
                 e.Handled = true;
                 e.IsValid = false;
