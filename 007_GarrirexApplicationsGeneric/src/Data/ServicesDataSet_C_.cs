@@ -348,11 +348,11 @@ namespace Garrirex.Applications.Generic.Data {
 
                 // Only services with presentation mode 2 or 5 and the same presumptive disease are
                 // counted. dateDiff gives the days from each stored service to the current date,
-                // and there is no lower bound. Take a current service on the 20th. One dated the
+                // and it must lie between 0 and 14. Take a current service on the 20th. One dated the
                 // 6th gives 14 and is counted. One on the 5th gives 15 and is not. One dated the
-                // 25th gives -5 and is counted.
+                // 25th gives -5 and is not counted.
                 command.CommandText = @"SELECT Count(PID) FROM PID_SERVICES 
-                               WHERE SERVICE_DATE >= #04/01/2010# AND PID = ? AND PRESENTATION_MODE in (2,5) AND PRESUMTIVE_DISEASE_ID = ? AND dateDiff('d',SERVICE_DATE,?) <= 14 AND ID <> ?  ";
+                               WHERE SERVICE_DATE >= #04/01/2010# AND PID = ? AND PRESENTATION_MODE in (2,5) AND PRESUMTIVE_DISEASE_ID = ? AND dateDiff('d',SERVICE_DATE,?) BETWEEN 0 AND 14 AND ID <> ?  ";
 
                 command.Parameters.AddWithValue("@Pid", pid);
                 command.Parameters.AddWithValue("@PresumtiveDiseaseID", presumtiveDeseaseID);
