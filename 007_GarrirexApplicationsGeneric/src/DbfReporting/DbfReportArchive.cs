@@ -102,9 +102,13 @@ namespace Garrirex.Applications.Generic.DbfReporting
             DateTime endDate = startDate.AddMonths(1).AddDays(-1);
 
             // rapDate.Value throws if rapDate is null. CreateNewReport returns -1 on failure, and
-            // that value is passed out and used from here on.
+            // that value is passed out, and the export stops with a false result.
             reportId = CreateNewReport(rapDate.Value, startDate, endDate, dbfArchiveName, conventionId, connection, correctionReport);
             reportID = reportId.Value;
+            if (reportId.Value == -1)
+            {
+                return false;
+            }
 
 
             // daca e corectie

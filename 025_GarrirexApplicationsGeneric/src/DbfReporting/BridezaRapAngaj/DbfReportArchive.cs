@@ -54,9 +54,13 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 			DateTime endDate = DbfGeneral.LastDayOfMonth(reportYear, reportMonth);
 
 			string[] deflatedFileNames = new string[0];
-			// A failed insert yields -1, which is still stored as the report ID and used for the
-			// export.
+			// A failed insert yields -1, which is passed out as the report ID, and the export stops
+			// with a false result.
 			this.reportId = reportID = CreateNewReport(rapDate.Value, startDate, endDate, dbfArchiveName, connection, correctionReport);
+			if (reportID == -1)
+			{
+				return false;
+			}
 			string pathOutputFiles = Path.GetDirectoryName(dbfArchiveName);
 
 			//Stergem fisierul zip daca exista
