@@ -115,8 +115,9 @@ namespace Garrirex.Applications.Generic
         }
 
         /// <summary>
-        /// Same check as CanDeletePerson, keyed on FOREIGN_PERSONS.ID. The sick-leave branch joins
-        /// on PID_SICK_LEAVES.ID and not on PID. It shows the same warning text as for a person.
+        /// Same check as CanDeletePerson, keyed on FOREIGN_PERSONS.ID. The sick-leave branch finds
+        /// the sick leaves by PID through PERSONS, as PID_SICK_LEAVES holds only PERSON_ID. It shows
+        /// the same warning text as for a person.
         /// </summary>
         private bool CanDeleteForeignPerson(Int32 foreignPersonId)
         {
@@ -147,7 +148,7 @@ namespace Garrirex.Applications.Generic
                             WHERE  FOREIGN_PERSONS.ID = [PersoanaID]
                             UNION ALL
                             SELECT FOREIGN_PERSONS.PID
-                            FROM FOREIGN_PERSONS INNER JOIN PID_SICK_LEAVES ON FOREIGN_PERSONS.ID = PID_SICK_LEAVES.ID
+                            FROM FOREIGN_PERSONS INNER JOIN (PERSONS INNER JOIN PID_SICK_LEAVES ON PERSONS.PERSON_ID = PID_SICK_LEAVES.PERSON_ID) ON FOREIGN_PERSONS.PID = PERSONS.PID
                             WHERE  FOREIGN_PERSONS.ID = [PersoanaID]";
                 dbCmd.Parameters.AddWithValue("PersoanaID", foreignPersonId);
                 Database.SetupTransaction(dbCmd);
