@@ -376,9 +376,10 @@ namespace Garrirex.Applications.Generic
                             ServicesDataSet.PidServicesDiagnosticsRow diagnostic =
                                 (ServicesDataSet.PidServicesDiagnosticsRow)((DataRowView)this.bindingSourceDiagnostics.List[i]).Row;
 
-                            // Only the first diagnostics row with the same ID is removed, then the
-                            // loop stops.
-                            if (diagnostic.ID == row.ID)
+                            // Only the first diagnostics row with the same disease and flag is
+                            // removed, then the loop stops.
+                            if (diagnostic.DIAGNOSTIC_ID == row.DIAGNOSTIC_ID &&
+                                diagnostic.IS_PRESUMTIVE == isPresumtive)
                             {
                                 this.bindingSourceDiagnostics.RemoveAt(i);
                                 break;
@@ -422,9 +423,10 @@ namespace Garrirex.Applications.Generic
                             ServicesDataSet.PidServicesDiagnosticsRow diagnostic =
                                 (ServicesDataSet.PidServicesDiagnosticsRow)((DataRowView)this.bindingSourceDiagnostics.List[i]).Row;
 
-                            // Only the first diagnostics row with the same ID is removed, then the
-                            // loop stops.
-                            if (diagnostic.ID == row.ID)
+                            // Only the first diagnostics row with the same disease and flag is
+                            // removed, then the loop stops.
+                            if (diagnostic.DIAGNOSTIC_ID == row.DIAGNOSTIC_ID &&
+                                diagnostic.IS_PRESUMTIVE == isPresumtive)
                             {
                                 this.bindingSourceDiagnostics.RemoveAt(i);
                                 break;
