@@ -276,6 +276,7 @@ namespace Garrirex.Applications.Generic
 			isLoading = true;
 
 			int oldColId = 0;
+			int newColId = 0;
 			try
 			{
 				serviceBindingSource.AddNew();
@@ -283,9 +284,10 @@ namespace Garrirex.Applications.Generic
 				// on the copy, not on the source row.
 				serviceBindingSource.Position = serviceBindingSource.Count - 1;
 				ServicesDataSet.ClinicServicesRow newRow = (ServicesDataSet.ClinicServicesRow)((DataRowView)serviceBindingSource.Current).Row;
-				// oldColId keeps the source service's ID. The copied diagnostic and list rows
-				// below are stamped with it.
+				// oldColId keeps the source service's ID. The copied list rows
+				// below are stamped with it. newColId keeps the copy's ID for its diagnostic rows.
 				oldColId = row.ID;
+				newColId = newRow.ID;
 				newRow.STENCIL_NO = row.STENCIL_NO;
 				newRow.CONTRACT_NO = row.CONTRACT_NO;
 				newRow.PID = row.PID;
@@ -327,8 +329,6 @@ namespace Garrirex.Applications.Generic
 				if(!row.IsDISEASE_IDNull())						newRow.DISEASE_ID = row.DISEASE_ID;
 				if(!row.IsPERSON_IDNull())						newRow.PERSON_ID = row.PERSON_ID;
 				if(!row.IsFOREIGN_PERSON_IDNull())				newRow.FOREIGN_PERSON_ID = row.FOREIGN_PERSON_ID;
-
-				newRow.CONNEX_SERVICE = row.CONNEX_SERVICE;
 			}
 			finally
 			{
@@ -343,7 +343,7 @@ namespace Garrirex.Applications.Generic
 			foreach (ServicesDataSet.PidServicesDiagnosticsRow id_s in row.GetChildRows(servicesDataSet.Relations["ClinicServices_PidServicesDiagnostics"]))
 			{
 				ServicesDataSet.PidServicesDiagnosticsRow newDiagnosticRow = ((DataRowView)bindingSourceDiagnostics.AddNew()).Row as ServicesDataSet.PidServicesDiagnosticsRow;
-				newDiagnosticRow.PID_SERVICE_ID = oldColId;
+				newDiagnosticRow.PID_SERVICE_ID = newColId;
 				newDiagnosticRow.DIAGNOSTIC_ID = id_s.DIAGNOSTIC_ID;
 				newDiagnosticRow.IS_PRESUMTIVE = id_s.IS_PRESUMTIVE;
 				if (id_s.IS_PRESUMTIVE == true)						
