@@ -230,9 +230,9 @@ namespace Garrirex.Applications.Generic
 					}
 				}
 
-				// The age and category rules below run only when Persons has rows. For a foreign
-				// patient that depends on what an earlier load left in the table.
-				if (servicesDataSet.Persons.Count > 0)
+				// The age and category rules below run only for a local patient whose Persons row
+				// was loaded above.
+				if (dataEditorPID.ListDataSource != bindingSourceForeignPersons && servicesDataSet.Persons.Count > 0)
 				{
 					drPerson = servicesDataSet.Persons[0] ;
 				
@@ -386,8 +386,8 @@ namespace Garrirex.Applications.Generic
 
 				// validari de data
 				ServicesDataSet.MedicalServicesRow drMedical = null ;
-				// The selected medical service is optional here. The schedule check later
-				// dereferences it without a null check.
+				// The selected medical service is optional here. The schedule limits later are
+				// skipped when it is null.
 				if(medicalServicesBindingSource.Current != null)
 					drMedical = (ServicesDataSet.MedicalServicesRow)(medicalServicesBindingSource.Current as DataRowView).Row;
 
@@ -686,8 +686,8 @@ namespace Garrirex.Applications.Generic
                 // verificare serviciu + serviciu la aceeasi zi
                 if (!row.IsSERVICE_DATENull() &&
                     row.SERVICE_DATE < AuditInfo.CoCa2010Date &&
-                    serviceTypeCode == "5" ||
-					serviceTypeCode == "6" )
+                    (serviceTypeCode == "5" ||
+					serviceTypeCode == "6") )
                 {
                     if ( personId.HasValue && servicesDataSet.CheckServiceSameDay(row.SERVICE_DATE, personId, databaseId, row.STENCIL_NO, row.PID, row.SERVICE_CODE))
                     {
@@ -927,10 +927,10 @@ namespace Garrirex.Applications.Generic
                         e.IsValid = false;
                         return;
                     }
-                    else
+                    else if (drMedical != null)
                     {
-                        // drMedical is used without a null check, so a schedule with no selected
-                        // medical service throws.
+                        // The limits below need the selected medical service, so they are skipped
+                        // without one.
                         int Exams = drMedical.IS_EXAM ? 1 : 0;
                         decimal ExamsPoints = drMedical.IS_EXAM ? 0m : row.POINTS;
                         // The three totals start with this record's own part. The call below adds
