@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
+using System.Text;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
 using Garrirex.Applications.Generic.Properties;
@@ -166,7 +167,7 @@ namespace Garrirex.Applications.Generic
                     confirmedBuilder.Append(confirmedRow.IsDESCRIPTIONNull() ? string.Empty : confirmedRow.DESCRIPTION);
                 }
 
-                diagnosticCode = confirmedBuilder.Text;
+                diagnosticCode = confirmedBuilder.ToString();
             }
             else if (this.gridControlPresumtiveDiseases.Rows.Count > 0)
             {
@@ -178,7 +179,7 @@ namespace Garrirex.Applications.Generic
                     presumtiveBuilder.Append(presumtiveRow.IsDESCRIPTIONNull() ? string.Empty : presumtiveRow.DESCRIPTION);
                 }
 
-                diagnosticCode = presumtiveBuilder.Text;
+                diagnosticCode = presumtiveBuilder.ToString();
             }
 
             PrescriptionDialog.Display(personRow, stencilNo, diagnosticCode, categ, nr);
