@@ -346,7 +346,8 @@ namespace Garrirex.Applications.Generic {
 						Messages.ShowWarning(Properties.Resources.MessageBirthDateAfterValidFrom);
 						return;
 					}
-				} else if (PhysiciansDataSet.CheckExistingPhysician(this.dataEditorStencilNo.Text, this.dataEditorPID.Text, this.databaseId)) {
+				}
+				if (PhysiciansDataSet.CheckExistingPhysician(this.dataEditorStencilNo.Text, this.dataEditorPID.Text, this.databaseId)) {
 					e.Handled = true;
 					e.IsValid = false;
 					Messages.ShowWarning(Properties.Resources.MessagePhysicianAlreadyExists);
