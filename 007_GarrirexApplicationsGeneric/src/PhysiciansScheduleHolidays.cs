@@ -276,9 +276,14 @@ namespace Garrirex.Applications.Generic
 				}
 				else
 				{
-					// This rejects every pending change in the whole table, including changes made
-					// before the dialog opened, not just this row's.
-					physiciansScheduleDataSet.PHYSICIANS_HOLIDAYS.RejectChanges();
+					// This cancels the edit of the current row only, and removes the row this dialog
+					// added; other rows in the table keep their changes.
+					DataRowView current = this.bindingSourceHolidays.Current as DataRowView;
+					this.bindingSourceHolidays.CancelEdit();
+					if (this.databaseId == 0 && current != null && current.Row.RowState != DataRowState.Detached)
+					{
+						current.Row.RejectChanges();
+					}
 				}
 			}
 		}
