@@ -19,6 +19,7 @@ namespace Garrirex.Applications.Generic
         private DateTime startInterval;
         private DateTime endInterval;
         private Garrirex.Applications.Framework.StringBuilder errorLog;
+        private Boolean schemaViolation;
         /// <summary>
         /// Failure text gathered so far. The shown code never clears it, so it builds up across
         /// calls on one instance.
@@ -96,6 +97,7 @@ namespace Garrirex.Applications.Generic
                 case XmlSeverityType.Error:
                     AddToLog("Error: {0}" + e.Message);
                     errorLog.Append(e.Message);
+                    schemaViolation = true;
                     break;
                 case XmlSeverityType.Warning:
                     AddToLog("Warning {0}" + e.Message);
@@ -173,7 +175,13 @@ namespace Garrirex.Applications.Generic
             {
                 // Set the validation event handler
                 c = new ValidationEventHandler(this.XMLValidationEventHandler);
+                schemaViolation = false;
                 doc.Validate(c);
+                if (schemaViolation)
+                {
+                    ReportError(ErrorLog);
+                    return false;
+                }
                 AddToLog("The reporting file is valid.");
             }
             catch (Exception exc)
