@@ -170,7 +170,7 @@ namespace Garrirex.Applications.Generic
          // below.
          TotalPoints+= (decimal)rows.Cells[POINTS.Name].Value*(int)rows.Cells[QUANTITY.Name].Value;
          // A row with zero quantity or zero points stops the loop. Its product has already been
-         // added to the local sum, but the total field and title are not updated.
+         // added to the local sum, and the catch below clears the total field.
          if(Convert.ToInt32(rows.Cells[QUANTITY.Name].Value)==0
            || Convert.ToDecimal(rows.Cells[POINTS.Name].Value)==0)
          {
@@ -188,6 +188,8 @@ namespace Garrirex.Applications.Generic
       catch (Exception exc)
       {
         Log.WriteWarning("ISTORIC - Eroare la calcul punctaj \n " + exc.Message);
+        dataEditorTotalValue.Text = string.Empty;
+        this.Text = Properties.Resources.ServicesFormText + string.Format(Properties.Resources.RecordsText, gridServices.Rows.Count);
         Data.ServicesDataSet.RegularizarePunctaj();
       }
     }
