@@ -80,14 +80,14 @@ namespace Garrirex.Applications.Generic.XmlTools
         {
             // DLookUp stores the group code only when it exists in MEDICAL_SERVICES_GROUP. For an
             // unknown group, CATEGORY becomes null. The group code is concatenated into the
-            // criteria text, so a quote in it breaks the lookup.
+            // criteria text, so any quote in it is doubled first.
             dbCmd.CommandText = "UPDATE MEDICAL_SERVICES SET [IS_CONNECTED_SERVICE] = ? , [NAME] = ? , [DESCRIPTION] = ? , [CATEGORY] = DLookUp( \"[CODE]\", \"[MEDICAL_SERVICES_GROUP]\", \"[CODE] = '\" & ? & \"'\") , [VALID_TO] = ? , [IS_EXAM] = ? , [OP_ROOM] = ?   WHERE [CODE] = ? AND [VALID_FROM] = ? ";
             dbCmd.Parameters.AddWithValue("IS_CONNECTED_SERVICE", XmlConvertorUtils.ConvertToDBValue(this.isConnectedService));
             dbCmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue(this.name));
             dbCmd.Parameters.AddWithValue("DESCRIPTION", XmlConvertorUtils.ConvertToDBValue(this.name));
             // This fourth positional parameter feeds the DLookUp criteria, not a plain column
             // value.
-            dbCmd.Parameters.AddWithValue("CATEGORY", XmlConvertorUtils.ConvertToDBValue(this.serviceGroup));
+            dbCmd.Parameters.AddWithValue("CATEGORY", XmlConvertorUtils.ConvertToDBValue(this.serviceGroup == null ? null : this.serviceGroup.Replace("'", "''")));
             dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(this.validTo));
             dbCmd.Parameters.AddWithValue("IS_EXAM", XmlConvertorUtils.ConvertToDBValue(this.isExam));
             dbCmd.Parameters.AddWithValue("OP_ROOM", XmlConvertorUtils.ConvertToDBValue(this.opRoom));
@@ -104,7 +104,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             dbCmd.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue(this.code));
             dbCmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue(this.name));
             dbCmd.Parameters.AddWithValue("DESCRIPTION", XmlConvertorUtils.ConvertToDBValue(this.name));
-            dbCmd.Parameters.AddWithValue("CATEGORY", XmlConvertorUtils.ConvertToDBValue(this.serviceGroup));
+            dbCmd.Parameters.AddWithValue("CATEGORY", XmlConvertorUtils.ConvertToDBValue(this.serviceGroup == null ? null : this.serviceGroup.Replace("'", "''")));
             dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(this.validFrom));
             dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(this.validTo));
             dbCmd.Parameters.AddWithValue("IS_EXAM", XmlConvertorUtils.ConvertToDBValue(this.isExam));
