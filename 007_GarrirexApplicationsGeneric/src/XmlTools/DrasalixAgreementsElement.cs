@@ -80,7 +80,7 @@ namespace Garrirex.Applications.Generic.XmlTools
         {
             // Placeholders are positional, so the parameters must follow the column order of this
             // statement.
-            dbCmd.CommandText = "INSERT INTO [COUNTRIES_DRASALIX_AGREEMENTS]( [COUNRTY_CODE], [VALID_FROM], [VALID_TO] ) VALUES( ?, ?, ? )";
+            dbCmd.CommandText = "INSERT INTO [COUNTRIES_DRASALIX_AGREEMENTS]( [COUNTRY_CODE], [VALID_FROM], [VALID_TO] ) VALUES( ?, ?, ? )";
             dbCmd.Parameters.AddWithValue("COUNTRY_CODE", Framework.XmlConvertorUtils.ConvertToDBValue(countryCode));
             dbCmd.Parameters.AddWithValue("VALID_FROM", Framework.XmlConvertorUtils.ConvertToDBValue(validFrom));
             dbCmd.Parameters.AddWithValue("VALID_TO", Framework.XmlConvertorUtils.ConvertToDBValue(validTo));

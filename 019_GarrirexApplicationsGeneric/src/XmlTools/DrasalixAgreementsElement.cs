@@ -54,7 +54,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 		{
 			dbCmd.CommandText = 
                 "INSERT INTO [" + TABLE_NAME + "]" +
-                "( [COUNRTY_CODE], [VALID_FROM], [VALID_TO] ) " +
+                "( [COUNTRY_CODE], [VALID_FROM], [VALID_TO] ) " +
 				"values( ?, ?, ? )";
             dbCmd.Parameters.AddWithValue( "COUNTRY_CODE", XmlConvertorUtils.ConvertToDBValue( countryCode ) );
             dbCmd.Parameters.AddWithValue( "VALID_FROM", XmlConvertorUtils.ConvertToDBValue( validFrom ) );
