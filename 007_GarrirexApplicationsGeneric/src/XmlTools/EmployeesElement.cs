@@ -129,8 +129,8 @@ namespace Garrirex.Applications.Generic.XmlTools
         }
 
         /// <summary>
-        /// Tries an UPDATE first and INSERTs only when no row matched. The match is on PID together
-        /// with the same or a null stencil number.
+        /// Tries an UPDATE first and INSERTs only when no row matched. The match is on PID alone, as
+        /// PHYSICIANS holds one row per PID, and the update stores the file's stencil number.
         /// </summary>
         public void Importer(OleDbConnection connection, PersonalizedCatalogueElement importProcess)
         {
@@ -151,8 +151,8 @@ namespace Garrirex.Applications.Generic.XmlTools
                     updateCmd.CommandText += ", [INCREASE_PERCENT_WORK_CONDITIONS] = ?  ";
 
                 // OleDb placeholders are positional, so parameters have to be added in the same
-                // order as the ? marks, with PID and STENCIL_NO last.
-                updateCmd.CommandText += "WHERE [PID] = ? AND ([STENCIL_NO] = ? OR [STENCIL_NO] IS NULL) ";
+                // order as the ? marks, with STENCIL_NO and PID last.
+                updateCmd.CommandText += ", [STENCIL_NO] = ? WHERE [PID] = ? ";
 
                 updateCmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue(lastName + " " + firstName));
                 updateCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
@@ -162,8 +162,8 @@ namespace Garrirex.Applications.Generic.XmlTools
                 updateCmd.Parameters.AddWithValue("IS_MEDIC", XmlConvertorUtils.ConvertToDBValue(null != stencilNo));
                 if (increasePercentWorkConditions.HasValue)
                     updateCmd.Parameters.AddWithValue("INCREASE_PERCENT_WORK_CONDITIONS", XmlConvertorUtils.ConvertToDBValue(increasePercentWorkConditions));
-                updateCmd.Parameters.AddWithValue("PID", XmlConvertorUtils.ConvertToDBValue(pid));
                 updateCmd.Parameters.AddWithValue("STENCIL_NO", XmlConvertorUtils.ConvertToDBValue(stencilNo));
+                updateCmd.Parameters.AddWithValue("PID", XmlConvertorUtils.ConvertToDBValue(pid));
 
                 Database.ResolveDecimalSeparator(updateCmd);
 
