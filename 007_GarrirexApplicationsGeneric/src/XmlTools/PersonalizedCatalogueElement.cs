@@ -211,10 +211,10 @@ namespace Garrirex.Applications.Generic.XmlTools
                                         ReportProgress(string.Format(Resources.WizardMessageStartUpdatingTable, curentTag));
                                         ReportProgress(string.Format(Resources.WizardMessageUpdatingTable, curentTag, LaboratoriesServices_updates, LaboratoriesServices_records - LaboratoriesServices_updates));
                                         
-                                        // Unlike the other sections, this loop also stops on an
+                                        // Like the other sections, this loop goes on past an
                                         // empty element.
                                         while (XmlNodeType.EndElement != reader.NodeType
-                                            && false == reader.EOF && false == reader.IsEmptyElement)
+                                            && false == reader.EOF)
                                         {
                                             Garrirex.Applications.Generic.XmlTools.CustomLaboratoriesServicesElement.Reader(reader, connection, this);
                                             ReportProgress(string.Format(Resources.WizardMessageUpdatingTable, curentTag, LaboratoriesServices_updates, LaboratoriesServices_records - LaboratoriesServices_updates));
