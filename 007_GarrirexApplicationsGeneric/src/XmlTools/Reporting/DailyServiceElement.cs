@@ -277,10 +277,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
       try
       {
 
-        // The inner joins drop any row that lacks an org unit, a medical package, a list diagnosis
-        // or a medical-note specialty. Only the medical-note diagnosis uses a left join, so a row
-        // without one is kept, with refferedByDiagnostic left null. The column_N aliases must keep
-        // the ordinal order the reader uses below.
+        // The inner joins drop any row that lacks an org unit, a medical package or a list
+        // diagnosis. The medical-note diagnosis and specialty use left joins, so a row without
+        // them is kept, with refferedByDiagnostic or refferedBySpecialty left null. The column_N
+        // aliases must keep the ordinal order the reader uses below.
         cmd.CommandText = "SELECT PID_DAILY_SERVICES_LIST.ID AS column_0, \r\n" +
                                     "PID_DAILY_SERVICES.STENCIL_NO AS column_1, \r\n" +
                                     "PID_DAILY_SERVICES.PID AS column_2, \r\n" +
@@ -306,7 +306,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                                     "INNER JOIN MEDICAL_PACKAGES ON PID_DAILY_SERVICES.MEDICAL_PACKAGE_ID = MEDICAL_PACKAGES.ID) \r\n" +
                                     "LEFT JOIN ICD10S AS MD_DIAGNOSTIC ON PID_DAILY_SERVICES.MEDICAL_NOTE_DISEASE_ID = MD_DIAGNOSTIC.ID) \r\n" +
                                     "INNER JOIN ICD10S AS CF_DIAGNOSTIC ON PID_DAILY_SERVICES_LIST.DISEASE_ID = CF_DIAGNOSTIC.ID)\r\n" +
-                                     " INNER JOIN SPECIALITIES ON PID_DAILY_SERVICES.MEDICAL_NOTE_SPECIALITY_ID = SPECIALITIES.ID\r\n"+
+                                     " LEFT JOIN SPECIALITIES ON PID_DAILY_SERVICES.MEDICAL_NOTE_SPECIALITY_ID = SPECIALITIES.ID\r\n"+
                                     "WHERE PID_DAILY_SERVICES_LIST.DATE >= [FirstDate] AND PID_DAILY_SERVICES_LIST.DATE <= [LastDate] ";
 
         OleDbDataReader reader = null;
