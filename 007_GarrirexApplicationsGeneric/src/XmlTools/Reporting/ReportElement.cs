@@ -181,6 +181,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             ReportingErrorElement errorElement = null;
             XmlTextReader reader = new XmlTextReader(xmlFileName);
             reader.XmlResolver = null;
+            try {
             while(reader.Read()) {
                 // The end-tag check is case-sensitive, unlike the uppercase switch below.
                 if(XmlNodeType.EndElement == reader.NodeType && reader.Name == TAG_NAME ) {
@@ -253,6 +254,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                         break;
                     }
                 }
+            }
+            }
+            finally {
+                reader.Close();
             }
         }
 
