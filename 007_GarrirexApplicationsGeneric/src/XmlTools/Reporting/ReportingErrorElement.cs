@@ -31,8 +31,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         /// </summary>
         public void Read(OleDbConnection connection, XmlTextReader reader, System.Nullable<decimal> entityId, string entityTable, IErrorDescriptor errorDescriptor)
         {
-            // The code and comment are not reset between ERROR elements, so an error without a
-            // CODE or text keeps the previous error's values.
+            // The code and comment are reset for each ERROR element, so an error without a
+            // CODE or text stores empty values.
             string errorCode = string.Empty;
             string errorComment = string.Empty;
 
@@ -58,6 +58,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                     // Captured before the attribute walk, because once the reader sits on an
                     // attribute, IsEmptyElement no longer describes the element.
                     bool isEmptyElement = reader.IsEmptyElement;
+                    errorCode = string.Empty;
+                    errorComment = string.Empty;
 
                     if (reader.NodeType == XmlNodeType.Element)
                         while (reader.MoveToNextAttribute())
