@@ -240,8 +240,8 @@ FROM (((((((((PID_SERVICES INNER JOIN SERVICE_TYPES ON PID_SERVICES.SERVICE_TYPE
 WHERE (PID_SERVICES.SERVICE_DATE >= DataStart) AND (PID_SERVICES.SERVICE_DATE <= DataStop) AND (PHYSICIANS.ID = DoctorID OR DoctorID = -1) AND (SERVICE_TYPES.CODE IN ('1','2','3','4','7','8'))  AND MEDICAL_PACKAGES.CODE LIKE 'FACULTATIV' AND MEDICAL_SERVICES.IS_CONNECTED_SERVICE = false AND SERVICE_CODE NOT IN ('Q.1','Q.1A')
 ORDER BY SERVICE_DATE ";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DataStart", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DataStop", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DataStart", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DataStop", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DoctorID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
         }
 
