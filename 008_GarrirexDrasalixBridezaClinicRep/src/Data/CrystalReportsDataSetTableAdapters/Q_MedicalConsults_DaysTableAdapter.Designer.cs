@@ -200,10 +200,10 @@ ORDER BY SERVICE_DATE";
                 "D, MedicalPackagesCode, MedicalServicesName, PID, POINTS, QUANTITY, SERVICE_CODE" +
                 ", SERVICE_DATE, STENCIL_NO, SubgrupConsultTypesCode, z1, z10, z11, z12, z13, z14" +
                 ", z15, z16, z17, z18, z19, z2, z20, z21, z22, z23, z24, z25, z26, z27, z28, z29," +
-                " z3, z30, z31, z4, z5, z6, z7, z8, z9 FROM Q_MedicalConsults_Days WHERE (PID_SE" +
-                "RVICES.SERVICE_DATE >= DataStart) AND (PID_SERVICES.SERVICE_DATE <= DataStop) AN" +
-                "D (MedicID = DoctorID) OR (PID_SERVICES.SERVICE_DATE >= DataStart) AND (PID_SERV" +
-                "ICES.SERVICE_DATE <= DataStop) AND (DoctorID = - 1)\r\nORDER BY SERVICE_DATE";
+                " z3, z30, z31, z4, z5, z6, z7, z8, z9 FROM Q_MedicalConsults_Days WHERE (SE" +
+                "RVICE_DATE >= DataStart) AND (SERVICE_DATE <= DataStop) AN" +
+                "D (MedicID = DoctorID) OR (SERVICE_DATE >= DataStart) AND (" +
+                "SERVICE_DATE <= DataStop) AND (DoctorID = - 1)\r\nORDER BY SERVICE_DATE";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DataStart", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("DataStop", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
