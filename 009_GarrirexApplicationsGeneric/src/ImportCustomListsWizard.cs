@@ -140,7 +140,8 @@ namespace Garrirex.Applications.Generic
             if (!fileInfo.Exists)
             {
                 Messages.ShowWarning(string.Format(Resources.WizardMessageFileNotExist, fileInfo.FullName));
-                wizardControl.SelectedPage = wizardControl.Pages[1];
+                wizardControl.SelectedPage = wizardControl.Pages[0];
+                wizardControl.NextEnabled = true;
                 return;
             }
             workerProperties.fileFolder = fileInfo.Directory.FullName;

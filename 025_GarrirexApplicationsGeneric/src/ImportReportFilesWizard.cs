@@ -306,7 +306,7 @@ namespace Garrirex.Applications.Generic
                 Garrirex.Applications.Framework.Messages.ShowError(string.Format(
                     Garrirex.Applications.Generic.Properties.Resources.WizardMessageFileNotExist,
                     f.FullName));
-                this.wizardControl.SelectedPage = wizardControl.Pages[1];
+                this.wizardControl.SelectedPage = wizardControl.Pages[0];
                 return;
             }
 
