@@ -38,8 +38,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 		/// </summary>
 		public void Read(OleDbConnection connection, XmlTextReader reader, decimal? entityId, String entityTable, String entityDescription)
 		{							
-			// Declared once per list, so an ERROR without a CODE attribute or text keeps the
-			// values of the error read before it.
+			// Declared once per list and reset for each ERROR, so one without a CODE attribute
+			// or text stores empty values.
 			String errorCode = String.Empty;			
 			String errorComment = String.Empty;	
 						
@@ -63,6 +63,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 		    	{
 		    		//Read the attributes 
 		    		bool isEmptyTag = reader.IsEmptyElement;
+		    		errorCode = String.Empty;
+		    		errorComment = String.Empty;
 					// IsEmptyElement is captured before this point because once the reader moves
 					// onto an attribute it no longer describes the element.
 					if(reader.NodeType == XmlNodeType.Element) 
