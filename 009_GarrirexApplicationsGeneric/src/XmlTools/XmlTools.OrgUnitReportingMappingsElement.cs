@@ -29,7 +29,7 @@ namespace Garrirex.Applications.Generic.XmlTools
     	
     	protected override bool AllowProcessing()
 		{
-			return this[OrgUnitReportingMappings.orgUnitCode.ToString()] == "0";    		
+			return this[OrgUnitReportingMappings.orgUnitCode.ToString()] != "0";    		
 		}		
 			
         protected override void UpdateQuery(OleDbCommand dbCmd, string tmpTable)
