@@ -137,6 +137,7 @@ namespace Garrirex.Drasalix.BridezaDbfToEmail
 					catch (WebException ex)
 					{
 						Log.WriteError(ex);
+						throw;
 					}
 				}
 			}
