@@ -126,7 +126,7 @@ namespace Garrirex.Drasalix.BridezaDbfToEmail
             if (!this.optionUpdateAppVersion.Checked && !this.optionUpdateCatalogues.Checked)
             {
                 // select default option
-                this.optionUpdateAppVersion.Checked = true;
+                this.optionUpdateAppVersion.Checked = this.updaterType != UpdaterType.Catalogue;
                 this.ResetUpdateLocation();
                 this.ResetUpdateType();
             }
