@@ -73,8 +73,9 @@ namespace Garrirex.Applications.Generic
 
 				Process myProcess;
 				myProcess = Process.Start( application, arg );
-				// WaitForExit blocks the calling thread until the reader window closes.
-				myProcess.WaitForExit();
+				// The reader runs on its own; the calling thread does not wait for it to close.
+				if( myProcess != null )
+					myProcess.Dispose();
 			}
 			catch( Win32Exception ex )
 			{
