@@ -476,6 +476,7 @@ namespace Garrirex.Applications.Generic.Data {
                 Database.RollbackTransaction();
                 Log.WriteError(oledbex);
                 Messages.ShowWarning(Garrirex.Applications.Generic.Properties.Resources.ErrorDeletingPersonMessageText);
+                throw;
             } catch (Exception exc) {
                 Database.RollbackTransaction();
                 throw new Exception(exc.Message, exc);

@@ -423,6 +423,7 @@ namespace Garrirex.Applications.Generic.Data {
                 Framework.Database.RollbackTransaction();
                 Framework.Log.WriteError(dbException);
                 Framework.Messages.ShowWarning(global::Garrirex.Applications.Generic.Properties.Resources.ErrorDeletingPersonMessageText);
+                throw;
             }
             catch (global::System.Exception ex) {
                 Framework.Database.RollbackTransaction();
@@ -463,7 +464,7 @@ namespace Garrirex.Applications.Generic.Data {
                 Framework.Database.CommitTransaction();
             }
             catch (global::System.Data.OleDb.OleDbException dbException) {
-                // Same handling as in SaveDataSet: rolled back, logged and reported as a warning,
+                // Rolled back, logged and reported as a warning,
                 // with no exception reaching the caller.
                 Framework.Database.RollbackTransaction();
                 Framework.Log.WriteError(dbException);
