@@ -81,8 +81,9 @@ namespace Garrirex.Applications.Generic
                 // Total = ceil(period / cycle) * quantity per cycle, so a partial last cycle still
                 // counts as a whole one: period 10, cycle 3, quantity 2 gives ceil(3.33) = 4, then
                 // 4 * 2 = 8. The decimal cast keeps the division from truncating. A cycle of 0
-                // passes the validator's minimum of 0 and makes this division throw.
-                dataEditorTotal.Value = Convert.ToInt64(Math.Ceiling((Decimal)maxPeriod / cycle) * qtyPerCycle);
+                // passes the validator's minimum of 0, so the total keeps its previous value then.
+                if (cycle != 0)
+                    dataEditorTotal.Value = Convert.ToInt64(Math.Ceiling((Decimal)maxPeriod / cycle) * qtyPerCycle);
             }
 
             
@@ -181,12 +182,13 @@ namespace Garrirex.Applications.Generic
 
 
                             // select the service 
-                            this.bindingSourceServices.Position = 
+                            int servicePosition =
                                 this.bindingSourceServices.Find(this.resolutionsDataSet.Services.IDColumn.ColumnName, 
                                                                 rsr.SERVICE_ID);
-                            DataRowView srvDv = this.bindingSourceServices.Current as DataRowView;
+                            this.bindingSourceServices.Position = servicePosition;
+                            DataRowView srvDv = servicePosition >= 0 ? this.bindingSourceServices.Current as DataRowView : null;
                             ResolutionsDataSet.ServicesRow serviceDr =
-                                        (ResolutionsDataSet.ServicesRow)srvDv.Row;
+                                        srvDv == null ? null : (ResolutionsDataSet.ServicesRow)srvDv.Row;
                             if (serviceDr==null)
                             {
                                 Messages.ShowWarning(Garrirex.Applications.Generic.Properties.Resources.MessageNoServiceSpecified);
