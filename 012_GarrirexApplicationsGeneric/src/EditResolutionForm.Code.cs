@@ -1105,7 +1105,7 @@ namespace Garrirex.Applications.Generic
 
         private void dataEditorPhysicianName_TextChanged(object sender, EventArgs e)
         {
-            dataEditorPhysicianName.Text = dataEditorPhysicianName.Text.Trim();
+            dataEditorPhysicianName.Text = dataEditorPhysicianName.Text.TrimStart();
         }
 
         private void EditResolutionForm_KeyDown(object sender, KeyEventArgs e)
