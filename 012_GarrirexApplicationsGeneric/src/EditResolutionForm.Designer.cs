@@ -245,8 +245,8 @@ namespace Garrirex.Applications.Generic
             // 
             // dataEditorCNP
             // 
-            this.dataEditorCNP.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourcePerson, "LAST_NAME", true));
-            this.dataValidator.SetLabel(this.dataEditorCNP, this.dataLabelLastName);
+            this.dataEditorCNP.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSourcePerson, "PID", true));
+            this.dataValidator.SetLabel(this.dataEditorCNP, this.dataLabelCNP);
             this.dataEditorCNP.Location = new System.Drawing.Point(106, 20);
             this.dataEditorCNP.Name = "dataEditorCNP";
             this.dataEditorCNP.ReadOnly = true;
