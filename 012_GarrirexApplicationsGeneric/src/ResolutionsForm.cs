@@ -480,7 +480,7 @@ namespace Garrirex.Applications.Generic {
             // 
             this.bindingSource.DataMember = "RESOLUTIONS_LIST";
             this.bindingSource.DataSource = this.resolutionsDataSet;
-            this.bindingSource.Filter = Garrirex.Applications.Generic.Properties.Resources.LabelPrintHeaderRight;
+            this.bindingSource.Filter = null;
             // 
             // resolutionsDataSet
             // 
