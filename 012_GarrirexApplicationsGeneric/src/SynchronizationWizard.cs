@@ -601,9 +601,9 @@ namespace Garrirex.Applications.Generic
             onlineUrlAddressEditor.Enabled = mode;
             onlineSyncronize.Enabled = mode;
             onlineSyncronizeDetails.Enabled = mode;
-            offlineSyncronize.Enabled = mode;
-            offlineSyncronizeDetails.Enabled = mode;
-            offlineResponseFileEditor.Enabled = mode;
+            offlineSyncronize.Enabled = mode && allowOfflineSync;
+            offlineSyncronizeDetails.Enabled = mode && allowOfflineSync;
+            offlineResponseFileEditor.Enabled = mode && offlineSyncronize.Checked;
         }
 
         /// <summary>
@@ -942,8 +942,8 @@ namespace Garrirex.Applications.Generic
             properties.synchronizationResponse = offlineSyncronize.Checked;
             properties.fileFolder = (string)this.dataEditorRequestFolder.Text.Trim();
             properties.fileName = (string)this.dataEditorRequestFile.Text.Trim();
-            properties.startDate = (DateTime)this.startInterval.Value;
-            properties.endDate = (DateTime)this.endInterval.Value;
+            properties.startDate = this.startInterval.Value != null ? (DateTime)this.startInterval.Value : startFrom;
+            properties.endDate = this.endInterval.Value != null ? (DateTime)this.endInterval.Value : endTo;
             properties.moduleType = Properties.Settings.Default.ApplicationCodeReports;
             properties.workerInstance = backgroundWorker;
             
@@ -982,8 +982,8 @@ namespace Garrirex.Applications.Generic
                 properties.fileName = (string)this.dataEditorRequestFile.Text.Trim();
             }
             properties.synchronizationResponse = offlineSyncronize.Checked;
-            properties.startDate = (DateTime)this.startInterval.Value;
-            properties.endDate = (DateTime)this.endInterval.Value;
+            properties.startDate = this.startInterval.Value != null ? (DateTime)this.startInterval.Value : startFrom;
+            properties.endDate = this.endInterval.Value != null ? (DateTime)this.endInterval.Value : endTo;
             properties.moduleType = Properties.Settings.Default.ApplicationCodeReports;
 
             properties.workerInstance = backgroundWorker;
