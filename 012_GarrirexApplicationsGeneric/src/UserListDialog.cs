@@ -296,7 +296,7 @@ namespace Garrirex.Applications.Generic
 			// 
 			this.usersListBindingSource.DataMember = "UsersList";
 			this.usersListBindingSource.DataSource = this.usersListDataSet;
-			this.usersListBindingSource.Filter = Resources.LabelPrintHeaderRight;
+			this.usersListBindingSource.Filter = null;
 			// 
 			// usersListGrid
 			// 
