@@ -55,6 +55,9 @@ namespace Garrirex.Applications.Generic
 				// With no resolver, external DTDs and entities in the file are never fetched.
 				reader.XmlResolver = null;
 
+				progress = 0;
+				totalCount = CountItems( filePath );
+
 				Nullable<int> personId = null;
 
 				while( reader.Read() )
@@ -72,10 +75,12 @@ namespace Garrirex.Applications.Generic
 								// address that comes before any person gets a null personId.
 								personId = ImportPerson( reader );
 								progress++;
+								ReportProgress( String.Format( "Import persoane: {0}", progress ) );
 								break;
 							case "address":
 								ImportAddress( reader, personId );
 								progress++;
+								ReportProgress( String.Format( "Import persoane: {0}", progress ) );
 								break;
 						}
 					}
@@ -277,6 +282,27 @@ namespace Garrirex.Applications.Generic
 						throw new BusinessException( "Eroare la actualizare adresa persoane." );
 				}
 			}
+		}
+
+		/// <summary>
+		/// Numara elementele person si address din fisier.
+		/// </summary>
+		int CountItems( string filePath )
+		{
+			int count = 0;
+			using( TextReader textReader = File.OpenText( filePath ) )
+			using( XmlTextReader counter = new XmlTextReader( textReader ) )
+			{
+				counter.XmlResolver = null;
+				while( counter.Read() )
+				{
+					if( counter.NodeType == XmlNodeType.EndElement && counter.Name == "persons" )
+						break;
+					if( counter.NodeType == XmlNodeType.Element && ( counter.Name == "person" || counter.Name == "address" ) )
+						count++;
+				}
+			}
+			return count;
 		}
 
 		/// <summary>

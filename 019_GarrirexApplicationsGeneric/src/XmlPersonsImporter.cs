@@ -33,6 +33,9 @@ namespace Garrirex.Applications.Generic
 			{
 				using( XmlTextReader xmlReader = new XmlTextReader( reader ) )
 				{
+					progress = 0;
+					totalCount = CountItems( filePath );
+
 					// Stays null until a person element has been read. An address before any
 					// person is therefore imported with a null person id.
 					int? personId = null;
@@ -49,13 +52,13 @@ namespace Garrirex.Applications.Generic
 									// progress counts both persons and addresses. It feeds the
 									// percentage in ReportProgress.
 									progress++;
-									ReportProgress( string.Empty );
+									ReportProgress( String.Format( "Import persoane: {0}", progress ) );
 									break;
 
 								case "address":
 									ImportAddress( xmlReader, personId );
 									progress++;
-									ReportProgress( string.Empty );
+									ReportProgress( String.Format( "Import persoane: {0}", progress ) );
 									break;
 							}
 						}
@@ -303,6 +306,28 @@ namespace Garrirex.Applications.Generic
 		private struct Address
 		{
 			public string cityCode, streetName, streetNo, building, entrance, floor, apartment, postalCode;
+		}
+
+		/// <summary>
+		/// Counts the person and address elements of the file, up to the closing persons tag.
+		/// </summary>
+		private int CountItems( string filePath )
+		{
+			int count = 0;
+			using( TextReader reader = File.OpenText( filePath ) )
+			{
+				using( XmlTextReader xmlReader = new XmlTextReader( reader ) )
+				{
+					while( xmlReader.Read() )
+					{
+						if( xmlReader.NodeType == XmlNodeType.EndElement && xmlReader.Name == "persons" )
+							break;
+						if( xmlReader.NodeType == XmlNodeType.Element && ( xmlReader.Name == "person" || xmlReader.Name == "address" ) )
+							count++;
+					}
+				}
+			}
+			return count;
 		}
 
 		/// <summary>
