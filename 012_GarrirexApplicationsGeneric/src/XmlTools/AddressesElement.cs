@@ -228,8 +228,12 @@ WHERE [ID] = ?";
 					}
 
 					// This is set even when the table is empty, so the method answers true
-					// whenever the query runs; a missing table makes it throw instead.
+					// whenever the query runs; a missing table makes it answer false.
 					returnValue = true;
+				}
+				catch (OleDbException)
+				{
+					returnValue = false;
 				}
 				finally
 				{
