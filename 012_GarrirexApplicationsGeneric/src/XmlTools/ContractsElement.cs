@@ -66,7 +66,8 @@ namespace Garrirex.Applications.Generic.XmlTools
 				importProcess.Contracts_records++;
 			o.Importer(connection, importProcess);
 			// Runs after the write, so AuditInfo is only updated once the import succeeded.
-			o.UpdateContractInfo();
+			if (o.CheckProviderType())
+				o.UpdateContractInfo();
 		}
 
 		/// <summary>
@@ -254,7 +255,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 			{
 				// CONTRACT_NO is unique on its own, although imports match on number plus issue
 				// date; a second issue date for the same number fails the insert.
-				dbCmd.CommandText = " CREATE TABLE [CONTRACTS] ( ID identity NOT NULL PRIMARY KEY , [CONTRACT_NO] TEXT NOT NULL , [ORG_UNIT_ID] NUMBER , [ISSUE_DATE] DATETIME , [VALID_FROM] DATETIME , [VALID_TO] DATETIME , FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID]) , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO]) )";
+				dbCmd.CommandText = " CREATE TABLE [CONTRACTS] ( ID identity NOT NULL PRIMARY KEY , [CONTRACT_NO] TEXT NOT NULL , [ORG_UNIT_ID] NUMBER , [COMPANY_ID] NUMBER , [ISSUE_DATE] DATETIME , [VALID_FROM] DATETIME , [VALID_TO] DATETIME , FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID]) , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO]) )";
 				dbCmd.ExecuteNonQuery();
 			}
 			finally
