@@ -116,12 +116,13 @@ namespace Garrirex.Applications.Generic.XmlTools
             Database.SetupTransaction(dbCmd);
             try
             {
-                // The created table has no INCREASE_PERCENT_PROF_DEGREE column, but Importer
-                // writes that column.
+                // The created table includes the INCREASE_PERCENT_PROF_DEGREE column that
+                // Importer writes.
                 dbCmd.CommandText = " CREATE TABLE [PHYSICIAN_SPECIALITIES] ( "
                                         + "ID identity NOT NULL PRIMARY KEY "
                                         + ", [PHYSICIAN_ID] NUMBER NOT NULL "
                                         + ", [SPECIALITY_ID] NUMBER NOT NULL"
+                                        + ", [INCREASE_PERCENT_PROF_DEGREE] NUMBER NULL"
                                         + ")";
                 dbCmd.ExecuteNonQuery();
             }
