@@ -99,7 +99,12 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
           reportWriter.WriteAttributeString(TAG_ATTR_PERSONTYPE, collection[i].personType);
         }
 
-        // Quantity is read from the database but is never written as an attribute.
+        if (collection[i].quantity.HasValue)
+        {
+          reportWriter.WriteAttributeString(TAG_ATTR_QUANTITY, XmlConvertorUtils.ConvertToString(collection[i].quantity));
+        }
+
+        // Quantity is read from the database and written as an attribute when present.
         reportWriter.WriteEndElement();
 
         // A report item is recorded only when both the report and the service have an ID. This
