@@ -55,6 +55,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 				if ( ( XmlNodeType.Element == reader.NodeType ) && ( TAG_NAME == reader.Name.ToUpper() ) )
 				{
 					bool emptyTag = reader.IsEmptyElement;
+					code							= string.Empty;
+					comment							= string.Empty;
 
 					if ( reader.NodeType == XmlNodeType.Element )
 					{

@@ -39,8 +39,8 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 		/// </summary>
 		public void Read( OleDbConnection connection, XmlTextReader reader, Nullable<decimal> entityId, string entityTable, IErrorDescriptor errorDescriptor )
 		{
-			// Declared outside the loop, so an error without a CODE attribute or text keeps the
-			// values left by the error before it.
+			// Declared outside the loop and reset for each error, so one without a CODE attribute
+			// or text stores empty values.
 			string errorCode = string.Empty;
 			string errorComment = string.Empty;
 
@@ -56,6 +56,8 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 				if( XmlNodeType.Element == reader.NodeType && ReportingErrorElement.TAG_NAME == reader.Name.ToUpper() )
 				{
 					bool isEmpty = reader.IsEmptyElement;
+					errorCode = string.Empty;
+					errorComment = string.Empty;
 
 					if( reader.NodeType == XmlNodeType.Element )
 						while( reader.MoveToNextAttribute() )
