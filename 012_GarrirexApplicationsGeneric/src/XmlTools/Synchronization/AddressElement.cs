@@ -88,7 +88,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
 						"[AP] = ?, " +
 						"[POSTAL_CODE] = ? " +
 					"WHERE [ID] = ? ";
-				dbCmd.Parameters.AddWithValue( "CITY", XmlConvertorUtils.ConvertToDBValue( this.city ) );
+				dbCmd.Parameters.AddWithValue( "CITY", XmlConvertorUtils.ConvertToDBValue( this.city == null ? null : this.city.Replace( "'", "''" ) ) );
 				dbCmd.Parameters.AddWithValue( "STREET_NAME", XmlConvertorUtils.ConvertToDBValue( this.streetName ) );
 				dbCmd.Parameters.AddWithValue( "STREET_NO", XmlConvertorUtils.ConvertToDBValue( this.streetNo ) );
 				dbCmd.Parameters.AddWithValue( "BL", XmlConvertorUtils.ConvertToDBValue( this.bl ) );
