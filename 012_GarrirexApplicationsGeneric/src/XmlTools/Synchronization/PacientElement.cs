@@ -111,7 +111,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
 			}
 			// Both "ROMANIA" and "ROM" in any case go to PERSONS; every other value is looked up
 			// by name in COUNTRIES and goes to FOREIGN_PERSONS.
-			if (element.country.ToUpper() == "ROMANIA" || element.country.ToUpper() == "ROM")
+			if (element.country != null && (element.country.ToUpper() == "ROMANIA" || element.country.ToUpper() == "ROM"))
 			    element.UpdatePerson(connection);
 			else element.UpdateForeignPerson(connection);
 
@@ -150,7 +150,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
                         // The next address ID is MAX(ID) + 1, for example 41 becomes 42. Two
                         // imports running at once can pick the same ID.
                         dbCmd.CommandText = "SELECT MAX(ID) FROM [ADDRESSES]";
-                        addressID = Convert.ToInt32(dbCmd.ExecuteScalar());
+                        object maxAddressId = dbCmd.ExecuteScalar();
+                        addressID = (maxAddressId == null || maxAddressId == DBNull.Value) ? 0 : Convert.ToInt32(maxAddressId);
                         ++addressID;
 
                         dbCmd.Parameters.Clear();
