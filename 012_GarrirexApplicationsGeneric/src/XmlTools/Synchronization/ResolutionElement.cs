@@ -404,7 +404,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
 				dbcmdN.CommandText = "SELECT CODE FROM SERVICES, RESOLUTION_SERVICES, RESOLUTIONS WHERE " +
 										"RESOLUTION_SERVICES.SERVICE_ID = SERVICES.ID " +
 										" AND RESOLUTIONS.ID =  RESOLUTION_SERVICES.RESOLUTION_ID " +
-										"AND SERVICES.ID NOT IN ( " + searchableCodesId.Text + ") " +
+										( string.IsNullOrEmpty( searchableCodesId.Text ) ? "" : "AND SERVICES.ID NOT IN ( " + searchableCodesId.Text + ") " ) +
 										"AND RESOLUTIONS.RESOLUTION_NO = ?";
 				dbcmdN.Parameters.AddWithValue( "RESOLUTION_NO", XmlConvertorUtils.ConvertToDBValue( newObject.resolutionNo ) );
 				OleDbDataReader nonSearchable = dbcmdN.ExecuteReader();
