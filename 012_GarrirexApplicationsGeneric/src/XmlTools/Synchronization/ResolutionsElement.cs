@@ -47,7 +47,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
 			StringBuilder builder = new StringBuilder();
 			builder.Separator = Environment.NewLine;
 
-			while(reader.Read())
+			while(!isEmpty && reader.Read())
 			{
 				// Stops at this element's own closing tag so the caller's reader continues right
 				// after it.
