@@ -122,9 +122,15 @@ namespace Garrirex.Applications.Generic.XmlUtils
         public bool ValidateWithSchema(string filePath, string schemaName)
 		{
 			// Clearing and re-adding the blank first line lets one instance validate several files
-			// in a row; the crt* fields and isFileValid are not reset here.
+			// in a row; the crt* fields and isFileValid are reset here as well.
 			ClearMessages();
 			AddMessage(string.Empty);
+			isFileValid = true;
+			crtNodeName = string.Empty;
+			crtNodePath = new string[] {};
+			crtNodeErrors = new string[0];
+			crtNodeErrorPath = string.Empty;
+			crtNodeIsEmpty = true;
 
             // Find the XML Schema
             string schemaFullName = Path.Combine(GetValidatorFolder(), schemaName);
@@ -344,15 +350,15 @@ namespace Garrirex.Applications.Generic.XmlUtils
         private string RemoveChildNode(string crtNodeName)
         {
             // Find the first node with the same name, beginning from the end.
-            int index = 0;
+            int index = crtNodePath.Length - 1;
             // Searches from the end so the innermost open element with that name is removed, along
             // with anything after it.
             for(int i=crtNodePath.Length-1;i>=0;i--)
             {
                 if (crtNodePath[i] == crtNodeName)
                 {
-                    // The entry before the match becomes the new current node; index stays 0 when
-                    // the name is absent, so the path is cut to empty.
+                    // The entry before the match becomes the new current node; when the name is
+                    // absent, the last path entry becomes current instead.
                     index = i - 1;
                     break;
                 }
