@@ -219,7 +219,7 @@ namespace Garrirex.Applications.Generic
 				command.Parameters.Clear();
 
 				workerInstance.ReportProgress(30, Garrirex.Applications.Generic.Properties.Resources.Backup_Restoring);
-				command.CommandText = string.Format("RESTORE DATABASE {0} FROM DISK = ?", DatabaseName);
+				command.CommandText = string.Format("RESTORE DATABASE {0} FROM DISK = ?{1}", DatabaseName, restoreMode == RestoreMode.Overwrite ? " WITH REPLACE" : "");
 				command.Parameters.AddWithValue("BACKUP_FILE", fileName);
 				Log.WriteInfo("RESTORE: " + command.CommandText, command.Parameters);
 				command.ExecuteNonQuery();
@@ -273,8 +273,8 @@ namespace Garrirex.Applications.Generic
 				command.ExecuteNonQuery();
 				connection.Close();
 			}
-			// Reached only after success, yet it returns false.
-			return false;
+			// Reached only after success, so it returns true.
+			return true;
 		}
 
 		private static string GetCryptographicKey(string databaseFile)
