@@ -63,9 +63,9 @@ namespace Garrirex.Applications.Generic
                                           "&navpanes=" + SHOW_NAVPANES.ToString() + "\" \"" +
                                           Application.StartupPath + HELP_FILE_NAME + "\"";
 
-                // WaitForExit blocks the calling UI thread until the reader is closed.
+                // The reader runs on its own; the calling UI thread does not wait for it to close.
                 Process helpProcess = Process.Start(cmd, args);
-                helpProcess.WaitForExit();
+                helpProcess.Dispose();
             }
             catch (Win32Exception ex)
             {

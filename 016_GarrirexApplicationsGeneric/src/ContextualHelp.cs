@@ -43,8 +43,8 @@ namespace Garrirex.Applications.Generic
                                    "\" \"" + System.Windows.Forms.Application.StartupPath + HELP_FILE_NAME + "\"";
 
                 Process process = Process.Start(processName, arguments);
-                // Blocks the UI thread until the reader process is closed.
-                process.WaitForExit();
+                // The reader runs on its own; the UI thread does not wait for it to close.
+                process.Dispose();
             }
             catch (Win32Exception e)
             {

@@ -38,8 +38,8 @@ namespace Garrirex.Applications.Generic
                 // argument.
                 string arguments = @" /A ""page=" + helpPage + "&toolbar=" + SHOW_TOOLBAR + "&statusbar=" + SHOW_STATUSBAR + "&messages=" + SHOW_MESSAGES + "&navpanes=" + SHOW_NAVPANES + "\" \"" + Application.StartupPath + HELP_FILE_NAME + "\"";
                 Process p = Process.Start(helpApplication, arguments);
-                // Blocks the calling thread until the reader closes.
-                p.WaitForExit();
+                // The reader runs on its own; the calling thread does not wait for it to close.
+                p.Dispose();
             }
             catch (System.ComponentModel.Win32Exception w32ex)
             {

@@ -60,10 +60,10 @@ namespace Garrirex.Applications.Generic
                     "&navpanes=" + SHOW_NAVPANES + "\"" +
                     " \"" + Application.StartupPath + HELP_FILE_NAME + "\"";
  
-                // Relies on AcroRd32.exe being found by the process lookup; the caller blocks
-                // until the reader closes.
+                // Relies on AcroRd32.exe being found by the process lookup; the caller does not
+                // wait for the reader to close.
                 Process newProcess = Process.Start( myAppTitle, myAppParams );
-                newProcess.WaitForExit();
+                newProcess.Dispose();
             }
             catch ( Win32Exception w32Ex )
             {
