@@ -553,6 +553,11 @@ namespace Garrirex.Applications.Generic
                 Clmn = new DataColumn(Row.CODE, typeof(decimal));
                 prescriptionsDataSet.PrescriptionLimits.Columns.Add(Clmn);
             }
+            foreach (FarmCDPrescriptionsDataSet.PrescriptionLimitsValuesRow Row in this.prescriptionsDataSet.PrescriptionLimitsValues)
+            {
+                if (!prescriptionsDataSet.PrescriptionLimits.Columns.Contains(Row.Code))
+                    prescriptionsDataSet.PrescriptionLimits.Columns.Add(new DataColumn(Row.Code, typeof(decimal)));
+            }
 
             FarmCDPrescriptionsDataSet.PrescriptionLimitsRow rowTotal =
                                prescriptionsDataSet.PrescriptionLimits.NewPrescriptionLimitsRow();
