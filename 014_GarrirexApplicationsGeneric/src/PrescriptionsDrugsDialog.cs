@@ -1044,7 +1044,7 @@ namespace Garrirex.Applications.Generic
 				decimal drugPricePerFA;
 				try
 				{
-					drugPricePerFA = System.Convert.ToDecimal(this.dataEditorDrugPricePerUnit.Text);
+					drugPricePerFA = System.Convert.ToDecimal(this.dataEditorDrugPricePerFA.Text);
 				}
 				catch
 				{
@@ -1055,7 +1055,7 @@ namespace Garrirex.Applications.Generic
 				System.Data.DataRowView drugRow = (System.Data.DataRowView)this.drugsBindingSource.Current;
 				FarmCDPrescriptionsDataSet.DrugsRow drugsRow = (FarmCDPrescriptionsDataSet.DrugsRow)drugRow.Row;
 				// Only whole-package drugs with a nonzero maximum price are checked. The value
-				// compared is the unit price divided again by units per package, rounded to a
+				// compared is the package price divided by units per package, rounded to a
 				// whole number.
 				if (!drugsRow.IS_FRACTIONAL && quantityFA != 0 && drugsRow.MAX_PRICE != 0 && quantityFA != 0 && drugsRow.MAX_PRICE < Math.Round(drugPricePerFA / quantityFA))
 				{
@@ -2043,8 +2043,10 @@ namespace Garrirex.Applications.Generic
 			this.dataEditorNrCrt.CharacterFilter = Garrirex.Applications.Framework.CharacterFilter.Integer;
 			this.dataEditorNrCrt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.prescriptionsDrugsBindingSource, "NrCrt", true));
 			this.dataEditorNrCrt.DataFormat = Garrirex.Applications.Framework.DataFormat.Integer;
+			this.dataValidator.SetLabel(this.dataEditorNrCrt, this.dataLabelNrCrt);
 			this.dataEditorNrCrt.Location = new System.Drawing.Point(156, 21);
 			this.dataEditorNrCrt.Name = "dataEditorNrCrt";
+			this.dataValidator.SetRequired(this.dataEditorNrCrt, true);
 			this.dataEditorNrCrt.Size = new System.Drawing.Size(112, 22);
 			this.dataEditorNrCrt.TabIndex = 1;
 			// 
