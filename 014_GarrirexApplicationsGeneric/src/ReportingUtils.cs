@@ -159,9 +159,13 @@ namespace Garrirex.Applications.Generic{
         //Implement a SchemaValidationEventHandler that executes when the Validate method is called for validation.
         ValidationEventHandler eventHandler = new ValidationEventHandler(XMLValidationEventHandler);
         // using the Schemas defined for the XmlDocument and the validation event handler.
+        string errorsBefore = ErrorLog;
         doc.Validate(eventHandler);
-        // This message is logged even when the handler recorded errors, and true is still
-        // returned.
+        if(ErrorLog != errorsBefore){
+          ReportError(ErrorLog);
+          return false;
+        }
+        // This message is logged only when the handler recorded no errors.
         AddToLog("The reporting file is valid.");
       } catch(Exception ex){
         AddToLog("The file could not be validated against schema:");
