@@ -49,6 +49,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 "WARRANTY = NULL, " +
                 "PRODUCER_COUNTRY_ID = COUNTRIES.ID, " +
                 "PRODUCER_COMPANY_ID = NULL, " +
+                "PACKAGE_MODE_ID = PACKAGE_MODES.ID, " +
                 "PHARMACEUTICAL_FORM_ID = PHARMACEUTICAL_FORMS.ID, " +
                 "ACTIVE_SUBSTANCE_ID = ACTIVE_SUBSTANCES.ID, " +
                 "CONCENTRATION_ID = CONCENTRATIONS.ID, " +
