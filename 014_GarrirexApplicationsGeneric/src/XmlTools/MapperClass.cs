@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Specialized;
 using System.Xml;
 
 namespace Garrirex.Applications.Generic.XmlTools {
@@ -50,9 +51,9 @@ namespace Garrirex.Applications.Generic.XmlTools {
     /// Metoda ordoneaza tabelele in functie de relatiile dintre ele si le stabileste ordinea de import in baza de date
     /// </summary>
     private void SortByDependencies(){
-      // A Hashtable does not keep insertion order, so the order built here is not guaranteed when
-      // it is later enumerated.
-      Hashtable xmlElementTemp = new Hashtable();
+      // The table keeps insertion order, so the order built here is kept when it is later
+      // enumerated.
+      Hashtable xmlElementTemp = new OrderedHashtable();
 
       bool isOver = false;
       int runCount = 0;
@@ -113,6 +114,59 @@ namespace Garrirex.Applications.Generic.XmlTools {
 
       //Reindexeaza in ordinea in care trebuie facut importul
       elements = xmlElementTemp;
+    }
+
+
+    /// <summary>
+    /// Hashtable ce pastreaza ordinea de adaugare la enumerare
+    /// </summary>
+    private class OrderedHashtable : Hashtable, IEnumerable {
+      private ArrayList order = new ArrayList();
+
+      public override void Add(object key, object value){
+        base.Add(key, value);
+        order.Add(key);
+      }
+
+      public override void Remove(object key){
+        base.Remove(key);
+        order.Remove(key);
+      }
+
+      public override void Clear(){
+        base.Clear();
+        order.Clear();
+      }
+
+      public override object this[object key]{
+        get { return base[key]; }
+        set {
+          if(!base.ContainsKey(key)) order.Add(key);
+          base[key] = value;
+        }
+      }
+
+      public override ICollection Keys {
+        get { return ArrayList.ReadOnly(order); }
+      }
+
+      public override ICollection Values {
+        get {
+          ArrayList values = new ArrayList();
+          foreach(object k in order) values.Add(base[k]);
+          return values;
+        }
+      }
+
+      public override IDictionaryEnumerator GetEnumerator(){
+        OrderedDictionary copy = new OrderedDictionary();
+        foreach(object k in order) copy.Add(k, base[k]);
+        return copy.GetEnumerator();
+      }
+
+      IEnumerator IEnumerable.GetEnumerator(){
+        return GetEnumerator();
+      }
     }
   }
 }
