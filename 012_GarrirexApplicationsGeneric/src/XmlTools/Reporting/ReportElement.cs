@@ -145,6 +145,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 
             //Write new report row into database.
             reportID = CreateNewReport(startFrom.Value, endTo.Value, xmlFileName, connection);
+            if (reportID == -1)
+            {
+                throw new InvalidOperationException("The report record could not be created.");
+            }
             // The database ID becomes the AppID attribute, which GetFeedback later reads back to
             // find this report.
             AppID = reportID;

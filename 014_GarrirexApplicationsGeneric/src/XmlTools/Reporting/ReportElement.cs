@@ -78,7 +78,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting {
       reportID = CreateNewReport((DateTime)startFrom, (DateTime)endTo, xmlFileName, connection, (DateTime)reportingDate, correctionReport);
       // The stored procedure receives this string as @ReportID, so the new row must be created
       // before the export runs. CreateNewReport returns -1 when the insert or the identity read
-      // fails, and that -1 is still passed on.
+      // fails, and the export stops there.
+      if(reportID == -1){
+        throw new InvalidOperationException("The report record could not be created.");
+      }
       this.AppID = reportID.ToString();
         
       //Generarea datelor

@@ -50,8 +50,12 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             , ref int reportID )
         {
             // A REPORTS row is inserted before the data is queried, so an empty or failing export
-            // still leaves that row behind; -1 is passed on as the report id if the insert failed.
+            // still leaves that row behind; the export stops if the insert failed.
             reportID = CreateNewReport( startFrom.Value, endTo.Value, xmlFileName, connection, reportingDate.Value, correctionReport );
+            if ( reportID == -1 )
+            {
+                throw new InvalidOperationException( "The report record could not be created." );
+            }
             // The new report id is passed to the procedure as a string and becomes appID on the
             // root element, which the register rows reference through ParentID.
             AppID = reportID.ToString();

@@ -112,8 +112,11 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             // Create a new report record
             reportID = CreateNewReport(startFrom.Value, endTo.Value, xmlFileName, connection, reportingDate.Value, correctionReport, supervisorStencilNo);
 
-            // CreateNewReport returns -1 when the insert fails, and that value is then written as
-            // the AppID attribute.
+            // CreateNewReport returns -1 when the insert fails, and the export stops there.
+            if (reportID == -1)
+            {
+                throw new InvalidOperationException("The report record could not be created.");
+            }
             AppID = reportID;
             // Any existing file with the same name is replaced, not appended to.
             if (File.Exists(xmlFileName))

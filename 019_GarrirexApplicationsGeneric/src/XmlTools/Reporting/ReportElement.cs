@@ -113,8 +113,12 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 
             // Runs before the insert, so the new report row is never matched by this update.
             InvalidatePrevioustReports(startFrom.Value, endTo.Value, connection);
-            // reportID is -1 when the insert failed, and that value is then written as AppID.
+            // reportID is -1 when the insert failed, and the export stops there.
             reportID = CreateNewReport(startFrom.Value, endTo.Value, xmlFileName, connection);
+            if (reportID == -1)
+            {
+                throw new InvalidOperationException("The report record could not be created.");
+            }
             // The root carries this database ID. The reply echoes it, and GetFeedback keys its
             // errors by it.
             AppID = reportID;

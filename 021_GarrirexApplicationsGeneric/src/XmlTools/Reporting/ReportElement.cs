@@ -97,10 +97,13 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             // Older reports are invalidated before the new row is inserted. In the other order the
             // new report would match the same filter and be invalidated too.
             InvalidatePrevioustReports((DateTime)startFrom, (DateTime)endTo, connection, correctionReport);
-            // reportingDate must be non-null here. CreateNewReport returns -1 on failure, and that
-            // -1 is still written as AppID.
+            // reportingDate must be non-null here. CreateNewReport returns -1 on failure, and the
+            // export stops there.
             reportID = CreateNewReport(
                     (DateTime)startFrom, (DateTime)endTo, xmlFileName, connection, (DateTime)reportingDate, correctionReport);
+            if( reportID == -1 ) {
+                throw new InvalidOperationException( "The report record could not be created." );
+            }
             this.AppID = reportID;
 
             // XmlWriter.Create would overwrite the file anyway. The explicit delete means a file

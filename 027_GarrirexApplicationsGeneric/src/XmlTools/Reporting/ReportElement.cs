@@ -207,6 +207,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 			// 2. Create new report
 			// 3. find the reoprt ID
 			reportID = CreateNewReport( startFrom.Value, endTo.Value, xmlFileName, connection, reportingDate.Value );
+			if(reportID == -1)
+				throw new InvalidOperationException("The report record could not be created.");
 			this.AppID = reportID;
 
 			// 4. Generate XML 
