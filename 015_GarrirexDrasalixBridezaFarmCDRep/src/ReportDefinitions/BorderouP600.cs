@@ -171,7 +171,7 @@ namespace Garrirex.Drasalix.BridezaFarmCD.Reports.ReportDefinitions
                 int rowIndex = dv.Find(idPrescriptionLimit);
                 if (rowIndex != -1)
                 {
-                    (((TextObject)this.ReportInstance.ReportDefinition.ReportObjects["textLimitName"])).Text = dataSetInstance.PRESCRIPTION_LIMITS_TYPE[rowIndex].NAME;
+                    (((TextObject)this.ReportInstance.ReportDefinition.ReportObjects["textLimitName"])).Text = Convert.ToString(dv[rowIndex][dataSetInstance.PRESCRIPTION_LIMITS_TYPE.NAMEColumn.ColumnName]);
                 }
             }
             catch(Exception exp)
