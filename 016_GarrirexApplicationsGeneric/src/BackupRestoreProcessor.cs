@@ -219,7 +219,7 @@ namespace Garrirex.Applications.Generic
                         command.ExecuteNonQuery();
                         command.Parameters.Clear();
                         workerInstance.ReportProgress(30, Garrirex.Applications.Generic.Properties.Resources.Backup_Restoring);
-                        command.CommandText = String.Format("RESTORE DATABASE {0} FROM DISK = ?", DatabaseName);
+                        command.CommandText = String.Format("RESTORE DATABASE {0} FROM DISK = ?{1}", DatabaseName, restoreMode == RestoreMode.Overwrite ? " WITH REPLACE" : "");
                         command.Parameters.AddWithValue("BACKUP_FILE", fileName);
                         Log.WriteInfo("RESTORE: " + command.CommandText, command.Parameters);
                         command.ExecuteNonQuery();
@@ -278,7 +278,7 @@ namespace Garrirex.Applications.Generic
                 conn.Close();
             }
 
-            return false;
+            return true;
         }
 
         /// <summary>
