@@ -485,6 +485,8 @@ namespace Garrirex.Applications.Generic.Data {
         }
         
         public void SaveDataSet() {
+            global::System.Data.DataTable pendingRecords = this.MedicalRecords.GetChanges(global::System.Data.DataRowState.Modified | global::System.Data.DataRowState.Deleted);
+            global::System.Data.DataRow[] addedRecords = this.MedicalRecords.Select(null, null, global::System.Data.DataViewRowState.Added);
             try {
                 global::Garrirex.Applications.Framework.Database.BeginTransaction();
                 using (new global::Garrirex.Applications.Framework.WaitCursor()) {
@@ -501,13 +503,26 @@ namespace Garrirex.Applications.Generic.Data {
             }
             catch (global::System.Data.OleDb.OleDbException ex) {
                 global::Garrirex.Applications.Framework.Database.RollbackTransaction();
+                this.RestorePendingRecords(pendingRecords, addedRecords);
                 global::Garrirex.Applications.Framework.Log.WriteError(ex);
                 global::Garrirex.Applications.Framework.Messages.ShowWarning(global::Garrirex.Applications.Generic.Properties.ResourcesFarmCI.ErrorDeletingMedicalRecordsMessageText);
             }
             catch (global::System.Exception ex) {
                 global::Garrirex.Applications.Framework.Database.RollbackTransaction();
+                this.RestorePendingRecords(pendingRecords, addedRecords);
                 global::Garrirex.Applications.Framework.Log.WriteError(ex);
                 throw new global::System.Exception(ex.Message, ex);
+            }
+        }
+        
+        private void RestorePendingRecords(global::System.Data.DataTable pendingRecords, global::System.Data.DataRow[] addedRecords) {
+            foreach (global::System.Data.DataRow row in addedRecords) {
+                if ((row.RowState == global::System.Data.DataRowState.Unchanged)) {
+                    row.SetAdded();
+                }
+            }
+            if ((pendingRecords != null)) {
+                this.MedicalRecords.Merge(pendingRecords, false);
             }
         }
         
