@@ -231,6 +231,7 @@ namespace Garrirex.Applications.Generic
         private void buttonRefresh_Click(object sender, EventArgs e)
         {
             LoadReportsGrid();
+            RefreshData();
         }
         #endregion
 
