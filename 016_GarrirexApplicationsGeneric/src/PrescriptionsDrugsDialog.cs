@@ -343,8 +343,11 @@ namespace Garrirex.Applications.Generic
             this.dataEditorNrCrt.CharacterFilter = Garrirex.Applications.Framework.CharacterFilter.NumbersOnly;
             this.dataEditorNrCrt.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.prescriptionsDrugsBindingSource, "NrCrt", true));
             this.dataEditorNrCrt.DataFormat = Garrirex.Applications.Framework.DataFormat.Integer;
+            this.dataValidator.SetDataType(this.dataEditorNrCrt, Garrirex.Applications.Framework.DataTypeConstants.INTEGER);
+            this.dataValidator.SetLabel(this.dataEditorNrCrt, this.dataLabelNrCrt);
             this.dataEditorNrCrt.Location = new System.Drawing.Point(145, 21);
             this.dataEditorNrCrt.Name = "dataEditorNrCrt";
+            this.dataValidator.SetRequired(this.dataEditorNrCrt, true);
             this.dataEditorNrCrt.Size = new System.Drawing.Size(113, 22);
             this.dataEditorNrCrt.TabIndex = 1;
             // 
