@@ -1788,6 +1788,11 @@ namespace Garrirex.Applications.Generic.Data {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrgUnitCodeNull() {
+                return this.IsNull(this.tableCurrentContract.OrgUnitCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrgUnitNameNull() {
                 return this.IsNull(this.tableCurrentContract.OrgUnitNameColumn);
             }

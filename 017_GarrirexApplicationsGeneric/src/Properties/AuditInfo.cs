@@ -393,8 +393,7 @@ namespace Garrirex.Applications.Generic.Properties {
             companyCountyName = contractRow.IsCountyNameNull() ? string.Empty : contractRow.CountyName;
 
             companyOrgUnitId = contractRow.IsOrgUnitIdNull() ? 0 : contractRow.OrgUnitId;
-            // The null check for the code tests the org unit name column, not the code column.
-            companyOrgUnitCode = contractRow.IsOrgUnitNameNull() ? string.Empty : contractRow.OrgUnitCode;
+            companyOrgUnitCode = contractRow.IsOrgUnitCodeNull() ? string.Empty : contractRow.OrgUnitCode;
             companyOrgUnitName = contractRow.IsOrgUnitNameNull() ? string.Empty : contractRow.OrgUnitName;
         }
 

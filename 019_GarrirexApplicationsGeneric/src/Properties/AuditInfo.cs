@@ -339,7 +339,7 @@ namespace Garrirex.Applications.Generic.Properties
             companyCountyId = contractRow.IsCountyIdNull() ? 0 : contractRow.CountyId;
             companyCountyName = contractRow.IsCountyNameNull() ? string.Empty : contractRow.CountyName;
             companyOrgUnitId = contractRow.IsOrgUnitIdNull() ? 0 : contractRow.OrgUnitId;
-            companyOrgUnitCode = contractRow.IsOrgUnitNameNull() ? string.Empty : contractRow.OrgUnitCode;
+            companyOrgUnitCode = contractRow.IsOrgUnitCodeNull() ? string.Empty : contractRow.OrgUnitCode;
             companyOrgUnitName = contractRow.IsOrgUnitNameNull() ? string.Empty : contractRow.OrgUnitName;
         }
 
