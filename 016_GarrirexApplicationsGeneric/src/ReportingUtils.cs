@@ -160,12 +160,18 @@ namespace Garrirex.Applications.Generic
                 return false;
             }
             ValidationEventHandler e1 = null;
+            int errorLogLength = ErrorLog.Length;
             try
             {
                 e1 = new ValidationEventHandler(XMLValidationEventHandler);
-                // Validation errors go to the handler and do not throw, so this path returns true
-                // even when errors were collected.
+                // Validation errors go to the handler and do not throw, so the error log is
+                // checked afterwards for collected errors.
                 xdoc.Validate(e1);
+                if (ErrorLog.Length != errorLogLength)
+                {
+                    ReportError(ErrorLog);
+                    return false;
+                }
                 AddToLog("The reporting file is valid.");
                 
             }

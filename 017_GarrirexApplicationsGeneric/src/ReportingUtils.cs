@@ -183,7 +183,13 @@ namespace Garrirex.Applications.Generic
             try
             {
                 ValidationEventHandler eventHandler = new ValidationEventHandler(XMLValidationEventHandler);
+                int errorLogLength = ErrorLog.Length;
                 document.Validate(eventHandler);
+                if (ErrorLog.Length != errorLogLength)
+                {
+                    ReportError(ErrorLog);
+                    return false;
+                }
                 AddToLog("The reporting file is valid.");
             }
             catch (Exception exp)

@@ -182,10 +182,15 @@ namespace Garrirex.Applications.Generic
             try
             {
                 ValidationEventHandler validationHandler = new ValidationEventHandler(this.XMLValidationEventHandler);
-                // Schema violations are sent to the handler instead of being thrown. This method
-                // then still logs that the file is valid and returns true; only exceptions lead to
-                // false.
+                // Schema violations are sent to the handler instead of being thrown, so the error
+                // log is checked afterwards for collected errors.
+                int errorLogLength = this.ErrorLog.Length;
                 xdoc.Validate(validationHandler);
+                if (this.ErrorLog.Length != errorLogLength)
+                {
+                    this.ReportError(this.ErrorLog);
+                    return false;
+                }
                 this.AddToLog("The reporting file is valid.");
             }
             catch (Exception ex)

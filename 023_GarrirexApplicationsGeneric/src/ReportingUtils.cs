@@ -161,10 +161,15 @@ namespace Garrirex.Applications.Generic
 			try
 			{
 				eventHandler = new ValidationEventHandler(XMLValidationEventHandler);
-				// Validation errors go to the handler and do not throw, so this method can return
-				// true even when the handler recorded errors. Check ErrorLog as well as the return
-				// value.
+				// Validation errors go to the handler and do not throw, so the error log is
+				// checked afterwards for collected errors.
+				int errorLogLength = this.ErrorLog.Length;
 				doc.Validate(eventHandler);
+				if (this.ErrorLog.Length != errorLogLength)
+				{
+					this.ReportError(this.ErrorLog);
+					return false;
+				}
 				this.AddToLog("The reporting file is valid.");
 			}
 			catch(Exception exc)

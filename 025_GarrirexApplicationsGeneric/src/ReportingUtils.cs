@@ -170,7 +170,13 @@ namespace Garrirex.Applications.Generic
             try
             {
                 System.Xml.Schema.ValidationEventHandler eh = new ValidationEventHandler(XMLValidationEventHandler);
+                int errorLogLength = this.ErrorLog.Length;
                 doc.Validate(eh);
+                if (this.ErrorLog.Length != errorLogLength)
+                {
+                    ReportError(this.ErrorLog);
+                    return false;
+                }
                 AddToLog("The reporting file is valid.");
             }
             catch (Exception ex)

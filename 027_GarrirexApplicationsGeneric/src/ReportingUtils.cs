@@ -170,8 +170,14 @@ namespace Garrirex.Applications.Generic
                 System.Xml.Schema.ValidationEventHandler eventHandler =
                     new System.Xml.Schema.ValidationEventHandler( XMLValidationEventHandler );
                 // Because a handler is supplied, validation errors go to the handler instead of
-                // being thrown, so this branch can still log success with errors recorded.
+                // being thrown, so the error log is checked afterwards for recorded errors.
+                int errorLogLength = ErrorLog.Length;
                 doc.Validate( eventHandler );
+                if ( ErrorLog.Length != errorLogLength )
+                {
+                    ReportError( ErrorLog );
+                    return false;
+                }
                 AddToLog( "The reporting file is valid." );
             }
             catch ( Exception e )

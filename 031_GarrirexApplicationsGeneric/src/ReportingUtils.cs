@@ -171,7 +171,13 @@ namespace Garrirex.Applications.Generic
                 // With a handler supplied, schema violations arrive as events rather than
                 // exceptions. The catch below only sees failures of the validation call itself.
                 ValidationEventHandler validationEventHandler = new ValidationEventHandler(XMLValidationEventHandler);
+                int errorLogLength = this.ErrorLog.Length;
                 fileToValidate.Validate(validationEventHandler);
+                if (this.ErrorLog.Length != errorLogLength)
+                {
+                    ReportError(this.ErrorLog);
+                    return false;
+                }
                 AddToLog("The reporting file is valid.");
             }
             catch (Exception ex)
