@@ -132,8 +132,9 @@ namespace Garrirex.Applications.Generic.XmlTools
             {
                 // The ORG_UNIT_ID parameter carries the org unit code. The subquery resolves it to
                 // ORG_UNITS.ID.
+                object companyIdValue = importProcess != null ? (object)XmlConvertorUtils.ConvertToDBValue(importProcess.companyId) : DBNull.Value;
                 cmd.CommandText = "UPDATE CONTRACTS SET  [COMPANY_ID] = ? , [VALID_FROM] = ?, [VALID_TO] = ?, [PROVIDER_TYPE_CODE] = ? WHERE [CONTRACT_NO] = ? AND [ORG_UNIT_ID] IN (SELECT [ID] FROM [ORG_UNITS] WHERE [CODE] = ? )  AND [ISSUE_DATE] = ? ";
-                cmd.Parameters.AddWithValue("COMPANY_ID", XmlConvertorUtils.ConvertToDBValue(importProcess.companyId));
+                cmd.Parameters.AddWithValue("COMPANY_ID", companyIdValue);
                 cmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
                 cmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
                 cmd.Parameters.AddWithValue("PROVIDER_TYPE_CODE", XmlConvertorUtils.ConvertToDBValue(categoryCode));
@@ -152,7 +153,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 
                     cmd.Parameters.AddWithValue("CONTRACT_NO", XmlConvertorUtils.ConvertToDBValue(contractNo));
                     cmd.Parameters.AddWithValue("ORG_UNIT_ID", XmlConvertorUtils.ConvertToDBValue(orgUnitCode));
-                    cmd.Parameters.AddWithValue("COMPANY_ID", XmlConvertorUtils.ConvertToDBValue(importProcess.companyId));
+                    cmd.Parameters.AddWithValue("COMPANY_ID", companyIdValue);
                     cmd.Parameters.AddWithValue("ISSUE_DATE", XmlConvertorUtils.ConvertToDBValue(contractDate));
                     cmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
                     cmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
