@@ -54,6 +54,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             , ExportReportsTypes exportReportsOption)
         {
             bool result = false;
+            bool committed = false;
 
             try
             {
@@ -79,9 +80,10 @@ namespace Garrirex.Applications.Generic.XmlTools
 
                 //if error then the program doesn't reach this instruction
                 Database.CommitTransaction();
+                committed = true;
 
-                // Reports are produced only after commit; a PDF or printer failure still rolls
-                // back, though the data is already committed.
+                // Reports are produced only after commit; a PDF or printer failure is reported
+                // but leaves the committed data in place.
                 switch (exportReportsOption)
                 {
                     case ExportReportsTypes.ExportReportsToPDFFiles: { 
@@ -99,11 +101,14 @@ namespace Garrirex.Applications.Generic.XmlTools
             }
             catch (Exception ex)
             {
-                // Every failure is handled and turned into false, so the caller never sees the
-                // exception.
-                Database.RollbackTransaction();
+                // Every failure is handled, so the caller never sees the exception; the result is
+                // false unless the data was already committed.
+                if (!committed)
+                {
+                    Database.RollbackTransaction();
+                }
                 Err.Handle(ex, true);
-                result = false;
+                result = committed;
             }
             finally
             {

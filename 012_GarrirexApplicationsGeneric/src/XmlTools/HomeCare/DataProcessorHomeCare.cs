@@ -344,7 +344,7 @@ namespace Garrirex.Applications.Generic.XmlTools.HomeCare
 				Database.Close();
 			}
 
-			return false;
+			return success;
 		}
 	}
 }
