@@ -64,8 +64,9 @@ namespace Garrirex.Applications.Generic.XmlTools{
 								{
 									case "SPECIALITIES" :
 										// Keeps handing the reader to EmployeeSpecialities until
-										// it stops on an end element or the document runs out.
-										while( XmlNodeType.EndElement != reader.NodeType && !reader.EOF )
+										// it stops on an end element or an empty element, or the
+										// document runs out.
+										while( !reader.IsEmptyElement && XmlNodeType.EndElement != reader.NodeType && !reader.EOF )
 										{
 											EmployeeSpecialities.Reader( reader, connection, elem );
 										}
