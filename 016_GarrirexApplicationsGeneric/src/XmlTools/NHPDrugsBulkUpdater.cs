@@ -52,6 +52,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 " AND T.VALIDFROM = ND.VALID_FROM" +
                 " INNER JOIN NHP_DRUG_TYPES NDT ON T.TYPE = NDT.CODE AND ND.NHP_DRUG_TYPE_ID = NDT.ID" +
                 " INNER JOIN NHPS N ON T.CODE = ND.CODE AND ND.NHP_DRUG_TYPE_ID = NDT.ID AND ND.NHP_ID = N.ID" +
+                " AND T.NHP = N.CODE" +
                 " AND T.VALIDFROM = ND.VALID_FROM";
         }
 
