@@ -45,7 +45,8 @@ namespace Garrirex.Applications.Generic.XmlTools
             // inner joins act as filters.
             dbCmd.CommandText = "UPDATE PHYSICIAN_SPECIALITIES " +
                                     "SET VALID_TO = T.VALIDTO, PHYSICIAN_TYPE = T.PHYSICIANTYPE, " +
-                                    "CONTRACT_NO = T.CONTRACTNO, CONTRACT_TYPE = T.CONTRACTTYPE " +
+                                    "CONTRACT_NO = T.CONTRACTNO, CONTRACT_TYPE = T.CONTRACTTYPE, " +
+                                    "SPECIALITY_ID = S.ID, ORG_UNIT_ID = P.ID " +
                                     "FROM PHYSICIAN_SPECIALITIES PS " +
                                     "INNER JOIN " + tmpTable + " AS T ON PS.STENCIL = T.STENCIL AND PS.VALID_FROM = T.VALIDFROM " +
                                     "INNER JOIN SPECIALITIES AS S ON S.CODE = T.SPECIALITYCODE INNER JOIN PHYSICIANS AS P ON P.CODE = T.INSURANCEHOUSE";
