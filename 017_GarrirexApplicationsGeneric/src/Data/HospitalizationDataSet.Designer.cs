@@ -477,10 +477,10 @@ namespace Garrirex.Applications.Generic.Data {
                 deleteNoteCommand.Connection = Framework.Database.Connection;
                 deletePDCommand.Connection = Framework.Database.Connection;
             //Pregatire interogari
-            deleteHeCommand.CommandText = "DELETE FROM HEMODIALISES WHERE ID_HOSPITALIZATION = ?";
+            deleteHeCommand.CommandText = "DELETE FROM HEMODIALISES_HDI WHERE ID_HOSPITALIZATION = ?";
                 deleteHospCommand.CommandText = "DELETE FROM HOSPITALIZATION WHERE ID_HOSPITALIZATION = ?";
                 deleteNoteCommand.CommandText = "DELETE FROM HOSPITALIZATION_NOTES WHERE ID_HOSPITALIZATION = ?";
-                deletePDCommand.CommandText = "DELETE FROM HOSPITALIZATION_PDIALISES WHERE ID_HOSPITALIZATION = ?";
+                deletePDCommand.CommandText = "DELETE FROM HOSPITALIZATION_PDIALISES_DPA WHERE ID_HOSPITALIZATION = ?";
                 //Anuntare comanda tranzactie
             Framework.Database.SetupTransaction(deleteHeCommand, deleteHospCommand, deleteNoteCommand, deletePDCommand);
                 //Adaugare parametru
@@ -490,7 +490,11 @@ namespace Garrirex.Applications.Generic.Data {
                 deleteHospCommand.Parameters.AddWithValue("IDHospitalization", ID);
                 //Exec
                 deleteHeCommand.ExecuteNonQuery();
+                deleteHeCommand.CommandText = "DELETE FROM HEMODIALISES WHERE ID_HOSPITALIZATION = ?";
+                deleteHeCommand.ExecuteNonQuery();
                 deleteNoteCommand.ExecuteNonQuery();
+                deletePDCommand.ExecuteNonQuery();
+                deletePDCommand.CommandText = "DELETE FROM HOSPITALIZATION_PDIALISES WHERE ID_HOSPITALIZATION = ?";
                 deletePDCommand.ExecuteNonQuery();
                 deleteHospCommand.ExecuteNonQuery();
 
