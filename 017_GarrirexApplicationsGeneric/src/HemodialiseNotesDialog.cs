@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 using Garrirex.Applications.Framework;
@@ -74,9 +75,8 @@ namespace Garrirex.Applications.Generic
 			// cancelled the close, so Cancel leaves the record untouched.
 			if (DialogResult == DialogResult.OK && !e.Cancel)
 			{
-				// Parsed with the current culture, while the load step writes dd/MM/yyyy under
-				// en-US, so the two formats can disagree on day and month order.
-				row.DATE = Convert.ToDateTime(dataEditorDate.DisplayText);
+				// Parsed as day/month/year, matching the format the load step writes.
+				row.DATE = DateTime.ParseExact(dataEditorDate.DisplayText, "d/M/yyyy", CultureInfo.InvariantCulture);
 
 				row.NOTE = dataEditorNote.DisplayText;
 			}
@@ -92,7 +92,7 @@ namespace Garrirex.Applications.Generic
 		{			
 			// An empty date field yields null, which skips both period checks below; the
 			// required-field rule on the date editor is what rejects an empty date.
-			DateTime? DATE = dataEditorDate.DisplayText == string.Empty ? null : new DateTime?(Convert.ToDateTime(dataEditorDate.DisplayText));
+			DateTime? DATE = dataEditorDate.DisplayText == string.Empty ? null : new DateTime?(DateTime.ParseExact(dataEditorDate.DisplayText, "d/M/yyyy", CultureInfo.InvariantCulture));
 
 			//Start of the period
 			if (fromDate != null && DATE != null && DATE < fromDate)
