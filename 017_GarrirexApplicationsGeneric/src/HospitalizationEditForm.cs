@@ -242,10 +242,10 @@ namespace Garrirex.Applications.Generic
             {
                 dataEditorFirstName.Text = selectedPerson.FIRST_NAME;
                 dataEditorLastName.Text = selectedPerson.LAST_NAME;
-                dataEditorPatientPID.Value = selectedPerson.PID;
+                dataEditorPatientPID.Value = selectedPerson.IsPIDNull() ? null : selectedPerson.PID;
                 dataEditorPersonType.ListItemsFilter = "IS_FOREIGN = 0";
                 int? personCategoryId = GetPersonTypeID(Settings.Default.HardCodeAsigurat);
-                if (personCategoryId.HasValue)
+                if (personCategoryId.HasValue && (dataEditorPersonType.Value == null || dataEditorPersonType.Value is DBNull))
                 {
                     dataEditorPersonType.Value = personCategoryId;
                 }
@@ -254,7 +254,7 @@ namespace Garrirex.Applications.Generic
             {
                 dataEditorFirstName.Text = foreignPersonsListRow.FIRST_NAME;
                 dataEditorLastName.Text = foreignPersonsListRow.LAST_NAME;
-                dataEditorPatientPID.Value = foreignPersonsListRow.PID;
+                dataEditorPatientPID.Value = foreignPersonsListRow.IsPIDNull() ? null : foreignPersonsListRow.PID;
 
                 String perosonTypeCode = String.Empty;
                 // The checks run in this order: European card first, then resident, then the
@@ -491,7 +491,7 @@ namespace Garrirex.Applications.Generic
         }
 
         /// <summary>
-        /// For each month number from the first to the last session month, counts the live
+        /// For each calendar month from the first to the last session month, counts the live
         /// sessions. Months that have a note are exempt. Any other month with sessions whose count
         /// is outside the configured min/max range is collected into one warning. The user may
         /// still confirm the save. With no sessions the method returns true.
@@ -509,15 +509,15 @@ namespace Garrirex.Applications.Generic
             if (dataMinima == null || dataMaxima == null) return true;
 
             string quest = string.Empty;
-            // Months are taken as numbers only, running from the smallest session month to the
-            // largest one.
-            for (int i = dataMinima.Value.Month; i <= dataMaxima.Value.Month; i++)
+            // Calendar months, year included, run from the month of the earliest session to the
+            // month of the latest one.
+            for (DateTime luna = new DateTime(dataMinima.Value.Year, dataMinima.Value.Month, 1); luna <= dataMaxima.Value; luna = luna.AddMonths(1))
             {
                 foreach (HospitalizationDataSet.HEMODIALISESRow hemo in hospitalizationDataSet.HEMODIALISES)
                 {
                     if (hemo.RowState != DataRowState.Deleted)
                     {
-                        if (hemo.DATE.Month == i)
+                        if (hemo.DATE.Year == luna.Year && hemo.DATE.Month == luna.Month)
                         {
                             counter++;
                         }
@@ -527,7 +527,7 @@ namespace Garrirex.Applications.Generic
                 {
                     if (nota.RowState != DataRowState.Deleted)
                     {
-                        if (nota.DATE.Month == i)
+                        if (nota.DATE.Year == luna.Year && nota.DATE.Month == luna.Month)
                         {
                             exists = true;
                             break;
@@ -540,7 +540,7 @@ namespace Garrirex.Applications.Generic
                 {
                     if (counter < Settings.Default.minHemodialiseSessions || counter > Settings.Default.maxHemodialiseSessions)
                     {
-                        quest += string.Format(ResourcesHemo.HospitalizationHemodialiseSessionsOutofIntervalWarning + "\r\n", counter , Settings.Default.minHemodialiseSessions, Settings.Default.maxHemodialiseSessions,datele[i - 1]);
+                        quest += string.Format(ResourcesHemo.HospitalizationHemodialiseSessionsOutofIntervalWarning + "\r\n", counter , Settings.Default.minHemodialiseSessions, Settings.Default.maxHemodialiseSessions,datele[luna.Month - 1]);
                     }
                 }
                 // Both per-month accumulators are reset here, because they are declared outside
@@ -1133,6 +1133,7 @@ namespace Garrirex.Applications.Generic
                     DateTime? dataMaxima = DateTime.MinValue;
 
                     DateleExtreme(ref dataMinim, ref dataMaxima, true);
+                    if (dataMaxima == null) dataMaxima = DateTime.MinValue;
                     DateleExtreme(ref dataMinim, ref dataMaxima, false);
 
                     if (dataMinim != null && dataMaxima != null)
