@@ -97,12 +97,12 @@ namespace Garrirex.Applications.Generic
             {
                 if (this.row != null)
                 {
-                    this.row.FROM_DATE = Convert.ToDateTime(this.dataEditorFromDate.DisplayText);
+                    this.row.FROM_DATE = DateTime.ParseExact(this.dataEditorFromDate.DisplayText, "d/M/yyyy", new CultureInfo("en-US"));
 
                     // An empty to date is stored as null, which marks the period as still open;
                     // the overlap checks treat a null end as unbounded.
                     if (this.dataEditorToDate.DisplayText != String.Empty)
-                        this.row.TO_DATE = Convert.ToDateTime(this.dataEditorToDate.DisplayText);
+                        this.row.TO_DATE = DateTime.ParseExact(this.dataEditorToDate.DisplayText, "d/M/yyyy", new CultureInfo("en-US"));
                     else
                         this.row.SetTO_DATENull();
 
@@ -119,10 +119,10 @@ namespace Garrirex.Applications.Generic
                 {
                     if (this.rowDPA != null)
                     {
-                        this.rowDPA.FROM_DATE = Convert.ToDateTime(this.dataEditorFromDate.DisplayText);
+                        this.rowDPA.FROM_DATE = DateTime.ParseExact(this.dataEditorFromDate.DisplayText, "d/M/yyyy", new CultureInfo("en-US"));
 
                         if (this.dataEditorToDate.DisplayText != String.Empty)
-                            this.rowDPA.TO_DATE = Convert.ToDateTime(this.dataEditorToDate.DisplayText);
+                            this.rowDPA.TO_DATE = DateTime.ParseExact(this.dataEditorToDate.DisplayText, "d/M/yyyy", new CultureInfo("en-US"));
                         else
                             this.rowDPA.SetTO_DATENull();
 
@@ -146,13 +146,13 @@ namespace Garrirex.Applications.Generic
         {
             // An empty editor becomes null, and the comparisons below treat null as having no
             // bound.
-            DateTime? newValue = this.dataEditorFromDate.DisplayText == String.Empty ? (DateTime?)null : Convert.ToDateTime(this.dataEditorFromDate.DisplayText);
-            DateTime? newValueToDate = this.dataEditorToDate.DisplayText == String.Empty ? (DateTime?)null : Convert.ToDateTime(this.dataEditorToDate.DisplayText);
+            DateTime? newValue = this.dataEditorFromDate.DisplayText == String.Empty ? (DateTime?)null : DateTime.ParseExact(this.dataEditorFromDate.DisplayText, "d/M/yyyy", new CultureInfo("en-US"));
+            DateTime? newValueToDate = this.dataEditorToDate.DisplayText == String.Empty ? (DateTime?)null : DateTime.ParseExact(this.dataEditorToDate.DisplayText, "d/M/yyyy", new CultureInfo("en-US"));
 
-            // With both the stay and the period open-ended, only the start can fall outside the
-            // stay. A lifted comparison with null is false, so a missing stay start never triggers
+            // With the stay or the period open-ended, the start must still not precede the stay
+            // start. A lifted comparison with null is false, so a missing stay start never triggers
             // this.
-            if (!toDate.HasValue && newValueToDate == null)
+            if (!toDate.HasValue || newValueToDate == null)
             {
                 if (this.fromDate > newValue)
                 {
@@ -228,12 +228,11 @@ namespace Garrirex.Applications.Generic
                         }
                     }
 
-                    // Two closed periods clash only if either new endpoint lies inside the
-                    // existing range. A new range that fully encloses an existing one, such as 1
-                    // to 20 around 5 to 10, is not caught by this test.
+                    // Two closed periods clash if either new endpoint lies inside the existing
+                    // range, or if the new range fully encloses it, such as 1 to 20 around 5 to 10.
                     if (newValueToDate != null && !tableRow.IsTO_DATENull())
                     {
-                        if ((tableRow.FROM_DATE <= newValue && newValue <= tableRow.TO_DATE) || (tableRow.FROM_DATE <= newValueToDate && newValueToDate <= tableRow.TO_DATE))
+                        if ((tableRow.FROM_DATE <= newValue && newValue <= tableRow.TO_DATE) || (tableRow.FROM_DATE <= newValueToDate && newValueToDate <= tableRow.TO_DATE) || (newValue <= tableRow.FROM_DATE && tableRow.TO_DATE <= newValueToDate))
                         {
                             if (tableRow.ID != this.row.ID)
                             {
@@ -286,7 +285,7 @@ namespace Garrirex.Applications.Generic
 
                     if (newValueToDate != null && !tableRow.IsTO_DATENull())
                     {
-                        if ((tableRow.FROM_DATE <= newValue && newValue <= tableRow.TO_DATE) || (tableRow.FROM_DATE <= newValueToDate && newValueToDate <= tableRow.TO_DATE))
+                        if ((tableRow.FROM_DATE <= newValue && newValue <= tableRow.TO_DATE) || (tableRow.FROM_DATE <= newValueToDate && newValueToDate <= tableRow.TO_DATE) || (newValue <= tableRow.FROM_DATE && tableRow.TO_DATE <= newValueToDate))
                         {
                             if (tableRow.ID != this.rowDPA.ID)
                             {
