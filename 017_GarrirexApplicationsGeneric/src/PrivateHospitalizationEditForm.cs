@@ -1413,7 +1413,7 @@ namespace Garrirex.Applications.Generic
             if(selectedPerson != null) {
                 dataEditorFirstName.Text = selectedPerson.FIRST_NAME;
                 dataEditorLastName.Text = selectedPerson.LAST_NAME;
-                dataEditorPatientPID.Value = selectedPerson.PID;
+                dataEditorPatientPID.Value = selectedPerson.IsPIDNull() ? null : selectedPerson.PID;
                 // Domestic patients may pick only non-foreign person types, and foreign patients
                 // only foreign types.
                 dataEditorPersonType.ListItemsFilter = "IS_FOREIGN = 0";
@@ -1422,14 +1422,14 @@ namespace Garrirex.Applications.Generic
                 int? asigurat = GetPersonTypeID(Settings.Default.HardCodeAsigurat);
                 // If the configured code is not among the loaded types, the current person type is
                 // left unchanged.
-                if(asigurat != null) {
+                if(asigurat != null && dataEditorPersonType.Value == null) {
                     dataEditorPersonType.Value = asigurat;
                 }
             } else if(foreignPersonsListRow != null) {
 
                 dataEditorFirstName.Text = foreignPersonsListRow.FIRST_NAME;
                 dataEditorLastName.Text = foreignPersonsListRow.LAST_NAME;
-                dataEditorPatientPID.Value = foreignPersonsListRow.PID;
+                dataEditorPatientPID.Value = foreignPersonsListRow.IsPIDNull() ? null : foreignPersonsListRow.PID;
 
                 // IF FOREIGN PERSON PICK, THE DEFAULT READING (FROM FOREIGN PERSON ENTRY)
                 string codeTypePerson = string.Empty;
@@ -1948,7 +1948,7 @@ namespace Garrirex.Applications.Generic
         }
 
         private void AddNotesRow() {
-            // The row is added before the open-date check, so an early return leaves a pending
+            // The row is added before the open-date check, so an early return removes the pending
             // empty note row.
             bindingSourceNOTES.AddNew();
 
@@ -1961,6 +1961,7 @@ namespace Garrirex.Applications.Generic
             //verificare OPEN DATE sa nu fie null
             if(fromDate == null) {
                 Messages.ShowWarning(ResourcesHemo.HospotalizationFromDateNotCompetedWarning);
+                bindingSourceNOTES.RemoveCurrent();
                 return;
             }
 
@@ -2432,6 +2433,7 @@ namespace Garrirex.Applications.Generic
                     // peritoneal dates together. The first call scans HEMODIALISES and
                     // HEMODIALISES_HDI; the second scans both peritoneal tables.
                     DateleExtreme(ref minCurrentDate, ref maxCurrentDate, true);
+                    if(maxCurrentDate == null) maxCurrentDate = DateTime.MinValue;
                     DateleExtreme(ref minCurrentDate, ref maxCurrentDate, false);
 
                     if(minCurrentDate != null && maxCurrentDate != null) {
