@@ -69,6 +69,23 @@ namespace Garrirex.Tests.OleDb
         }
 
         [Fact]
+        public void ReaderInsideTransactionLeavesItOpen()
+        {
+            Database.BeginTransaction();
+            try
+            {
+                Assert.Equal(1, Database.ExecuteCommand("INSERT INTO [EXAMPLE_ITEMS] ([CODE], [VALID_FROM]) VALUES ('T1', GETDATE())"));
+                using (var reader = Database.ExecuteReader("SELECT [CODE] FROM [EXAMPLE_ITEMS] WHERE [CODE] = 'T1'"))
+                    Assert.True(reader.Read());
+            }
+            finally
+            {
+                Database.CommitTransaction();
+            }
+            Assert.Equal(1, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM EXAMPLE_ITEMS WHERE CODE = 'T1'"));
+        }
+
+        [Fact]
         public void JetQueriesOfTheProgramRun()
         {
             // the forms of Jet SQL the catalogue importers and typed datasets send on the same connection
