@@ -22,6 +22,12 @@ namespace Garrirex.Tests.OleDb
         }
 
         [Fact]
+        public void DatabaseWhoseNameOnlyStartsWithTheNameIsNotFound()
+        {
+            Assert.False(Database.DatabaseExists("TESTDB_OLE", Configuration.ApplicationDatabaseInstance));
+        }
+
+        [Fact]
         public void AdapterInsertTakesTheIdentityAndReadsBack()
         {
             var table = new DataTable("EXAMPLE_ITEMS");
