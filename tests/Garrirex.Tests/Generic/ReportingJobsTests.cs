@@ -247,6 +247,16 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void AListThatFollowsAListTheProgramDoesNotKnowIsImported()
+        {
+            var file = Path.Combine(data.Db.Folder, "catalogues_20100215.xml");
+            File.WriteAllText(file, ReportingDatabase.Catalogues("Consultation").Replace("<errors>", "<newLists><newList code=\"1\" /></newLists><errors><error code=\"E102\" text=\"The patient is not insured\" validFrom=\"2009-01-01\" />"));
+            using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
+            Assert.Equal("The patient is not insured", Database.ExecuteScalar<string>("SELECT [DESCRIPTION] FROM [ERRORS] WHERE [CODE] = 'E102'"));
+        }
+
+        [Fact]
         public void TheExportFoldersButtonOpensTheFolderDialogAndKeepsTheFolderChosen()
         {
             var settings = Garrirex.Applications.Generic.Properties.Settings.Default;
