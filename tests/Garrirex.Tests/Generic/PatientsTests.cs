@@ -217,6 +217,37 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void APersonStoredWithoutBirthDateAndSexOpensInThePersonDialog()
+        {
+            var id = AddPerson("1800404400021", "Stan", "Ion");
+            db.Execute("UPDATE [PERSONS] SET [BIRTH_DATE] = NULL, [GENDER] = NULL WHERE [PERSON_ID] = ?", id);
+            string shown = null;
+            var messages = new List<string>();
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is EditPersonForm)
+                {
+                    shown = ProgramDatabase.Field<DataEditor>(form, "dataEditorLastName").Text;
+                    form.DialogResult = DialogResult.Cancel;
+                }
+                else
+                {
+                    messages.Add(ProgramDatabase.Texts(form));
+                    var yes = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                    if (yes != null)
+                        yes.PerformClick();
+                    else
+                        form.Close();
+                }
+            }))
+                EditPersonForm.Display(id);
+            using (var ds = new PersonsDataSet())
+                ds.DeletePerson(id);
+            Assert.Equal("Stan", shown);
+            Assert.DoesNotContain(messages, m => m.Contains("DBNull"));
+        }
+
+        [Fact]
         public void TheChronicDiseaseDialogRefusesOKWithoutAPatient()
         {
             var messages = new List<string>();
