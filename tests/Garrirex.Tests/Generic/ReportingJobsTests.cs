@@ -160,6 +160,19 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void TheCatalogueUpdateImportsTheXmlFileItsManifestNames()
+        {
+            var updates = Directory.CreateDirectory(Path.Combine(data.Db.Folder, "catalogue-updates")).FullName;
+            File.WriteAllText(Path.Combine(updates, "manifest.xml"), "<manifest><versions><current date=\"2099-01-01\" file=\"catalogues_20100101.xml\" /></versions></manifest>");
+            File.WriteAllText(Path.Combine(updates, "catalogues_20100101.xml"), ReportingDatabase.Catalogues("Consultation as updated"));
+            var update = CatalogueUpdateProcessor.CreateProcessor(ReportingDatabase.Worker(), updates, "manifest.xml");
+            // the first call fetches the file, the second imports it
+            Assert.True(update.GetUpdate());
+            Assert.True(update.GetUpdate());
+            Assert.Equal("Consultation as updated", Database.ExecuteScalar<string>("SELECT [NAME] FROM [MEDICAL_SERVICES] WHERE [CODE] = 'CONS'"));
+        }
+
+        [Fact]
         public void ExportWizardSendsTheMonthsServicesToTheInsurer()
         {
             data.RecordConsultations(new DateTime(2010, 2, 3), new DateTime(2010, 2, 17));
