@@ -385,6 +385,14 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void AMonthWhoseSickLeavesWereReportedHasItsLastSequenceForACorrection()
+        {
+            data.Db.Execute("INSERT INTO [REPORT_SEQUENCES] ([REPORT_MONTH], [REPORT_YEAR], [SEQUENCE]) VALUES (?, ?, ?)", 6, 2009, 2);
+            Assert.Equal(2, Garrirex.Applications.Generic.DbfReporting.DbfReportingUtils.GetCurrentReportSequence(6, 2009));
+            Assert.Equal(0, Garrirex.Applications.Generic.DbfReporting.DbfReportingUtils.GetCurrentReportSequence(7, 2009));
+        }
+
+        [Fact]
         public void EmailWizardMailsTheSickLeavesOfTheMonth()
         {
             data.Db.Execute("INSERT INTO [ORG_UNITS] ([CODE], [NAME]) VALUES (?, ?)", "CAS-B", "CAS Bucuresti");
