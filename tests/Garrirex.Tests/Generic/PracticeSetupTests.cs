@@ -315,6 +315,51 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void PhysiciansSubseriesIsEditedFromTheSeriesForm()
+        {
+            db.Execute("INSERT INTO SERIES (NAME, CODE, START_NO, END_NO, CRT_NO, IS_VALID) VALUES ('PRESC', 'CJSS', '0000001', '0000100', '0000001', 1)");
+            var seriesId = Id("SELECT ID FROM SERIES WHERE CODE = 'CJSS'");
+            db.Execute("INSERT INTO PHYSICIAN_SERIES (SERIES_ID, PHYSICIAN_ID, START_NO, END_NO, CRT_NO, IS_VALID) VALUES (?, ?, '0000001', '0000050', '0000001', 1)",
+                seriesId, Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId);
+            try
+            {
+                List<string> messages;
+                using (var seriesForm = new SeriesForm())
+                {
+                    seriesForm.Show();
+                    Application.DoEvents();
+                    var series = Field<BindingSource>(seriesForm, "seriesDataSetBindingSource");
+                    series.Position = series.Find("ID", seriesId);
+                    var dialogs = 0;
+                    // the series dialog (opened with the series' lengths) lists the subseries: its Edit opens the subseries dialog
+                    messages = Run(() => { Field<Button>(seriesForm, "buttonEdit").PerformClick(); return DialogResult.None; }, form =>
+                    {
+                        if (form.GetType().Name != "SeriesDialog")
+                            return;
+                        if (dialogs++ == 0)
+                        {
+                            form.Controls.OfType<Button>().First(b => b.Text == Garrirex.Applications.Generic.Properties.Resources.ButtonEdit).PerformClick();
+                            form.Close();
+                            return;
+                        }
+                        Field<DataEditor>(form, "dataEditorEndNo").Text = "0000060";
+                        Ok(form);
+                    });
+                }
+
+                Assert.Empty(messages);
+                Assert.Equal(1, Id("SELECT COUNT(*) FROM PHYSICIAN_SERIES WHERE SERIES_ID = " + seriesId));
+                Assert.Equal("0000060", Database.ExecuteScalar<string>("SELECT END_NO FROM PHYSICIAN_SERIES WHERE SERIES_ID = " + seriesId));
+            }
+            finally
+            {
+                // the other series test counts the series it finds
+                db.Execute("DELETE FROM PHYSICIAN_SERIES WHERE SERIES_ID = ?", seriesId);
+                db.Execute("DELETE FROM SERIES WHERE ID = ?", seriesId);
+            }
+        }
+
+        [Fact]
         public void ClassifiedListShowsTheContentOfTheChosenCatalogue()
         {
             using (var form = new ClassifiedListsForm())
