@@ -213,6 +213,15 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void TheVersionUpdateFailsWhenTheSetupOfTheManifestCannotBeDownloaded()
+        {
+            var location = UpdateFolder(99);
+            File.Delete(Path.Combine(portal.PortalFolder, "furnizori", "brideza-stoma", "updates", "setup.exe"));
+            var update = VersionUpdateProcessor.CreateProcessor(Worker(), location, "manifest.xml");
+            Assert.Throws<System.Net.WebException>(() => update.GetUpdate());
+        }
+
+        [Fact]
         public void NoUpdateIsOfferedWhenTheManifestIsNotNewer()
         {
             var update = VersionUpdateProcessor.CreateProcessor(Worker(), UpdateFolder(0), "manifest.xml");
