@@ -161,6 +161,27 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(1, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PERSONS] WHERE [PERSON_ID] = " + id));
         }
 
+        /// <summary>A save the database refuses (an identity card of a person another window removed meanwhile) reaches
+        /// the person dialog, which then stays open, instead of passing for saved.</summary>
+        [Fact]
+        public void ASaveTheDatabaseRefusesReachesTheCaller()
+        {
+            var id = AddPerson("1860606400019", "Radu", "Vlad");
+            using (var ds = new PersonsDataSet())
+            {
+                ds.LoadDataSet(id);
+                db.Execute("DELETE FROM [PERSONS] WHERE [PERSON_ID] = ?", id);
+                var card = ds.IdCards.NewIdCardsRow();
+                card.PERSON_ID = id;
+                card.SERIAL_CODE = "RX";
+                card.SERIAL_NO = "123456";
+                ds.IdCards.Rows.Add(card);
+                using (ProgramDatabase.OnForms(form => form.Close()))
+                    Assert.ThrowsAny<Exception>(() => ds.SaveDataSet());
+            }
+            Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PID_ID_CARDS] WHERE [PERSON_ID] = " + id));
+        }
+
         [Fact]
         public void AForeignPersonIsSavedFoundByTheDialogsTakenPidCheckAndDeleted()
         {
