@@ -200,6 +200,27 @@ namespace Garrirex.Tests.DbfToEmail
             }
         }
 
+        /// <summary>A file of the version missing from the update folder fails the check: the setup an earlier check
+        /// left in the temporary folder is not run as the new one.</summary>
+        [Fact]
+        public void UpdateCheckFailsWhenAFileOfTheVersionIsMissing()
+        {
+            string folder = UpdateFolder("999.0.0.0");
+            File.Delete(Path.Combine(folder, "dbfmail-setup.exe"));
+            string stale = Path.Combine(Path.GetTempPath(), "dbfmail-setup.exe");
+            File.WriteAllText(stale, "old setup");
+            var updater = VersionUpdateProcessor.CreateProcessor(new BackgroundWorker { WorkerReportsProgress = true }, folder, "manifest.xml");
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => updater.GetUpdate());
+                Assert.Null(updater.UpdateFile);
+            }
+            finally
+            {
+                File.Delete(stale);
+            }
+        }
+
         [Fact]
         public void UpdateCheckFindsNothingWhenTheManifestIsNotNewer()
         {
