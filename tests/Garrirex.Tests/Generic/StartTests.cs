@@ -14,6 +14,31 @@ namespace Garrirex.Tests.Generic
     /// </summary>
     public class StartTests : IClassFixture<ProgramDatabase>
     {
+        private readonly ProgramDatabase db;
+
+        public StartTests(ProgramDatabase db)
+        {
+            this.db = db;
+        }
+
+        /// <summary>The contract's org unit with a name and no code (ORG_UNITS.CODE may be empty): the log-in takes it (was a StrongTypingException on the code).</summary>
+        [Fact]
+        public void TheLogInTakesAContractWhoseOrgUnitHasNoCode()
+        {
+            db.Execute("INSERT INTO [ORG_UNITS]([NAME]) VALUES (?)", "CAS Bucuresti");
+            db.Execute("UPDATE [CONTRACTS] SET [ORG_UNIT_ID] = ?", Database.ExecuteScalar<int>("SELECT MAX([ID]) FROM [ORG_UNITS]"));
+            try
+            {
+                ProgramDatabase.LogIn();
+                Assert.Equal("CAS Bucuresti", Garrirex.Applications.Generic.Properties.AuditInfo.CompanyOrgUnitName);
+                Assert.Equal("", Garrirex.Applications.Generic.Properties.AuditInfo.CompanyOrgUnitCode);
+            }
+            finally
+            {
+                db.Execute("UPDATE [CONTRACTS] SET [ORG_UNIT_ID] = NULL");
+            }
+        }
+
         [Fact]
         public void BehindActivationTheLogInOpensTheMainWindowWithItsMenus()
         {

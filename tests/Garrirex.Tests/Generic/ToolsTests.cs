@@ -173,6 +173,18 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(ProgramDatabase.CompanyName, Database.ExecuteScalar<string>("SELECT [NAME] FROM [COMPANIES]"));
         }
 
+        /// <summary>A restore that goes through tells the wizard so (it answered false, as if it had failed).</summary>
+        [Fact]
+        public void ARestoreThatGoesThroughReportsSuccess()
+        {
+            var processor = BackUpRestoreFactory.CreateBackUpRestoreProcessor();
+            var worker = Worker();
+            var file = Path.Combine(folder, "restore.bak");
+            Assert.True(processor.Backup(file, ref worker));
+
+            Assert.True(processor.Restore(file, Garrirex.Applications.Generic.RestoreMode.Overwrite, ref worker));
+        }
+
         [Fact]
         public void CompactRepairAsksAndLeavesTheDatabaseWorking()
         {
