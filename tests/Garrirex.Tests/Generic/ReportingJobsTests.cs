@@ -384,6 +384,24 @@ namespace Garrirex.Tests.Generic
             Assert.Empty(messages);
         }
 
+        /// <summary>View Errors, another period and Refresh: what it shows is the listed report's (it stayed the report listed before).</summary>
+        [Fact]
+        public void ViewErrorsRefreshShowsTheReportOfTheNewPeriod()
+        {
+            data.Db.Execute("INSERT INTO [REPORTS]([NAME], [FILE_PATH], [REPORT_DATE], [DATE_START], [DATE_END]) VALUES (?, ?, ?, ?, ?)",
+                "report_200902.xml", "report_200902.xml", new DateTime(2009, 2, 10), new DateTime(2009, 2, 1), new DateTime(2009, 2, 28));
+            using (ProgramDatabase.OnForms(form => { if (!(form is ErrorsForm)) form.Close(); }))
+            using (var errors = new ErrorsForm())
+            {
+                errors.Show();
+                Application.DoEvents();
+                ProgramDatabase.Field<DataEditor>(errors, "dataEditorFromDate").Value = new DateTime(2009, 2, 1);
+                ProgramDatabase.Field<DataEditor>(errors, "dataEditorToDate").Value = new DateTime(2009, 2, 28);
+                ProgramDatabase.Field<Button>(errors, "buttonRefresh").PerformClick();
+                Assert.Contains("report_200902.xml", ProgramDatabase.Field<Label>(errors, "labelNoErrors").Text);
+            }
+        }
+
         [Fact]
         public void AMonthWhoseSickLeavesWereReportedHasItsLastSequenceForACorrection()
         {
