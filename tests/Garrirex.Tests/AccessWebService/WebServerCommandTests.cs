@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -74,6 +75,24 @@ namespace Garrirex.Tests.AccessWebService
             Assert.Equal(new[] { "MF.dbf" }, command.GetResultFileNames());
             Assert.Equal(catalogue, File.ReadAllBytes(Path.Combine(Client, "MF.dbf")));
             Assert.Contains(server.Requests, r => r.StartsWith("GET " + BridezaWSServer.DownloadPath) && r.EndsWith("bytes=" + half + "-"));
+        }
+
+        [Fact]
+        public void DownloadRetriedAfterAFailedAttemptRuns()
+        {
+            byte[] archive = Enumerable.Range(0, 5000).Select(i => (byte)(i * 31)).ToArray();
+            string zip = Path.Combine(server.DownloadsFolder, "catalogues", "late.zip");
+            DownloadedFile file = new DownloadedFile(Client, "late.part", Client,
+                server.BaseUrl + BridezaWSServer.DownloadUrl("catalogues/late.zip"), archive.Length, new BackgroundWorker { WorkerReportsProgress = true });
+            file.Authentication(true, "C1_CAS-B", "secret");
+            // The server does not hold the file yet: the first attempt fails on the download thread.
+            Assert.ThrowsAny<Exception>(() => file.ResumeDownload());
+
+            Directory.CreateDirectory(Path.GetDirectoryName(zip));
+            File.WriteAllBytes(zip, archive);
+            Assert.Equal("late.part.zip", file.ResumeDownload());
+            Assert.Equal(DownloadedFile.DownloadStatus.Finished, file.OperationStatus);
+            Assert.Equal(archive, File.ReadAllBytes(Path.Combine(Client, "late.part.zip")));
         }
 
         [Fact]
