@@ -63,3 +63,34 @@ namespace Garrirex.Tests.Reports
         }
     }
 }
+
+namespace Garrirex.Tests.Reports
+{
+    /// <summary>015 FarmCD: the P600 slip titles the prescription limit chosen in its filter.</summary>
+    [Collection("RepC")]
+    public class FarmCDP600Tests
+    {
+        private readonly RepBDatabase db;
+
+        public FarmCDP600Tests(RepBDatabase db)
+        {
+            this.db = db;
+        }
+
+        [Fact]
+        public void P600SlipTitlesTheChosenLimit()
+        {
+            // the limits list by code, not in the order of their ids
+            db.Execute("INSERT INTO PRESCRIPTION_LIMITS_TYPES (CODE, NAME) VALUES ('P6B', 'Limita P600 B')");
+            db.Execute("INSERT INTO PRESCRIPTION_LIMITS_TYPES (CODE, NAME) VALUES ('P6A', 'Limita P600 A')");
+            int limit = Convert.ToInt32(Database.ExecuteScalar("SELECT ID FROM PRESCRIPTION_LIMITS_TYPES WHERE CODE = 'P6B'"));
+
+            using (var report = new BorderouP600())
+            {
+                report.ReportForm.firstTime = false;
+                report.FilterData(null, new Garrirex.Applications.Reporting.Crystal.RefreshEventArgs(new System.Collections.Hashtable { { "dataEditorNHPLimit", limit } }));
+                Assert.Equal("Limita P600 B", ((CrystalDecisions.CrystalReports.Engine.TextObject)report.ReportInstance.ReportDefinition.ReportObjects["textLimitName"]).Text);
+            }
+        }
+    }
+}
