@@ -11,8 +11,11 @@ namespace Garrirex.Tests.Reports
     /// <summary>006 ElteFen (ambulance): the Anexa 4D reports (per person type, and by quarter), listed, filled and exported.</summary>
     public class ElteFenTests : IClassFixture<RepBDatabase>
     {
+        private readonly RepBDatabase db;
+
         public ElteFenTests(RepBDatabase db)
         {
+            this.db = db;
             db.Execute("INSERT INTO PERSON_TYPES (CODE, DESCRIPTION) VALUES (?, ?)", "ASIGURAT", "Asigurati");
             db.Execute("INSERT INTO PERSON_TYPES (CODE, DESCRIPTION) VALUES (?, ?)", "CARD_EURO", "Card european");
             db.Execute("INSERT INTO MEDICAL_SERVICES (CODE, DESCRIPTION, CATEGORY, TYPE, VALID_FROM) VALUES ('E1', 'Urgenta majora', 'U1', 'E', ?)", new DateTime(2010, 1, 1));
@@ -60,6 +63,15 @@ namespace Garrirex.Tests.Reports
                     }
                 }
             }
+
+            // a waiting time of another month joins none of March's missions
+            db.Execute("INSERT INTO WAITING_TIMES (VEHICLE_TYPE, ISSUE_DATE, WAITING_TIME, WAITING_TIME_HALF_MONTH) VALUES (7, ?, '20', 18)", new DateTime(2011, 2, 1));
+            data = new ReportData();
+            data.FillAnexa4DByPersonType(from, to, data.GetPersonTypeID("ASIGURAT"));
+            Assert.Equal(1, data.ANEXA_4_D_1.Count);
+            row = data.ANEXA_4_D_1[0];
+            Assert.Equal(2, row.SOLICITARI_REALIZAT);
+            Assert.Equal(200m, row.REALIZAT);
         }
     }
 }
