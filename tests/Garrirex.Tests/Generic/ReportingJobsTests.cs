@@ -270,6 +270,17 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void ImportedAgreementsKeepTheirCountry()
+        {
+            var file = Path.Combine(data.Db.Folder, "catalogues_20100202.xml");
+            File.WriteAllText(file, ReportingDatabase.Catalogues("Consultation").Replace("<errors>", "<cnasAgreements><cnasAgreement countryCode=\"AT\" validFrom=\"2009-01-01\" /></cnasAgreements><errors>"));
+            using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
+            // the column the agreements list reads (ClassifiedListsDataSet) holds the country
+            Assert.Equal("AT", Database.ExecuteScalar<string>("SELECT [COUNTRY_CODE] FROM [COUNTRIES_DRASALIX_AGREEMENTS]"));
+        }
+
+        [Fact]
         public void TheExportFoldersButtonOpensTheFolderDialogAndKeepsTheFolderChosen()
         {
             var settings = Garrirex.Applications.Generic.Properties.Settings.Default;
