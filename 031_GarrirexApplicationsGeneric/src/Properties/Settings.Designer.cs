@@ -82,7 +82,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("hh:mm")]
+        [global::System.Configuration.DefaultSettingValueAttribute("HH:mm")]
         public string TimeFormat {
             get {
                 return ((string)(this["TimeFormat"]));
@@ -91,7 +91,7 @@ namespace Garrirex.Applications.Generic.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("dd\\/MM\\/yyyy hh:mm")]
+        [global::System.Configuration.DefaultSettingValueAttribute("dd\\/MM\\/yyyy HH:mm")]
         public string DateTimeFormat {
             get {
                 return ((string)(this["DateTimeFormat"]));
