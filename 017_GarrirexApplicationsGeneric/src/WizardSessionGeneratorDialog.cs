@@ -171,7 +171,7 @@ namespace Garrirex.Applications.Generic
         private void GenerateDates()
         {
             DateTime currentDay = (DateTime)dataEditorValidFrom.Value;
-            DateTime? endDate = (DateTime?)dataEditorValidTo.Value;
+            DateTime? endDate = dataEditorValidTo.Value == null || dataEditorValidTo.Value == DBNull.Value ? (DateTime?)null : (DateTime?)dataEditorValidTo.Value;
 
             // This returns before clearing, so the previous list stays visible.
             if (endDate != null && endDate <= currentDay)
@@ -184,7 +184,7 @@ namespace Garrirex.Applications.Generic
 
             //Set the end date
             if (radioButtonCurrentWeek.Checked)
-                endDate = currentDay.AddDays(7 - (int)currentDay.DayOfWeek);
+                endDate = currentDay.AddDays((7 - (int)currentDay.DayOfWeek) % 7);
             else
                 if (radioButtonCurrentMonth.Checked)
                 {
