@@ -58,11 +58,13 @@ public class XmlPersonsImporter
 							// be linked to.
 							personId = ImportPerson( xml );
 							progress++;
+							ReportProgress( "person" );
 							break;
 
 						case "address":
 							ImportAddress( xml, personId );
 							progress++;
+							ReportProgress( "address" );
 							break;
 					}
 				}

@@ -59,12 +59,14 @@ namespace Garrirex.Applications.Generic
 							case "person":
 								personId = ImportPerson( xmlReader );
 								++progress;
+								ReportProgress( "person" );
 								break;
 
 							// import an address of a person
 							case "address":
 								ImportAddress( xmlReader, personId );
 								++progress;
+								ReportProgress( "address" );
 								break;
 
 							default:
