@@ -115,8 +115,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 
         /// <summary>
         /// Sets every field and imports without an import process, so COMPANY_ID is stored as null.
-        /// contractType is not set here and keeps whatever value it held before, which is null on a
-        /// new instance.
+        /// contractType is taken from categoryCode, since it is the value written to CATEGORY_CODE.
         /// </summary>
         public void InsertOrUpdate(OleDbConnection connection,
                                             string contractNo,
@@ -158,6 +157,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             this.noContractedPersDPA = noContractedPersDPA;
             this.noContractedSessionsHDO = noContractedSessionsHDO;
             this.supervisorStencilNo = supervisorStencilNo;
+            this.contractType = categoryCode;
             Importer(connection, null);
         }
 
