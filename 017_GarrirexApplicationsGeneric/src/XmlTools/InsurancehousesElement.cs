@@ -56,7 +56,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
             dbCmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue(name));
             dbCmd.Parameters.AddWithValue("DESCRIPTION", XmlConvertorUtils.ConvertToDBValue(name));
-            dbCmd.Parameters.AddWithValue("ORG_UNIT_TYPE_ID", XmlConvertorUtils.ConvertToDBValue(type));
+            dbCmd.Parameters.AddWithValue("ORG_UNIT_TYPE_ID", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaValue(type)));
             dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
             dbCmd.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue(code));
         }
@@ -71,7 +71,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             dbCmd.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue(code));
             dbCmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue(name));
             dbCmd.Parameters.AddWithValue("DESCRIPTION", XmlConvertorUtils.ConvertToDBValue(name));
-            dbCmd.Parameters.AddWithValue("ORG_UNIT_TYPE_ID", XmlConvertorUtils.ConvertToDBValue(type));
+            dbCmd.Parameters.AddWithValue("ORG_UNIT_TYPE_ID", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaValue(type)));
             dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
         }
 
@@ -82,6 +82,11 @@ namespace Garrirex.Applications.Generic.XmlTools
         private string type;
         private DateTime? validFrom = null;
         private DateTime? validTo = null;
+
+        private static string QuoteCriteriaValue(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
 
         #endregion
     }
