@@ -72,7 +72,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             dates.Add(hData);
           }
         }
+        reader.Close();
       }
+      cmd.Dispose();
 
       return dates;
     }
