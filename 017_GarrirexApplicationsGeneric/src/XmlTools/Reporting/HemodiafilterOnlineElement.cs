@@ -205,9 +205,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         }
 
         /// <summary>
-        /// Reads the stays of the period once and caches them in reportedItems. A read error is
-        /// only logged, and the result is then whatever was read up to that point, which can be
-        /// empty.
+        /// Reads the stays of the period once and caches them in reportedItems. An error while
+        /// reading the stays is logged and rethrown, and the cache is not marked as read. An error
+        /// while reading the notes of a stay is only logged.
         /// </summary>
         public static HemodiafilterOnlineElement[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate, ReportElement parent)
         {
@@ -270,7 +270,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                             if (!reader0.IsDBNull(3))
                             {
                                 // Convert.ToInt16 throws OverflowException above 32767. That
-                                // exception is caught below, and reading then stops at this row.
+                                // exception is logged below and passed on to the caller.
                                 elem.noReportedHemSession = Convert.ToInt16(reader0.GetInt32(3));
                             }
                             else
@@ -326,6 +326,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 catch (Exception ex1)
                 {
                     Log.WriteError(ex1.Message);
+                    throw;
                 }
                 finally
                 {
@@ -412,8 +413,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 }
             }
 
-            // The cache is marked as read even after a logged read failure, so a partial result is
-            // kept for later calls.
+            // The cache is marked as read even after a logged failure to read notes, so a result
+            // with missing notes is kept for later calls.
             HemodiafilterOnlineElement.isCollectionRead = true;
 
             return HemodiafilterOnlineElement.reportedItems;
