@@ -194,7 +194,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                             if (reader.IsDBNull(3) == false)
                             {
                                 // Convert.ToInt16 throws above 32767. That exception is caught
-                                // below, which ends the read and keeps only the rows added so far.
+                                // below, logged and rethrown, so no partial list is cached.
                                 hemodialiseElement.noReportedHemSession = Convert.ToInt16(reader.GetInt32(3));
                             }
                             else
@@ -249,9 +249,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 }
                 catch (Exception e)
                 {
-                    // A failure here is only logged. The records read before it are still cached
-                    // and reported as a complete set.
+                    // A failure here is logged and rethrown, so the records read before it are
+                    // not cached or reported as a complete set.
                     Log.WriteError(e.Message);
+                    throw;
                 }
                 finally
                 {
@@ -332,8 +333,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 }
             }
 
-            // The flag is set even when some reads failed and were only logged, so a partial
-            // result is not read again.
+            // The flag is set even when reading some notes failed and was only logged, so a
+            // result with missing notes is not read again.
             isCollectionRead = true;
             return reportedItems;
         }
