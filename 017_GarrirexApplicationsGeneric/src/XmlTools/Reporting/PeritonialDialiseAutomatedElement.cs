@@ -148,8 +148,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         }
 
         /// <summary>
-        /// Loads the sessions for the period, prorates refund amounts and appends notes. Read
-        /// errors are only logged. A partial or empty array is still cached and marked as read.
+        /// Loads the sessions for the period, prorates refund amounts and appends notes. Errors
+        /// reading the sessions are logged and rethrown, and the collection is then not marked as read.
         /// </summary>
         public static PeritonialDialiseAutomatedElement[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate, ReportElement parent)
         {
@@ -212,7 +212,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                             else if (element.reportedRefoundSumE != null)
                             {
                                 // A period covering exactly one whole calendar month gets one
-                                // twelfth of the yearly amount. Example: 1200 gives 100.00.
+                                // twelfth of the yearly amount. Example: 1200 gives 100.00. Both
+                                // dates are required: a missing one throws, and the read fails
+                                // rather than export the yearly amount unprorated.
                                 if (element.validFrom.Value.Year == element.validTo.Value.Year && element.validFrom.Value.Month == element.validTo.Value.Month && element.validFrom.Value.Day == 1 && element.validTo.Value.AddDays(1).Day == 1)
                                 {
                                     // Math.Round on decimal rounds midpoints to even by default.
@@ -254,6 +256,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 catch (Exception ex)
                 {
                     Garrirex.Applications.Framework.Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
