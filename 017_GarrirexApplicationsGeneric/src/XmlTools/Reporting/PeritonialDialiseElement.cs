@@ -251,9 +251,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 }
                 catch (Exception excep)
                 {
-                    // A failed read is only logged, and the items read so far are still returned
-                    // and cached.
+                    // A failed read is logged and rethrown, so a partial list is neither returned
+                    // nor cached.
                     Log.WriteError(excep.Message);
+                    throw;
                 }
                 finally
                 {
@@ -328,7 +329,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                     Log.WriteError(excep.Message);
                 }
             }
-            // The cache flag is set even if reading failed part way, so a later call will not
+            // The cache flag is set even if reading notes failed part way, so a later call will not
             // retry.
             isCollectionRead = true;
             return reportedItems;
