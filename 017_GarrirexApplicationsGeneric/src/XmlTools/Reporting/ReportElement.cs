@@ -198,74 +198,81 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             XmlTextReader reportReader = new XmlTextReader(xmlFileName);
             // With no resolver, external DTDs and entities are not fetched while the file is read.
             reportReader.XmlResolver = null;
-            while (reportReader.Read())
+            try
             {
-                if (XmlNodeType.EndElement == reportReader.NodeType)
+                while (reportReader.Read())
                 {
-                    // it is the closing tag of <report>
-                    if (reportReader.Name == TAG_NAME)
+                    if (XmlNodeType.EndElement == reportReader.NodeType)
                     {
-                        return;
+                        // it is the closing tag of <report>
+                        if (reportReader.Name == TAG_NAME)
+                        {
+                            return;
+                        }
                     }
-                }
-                if (XmlNodeType.Element == reportReader.NodeType)
-                    switch (reportReader.Name.ToUpperInvariant())
-                    {
-                        case "REPORT":
-                            while (reportReader.MoveToNextAttribute())
-                            {
-                                switch (reportReader.Name.ToUpperInvariant())
+                    if (XmlNodeType.Element == reportReader.NodeType)
+                        switch (reportReader.Name.ToUpperInvariant())
+                        {
+                            case "REPORT":
+                                while (reportReader.MoveToNextAttribute())
                                 {
-                                    case "APPID":
-                                        AppID = XmlConvertorUtils.ConvertToDecimal(reportReader.Value);
-                                        break;
-                                    case "FISCALCODE":
-                                        fiscalCode = reportReader.Value;
-                                        break;
-                                    case "CONTRACTNO":
-                                        contractNo = reportReader.Value;
-                                        break;
-                                    case "INSURANCEHOUSE":
-                                        insuranceHouse = reportReader.Value;
-                                        break;
-                                    case "REPORTINGDATE":
-                                        reportingDate = XmlConvertorUtils.ConvertToDateTime(reportReader.Value);
-                                        break;
-                                    case "STARTFROM":
-                                        startFrom = XmlConvertorUtils.ConvertToDateTime(reportReader.Value);
-                                        break;
-                                    case "ENDTO":
-                                        endTo = XmlConvertorUtils.ConvertToDateTime(reportReader.Value);
-                                        break;
-                                    case "ISCORRECTION":
-                                        isCorrection = XmlConvertorUtils.ConvertToBool(reportReader.Value);
-                                        break;
-                                    case "SUPERVISORSTENCILNO":
-                                        supervisorStencilNo = reportReader.Value;
-                                        break;
+                                    switch (reportReader.Name.ToUpperInvariant())
+                                    {
+                                        case "APPID":
+                                            AppID = XmlConvertorUtils.ConvertToDecimal(reportReader.Value);
+                                            break;
+                                        case "FISCALCODE":
+                                            fiscalCode = reportReader.Value;
+                                            break;
+                                        case "CONTRACTNO":
+                                            contractNo = reportReader.Value;
+                                            break;
+                                        case "INSURANCEHOUSE":
+                                            insuranceHouse = reportReader.Value;
+                                            break;
+                                        case "REPORTINGDATE":
+                                            reportingDate = XmlConvertorUtils.ConvertToDateTime(reportReader.Value);
+                                            break;
+                                        case "STARTFROM":
+                                            startFrom = XmlConvertorUtils.ConvertToDateTime(reportReader.Value);
+                                            break;
+                                        case "ENDTO":
+                                            endTo = XmlConvertorUtils.ConvertToDateTime(reportReader.Value);
+                                            break;
+                                        case "ISCORRECTION":
+                                            isCorrection = XmlConvertorUtils.ConvertToBool(reportReader.Value);
+                                            break;
+                                        case "SUPERVISORSTENCILNO":
+                                            supervisorStencilNo = reportReader.Value;
+                                            break;
+                                    }
                                 }
-                            }
-                            // Built only after every attribute has been read, so it uses the
-                            // file's AppID. If the attribute is missing, AppID keeps whatever
-                            // value it already had.
-                            reportErrorReader = new ReportingErrorElement(AppID);
-                            reportErrorReader.DeleteAllErrorsForReport(connection);
-                            break;
-                         case "HDS":
-                            // The section reader is called again until the reader stands on an end
-                            // element. Each call consumes input up to its own closing tag.
-                            while (XmlNodeType.EndElement != reportReader.NodeType && !reportReader.EOF)
-                            {
-                                HemodialisesElement.GetFeedback(connection, reportReader, reportErrorReader, this);
-                            }
-                            break;
-                        case "DPS":
-                            while (XmlNodeType.EndElement != reportReader.NodeType && !reportReader.EOF)
-                            {
-                                PeritonialDialisesElement.GetFeedback(connection, reportReader, reportErrorReader, this);
-                            }
-                            break;
-                    }
+                                // Built only after every attribute has been read, so it uses the
+                                // file's AppID. If the attribute is missing, AppID keeps whatever
+                                // value it already had.
+                                reportErrorReader = new ReportingErrorElement(AppID);
+                                reportErrorReader.DeleteAllErrorsForReport(connection);
+                                break;
+                             case "HDS":
+                                // The section reader is called again until the reader stands on an end
+                                // element. Each call consumes input up to its own closing tag.
+                                while (XmlNodeType.EndElement != reportReader.NodeType && !reportReader.EOF)
+                                {
+                                    HemodialisesElement.GetFeedback(connection, reportReader, reportErrorReader, this);
+                                }
+                                break;
+                            case "DPS":
+                                while (XmlNodeType.EndElement != reportReader.NodeType && !reportReader.EOF)
+                                {
+                                    PeritonialDialisesElement.GetFeedback(connection, reportReader, reportErrorReader, this);
+                                }
+                                break;
+                        }
+                }
+            }
+            finally
+            {
+                reportReader.Close();
             }
         }
         #endregion GetFeedback
