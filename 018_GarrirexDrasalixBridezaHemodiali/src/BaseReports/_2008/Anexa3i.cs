@@ -122,9 +122,9 @@ namespace Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2008
             }
             else
             {
-                // The start is always 1 January of the chosen year, whatever quarter is selected.
-                // Only the end depends on the quarter.
-                startDate = new DateTime(((DateTime)e.RefreshParameters["dateTimePickerYear"]).Year , 1, 1);
+                // The start is the first day of the selected quarter's first month in the chosen year.
+                // The end is the last day of that quarter.
+                startDate = new DateTime(((DateTime)e.RefreshParameters["dateTimePickerYear"]).Year , (Convert.ToInt32(e.RefreshParameters["numericUpDownMonthTrimester"]) - 1) * 3 + 1, 1);
                 endDate = DateUtils.GetTrimesterEnd(Convert.ToInt16(e.RefreshParameters["numericUpDownMonthTrimester"]), startDate.Year);
 
                 isTrimester = true;
