@@ -198,11 +198,11 @@ namespace Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010
 
             foreach (CrystalReportsDataSet2010.HemodializaRow cr in dataSetInstance.Hemodializa)
             {
-                if (!cr.IsNrSedinteHemodializaNull() && !cr.IsHD_TARIFFNull() && !cr.IsHEMODIALISE_TYPENull())
+                if (!cr.IsNrSedinteHemodializaNull() && !cr.IsHEMODIALISE_TYPENull())
                 {
                     // Only this exact text counts as conventional. Any other non-null type is
                     // counted as the HDO group and priced with HDO_TARIFF.
-                    if (cr.HEMODIALISE_TYPE == "Hemodializa conventionala")
+                    if (cr.HEMODIALISE_TYPE == "Hemodializa conventionala" && !cr.IsHD_TARIFFNull())
                     {
                         totalHD += cr.NrSedinteHemodializa * cr.HD_TARIFF;
                         nrSedinteHD += cr.NrSedinteHemodializa;
@@ -215,7 +215,7 @@ namespace Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010
                             listNrBolnaviHD.Add(cr.PID);
                         }
                     }
-                    else
+                    else if (cr.HEMODIALISE_TYPE != "Hemodializa conventionala" && !cr.IsHDO_TARIFFNull())
                     {
                         totalHDO += cr.NrSedinteHemodializa * cr.HDO_TARIFF;
                         nrSedinteHDO += cr.NrSedinteHemodializa;
@@ -244,7 +244,7 @@ namespace Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010
                             listNrBolnaviPDC.Add(cr.PID);
                         }
                     }
-                    else
+                    else if (!cr.IsSumaDecontataAutomataNull())
                     {
                         totalPDA += cr.SumaDecontataAutomata;
 

@@ -130,6 +130,7 @@ namespace Garrirex.Drasalix.BridezaHemodializa.Reports.Data._2010 {
             public bool IsNrSedinteHemodializaNull() { return this.IsNull(this.tableHemodializa.NrSedinteHemodializaColumn); }
             public bool IsHD_TARIFFNull() { return this.IsNull(this.tableHemodializa.HD_TARIFFColumn); }
             public bool IsHEMODIALISE_TYPENull() { return this.IsNull(this.tableHemodializa.HEMODIALISE_TYPEColumn); }
+            public bool IsHDO_TARIFFNull() { return this.IsNull(this.tableHemodializa.HDO_TARIFFColumn); }
         }
         public partial class HemodializaTemporarDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnPID;
@@ -316,6 +317,7 @@ namespace Garrirex.Drasalix.BridezaHemodializa.Reports.Data._2010 {
         public partial class PeritonealDialiseRow {
             public bool IsSumaDecontataNull() { return this.IsNull(this.tablePeritonealDialise.SumaDecontataColumn); }
             public bool IsPDIALISE_TYPENull() { return this.IsNull(this.tablePeritonealDialise.PDIALISE_TYPEColumn); }
+            public bool IsSumaDecontataAutomataNull() { return this.IsNull(this.tablePeritonealDialise.SumaDecontataAutomataColumn); }
         }
     }
 }
