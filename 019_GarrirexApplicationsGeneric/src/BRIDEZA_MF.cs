@@ -529,7 +529,7 @@ namespace Garrirex.Applications.Generic
 				// Commits a cell still being edited, so its value counts in HasDataChanges and is
 				// saved.
 				gridControlCatagraphsNo.EndEdit();
-				bindingSourceImmCatagraphsEdit.EndEdit();
+				bindingSourceImmCatagraphList.EndEdit();
                 // Only OK saves; any other close asks before pending changes are dropped.
                 if (DialogResult == DialogResult.OK)
                 {
