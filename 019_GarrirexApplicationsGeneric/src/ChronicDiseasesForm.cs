@@ -730,6 +730,7 @@ namespace Garrirex.Applications.Generic
 			catch ( Exception x )
 			{
 				Log.WriteError( x );
+				throw;
 			}
 		}
 
