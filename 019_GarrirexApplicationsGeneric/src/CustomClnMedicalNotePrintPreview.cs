@@ -172,8 +172,11 @@ namespace Garrirex.Applications.Generic
                                                 reportFirstFile.Top = reportSecondFile.Top;
                                                 reportFirstFile.Width = reportSecondFile.Width;
                                                 reportFirstFile.ObjectFormat.EnableSuppress = reportSecondFile.ObjectFormat.EnableSuppress;
-                                                Font reportSecondFileFont = ((FieldObject)reportSecondFile).Font;
-                                                ((FieldObject)reportFirstFile).ApplyFont(new Font(reportSecondFileFont.FontFamily, reportSecondFileFont.Size, reportSecondFileFont.Style));
+                                                if (reportFirstFile is FieldObject && reportSecondFile is FieldObject)
+                                                {
+                                                    Font reportSecondFileFont = ((FieldObject)reportSecondFile).Font;
+                                                    ((FieldObject)reportFirstFile).ApplyFont(new Font(reportSecondFileFont.FontFamily, reportSecondFileFont.Size, reportSecondFileFont.Style));
+                                                }
 
                                             }
                                         }
