@@ -211,9 +211,12 @@ public partial class CustomLabMedicalNotePrintPreview : Form
                     reportObject.ObjectFormat.EnableSuppress = customReportObject.ObjectFormat.EnableSuppress;
 
                     //set the same font
-                    Font font = ((FieldObject)customReportObject).Font;
-                    ((FieldObject)reportObject).ApplyFont(
-                      new Font(font.FontFamily, font.Size, font.Style));
+                    if (customReportObject is FieldObject && reportObject is FieldObject)
+                    {
+                      Font font = ((FieldObject)customReportObject).Font;
+                      ((FieldObject)reportObject).ApplyFont(
+                        new Font(font.FontFamily, font.Size, font.Style));
+                    }
                   }
                 }
               }
