@@ -65,7 +65,7 @@ WHERE     (ID <> ?) AND (SERVICE_CODE = ?) AND (PERSON_ID = ?) AND (ISSUE_DATE >
             ((global::System.Data.OleDb.OleDbCommand)(this._commandCollection[1])).Connection = new global::System.Data.OleDb.OleDbConnection(global::Garrirex.Applications.Generic.Properties.Settings.Default.accessConnectionString);
             ((global::System.Data.OleDb.OleDbCommand)(this._commandCollection[1])).CommandText = @"SELECT     COUNT(*) AS Expr1
 FROM         PID_SERVICES
-WHERE     (PID_SERVICES.ID <> ?) AND (PID_SERVICES.ISSUE_DATE = ?) AND (PID_SERVICES.SERVICE_CODE <> 'B8' OR PID_SERVICES.SERVICE_CODE NOT LIKE 'B9%')";
+WHERE     (PID_SERVICES.ID <> ?) AND (PID_SERVICES.ISSUE_DATE = ?) AND (PID_SERVICES.SERVICE_CODE <> 'B8' AND PID_SERVICES.SERVICE_CODE NOT LIKE 'B9%')";
             ((global::System.Data.OleDb.OleDbCommand)(this._commandCollection[1])).CommandType = global::System.Data.CommandType.Text;
             ((global::System.Data.OleDb.OleDbCommand)(this._commandCollection[1])).Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ID", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ID", global::System.Data.DataRowVersion.Current, false, null));
             ((global::System.Data.OleDb.OleDbCommand)(this._commandCollection[1])).Parameters.Add(new global::System.Data.OleDb.OleDbParameter("ISSUE_DATE", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ISSUE_DATE", global::System.Data.DataRowVersion.Current, false, null));
