@@ -148,6 +148,8 @@ namespace Garrirex.Applications.Generic
                     medicalNoteRow.MEDICAL_NOTE_DATA = (DateTime)medicalNoteDate;
                 if (serviceRegisterNo != null)
                     medicalNoteRow.REG_NO = serviceRegisterNo;
+                if (serviceRegisterDate != null)
+                    medicalNoteRow.REG_DATE = (DateTime)serviceRegisterDate;
                 // A stencil number passed by the caller wins. Otherwise the one from AuditInfo is
                 // used. For an enrolled person it may be replaced again below by the physician
                 // linked to that PID.
@@ -864,7 +866,8 @@ namespace Garrirex.Applications.Generic
                 {
                     DataRowView drv1 = this.medicalNotesBindingSource.Current as DataRowView;
                     MedicalNotesDataSet.Medical_NotesRow row = (MedicalNotesDataSet.Medical_NotesRow)drv1.Row;
-                    MedicalNotesDataSet.PhysiciansRow drvPhysician = this.physiciansBindingSource.Current as MedicalNotesDataSet.PhysiciansRow;
+                    DataRowView physicianDrv = this.physiciansBindingSource.Current as DataRowView;
+                    MedicalNotesDataSet.PhysiciansRow drvPhysician = physicianDrv != null ? (MedicalNotesDataSet.PhysiciansRow)physicianDrv.Row : null;
 
                     // If no physician is current in the list, the enrolment check is skipped.
                     // Otherwise the patient must be enrolled with that physician on the issue
