@@ -730,7 +730,7 @@ namespace Garrirex.Applications.Generic
                     
                 #region Medical notes diagnostics
                 BindingSource diagnosticBindingSource =
-                    new BindingSource(medicalNoteListDataSet, "MedicalNotesInvestigations");
+                    new BindingSource(medicalNoteListDataSet, "MEDICAL_NOTES_DIAGNOSTICS");
                 DataRelation diagnosticRelation = new DataRelation("childFk1",
                     medicalNoteListDataSet.Tables["MedicalNotesList"].Columns["ID"],
                     medicalNoteListDataSet.Tables["MEDICAL_NOTES_DIAGNOSTICS"].Columns["MEDICAL_NOTE_ID"]);
