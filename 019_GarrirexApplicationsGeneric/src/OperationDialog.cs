@@ -487,7 +487,7 @@ namespace Garrirex.Applications.Generic
                     {
                         // Leaving a list is only allowed when the person is enlisted with this
                         // physician on the chosen date.
-                        if (!EnlistedDataSet.CanEnlistPersonOut(enlistedId, personId, physicianId, (DateTime)dataEditorDate.Value))
+                        if (!EnlistedDataSet.CanEnlistPersonOut(enlistedId, personId, physicianId != 0 ? physicianId : Convert.ToInt32(dataEditorPhysician.Value), (DateTime)dataEditorDate.Value))
                         {
                             e.IsValid = false;
                             e.Handled = true;
@@ -504,7 +504,7 @@ namespace Garrirex.Applications.Generic
                     {
                         // Joining a list is refused when the person is already enlisted with this
                         // physician on the chosen date.
-                        if (!EnlistedDataSet.CanEnlistPersonIn(enlistedId, personId, physicianId, (DateTime)dataEditorDate.Value))
+                        if (!EnlistedDataSet.CanEnlistPersonIn(enlistedId, personId, physicianId != 0 ? physicianId : Convert.ToInt32(dataEditorPhysician.Value), (DateTime)dataEditorDate.Value))
                         {
                             e.IsValid = false;
                             e.Handled = true;
