@@ -26,6 +26,7 @@ namespace Garrirex.Applications.Generic
       // Required for Windows Forms Designer support
       //
       InitializeComponent();
+      dataEditorIsPhysician.TextChanged += new EventHandler(dataEditorIsPhysician_TextChanged);
       LocalizeComponent();
       InitializeDataLists();      
     }
