@@ -174,10 +174,9 @@ namespace Garrirex.Applications.Generic
                         if (databaseId != 0)
                         {
                             int index = physiciansDataSet.PhysicianSpecialitiesList.DefaultView.Find(databaseId);
-                            // If the edited ID is not in the summary list, Find returns -1 and row
-                            // 0 is overwritten instead, so a missing list row updates whichever
-                            // row sorts first.
-                            PhysiciansDataSet.PhysicianSpecialitiesListRow row = physiciansDataSet.PhysicianSpecialitiesList.DefaultView[index < 0 ? 0 : index].Row as PhysiciansDataSet.PhysicianSpecialitiesListRow;
+                            // If the edited ID is not in the summary list, Find returns -1 and a new
+                            // list row is added for the edited speciality instead.
+                            PhysiciansDataSet.PhysicianSpecialitiesListRow row = (index < 0 ? physiciansDataSet.PhysicianSpecialitiesList.DefaultView.AddNew() : physiciansDataSet.PhysicianSpecialitiesList.DefaultView[index]).Row as PhysiciansDataSet.PhysicianSpecialitiesListRow;
                             // speciality
                             row.SPECIALITY_ID = (int)dataEditorSpeciality.Value;
                             row.CODE = dataEditorSpeciality.Text;
