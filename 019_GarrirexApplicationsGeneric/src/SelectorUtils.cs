@@ -68,7 +68,7 @@ namespace Garrirex.Applications.Generic
                         null,
                         Generic.Properties.Resources.SelectorPersonsTitle,
                         Generic.Properties.Resources.UnknownPersonCheckBoxText,
-                        ref nullable,
+                        ref cancel,
                         new Framework.SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
                     if (cancel)
                     {
@@ -107,7 +107,7 @@ namespace Garrirex.Applications.Generic
                         null,
                         selectorTitle,
                         Generic.Properties.Resources.UnknownPersonCheckBoxText,
-                        ref nullable,
+                        ref cancel,
                         new Framework.SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
                     if (cancel)
                     {

@@ -74,9 +74,7 @@ namespace Garrirex.Applications.Generic
                 if (nullable) {
                     bool unk = false;
                     res = SelectorDialog.Display(pl.PersonsList, GetPersonsColumns(pl), null,
-                        Resources.SelectorPersonsTitle, Resources.UnknownPersonCheckBoxText, ref  nullable, new SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
-                    // unk is never changed after its initialisation, so this branch is not
-                    // reached.
+                        Resources.SelectorPersonsTitle, Resources.UnknownPersonCheckBoxText, ref unk, new SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
                     if (unk) {
                         nullable = true;
                         return null;
@@ -113,7 +111,7 @@ namespace Garrirex.Applications.Generic
                 {
                     bool unk = false;
                     res = SelectorDialog.Display(pl.PersonsList, GetPersonsColumns(pl), null,
-                        selectorTitle, Resources.UnknownPersonCheckBoxText, ref  nullable, new SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
+                        selectorTitle, Resources.UnknownPersonCheckBoxText, ref unk, new SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
                     if (unk)
                     {
                         nullable = true;

@@ -62,14 +62,11 @@ namespace Garrirex.Applications.Generic
 				DataRow row = null;
 				if ( nullable )
 				{
-					// cancel is never changed after this, so the early return below does not run
-					// and nullable is always false on exit from this branch.
+					// The dialog sets cancel through ref when the unknown-person check box is used.
 					bool cancel = false;
-					// The dialog can set nullable through ref when the unknown-person check box is
-					// used.
 					row = SelectorDialog.Display( dataSet.PersonsList, GetPersonsColumns( dataSet ),
                                         null, Resources.SelectorPersonsTitle,
-                                        Resources.UnknownPersonCheckBoxText, ref nullable,
+                                        Resources.UnknownPersonCheckBoxText, ref cancel,
 																				AddNewRowPersons );
 					if ( cancel )
 					{
@@ -107,11 +104,10 @@ namespace Garrirex.Applications.Generic
         DataRow row = null;
         if ( nullable )
         {
-          // cancel is never set, so the block below does not run and nullable ends as false.
           bool cancel = false;
           row = SelectorDialog.Display( dataSet.PersonsList, GetPersonsColumns( dataSet ),
                                         null, selectorTitle,
-                                        Resources.UnknownPersonCheckBoxText, ref nullable,
+                                        Resources.UnknownPersonCheckBoxText, ref cancel,
                                         AddNewRowPersons );
           if ( cancel )
           {
