@@ -100,7 +100,8 @@ namespace Garrirex.Applications.Generic.XmlTools
 								" [POINTS] = ? " +
 								" , [VALID_TO] = ? " +
 								" WHERE [CAPITA_GROUP_ID] = DLookUp( \"ID\", \"CAPITA_GROUPS\", " +
-								" \"[CODE] = '\" & ? & \"' AND VALID_FROM <= #\" & ? & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & ? & \"#)\") ";
+								" \"[CODE] = '\" & ? & \"' AND VALID_FROM <= #\" & ? & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & ? & \"#)\") " +
+								" AND [VALID_FROM] = ? ";
 			// compose parameters
 			dbCmd.Parameters.AddWithValue( "POINTS", XmlConvertorUtils.ConvertToDBValue( points ) );
 			dbCmd.Parameters.AddWithValue( "VALID_TO", XmlConvertorUtils.ConvertToDBValue( validTo ) );
@@ -111,6 +112,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 			// criteria. It is concatenated as text, so its string form must be one that DLookUp
 			// accepts as a date literal.
 			dbCmd.Parameters.AddWithValue( "VALID_FROM2", XmlConvertorUtils.ConvertToDBValue( validFrom ) );
+			dbCmd.Parameters.AddWithValue( "VALID_FROM", XmlConvertorUtils.ConvertToDBValue( validFrom ) );
 		}
 
 		/// <summary>
