@@ -116,23 +116,23 @@ namespace Garrirex.Applications.Generic.XmlTools
                     "DLookUp( \"[ID]\", \"[COPAYMENT_LIST_TYPES]\"" +
                     ", \"[CODE] = '\"" +
                     " & ? & " +
-                    "\"' AND VALID_FROM <= #\" & ? & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & ? & \"#)\")" +
+                    "\"' AND VALID_FROM <= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"#)\")" +
                     "  " +
                     "AND [DRUG_ID] = " +
                     "DLookUp( \"[ID]\", \"[DRUGS]\"" +
                     ", \"[CODE] = '\"" +
                     " & ? & " +
-                    "\"' AND VALID_FROM <= #\" & ? & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & ? & \"#)\")" +
+                    "\"' AND VALID_FROM <= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"#)\")" +
                     "  " +
                     "AND [NHP_ID] = " +
                     "DLookUp(\"[ID]\", \"[NHPS]\" , \"[CODE] = '\"" +
                     " & ? & " +
-                    "\"' AND VALID_FROM <= #\" & ? & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & ? & \"#)\")" +
+                    "\"' AND VALID_FROM <= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"#)\")" +
                     "  " +
                     "AND [DISEASE_ID] = " +
                     "DLookUp(\"[ID]\", \"[DISEASE_CATEGORIES]\" , \"[CODE] = '\"" +
                     " & ? & " +
-                    "\"' AND VALID_FROM <= #\" & ? & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & ? & \"#)\")"
+                    "\"' AND VALID_FROM <= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"#)\")"
                 ;
 
             // OleDb binds parameters by position, not by name. The order of these calls must
@@ -189,21 +189,21 @@ namespace Garrirex.Applications.Generic.XmlTools
                  "DLookUp( \"[ID]\", \"[COPAYMENT_LIST_TYPES]\"" +
                     ", \"[CODE] = '\"" +
                     " & ? & " +
-                    "\"' AND VALID_FROM <= #\" & ? & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & ? & \"#)\") " +
+                    "\"' AND VALID_FROM <= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"#)\") " +
                 ","+
                 "  DLookUp( \"[ID]\", \"[DRUGS]\"" +
                     ", \"[CODE] = '\"" +
                     " & ? & " +
-                    "\"' AND VALID_FROM <= #\" & ? & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & ? & \"#)\") " +
+                    "\"' AND VALID_FROM <= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"#)\") " +
                 ", ?, ?, ?, ?, ?, ?, ?, ?" +
                 ", DLookUp( \"[ID]\", \"[NHPS]\"" +
                     ", \"[CODE] = '\"" +
                     " & ? & " +
-                    "\"' AND VALID_FROM <= #\" & ? & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & ? & \"#)\")" +
+                    "\"' AND VALID_FROM <= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"#)\")" +
                 ", DLookUp( \"[ID]\", \"[DISEASE_CATEGORIES]\"" +
                    ", \"[CODE] = '\"" +
                     " & ? & " +
-                    "\"' AND VALID_FROM <= #\" & ? & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & ? & \"#)\")" +
+                    "\"' AND VALID_FROM <= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"# AND (VALID_TO IS NULL OR VALID_TO >= #\" & Format(?, \"yyyy-mm-dd hh\\:nn\\:ss\") & \"#)\")" +
                 " )"
                 ;
 
