@@ -438,8 +438,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
             using (OleDbCommand dbCmd = connection.CreateCommand())
             {
                 Garrirex.Applications.Framework.Database.SetupTransaction(dbCmd);
-                dbCmd.CommandText = "SELECT ID FROM CONTRACTS WHERE [CONTRACT_NO] = ? AND [ISSUE_DATE] = ? AND [CONTRACT_TYPE] = ?";
+                dbCmd.CommandText = "SELECT ID FROM CONTRACTS WHERE [CONTRACT_NO] = ? AND ( [ISSUE_DATE] = ? OR ( ? IS NULL AND [ISSUE_DATE] IS NULL ) ) AND [CONTRACT_TYPE] = ? ORDER BY ID DESC";
                 dbCmd.Parameters.AddWithValue("CONTRACT_NO", XmlConvertorUtils.ConvertToDBValue(contractNo));
+                dbCmd.Parameters.AddWithValue("ISSUE_DATE", XmlConvertorUtils.ConvertToDBValue(contractDate));
                 dbCmd.Parameters.AddWithValue("ISSUE_DATE", XmlConvertorUtils.ConvertToDBValue(contractDate));
                 dbCmd.Parameters.AddWithValue("CONTRACT_TYPE", XmlConvertorUtils.ConvertToDBValue(contractType));
                                
@@ -538,6 +539,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                                     " ID identity NOT NULL PRIMARY KEY , " +
                                     "[CONTRACT_NO] TEXT NOT NULL , " +
                                     "[ORG_UNIT_ID] NUMBER , " +
+                                    "[COMPANY_ID] NUMBER , " +
+                                    "[CONTRACT_TYPE] TEXT , " +
                                     "[ISSUE_DATE] DATETIME , " +
                                     "[VALID_FROM] DATETIME , " +
                                     "[VALID_TO] DATETIME , " +
