@@ -157,11 +157,12 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                     dbCmd.CommandText = "SELECT TOP 1 [ID] FROM [PHYSICIAN_SPECIALITIES] "
                         + " WHERE [PHYSICIAN_ID] = DLookUp( \"[ID]\", \"[PHYSICIANS]\", \"[STENCIL_NO] = '\" & ? & \"'\") "
                         + " AND [SPECIALITY_ID] = DLookUp( \"[ID]\", \"[SPECIALITIES]\", \"[CODE] = '\" & ? & \"'\") "
-                        + " AND [VALID_FROM] = ? ";
+                        + (this.validFrom.HasValue ? " AND [VALID_FROM] = ? " : " AND [VALID_FROM] IS NULL ");
 
                     dbCmd.Parameters.AddWithValue("STENCIL_NO", EscapeCriteriaText(XmlConvertorUtils.ConvertToDBValue(parentElement.stencilNo)));
                     dbCmd.Parameters.AddWithValue("SPECIALITY_CODE", EscapeCriteriaText(XmlConvertorUtils.ConvertToDBValue(this.code)));
-                    dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(this.validFrom));
+                    if (this.validFrom.HasValue)
+                        dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(this.validFrom));
 
                     // The cast assumes ExecuteScalar returns an int, or null when no row is found.
                     this.id = (int?)dbCmd.ExecuteScalar();
