@@ -118,13 +118,13 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                                 {
                                     case (JustifyDocElement.CHILD_TAG_NAME):
                                         // A JUSTIFYDOC child that yields an ID replaces the link
-                                        // already stored for this person and programme.
+                                        // already stored for this person, programme and period.
                                         int? newJustifyDocId = JustifyDocElement.Reader(reader, connection, inHealthProgram);
                                         if (newJustifyDocId.HasValue)
                                         {
                                             inHealthProgram.justifyDocId = newJustifyDocId;
                                             // update justifyDocId in pid_nhps
-                                            UpdateJustifyDocId(connection, parent.PID, inHealthProgram.code, inHealthProgram.justifyDocId);
+                                            UpdateJustifyDocId(connection, parent.PID, inHealthProgram.code, inHealthProgram.validFrom, inHealthProgram.justifyDocId);
                                         }
                                         break;
                                 }
@@ -227,21 +227,23 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
             }
         }
 
-        public static void UpdateJustifyDocId(OleDbConnection connection, string pid, string code, int? justifyDocId)
+        public static void UpdateJustifyDocId(OleDbConnection connection, string pid, string code, DateTime? validFrom, int? justifyDocId)
         {
             using (OleDbCommand dbCmd = connection.CreateCommand())
             {
                 Database.SetupTransaction(dbCmd);
                 try
                 {
-                    // Updates every period of this person's enrolment in the programme, not just
-                    // the one being read.
+                    // Updates only the period of this person's enrolment in the programme that
+                    // starts at VALID_FROM, the one being read.
                     dbCmd.CommandText = "UPDATE [PID_NHPS] SET [JUSTIFY_DOC_ID] = ? "
                                        + "WHERE [PERSON_ID] = DLookUp( \"[PERSON_ID]\", \"[PERSONS]\", \"[PID] = '\" & ? & \"'\") "
-                                       + "AND [NHP_ID] = DLookUp( \"[ID]\", \"[NHPS]\", \"[CODE] = '\" & ? & \"'\")";
+                                       + "AND [NHP_ID] = DLookUp( \"[ID]\", \"[NHPS]\", \"[CODE] = '\" & ? & \"'\") "
+                                       + "AND [VALID_FROM] = ? ";
                     dbCmd.Parameters.AddWithValue("JUSTIFYDOCID", XmlConvertorUtils.ConvertToDBValue(justifyDocId));
                     dbCmd.Parameters.AddWithValue("PID", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaValue(pid)));
                     dbCmd.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaValue(code)));
+                    dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
                     dbCmd.ExecuteNonQuery();
                 }
                 catch (Exception exc)
