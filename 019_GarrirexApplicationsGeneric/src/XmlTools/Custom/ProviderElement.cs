@@ -265,8 +265,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
             try
                 {
                 // ADDRESSES and USERS must already exist for the foreign keys. The table created
-                // here has no IS_CMI column, but Importer writes to one.
-                command.CommandText = @"CREATE TABLE [COMPANIES] ( ID identity NOT NULL PRIMARY KEY , [CODE] TEXT NOT NULL , [NAME] TEXT NOT NULL, [DESCRIPTION] TEXT , [FISCAL_CODE] TEXT NOT NULL, [FISCAL_CODE_DATE] DATETIME , [REGISTER_NUMBER] TEXT , [REGISTER_DATE] TEXT , [ADDRESS_ID] NUMBER , [USER_ID] NUMBER, ATTORNEY TEXT, FOREIGN KEY ([ADDRESS_ID]) REFERENCES [ADDRESSES]([ID]), FOREIGN KEY ([USER_ID]) REFERENCES [USERS]([ID]) )";
+                // here includes the IS_CMI column that Importer writes to.
+                command.CommandText = @"CREATE TABLE [COMPANIES] ( ID identity NOT NULL PRIMARY KEY , [CODE] TEXT NOT NULL , [NAME] TEXT NOT NULL, [DESCRIPTION] TEXT , [FISCAL_CODE] TEXT NOT NULL, [FISCAL_CODE_DATE] DATETIME , [REGISTER_NUMBER] TEXT , [REGISTER_DATE] TEXT , [ADDRESS_ID] NUMBER , [USER_ID] NUMBER, ATTORNEY TEXT, [IS_CMI] BIT, FOREIGN KEY ([ADDRESS_ID]) REFERENCES [ADDRESSES]([ID]), FOREIGN KEY ([USER_ID]) REFERENCES [USERS]([ID]) )";
 
                 command.ExecuteNonQuery();
                 }
