@@ -95,7 +95,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                     }
 
                     // set justifyDocId
-                    instance.justifyDocId = GetJustifyDocId(connection, parent.PID, instance.code);
+                    instance.justifyDocId = GetJustifyDocId(connection, parent.PID, instance.code, instance.pid);
                     
                     // the element values  are persisted to database
                     instance.Importer(connection, parent);
@@ -123,7 +123,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                                         if (justifyDocIdFromElement != null)
                                         {
                                             instance.justifyDocId = justifyDocIdFromElement;
-                                            UpdateJustifyDocId(connection, parent.PID, instance.code, instance.justifyDocId);
+                                            UpdateJustifyDocId(connection, parent.PID, instance.code, instance.pid, instance.justifyDocId);
                                         }
                                         break;                                    
                                 }
@@ -302,7 +302,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
         /// </summary>
         /// <param name="connection"></param>
         /// <returns></returns>
-        public static Nullable<int> GetJustifyDocId(OleDbConnection connection, string pid, string code)
+        public static Nullable<int> GetJustifyDocId(OleDbConnection connection, string pid, string code, string relativePid)
         {
             // Unlike Importer, lookup errors here are logged and reported as null rather than
             // thrown.
@@ -314,8 +314,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                 {
                     command.CommandText = @"SELECT [JUSTIFY_DOC_ID] FROM [PID_RELATIVES] 
                                         WHERE [PERSON_ID] = DLookUp( ""[PERSON_ID]"", ""[PERSONS]"", ""[PID] = '"" & ? & ""'"")
+                                        AND [PID] = ?
                                         AND [RELATIVE_ID] = DLookUp( ""[ID]"", ""[RELATIVES]"", ""[CODE] = '"" & ? & ""'"")";
                     command.Parameters.AddWithValue("PID", XmlConvertorUtils.ConvertToDBValue(EscapeQuotes(pid)));
+                    command.Parameters.AddWithValue("RELATIVE_PID", XmlConvertorUtils.ConvertToDBValue(relativePid));
                     command.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue(EscapeQuotes(code)));
                     
                     object result = command.ExecuteScalar();
@@ -339,7 +341,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
         /// <param name="code"></param>
         /// <param name="justifyDocId"></param>
         public static void UpdateJustifyDocId(OleDbConnection connection, 
-            string pid, string code, Nullable<int> justifyDocId)
+            string pid, string code, string relativePid, Nullable<int> justifyDocId)
         {
             // Errors are logged and swallowed, so a failed update leaves the earlier stored id in
             // place.
@@ -352,9 +354,11 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                     command.CommandText = @"UPDATE [PID_RELATIVES] 
                                     SET [JUSTIFY_DOC_ID] = ?
                                     WHERE [PERSON_ID] = DLookUp( ""[PERSON_ID]"", ""[PERSONS]"", ""[PID] = '"" & ? & ""'"")
+                                    AND [PID] = ?
                                     AND [RELATIVE_ID] = DLookUp( ""[ID]"", ""[RELATIVES]"", ""[CODE] = '"" & ? & ""'"")";
                     command.Parameters.AddWithValue("JUSTIFYDOCID", XmlConvertorUtils.ConvertToDBValue(justifyDocId));
                     command.Parameters.AddWithValue("PID", XmlConvertorUtils.ConvertToDBValue(EscapeQuotes(pid)));
+                    command.Parameters.AddWithValue("RELATIVE_PID", XmlConvertorUtils.ConvertToDBValue(relativePid));
                     command.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue(EscapeQuotes(code)));
 
                     command.ExecuteNonQuery();
