@@ -74,6 +74,11 @@ namespace Garrirex.Applications.Generic.XmlTools
 			}
 		}
 
+		private static string EscapeCriteriaValue(string value)
+		{
+			return value == null ? null : value.Replace("'", "''");
+		}
+
 		override protected void Update(OleDbCommand dbCmd)
 		{
             dbCmd.CommandText = @"UPDATE [" + TABLE_NAME + "] SET " +
@@ -87,16 +92,16 @@ namespace Garrirex.Applications.Generic.XmlTools
             // ? in SET, and the rest must follow the order of the WHERE clause.
             dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
 
-			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE", XmlConvertorUtils.ConvertToDBValue(copaymentListType));
+			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE", XmlConvertorUtils.ConvertToDBValue(EscapeCriteriaValue(copaymentListType)));
             dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
             // Both bounds of the lookup take validFrom, because the range check is made at a
             // single point in time: the reference row must have VALID_FROM <= validFrom <=
             // VALID_TO.
             dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
-			dbCmd.Parameters.AddWithValue("ACTIVE_SUBSTANCE", XmlConvertorUtils.ConvertToDBValue(activeSubstanceCode));
+			dbCmd.Parameters.AddWithValue("ACTIVE_SUBSTANCE", XmlConvertorUtils.ConvertToDBValue(EscapeCriteriaValue(activeSubstanceCode)));
             dbCmd.Parameters.AddWithValue("ACTIVE_SUBSTANCE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
             dbCmd.Parameters.AddWithValue("ACTIVE_SUBSTANCE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
-			dbCmd.Parameters.AddWithValue("DISEASE_CATEGORY", XmlConvertorUtils.ConvertToDBValue(diseaseCategoryCode));
+			dbCmd.Parameters.AddWithValue("DISEASE_CATEGORY", XmlConvertorUtils.ConvertToDBValue(EscapeCriteriaValue(diseaseCategoryCode)));
             dbCmd.Parameters.AddWithValue("DISEASE_CATEGORY_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
             dbCmd.Parameters.AddWithValue("DISEASE_CATEGORY_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
 			dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
@@ -119,13 +124,13 @@ namespace Garrirex.Applications.Generic.XmlTools
 			
 			// Positional binding: the code, then the two dates, for each DLookUp, in the order
 			// they appear in VALUES, followed by VALID_FROM and VALID_TO.
-			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE", XmlConvertorUtils.ConvertToDBValue(copaymentListType));
+			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE", XmlConvertorUtils.ConvertToDBValue(EscapeCriteriaValue(copaymentListType)));
             dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
             dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
-			dbCmd.Parameters.AddWithValue("ACTIVE_SUBSTANCE", XmlConvertorUtils.ConvertToDBValue(activeSubstanceCode));
+			dbCmd.Parameters.AddWithValue("ACTIVE_SUBSTANCE", XmlConvertorUtils.ConvertToDBValue(EscapeCriteriaValue(activeSubstanceCode)));
             dbCmd.Parameters.AddWithValue("ACTIVE_SUBSTANCE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
             dbCmd.Parameters.AddWithValue("ACTIVE_SUBSTANCE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
-			dbCmd.Parameters.AddWithValue("DISEASE_CATEGORY", XmlConvertorUtils.ConvertToDBValue(diseaseCategoryCode));
+			dbCmd.Parameters.AddWithValue("DISEASE_CATEGORY", XmlConvertorUtils.ConvertToDBValue(EscapeCriteriaValue(diseaseCategoryCode)));
             dbCmd.Parameters.AddWithValue("DISEASE_CATEGORY_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
             dbCmd.Parameters.AddWithValue("DISEASE_CATEGORY_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
 			dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
