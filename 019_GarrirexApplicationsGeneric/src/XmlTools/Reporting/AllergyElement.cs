@@ -227,10 +227,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 				{
 					if( XmlNodeType.EndElement == reader.NodeType && reader.Name == TAG_NAME )
 					{
-						// This return skips the errorReader.Update call below. Update only runs
-						// when the reader reaches EOF without finding the closing tag, or when the
-						// element is empty.
-						return;
+						// Leaving the loop here lets the errorReader.Update call below run for
+						// this element, as it does at EOF or when the element is empty.
+						break;
 					}
 					if( XmlNodeType.Element == reader.NodeType )
 					{
