@@ -236,10 +236,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             {
                 while (reader.Read())
                 {
-                    // The early return on the closing tag also skips the Update call below, which
-                    // runs only when the reader hits end of input first or the element is empty.
+                    // The closing tag ends the loop, so the Update call below still runs.
                     if (XmlNodeType.EndElement == reader.NodeType && reader.Name == TAG_NAME)
-                        return;
+                        break;
                     if (XmlNodeType.Element == reader.NodeType)
                     {
                         switch (reader.Name.ToUpper())

@@ -343,7 +343,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting {
                 while (reader.Read()) {
                     // Stops at this relative's own closing tag and leaves the reader on that tag.
                     if (XmlNodeType.EndElement == reader.NodeType && reader.Name == RelativeElement.TAG_NAME) {
-                        return;
+                        break;
                     }
 
                     if (XmlNodeType.Element == reader.NodeType) {
