@@ -595,10 +595,54 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                     }
                 }
             }
-            // Always runs, even for an empty element or one without errors. eventOutId is never
-            // set while parsing feedback, so "VALIDATE_IN" is always passed here.
+            // Always runs, even for an empty element or one without errors. eventOutId is read
+            // from the PID_ENLISTED row named by AppID, so exit rows pass "VALIDATE_OUT".
+            element.eventOutId = GetEventOutId(connection, element.AppID);
             errorReader.Update(connection, "PID_ENLISTED",
                                 element.eventOutId != null ? "VALIDATE_OUT" : "VALIDATE_IN", element);
+        }
+
+        /// <summary>
+        /// Returns the exit event id of the PID_ENLISTED row with the given id, or null when it
+        /// has none or cannot be read.
+        /// </summary>
+        private static int? GetEventOutId(OleDbConnection connection, decimal? appID)
+        {
+            int? eventOutId = null;
+            OleDbCommand command = connection.CreateCommand();
+            Database.SetupTransaction(command);
+            OleDbDataReader dataReader = null;
+            try
+            {
+                command.CommandText = "SELECT [PID_ENLISTED].[EVENT_OUT_ID] FROM [PID_ENLISTED] WHERE [PID_ENLISTED].[ID] = ? ";
+                command.Parameters.AddWithValue("ID", XmlConvertorUtils.ConvertToDBValue(appID));
+                dataReader = command.ExecuteReader();
+                if ((dataReader != null) && dataReader.Read() && !dataReader.IsDBNull(0))
+                {
+                    eventOutId = dataReader.GetInt32(0);
+                }
+            }
+            catch (Exception e)
+            {
+                Log.WriteError(e.Message);
+            }
+            finally
+            {
+                if (dataReader != null)
+                {
+                    try
+                    {
+                        dataReader.Close();
+                    }
+                    catch (Exception e)
+                    {
+                        Log.WriteError(e.Message);
+                    }
+                }
+                command.Parameters.Clear();
+                command.Dispose();
+            }
+            return eventOutId;
         }
         #endregion
 
