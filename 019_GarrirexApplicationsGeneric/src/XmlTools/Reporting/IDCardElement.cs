@@ -206,8 +206,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         {
           if (XmlNodeType.EndElement == reader.NodeType && reader.Name == TAG_NAME)
           {
-            // Returning on the closing tag skips the Update call below.
-            return;
+            // Leaving the loop on the closing tag reaches the Update call below.
+            break;
           }
           if (XmlNodeType.Element == reader.NodeType)
           {
