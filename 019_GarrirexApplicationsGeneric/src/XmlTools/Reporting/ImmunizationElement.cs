@@ -333,7 +333,7 @@ ORDER BY 1";
                     if ( (XmlNodeType.EndElement == reader.NodeType) 
                         && (reader.Name == TAG_NAME) )
                     {
-                        return;
+                        break;
                     }  
                     else if(XmlNodeType.Element == reader.NodeType)
                     {
