@@ -179,73 +179,80 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         {
             LabsReportingErrorElement reportError = null;
             XmlTextReader reader = new XmlTextReader(xmlFileName);
-            while (reader.Read())
+            try
             {
-                // reader.Name is compared here with case, while the element switch below ignores
-                // case.
-                if (XmlNodeType.EndElement == reader.NodeType && reader.Name == TAG_NAME)
+                while (reader.Read())
                 {
-                    return;
-                }
-                if (XmlNodeType.Element == reader.NodeType)
-                {
-                    switch (reader.Name.ToUpperInvariant())
+                    // reader.Name is compared here with case, while the element switch below ignores
+                    // case.
+                    if (XmlNodeType.EndElement == reader.NodeType && reader.Name == TAG_NAME)
                     {
-                        case "REPORT":
-                            //read report attributes
-                            while (reader.MoveToNextAttribute())
-                            {
-                                switch (reader.Name.ToUpperInvariant())
+                        return;
+                    }
+                    if (XmlNodeType.Element == reader.NodeType)
+                    {
+                        switch (reader.Name.ToUpperInvariant())
+                        {
+                            case "REPORT":
+                                //read report attributes
+                                while (reader.MoveToNextAttribute())
                                 {
-                                    case "APPID":
-                                        AppID = XmlConvertorUtils.ConvertToDecimal(reader.Value);
-                                        break;
-                                    case "LABORATORIES":
-                                        laboratories = reader.Value;
-                                        break;
-                                    case "FISCALCODE":
-                                        fiscalCode = reader.Value;
-                                        break;
-                                    case "CONTRACTNO":
-                                        contractNo = reader.Value;
-                                        break;
-                                    case "INSURANCEHOUSE":
-                                        insuranceHouse = reader.Value;
-                                        break;
-                                    case "REPORTINGDATE":
-                                        reportingDate = XmlConvertorUtils.ConvertToDateTime(reader.Value);
-                                        break;
-                                    case "STARTFROM":
-                                        startFrom = XmlConvertorUtils.ConvertToDateTime(reader.Value);
-                                        break;
-                                    case "ENDTO":
-                                        endTo = XmlConvertorUtils.ConvertToDateTime(reader.Value);
-                                        break;
-                                    case "INVOICEDATE":
-                                        invoiceDate = XmlConvertorUtils.ConvertToDateTime(reader.Value);
-                                        break;
-                                    case "INVOICENO":
-                                        invoiceNo = reader.Value;
-                                        break;
+                                    switch (reader.Name.ToUpperInvariant())
+                                    {
+                                        case "APPID":
+                                            AppID = XmlConvertorUtils.ConvertToDecimal(reader.Value);
+                                            break;
+                                        case "LABORATORIES":
+                                            laboratories = reader.Value;
+                                            break;
+                                        case "FISCALCODE":
+                                            fiscalCode = reader.Value;
+                                            break;
+                                        case "CONTRACTNO":
+                                            contractNo = reader.Value;
+                                            break;
+                                        case "INSURANCEHOUSE":
+                                            insuranceHouse = reader.Value;
+                                            break;
+                                        case "REPORTINGDATE":
+                                            reportingDate = XmlConvertorUtils.ConvertToDateTime(reader.Value);
+                                            break;
+                                        case "STARTFROM":
+                                            startFrom = XmlConvertorUtils.ConvertToDateTime(reader.Value);
+                                            break;
+                                        case "ENDTO":
+                                            endTo = XmlConvertorUtils.ConvertToDateTime(reader.Value);
+                                            break;
+                                        case "INVOICEDATE":
+                                            invoiceDate = XmlConvertorUtils.ConvertToDateTime(reader.Value);
+                                            break;
+                                        case "INVOICENO":
+                                            invoiceNo = reader.Value;
+                                            break;
+                                    }
                                 }
-                            }
-                            // Created only when a report element is read. A services element that
-                            // comes before it gets a null reportError.
-                            reportError = new LabsReportingErrorElement(this.AppID);
-                            // Old errors for this report are deleted before the new feedback is
-                            // read, so reading the same file twice leaves one set of errors.
-                            reportError.DeleteAllErrorsForReport(connection);
-                            break;
+                                // Created only when a report element is read. A services element that
+                                // comes before it gets a null reportError.
+                                reportError = new LabsReportingErrorElement(this.AppID);
+                                // Old errors for this report are deleted before the new feedback is
+                                // read, so reading the same file twice leaves one set of errors.
+                                reportError.DeleteAllErrorsForReport(connection);
+                                break;
 
-                        case "SERVICES":
-                            // read Services  TAG
-                            while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
-                            {
-                                LabsServicesElement.GetFeedback(connection, reader, reportError, this);
-                            }
-                            break;
+                            case "SERVICES":
+                                // read Services  TAG
+                                while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
+                                {
+                                    LabsServicesElement.GetFeedback(connection, reader, reportError, this);
+                                }
+                                break;
+                        }
                     }
                 }
+            }
+            finally
+            {
+                reader.Close();
             }
         }
 
