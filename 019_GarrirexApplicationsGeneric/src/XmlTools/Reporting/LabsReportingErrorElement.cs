@@ -44,8 +44,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                          string entityTable,
                          IErrorDescriptor errorDescriptor)
         {
-            // Declared outside the loop, so an ERROR without a CODE attribute or text reuses the
-            // previous error's values.
+            // Declared outside the loop and reset for each ERROR, so an ERROR without a CODE
+            // attribute or text stores empty values.
             string errorCode = string.Empty;
             string errorComment = string.Empty;
             // An empty ERRORS element has no end tag to wait for.
@@ -64,6 +64,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                     {
                         // Captured before the attributes move the reader off the element.
                         bool isEmpty = reader.IsEmptyElement;
+                        errorCode = string.Empty;
+                        errorComment = string.Empty;
 
                         if (reader.NodeType == XmlNodeType.Element)
                         {
