@@ -186,10 +186,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             {
                 while (reader.Read())
                 {
-                    // Returning here skips the Update below, so the state is written only when the
-                    // element is empty or the reader reaches end of file.
+                    // Leaving the loop at the closing tag lets the Update below store the state.
                     if (XmlNodeType.EndElement == reader.NodeType && reader.Name == NHPElement.TAG_NAME)
-                        return;
+                        break;
                     if (XmlNodeType.Element == reader.NodeType)
                     {
                         switch (reader.Name.ToUpper())
