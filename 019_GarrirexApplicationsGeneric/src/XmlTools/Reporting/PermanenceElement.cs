@@ -248,9 +248,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         {
           if (XmlNodeType.EndElement == reader.NodeType && reader.Name == TAG_NAME)
           {
-            // When the closing tag is reached, the method returns before the Update call below.
-            // Only an empty element or the end of the stream reaches Update.
-            return;
+            // When the closing tag is reached, the loop ends and the Update call below runs.
+            break;
           }
           if (XmlNodeType.Element == reader.NodeType)
           {
