@@ -320,12 +320,11 @@ ORDER BY 1";
             {
                 while (reader.Read())
                 {
-                    // On the closing pregnancy tag the method returns before Update, so the state
-                    // is stored only for empty elements or when the input ends without that
-                    // closing tag.
+                    // On the closing pregnancy tag the loop stops and the state is then stored
+                    // by Update below.
                     if ((XmlNodeType.EndElement == reader.NodeType) && (reader.Name == PregnancyElement.TAG_NAME))
                     {
-                        return;
+                        break;
                     }
                     if ((XmlNodeType.Element == reader.NodeType))
                     {
