@@ -176,9 +176,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 				}
 				catch (Exception e)
 				{
-					// A query failure is only logged, and the rows read before it are still
-					// returned.
+					// A query failure is logged and passed on to the caller.
 					Log.WriteError(e.Message);
+					throw;
 				}
 				finally
 				{

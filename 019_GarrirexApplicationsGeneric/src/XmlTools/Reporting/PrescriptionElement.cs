@@ -114,7 +114,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         /// <summary>
         /// Loads prescriptions whose ISSUE_DATE lies in the inclusive range. The parent argument is
         /// not used by the query. A null connection gives an empty array. Query or read errors are
-        /// only logged, so a failure also returns whatever rows were read before it, possibly none.
+        /// logged and then rethrown to the caller.
         /// </summary>
         public static PrescriptionElement[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate,
             PhysicianElement parent)
@@ -229,6 +229,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 catch (Exception ex)
                 {
                     Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {

@@ -151,7 +151,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 
         /// <summary>
         /// Returns an empty array for a null connection. Any error while reading is logged and
-        /// swallowed, so the caller gets the rows read up to that point.
+        /// rethrown to the caller.
         /// </summary>
         public static PrescriptionElement[] GetCollectionFromDB(OleDbConnection connection,
             DateTime startDate, DateTime endDate, ReportElement parent)
@@ -205,6 +205,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 catch (Exception e)
                 {
                     Log.WriteError(e.ToString());
+                    throw;
                 }
                 finally
                 {
