@@ -556,6 +556,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 catch (Exception ex)
                 {
                     Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
