@@ -365,9 +365,8 @@ ORDER BY 1";
                 {
                     if (reader.NodeType == XmlNodeType.EndElement && reader.Name == ServiceElement.TAG_NAME)
                     {
-                        // Returns early at the closing tag. The update below is still skipped only
-                        // on the path that reaches it.
-                        return;
+                        // Stops reading at the closing tag, so the update below still runs.
+                        break;
                     }
 
                     if (XmlNodeType.Element == reader.NodeType)

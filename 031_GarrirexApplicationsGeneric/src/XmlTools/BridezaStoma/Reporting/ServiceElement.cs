@@ -373,12 +373,10 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 			if (!isEmpty)
 				while( reader.Read() )
 				{
-					// When the closing service tag is reached, the method returns here and never
-					// reaches UpdateDB. In that case IS_VALID is written only for empty service
-					// elements, or when the stream ends.
+					// The closing service tag ends the loop, so UpdateDB below stores IS_VALID.
 					if( XmlNodeType.EndElement == reader.NodeType &&
 						reader.Name == ServiceElement.TAG_NAME )
-						return;
+						break;
 
 					if( XmlNodeType.Element == reader.NodeType )
 						switch( reader.Name.ToUpper() )
