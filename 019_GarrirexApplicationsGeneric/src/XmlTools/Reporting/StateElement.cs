@@ -284,7 +284,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 if (XmlNodeType.EndElement == reader.NodeType
                     && reader.Name == TAG_NAME)
                 {
-                    return;
+                    break;
                 }
                 if (XmlNodeType.Element == reader.NodeType)
                 {
