@@ -72,10 +72,16 @@ namespace Garrirex.Applications.Generic.XmlUtils
         #region public methods
         public bool ValidateWithSchema(string filePath, string schemaName)
         {            
-            // Only errorList is reset here. isFileValid and the node path keep their values from
-            // an earlier call on the same instance.
+            // The errors, isFileValid and the node state are reset, so one instance can check
+            // several files.
             ClearMessages();                                    ///clear the errors
             AddMessage(string.Empty);               ///empty line
+            isFileValid = true;
+            crtNodeIsEmpty = true;
+            crtNodeName = string.Empty;
+            crtNodeErrorPath = string.Empty;
+            crtNodePath = new string[0];
+            crtNodeErrors = new string[0];
             
             #region schema existance check
             string schemaPath = Path.Combine(GetValidatorFolder(), schemaName);

@@ -120,6 +120,12 @@ namespace Garrirex.Applications.Generic.XmlUtils
             // instance validates several files.
             ClearMessages();
             AddMessage(String.Empty);
+            isFileValid = true;
+            crtNodeIsEmpty = true;
+            crtNodeName = String.Empty;
+            crtNodeErrorPath = String.Empty;
+            crtNodePath = new String[0];
+            crtNodeErrors = new String[0];
             string schemaPath = Path.Combine(XmlFileValidator.GetValidatorFolder(), schemaName);
 
             if (!File.Exists(schemaPath))
