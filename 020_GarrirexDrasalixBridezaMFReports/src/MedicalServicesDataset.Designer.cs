@@ -183,10 +183,15 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
         
         static MedicalServicesDataset(){
             contractedPhysicianId = new int?();
-            Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAdapters.QueriesTableAdapter adapter = new Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAdapters.QueriesTableAdapter();
-            using (adapter){
-                adapter.ResetConnection();
-                contractedPhysicianId = adapter.GetContractedPhysicianId();
+            try{
+                Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAdapters.QueriesTableAdapter adapter = new Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAdapters.QueriesTableAdapter();
+                using (adapter){
+                    adapter.ResetConnection();
+                    contractedPhysicianId = adapter.GetContractedPhysicianId();
+                }
+            }
+            catch (System.Exception ex){
+                Garrirex.Applications.Framework.Log.WriteError(ex);
             }
             
         }

@@ -205,14 +205,18 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010 {
 
         /// <summary>
         /// This runs once, before the first use of the type, and queries the database. The id is
-        /// not read again afterward. An exception here makes every later use of the type fail with
-        /// TypeInitializationException.
+        /// not read again afterward. An error here is logged and the id stays null.
         /// </summary>
         static MedicalServicesDataset() {
             contractedPhysicianId = null;
-            using (var td = new QueriesTableAdapter()) {
-                td.ResetConnection();
-                contractedPhysicianId = td.GetContractedPhysicianId();
+            try {
+                using (var td = new QueriesTableAdapter()) {
+                    td.ResetConnection();
+                    contractedPhysicianId = td.GetContractedPhysicianId();
+                }
+            }
+            catch (Exception exception) {
+                Log.WriteError(exception);
             }
         }
 
