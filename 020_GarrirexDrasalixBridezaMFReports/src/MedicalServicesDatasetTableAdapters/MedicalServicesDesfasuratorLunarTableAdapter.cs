@@ -317,9 +317,9 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAd
             // The names given here are not matched against the names written in the command text,
             // so changing the order of the Add calls changes which value each placeholder
             // receives.
-            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("isForeign", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("startDate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ISSUE_DATE", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("endDate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ISSUE_DATE", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("startDate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ISSUE_DATE", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("isForeign", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[2].Connection = this.Connection;
             // Differs from command 1 in three ways. The period rows are also joined on physician,
@@ -393,10 +393,10 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAd
                     "                      iif(LEFT(MedicalServicesPointsList.SERVICE_CODE, 2) = \'B0\', \'D\', iif(LEFT(MedicalServicesPointsList.SERVICE_CODE, 2) = \'M0\', \'F\', \r\n" +
                     "                      iif(LEFT(MedicalServicesPointsList.SERVICE_CODE, 2) = \'F0\', \'G\', \'I\')))))))), MedicalServicesPointsList.SERVICE_CODE";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("isForeign", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
-            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("startDate", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ISSUE_DATE", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("endDate", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ISSUE_DATE", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("startDate", global::System.Data.OleDb.OleDbType.DBTimeStamp, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ISSUE_DATE", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("physicianId", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, 0, 0, "PHYSICIANID", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("isForeign", global::System.Data.OleDb.OleDbType.Boolean, 0, global::System.Data.ParameterDirection.Input, 0, 0, null, global::System.Data.DataRowVersion.Current, false, null));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -439,7 +439,7 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAd
             this.Adapter.SelectCommand = this.CommandCollection[1];
             // Every parameter is reassigned on each call, so no value from an earlier call carries
             // over on the shared command.
-            this.Adapter.SelectCommand.Parameters[0].Value = ((bool)(isForeign));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(isForeign));
             if ((startDate.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(startDate.Value));
             }
@@ -447,10 +447,10 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAd
                 this.Adapter.SelectCommand.Parameters[1].Value = System.DBNull.Value;
             }
             if ((endDate.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((System.DateTime)(endDate.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((System.DateTime)(endDate.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = System.DBNull.Value;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -467,7 +467,7 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAd
             // Same command and parameter handling as FillAnexa1fbis1, but the rows always go into
             // a new table, so ClearBeforeFill plays no part.
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((bool)(isForeign));
+            this.Adapter.SelectCommand.Parameters[2].Value = ((bool)(isForeign));
             if ((startDate.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(startDate.Value));
             }
@@ -475,10 +475,10 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAd
                 this.Adapter.SelectCommand.Parameters[1].Value = System.DBNull.Value;
             }
             if ((endDate.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((System.DateTime)(endDate.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((System.DateTime)(endDate.Value));
             }
             else {
-                this.Adapter.SelectCommand.Parameters[2].Value = System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[0].Value = System.DBNull.Value;
             }
             MedicalServicesDataset.MedicalServicesDesfasuratorLunarDataTable dataTable = new MedicalServicesDataset.MedicalServicesDesfasuratorLunarDataTable();
             this.Adapter.Fill(dataTable);
@@ -494,7 +494,7 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAd
             // physicianId is sent as DBNull, and the Null rule described for the dates applies to
             // it as well.
             this.Adapter.SelectCommand = this.CommandCollection[2];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((bool)(isForeign));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(isForeign));
             if ((startDate.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(startDate.Value));
             }
@@ -502,16 +502,16 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAd
                 this.Adapter.SelectCommand.Parameters[1].Value = System.DBNull.Value;
             }
             if ((endDate.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((System.DateTime)(endDate.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((System.DateTime)(endDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = System.DBNull.Value;
+            }
+            if ((physicianId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((int)(physicianId.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[2].Value = System.DBNull.Value;
-            }
-            if ((physicianId.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((int)(physicianId.Value));
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[3].Value = System.DBNull.Value;
             }
             // As in the other Fill methods, if the read fails after this point, the caller's table
             // is left empty.
@@ -530,7 +530,7 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAd
             // Same command and parameter handling as FillAnexa1fbis1ByPhysicianId, but the rows
             // always go into a new table, so ClearBeforeFill plays no part.
             this.Adapter.SelectCommand = this.CommandCollection[2];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((bool)(isForeign));
+            this.Adapter.SelectCommand.Parameters[3].Value = ((bool)(isForeign));
             if ((startDate.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = ((System.DateTime)(startDate.Value));
             }
@@ -538,16 +538,16 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data.MedicalServicesDatasetTableAd
                 this.Adapter.SelectCommand.Parameters[1].Value = System.DBNull.Value;
             }
             if ((endDate.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((System.DateTime)(endDate.Value));
+                this.Adapter.SelectCommand.Parameters[0].Value = ((System.DateTime)(endDate.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = System.DBNull.Value;
+            }
+            if ((physicianId.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((int)(physicianId.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[2].Value = System.DBNull.Value;
-            }
-            if ((physicianId.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[3].Value = ((int)(physicianId.Value));
-            }
-            else {
-                this.Adapter.SelectCommand.Parameters[3].Value = System.DBNull.Value;
             }
             MedicalServicesDataset.MedicalServicesDesfasuratorLunarDataTable dataTable = new MedicalServicesDataset.MedicalServicesDesfasuratorLunarDataTable();
             this.Adapter.Fill(dataTable);
