@@ -322,7 +322,7 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010 {
                 FillFilterData(startDate, startDate);
                 ReportHeaderTableAdapter.Fill(ReportHeader, startDate, endDate, startDate, endDate);
                 MedicalServicesDesfasuratorLunarTableAdapter.FillAnexa1fbis1(MedicalServicesDesfasuratorLunar, false, startDate, endDate);
-                MedicalServices_centralizat1TableAdapter.FillForeignPregnancy(MedicalServices_centralizat1, true, startDate, endDate);
+                MedicalServices_centralizat1TableAdapter.FillForeignPregnancy(MedicalServices_centralizat1, true, endDate, startDate);
                 MedicalServices_centralizat2TableAdapter.FillPregnacy(MedicalServices_centralizat2, false, startDate, endDate);
 
             }
