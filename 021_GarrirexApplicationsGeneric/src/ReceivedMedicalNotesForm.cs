@@ -455,9 +455,15 @@ namespace Garrirex.Applications.Generic
 
 		private void buttonRefresh_Click(object sender, EventArgs e)
 		{
-			// Unlike the other callers, this has no try/catch here, so a load error is not passed
-			// to Err.Handle at this point.
-			RefreshData();
+			// Like the other callers, a load error is passed to Err.Handle here.
+			try
+			{
+				RefreshData();
+			}
+			catch (Exception ex)
+			{
+				Err.Handle(ex);
+			}
 		}
 
 		private void buttonEdit_Click(object sender, EventArgs e)
