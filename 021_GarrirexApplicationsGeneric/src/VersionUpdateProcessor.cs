@@ -128,6 +128,8 @@ namespace Garrirex.Applications.Generic
           catch (System.Net.WebException ex)
           {
             Log.WriteError(ex);
+            if (file != Configuration.ReleaseNotesFileName)
+              throw;
           }
         }
       }
