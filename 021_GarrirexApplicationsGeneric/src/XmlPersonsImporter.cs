@@ -81,10 +81,12 @@ namespace Garrirex.Applications.Generic
                                     // this class, so ReportProgress reports 0 unless totalCount is
                                     // assigned.
                                     progress++;
+                                    ReportProgress(null);
                                     break;
                                 case "address":
                                     ImportAddress(xtr, personId);
                                     progress++;
+                                    ReportProgress(null);
                                     break;
                             }
                     }
