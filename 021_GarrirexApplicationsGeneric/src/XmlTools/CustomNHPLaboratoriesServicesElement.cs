@@ -19,6 +19,7 @@ namespace Garrirex.Applications.Generic.XmlTools
         private DateTime? validFrom = null;
         private DateTime? validTo = null;
         private string nhpCode;
+        private int resolvedNhpId;
 
 
         /// <summary>
@@ -104,6 +105,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 {
                     throw new Exception(Properties.Resources.MessagesCataloguesAreNotUpdated);
                 }
+                resolvedNhpId = nhpId.Value;
 
                 // The key is service code, start date and NHP. A tariff with the same start date
                 // is overwritten, and a different start date becomes a new row.
@@ -173,7 +175,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             dbCmd.CommandText = @"UPDATE [PID_PARACLINIC_SERVICES_INVESTIGATIONS] SET [LABORATORY_SERVICE_TARIFF] = ?
                                 WHERE [LABORATORY_SERVICE_ID] = ( SELECT [ID] FROM [LABORATORIES_SERVICES] WHERE [CODE] = ? )
                                     AND [SERVICE_DATE] >= ? AND ( ? IS NULL OR [SERVICE_DATE] <= ? ) 
-                                    AND NHP_ID = ( SELECT [ID] FROM [NHPS] WHERE [CODE] = ? )";
+                                    AND NHP_ID = ?";
 
             dbCmd.Parameters.Clear();
             dbCmd.Parameters.AddWithValue("LABORATORY_SERVICE_TARIFF", XmlConvertorUtils.ConvertToDBValue(serviceTariff));
@@ -183,7 +185,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             // value.
             dbCmd.Parameters.AddWithValue("SERVICE_DATE_FINISH", XmlConvertorUtils.ConvertToDBValue(validTo));
             dbCmd.Parameters.AddWithValue("SERVICE_DATE_FINISH", XmlConvertorUtils.ConvertToDBValue(validTo));
-            dbCmd.Parameters.AddWithValue("NHP_CODE", XmlConvertorUtils.ConvertToDBValue(nhpCode));
+            dbCmd.Parameters.AddWithValue("NHP_ID", XmlConvertorUtils.ConvertToDBValue(resolvedNhpId));
             Database.ResolveDecimalSeparator(dbCmd);
 
             // It is not an error when no investigation matches.
