@@ -151,9 +151,10 @@ namespace Garrirex.Applications.Generic.XmlTools
 					}
 
 					cmd.Parameters.Clear();
-					// This statement has no WHERE clause, so it touches every row in PHYSICIANS,
+					// This statement touches only the row just inserted, when it has no company yet,
 					// and it runs only after an insert.
-					cmd.CommandText = "UPDATE PHYSICIANS AS P, COMPANIES AS C  SET P.COMPANY_ID = C.ID";
+					cmd.CommandText = "UPDATE PHYSICIANS AS P, COMPANIES AS C  SET P.COMPANY_ID = C.ID WHERE P.[PID] = ? AND P.COMPANY_ID IS NULL";
+					cmd.Parameters.AddWithValue("PID", XmlConvertorUtils.ConvertToDBValue(pid));
 					cmd.ExecuteNonQuery();
 				}
 				else if(importProcess != null)

@@ -144,10 +144,11 @@ namespace Garrirex.Applications.Generic.XmlTools
 						if ( dbCmd.ExecuteNonQuery() == 0 )
 							throw new Exception( String.Format( "Failed to execute query: {0} ( {1}, {2}, {3}, {4}, {5} ).", dbCmd.CommandText, pid, firstName + " "  + lastName, stencilNo, validFrom, validTo ) );
 						dbCmd.Parameters.Clear();
-						// This statement has no WHERE clause and runs after every new insert,
-						// applying a COMPANIES ID to the COMPANY_ID of every physician row.
+						// This statement runs after every new insert and touches only the row just
+						// inserted, when it has no company yet.
 						dbCmd.CommandText = "UPDATE PHYSICIANS AS P, COMPANIES AS C " +
-						                    " SET P.COMPANY_ID = C.ID";
+						                    " SET P.COMPANY_ID = C.ID WHERE P.[PID] = ? AND P.COMPANY_ID IS NULL";
+						dbCmd.Parameters.AddWithValue( "PID", XmlConvertorUtils.ConvertToDBValue( pid ) );
 						dbCmd.ExecuteNonQuery();
 					}else{
 						if(importProcess != null) {
