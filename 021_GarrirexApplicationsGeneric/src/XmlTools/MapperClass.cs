@@ -38,7 +38,8 @@ namespace Garrirex.Applications.Generic.XmlTools
         }
 
         /// <summary>
-        /// An element is taken only if each of its foreign keys refers to its own target table.
+        /// An element is taken only if each of its foreign keys refers to its own target table
+        /// or to the target table of an element already taken.
         /// Each pass scans the rest, for up to 100 passes, and whatever is left is added at the
         /// end.
         /// </summary>
@@ -63,8 +64,17 @@ namespace Garrirex.Applications.Generic.XmlTools
                         {
                             if (attribute.IsFK && attribute.FkTable != item.DbTarget)
                             {
-                                rejected = true;
-                                break;
+                                bool placed = false;
+                                foreach (MapperElement done in sortedByDependencies.Values)
+                                {
+                                    if (done.DbTarget == attribute.FkTable)
+                                        placed = true;
+                                }
+                                if (!placed)
+                                {
+                                    rejected = true;
+                                    break;
+                                }
                             }
                         }
                         if (!rejected)
