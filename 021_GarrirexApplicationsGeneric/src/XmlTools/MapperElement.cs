@@ -82,6 +82,11 @@ namespace Garrirex.Applications.Generic.XmlTools
                   break;
             }
          }
+         reader.MoveToElement();
+         if (reader.IsEmptyElement)
+         {
+            return;
+         }
          while (reader.Read())
          {
             // Consumes the reader up to the closing "table" tag, so the caller continues after
