@@ -43,6 +43,14 @@ namespace Garrirex.Applications.Generic.XmlTools
          this.validTo = null;
       }
 
+      /// <summary>
+      /// Doubles apostrophes so that a code stays one quoted literal inside the lookup criteria.
+      /// </summary>
+      private static string EscapeCriteria(string value)
+      {
+         return value == null ? null : value.Replace("'", "''");
+      }
+
       protected override void Read(XmlReader reader)
       {
          // Case-insensitive match on the value name; unknown names are ignored.
@@ -113,9 +121,9 @@ namespace Garrirex.Applications.Generic.XmlTools
          dbCmd.Parameters.AddWithValue("CONTRACT_NO",
                                                     XmlConvertorUtils.ConvertToDBValue(this.contractNo));
          dbCmd.Parameters.AddWithValue("ORG_UNIT",
-                                                    XmlConvertorUtils.ConvertToDBValue(this.insuranceHouse));
+                                                    XmlConvertorUtils.ConvertToDBValue(EscapeCriteria(this.insuranceHouse)));
          dbCmd.Parameters.AddWithValue("SPECIALITY",
-                                                    XmlConvertorUtils.ConvertToDBValue(this.speciality));
+                                                    XmlConvertorUtils.ConvertToDBValue(EscapeCriteria(this.speciality)));
          dbCmd.Parameters.AddWithValue("VALID_FROM",
                                                     XmlConvertorUtils.ConvertToDBValue(this.validFrom));
       }
@@ -153,9 +161,9 @@ namespace Garrirex.Applications.Generic.XmlTools
          dbCmd.Parameters.AddWithValue("STENCIL",
                                                     XmlConvertorUtils.ConvertToDBValue(this.stencil));
          dbCmd.Parameters.AddWithValue("ORG_UNIT",
-                                                    XmlConvertorUtils.ConvertToDBValue(this.insuranceHouse));
+                                                    XmlConvertorUtils.ConvertToDBValue(EscapeCriteria(this.insuranceHouse)));
          dbCmd.Parameters.AddWithValue("SPECIALITY",
-                                                    XmlConvertorUtils.ConvertToDBValue(this.speciality));
+                                                    XmlConvertorUtils.ConvertToDBValue(EscapeCriteria(this.speciality)));
          dbCmd.Parameters.AddWithValue("CONTRACT_NO",
                                                     XmlConvertorUtils.ConvertToDBValue(this.contractNo));
          dbCmd.Parameters.AddWithValue("CONTRACT_TYPE",
