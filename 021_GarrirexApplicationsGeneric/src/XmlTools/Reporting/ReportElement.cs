@@ -164,6 +164,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         public void GetFeedback(string xmlFileName, OleDbConnection connection) {
             ReportingErrorElement errorReporting = null;
             using (XmlTextReader reader = new XmlTextReader(xmlFileName)) {
+                reader.DtdProcessing = DtdProcessing.Ignore;
+                reader.XmlResolver = null;
                 while (reader.Read()) {
                     // Stops at the root's end tag, so anything after the root element is ignored.
                     if (System.Xml.XmlNodeType.EndElement == reader.NodeType) {
