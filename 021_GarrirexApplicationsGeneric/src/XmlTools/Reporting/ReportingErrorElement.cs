@@ -80,6 +80,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                // Captured before the attribute loop, because MoveToNextAttribute moves the reader
                // onto an attribute and IsEmptyElement would no longer describe the element.
                bool isEmptyElement = reader.IsEmptyElement;
+               errorCode = string.Empty;
+               errorMessage = string.Empty;
 
                #region attributes
 
@@ -128,8 +130,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 
                #endregion field value
 
-               // Each ERROR becomes its own row; errorCode and errorMessage are not reset, so an
-               // ERROR without them reuses the values of the previous one.
+               // Each ERROR becomes its own row; errorCode and errorMessage are reset per ERROR, so
+               // an ERROR without them stores empty values.
                string entityDescription = errorDescriptor.GetDescription(connection);
                AddError(connection, entityId, entityTable, errorCode, errorMessage,
                                    entityDescription,
