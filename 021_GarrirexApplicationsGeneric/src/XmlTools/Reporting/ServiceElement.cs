@@ -53,7 +53,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         /// </summary>
         public static ServiceElement[] reportedItems = null;
         /// <summary>
-        /// Set once a database read has run, even if that read logged an error part-way. A call
+        /// Set once a database read has completed without error. A call
         /// with a null connection never sets it.
         /// </summary>
         public static bool isCollectionRead = false;
@@ -104,8 +104,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         public static void Exporter(XmlWriter reportWriter, OleDbConnection connection, System.DateTime startDate,
             System.DateTime endDate, ReportElement parent)
         {
-            // If this read logs an error part-way, it returns only the rows read before the error.
-            // Only those rows are exported and marked.
+            // If this read fails part-way, the error is rethrown, so nothing is exported or marked.
             ServiceElement[] items = GetCollectionFromDB(connection, startDate, endDate, parent);
             for (int i = 0; i < items.Length; i++)
             {
@@ -306,8 +305,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         /// <summary>
         /// Returns rows whose SERVICE_DATE lies within the range, with both ends included. It
         /// replaces the shared collection and returns the same array. On a null connection it
-        /// returns an empty array. If the read fails, it logs the error and returns the rows read
-        /// so far.
+        /// returns an empty array. If the read fails, it logs the error and rethrows it.
         /// </summary>
         public static ServiceElement[] GetCollectionFromDB(OleDbConnection connection, System.DateTime startDate,
             System.DateTime endDate, ReportElement parent)
@@ -482,9 +480,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 }
                 catch(System.Exception e)
                 {
-                    // The exception is not rethrown. The caller gets the partial collection and
-                    // cannot tell that it is incomplete.
+                    // The error is logged and rethrown, so the caller never gets a partial
+                    // collection.
                     Log.WriteError(e.Message);
+                    throw;
                 }
                 finally
                 {
@@ -513,7 +512,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                     Log.WriteError(e.Message);
                 }
             }
-            // This also runs after a swallowed read error.
+            // This does not run after a read error, which is rethrown.
             isCollectionRead = true;
             return ServiceElement.reportedItems;
         }

@@ -157,8 +157,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 
 
         /// <summary>
-        /// Returns an empty array for a null connection. Query errors are logged, not thrown, so
-        /// the caller may get only the rows read before the failure.
+        /// Returns an empty array for a null connection. Query errors are logged and rethrown, so
+        /// the caller never gets only the rows read before the failure.
         /// </summary>
         public static ServiceElement[] GetCollectionFromDB(OleDbConnection connection, int medicalNoteId, DateTime from, DateTime to, ReportElement parent, string serviceCode)
         {
@@ -286,6 +286,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 catch (Exception e)
                 {
                     Log.WriteError(e.ToString());
+                    throw;
                 }
                 finally
                 {
