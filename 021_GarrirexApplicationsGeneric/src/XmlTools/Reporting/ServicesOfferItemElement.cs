@@ -96,9 +96,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                     }
                     catch (Exception err)
                     {
-                        // A query or read failure is only logged, so callers get the rows read so
-                        // far, possibly none, and cannot tell an error from an empty offer.
+                        // A query or read failure is logged and passed on, so callers can tell an
+                        // error from an empty offer.
                         Log.WriteError(err.ToString());
+                        throw;
                     }
                 }
                 finally

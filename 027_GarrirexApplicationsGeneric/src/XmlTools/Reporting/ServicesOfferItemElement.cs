@@ -42,7 +42,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 
         /// <summary>
         /// Never returns null. A null connection gives an empty array. A query that fails partway
-        /// gives the rows read before the failure, and the exception is only logged.
+        /// is logged and its exception passed on to the caller.
         /// </summary>
         public static ServicesOfferItemElement[] GetCollectionFromDB(OleDbConnection connection, int servicesOfferId)
         {
@@ -79,6 +79,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 catch (Exception ex)
                 {
                     Log.WriteError(ex.ToString());
+                    throw;
                 }
                 finally
                 {
