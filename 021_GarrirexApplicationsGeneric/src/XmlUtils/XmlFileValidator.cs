@@ -106,6 +106,7 @@ namespace Garrirex.Applications.Generic.XmlUtils
             // values from any previous call on this instance.
             ClearMessages();
             AddMessage(String.Empty);
+            isFileValid = true;
 			string schemaPath = Path.Combine(GetValidatorFolder(), schemaName);
             if (!File.Exists(schemaPath))
             {
@@ -305,7 +306,7 @@ namespace Garrirex.Applications.Generic.XmlUtils
         /// <returns></returns>
         private string RemoveChildNode(string crtNodeName)
         {
-            int removerFrom = 0;
+            int removerFrom = -1;
             for (int i = crtNodePath.Length - 1; i >= 0; i--)
             {
                 if (crtNodePath[i] == crtNodeName)
