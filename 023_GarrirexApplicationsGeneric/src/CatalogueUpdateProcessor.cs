@@ -296,8 +296,8 @@ namespace Garrirex.Applications.Generic
         private bool ImportUpdate()
         {
             // Decompress the file.
-            string file = null;
-            // If the file is not a .zip, file stays null, and validation is given null.
+            string file = updateFile;
+            // If the file is not a .zip, the downloaded file itself is validated and imported.
             if (updateFile.ToLower().EndsWith(".zip"))
             {
                 this.worker.ReportProgress(10, Properties.Resources.WizardMessageExtractingArchive);
@@ -352,7 +352,7 @@ namespace Garrirex.Applications.Generic
                 {
                     // Only the extracted file is deleted, not the downloaded archive; delete
                     // errors are ignored.
-                    if (File.Exists(file))
+                    if (file != updateFile && File.Exists(file))
                     {
                         File.Delete(file);
                     }
