@@ -324,8 +324,8 @@ namespace Garrirex.Applications.Generic
                 PersonsDataSet.PersonsRow row = (PersonsDataSet.PersonsRow)rv.Row;
                 // The loaded birth date and gender are kept so FormValidated can tell whether the
                 // user changed them.
-                initalBirthDate = row.BIRTH_DATE;
-                initialGender = row.GENDER;
+                initalBirthDate = row.IsBIRTH_DATENull() ? DateTime.MinValue : row.BIRTH_DATE;
+                initialGender = row.IsGENDERNull() ? string.Empty : row.GENDER;
 
                 // intialize the address adress bindings source, an adress can be null if the field ADDRESS_ID
                 // is by an accident left as NULL in the database.
@@ -831,7 +831,7 @@ namespace Garrirex.Applications.Generic
                     {
                         // The birth date text is parsed with Configuration.DateFormat and the
                         // current culture's date symbols. The text must match that format.
-                        if (!Utils.CheckDatePrecedence(DateTime.ParseExact(dataEditorBirthDate.Text.ToString(), Configuration.DateFormat, System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat),
+                        if (dataEditorBirthDate.HasValue && !Utils.CheckDatePrecedence(DateTime.ParseExact(dataEditorBirthDate.Text.ToString(), Configuration.DateFormat, System.Threading.Thread.CurrentThread.CurrentCulture.DateTimeFormat),
                                                        idCardRow.ISSUE_DATE))
                         {
                             e.Handled = true;
