@@ -184,6 +184,7 @@ namespace Garrirex.Applications.Generic
 
 		private void EditTherapeuticalSchema_Drugs_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			List<TherapeuticalSchemaDataSet.THERAPEUTIC_SCHEMA_DRUGSRow> addedCopies = new List<TherapeuticalSchemaDataSet.THERAPEUTIC_SCHEMA_DRUGSRow>();
 			try
 			{
 				// Runs only when the dialog is closing with OK and nothing has already cancelled
@@ -246,6 +247,7 @@ namespace Garrirex.Applications.Generic
 									newSchemaRow.DRUG_NAME = schemaRow.DRUG_NAME;
 
 									therapeuticalSchemaDataSet.THERAPEUTIC_SCHEMA_DRUGS.AddTHERAPEUTIC_SCHEMA_DRUGSRow(newSchemaRow);
+									addedCopies.Add(newSchemaRow);
 								}
 								else
 								{
@@ -262,6 +264,10 @@ namespace Garrirex.Applications.Generic
 			}
 			catch (ConstraintException ex)
 			{
+				foreach (TherapeuticalSchemaDataSet.THERAPEUTIC_SCHEMA_DRUGSRow copy in addedCopies)
+				{
+					therapeuticalSchemaDataSet.THERAPEUTIC_SCHEMA_DRUGS.Rows.Remove(copy);
+				}
 				// A copy or the entry itself that matches an existing row on schema, drug,
 				// concentration, dose and date breaks the unique constraint. The close is
 				// cancelled and a duplicate warning is shown instead of the generic error.
