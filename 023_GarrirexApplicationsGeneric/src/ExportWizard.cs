@@ -955,6 +955,10 @@ namespace Garrirex.Applications.Generic
                                 }
                             }
                         }
+                        else
+                        {
+                            throw new InvalidOperationException("Pregatirea datelor pentru raportare nu a reusit.");
+                        }
                     }
                     break;
 
