@@ -466,8 +466,8 @@ namespace Garrirex.Applications.Generic.Forms
 
 		private void RefreshData()
 		{
-			// Both dates are required. If either is null, the grids keep their previous contents.
-			if (dataEditorToDate.Value != null && dataEditorFromDate.Value != null)
+			// Both dates are required. If either is null or DBNull, the grids keep their previous contents.
+			if (dataEditorToDate.Value is DateTime && dataEditorFromDate.Value is DateTime)
 			{
 				DateTime fromDate = (DateTime)dataEditorFromDate.Value;
 				DateTime toDate = (DateTime)dataEditorToDate.Value;
