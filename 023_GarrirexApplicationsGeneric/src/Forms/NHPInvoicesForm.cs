@@ -1018,11 +1018,11 @@ namespace Garrirex.Applications.Generic.Forms
         /// </summary>
         private void RefreshData()
         {
-            // A null in either editor skips the load entirely, and the grids keep whatever they
-            // showed before. PrintData and the Excel export check for DBNull.Value instead and
-            // fall back to open-ended bounds.
-            if (dataEditorToDate.Value != null
-                && dataEditorFromDate.Value != null)
+            // A null or DBNull.Value in either editor skips the load entirely, and the grids keep
+            // whatever they showed before. PrintData and the Excel export fall back to open-ended
+            // bounds instead.
+            if (dataEditorToDate.Value is DateTime
+                && dataEditorFromDate.Value is DateTime)
             {
                 DateTime fromDate = (DateTime)dataEditorFromDate.Value;
                 DateTime toDate = (DateTime)dataEditorToDate.Value;
