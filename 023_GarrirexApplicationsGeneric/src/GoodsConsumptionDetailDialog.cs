@@ -103,9 +103,9 @@ namespace Garrirex.Applications.Generic
 
             if (table.Count > 0)
             {
-                for (int i = 0; i < table.Count; i++)
+                for (int i = 0; i < bindingSourceGoodsConsumptionDetail.Count; i++)
                 {
-                    GoodsConsumptionDataSet.GOODS_CONSUMPTIONS_DETAILSRow row = table.Rows[i] as GoodsConsumptionDataSet.GOODS_CONSUMPTIONS_DETAILSRow;
+                    GoodsConsumptionDataSet.GOODS_CONSUMPTIONS_DETAILSRow row = ((DataRowView)bindingSourceGoodsConsumptionDetail[i]).Row as GoodsConsumptionDataSet.GOODS_CONSUMPTIONS_DETAILSRow;
                     if (row.ID == databaseId)
                     {
                         return i;
