@@ -250,6 +250,11 @@ namespace Garrirex.Applications.Generic
             // to the date or the person, never here.
             if (!this.nhpsLoaded)
             {
+                if (this.dataEditorDate.Value == null)
+                {
+                    this.goodsConsumptionDataSet.NHPS.Clear();
+                    return;
+                }
                 this.goodsConsumptionDataSet.LoadNHPSByDateAndPerson((DateTime)this.dataEditorDate.Value, Convert.ToInt32(this.dataEditorPerson.Value));
                 this.nhpsLoaded = true;
             }
