@@ -204,7 +204,7 @@ namespace Garrirex.Applications.Generic
                 // An ID of 0 asks the line dialog for a new row. When no supplier is chosen, 0 is
                 // also passed as the supplier. Totals refresh through ListChanged, so nothing is
                 // needed after OK.
-                if (NHPDrugOrders_DrugsDialog.Display(nhpDrugOrdersDataSet, 0, dataEditorNHP.Value == null ? 0 : Convert.ToInt32(dataEditorNHP.Value)) == DialogResult.OK)
+                if (NHPDrugOrders_DrugsDialog.Display(nhpDrugOrdersDataSet, 0, dataEditorNHP.Value == null || dataEditorNHP.Value == DBNull.Value ? 0 : Convert.ToInt32(dataEditorNHP.Value)) == DialogResult.OK)
                 {
                 }
             }
@@ -249,7 +249,7 @@ namespace Garrirex.Applications.Generic
         {
             if (dataEditorOrderDate.Value != null && dataEditorOrderDate.Value != DBNull.Value)
             {
-                if (NHPDrugOrders_ActiveSubstancesDialog.Display(nhpDrugOrdersDataSet, 0, dataEditorNHP.Value == null ? 0 : Convert.ToInt32(dataEditorNHP.Value)) == DialogResult.OK)
+                if (NHPDrugOrders_ActiveSubstancesDialog.Display(nhpDrugOrdersDataSet, 0, dataEditorNHP.Value == null || dataEditorNHP.Value == DBNull.Value ? 0 : Convert.ToInt32(dataEditorNHP.Value)) == DialogResult.OK)
                 {
                 }
             }
@@ -265,7 +265,7 @@ namespace Garrirex.Applications.Generic
                 // The row's ID is passed so the line dialog edits that existing row in the shared
                 // data set. The result is not checked, because changes reach the grid through the
                 // binding.
-                NHPDrugOrders_ActiveSubstancesDialog.Display(nhpDrugOrdersDataSet, (int)row.ID, dataEditorNHP.Value == null ? 0 : Convert.ToInt32(dataEditorNHP.Value));
+                NHPDrugOrders_ActiveSubstancesDialog.Display(nhpDrugOrdersDataSet, (int)row.ID, dataEditorNHP.Value == null || dataEditorNHP.Value == DBNull.Value ? 0 : Convert.ToInt32(dataEditorNHP.Value));
             }
         }
         private void RemoveActiveSubstanceRow()
@@ -289,7 +289,7 @@ namespace Garrirex.Applications.Generic
             {
                 DataRowView drv = (DataRowView)bindingSourceOrderDrugs.Current;
                 NHPDrugOrdersDataSet.NHP_ORDER_DRUGSRow row = (NHPDrugOrdersDataSet.NHP_ORDER_DRUGSRow)drv.Row;
-                NHPDrugOrders_DrugsDialog.Display(nhpDrugOrdersDataSet, (int)row.ID, dataEditorNHP.Value == null ? 0 : Convert.ToInt32(dataEditorNHP.Value));
+                NHPDrugOrders_DrugsDialog.Display(nhpDrugOrdersDataSet, (int)row.ID, dataEditorNHP.Value == null || dataEditorNHP.Value == DBNull.Value ? 0 : Convert.ToInt32(dataEditorNHP.Value));
             }
         }
         #endregion
@@ -298,7 +298,7 @@ namespace Garrirex.Applications.Generic
         {
             if (dataEditorOrderDate.Value != null && dataEditorOrderDate.Value != DBNull.Value)
             {
-                if (NHPDrugOrders_MedicalDevicesDialog.Display(nhpDrugOrdersDataSet, 0, dataEditorNHP.Value == null ? 0 : Convert.ToInt32(dataEditorNHP.Value)) == DialogResult.OK)
+                if (NHPDrugOrders_MedicalDevicesDialog.Display(nhpDrugOrdersDataSet, 0, dataEditorNHP.Value == null || dataEditorNHP.Value == DBNull.Value ? 0 : Convert.ToInt32(dataEditorNHP.Value)) == DialogResult.OK)
                 {
                 }
             }
@@ -321,7 +321,7 @@ namespace Garrirex.Applications.Generic
         {
             if (dataEditorOrderDate.Value != null && dataEditorOrderDate.Value != DBNull.Value)
             {
-                if (NHPDrugOrders_MedicalTestsDialog.Display(nhpDrugOrdersDataSet, 0, dataEditorNHP.Value == null ? 0 : Convert.ToInt32(dataEditorNHP.Value)) == DialogResult.OK)
+                if (NHPDrugOrders_MedicalTestsDialog.Display(nhpDrugOrdersDataSet, 0, dataEditorNHP.Value == null || dataEditorNHP.Value == DBNull.Value ? 0 : Convert.ToInt32(dataEditorNHP.Value)) == DialogResult.OK)
                 {
                 }
             }
@@ -334,7 +334,7 @@ namespace Garrirex.Applications.Generic
             {
                 DataRowView drv = (DataRowView)bindingSourceOrderMedicalTests.Current;
                 NHPDrugOrdersDataSet.NHP_ORDER_MEDICAL_TESTSRow row = (NHPDrugOrdersDataSet.NHP_ORDER_MEDICAL_TESTSRow)drv.Row;
-                NHPDrugOrders_MedicalTestsDialog.Display(nhpDrugOrdersDataSet, (int)row.ID, dataEditorNHP.Value == null ? 0 : Convert.ToInt32(dataEditorNHP.Value));
+                NHPDrugOrders_MedicalTestsDialog.Display(nhpDrugOrdersDataSet, (int)row.ID, dataEditorNHP.Value == null || dataEditorNHP.Value == DBNull.Value ? 0 : Convert.ToInt32(dataEditorNHP.Value));
             }
         }
         #endregion
@@ -344,7 +344,7 @@ namespace Garrirex.Applications.Generic
         {
             if (dataEditorOrderDate.Value != null && dataEditorOrderDate.Value != DBNull.Value)
             {
-                if (NHPDrugOrders_MedicalSuppliesDialog.Display(nhpDrugOrdersDataSet, 0, dataEditorNHP.Value == null ? 0 : Convert.ToInt32(dataEditorNHP.Value)) == DialogResult.OK)
+                if (NHPDrugOrders_MedicalSuppliesDialog.Display(nhpDrugOrdersDataSet, 0, dataEditorNHP.Value == null || dataEditorNHP.Value == DBNull.Value ? 0 : Convert.ToInt32(dataEditorNHP.Value)) == DialogResult.OK)
                 {
                 }
             }
@@ -366,7 +366,7 @@ namespace Garrirex.Applications.Generic
             {
                 DataRowView drv = (DataRowView)bindingSourceMedicalSupplies.Current;
                 NHPDrugOrdersDataSet.NHP_ORDER_MEDICAL_SUPPLIESRow row = (NHPDrugOrdersDataSet.NHP_ORDER_MEDICAL_SUPPLIESRow)drv.Row;
-                NHPDrugOrders_MedicalSuppliesDialog.Display(nhpDrugOrdersDataSet, (int)row.ID, dataEditorNHP.Value == null ? 0 : Convert.ToInt32(dataEditorNHP.Value));
+                NHPDrugOrders_MedicalSuppliesDialog.Display(nhpDrugOrdersDataSet, (int)row.ID, dataEditorNHP.Value == null || dataEditorNHP.Value == DBNull.Value ? 0 : Convert.ToInt32(dataEditorNHP.Value));
             }
         }
         #endregion
@@ -378,7 +378,7 @@ namespace Garrirex.Applications.Generic
             {
                 DataRowView drv = (DataRowView)bindingSourceMedicalDevices.Current;
                 NHPDrugOrdersDataSet.NHP_ORDER_MEDICAL_DEVICESRow row = (NHPDrugOrdersDataSet.NHP_ORDER_MEDICAL_DEVICESRow)drv.Row;
-                NHPDrugOrders_MedicalDevicesDialog.Display(nhpDrugOrdersDataSet, (int)row.ID, dataEditorNHP.Value == null ? 0 : Convert.ToInt32(dataEditorNHP.Value));
+                NHPDrugOrders_MedicalDevicesDialog.Display(nhpDrugOrdersDataSet, (int)row.ID, dataEditorNHP.Value == null || dataEditorNHP.Value == DBNull.Value ? 0 : Convert.ToInt32(dataEditorNHP.Value));
             }
         }
 
