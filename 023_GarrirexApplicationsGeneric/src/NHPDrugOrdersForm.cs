@@ -331,13 +331,13 @@ namespace Garrirex.Applications.Generic
 
         #region Data Acces Utils
         /// <summary>
-        /// Both editors must hold a date: Convert.ToDateTime does not map DBNull to a default, so
-        /// the MinValue/MaxValue fallback of the print and export paths does not apply here.
+        /// An empty editor yields null or DBNull, so the range falls back to MinValue/MaxValue as
+        /// in the print and export paths.
         /// </summary>
         private void LoadOrders()
         {
-            DateTime fromDate = Convert.ToDateTime(dataEditorFromDate.Value);
-            DateTime toDate = Convert.ToDateTime(dataEditorToDate.Value);
+            DateTime fromDate = dataEditorFromDate.Value is DateTime ? (DateTime)dataEditorFromDate.Value : DateTime.MinValue;
+            DateTime toDate = dataEditorToDate.Value is DateTime ? (DateTime)dataEditorToDate.Value : DateTime.MaxValue;
             nhpDrugOrdersListDataSet.LoadOrders(fromDate, toDate);
         }
 
@@ -500,8 +500,7 @@ namespace Garrirex.Applications.Generic
             dataEditorFromDate.Value = new DateTime(AuditInfo.OperateDate.Year, AuditInfo.OperateDate.Month, 1);
             dataEditorToDate.Value = DateUtils.GetLastDayOfMonth(AuditInfo.OperateDate);
 
-            // The editors are filled before loading because LoadOrders converts them without a
-            // DBNull check.
+            // The editors are filled before loading so the first list covers the operating month.
             LoadOrders();
             this.Text = ResourcesPNS.NhpDrugOrdersMainMenu;
         }
