@@ -157,10 +157,12 @@ namespace Garrirex.Applications.Generic
                             }
                         } catch ( ConstraintException ce ) {
                             // A repeated substance and order type on the same order is reported
-                            // and the dialog stays open; other constraint errors are swallowed.
+                            // and the dialog stays open; other constraint errors are passed on.
                             if ( ce.Message.ToUpperInvariant().Contains( "COLUMN 'ORDER_ID, ACTIVE_SUBSTANCE_ID, ORDER_TYPE' IS CONSTRAINED TO BE UNIQUE." ) ) {
                                 Messages.ShowWarning( Garrirex.Applications.Generic.Properties.ResourcesPNS.DuplicateActiveSubstanceOnDrugOrder );
                                 e.Cancel = true;
+                            } else {
+                                throw;
                             }
                         }
                     } else {

@@ -442,13 +442,15 @@ namespace Garrirex.Applications.Generic
             // in case the drug was added in this demand/Order
             catch (ConstraintException ex)
             {
-              // Only the duplicate drug and order type rule keeps the dialog open. Any other
-              // constraint failure lets the dialog close without a message.
+              // Only the duplicate drug and order type rule is shown as a warning. Any other
+              // constraint failure is passed on to the outer handler, which keeps the dialog open.
               if (ex.Message.ToUpperInvariant().Contains("COLUMN 'ORDER_ID, DRUG_ID, ORDER_TYPE' IS CONSTRAINED TO BE UNIQUE."))
               {
                 Messages.ShowWarning(ResourcesPNS.DuplicateDrugOnDrugOrder);
                 e.Cancel = true;
               }
+              else
+                throw;
             }
 
           }
