@@ -310,6 +310,11 @@ namespace Garrirex.Applications.Generic
                 this.bindingSourceOrderMedicalDevices.Position = i;
 
                 // The device list must already hold the line's device for Find to position on it.
+                if (!_loadedMedicalDevices)
+                {
+                    this.nhpDrugOrdersDataSet.LoadMedicalDevicesByNhpId(this.nhpId, nhpDrugOrdersDataSet.VIEW_NHP_ORDERS[0].ISSUE_DATE);
+                    _loadedMedicalDevices = true;
+                }
                 this.bindingSourceMedicalDevices.Position = this.bindingSourceMedicalDevices.Find(nhpDrugOrdersDataSet.MEDICAL_DEVICES.IDColumn.ColumnName, drug.MEDICAL_DEVICE_ID);
                 NHPDrugOrdersDataSet.MEDICAL_DEVICESRow medicalDevice = (NHPDrugOrdersDataSet.MEDICAL_DEVICESRow)((System.Data.DataRowView)this.bindingSourceMedicalDevices.Current).Row;
                 this.dataEditorMedicalDevice.Text = medicalDevice.ID.ToString();
@@ -407,12 +412,14 @@ namespace Garrirex.Applications.Generic
                         {
                             // Only the unique key on order, device and order type is turned into a
                             // warning that keeps the dialog open. Any other constraint failure is
-                            // swallowed here and the dialog still closes.
+                            // passed on to the outer handler.
                             if (unique.Message.ToUpperInvariant().Contains("COLUMN 'ORDER_ID, MEDICAL_DEVICE_ID, ORDER_TYPE' IS CONSTRAINED TO BE UNIQUE"))
                             {
                                 Messages.ShowWarning(ResourcesPNS.DuplicateMedicalDeviceOnDrugOrder);
                                 e.Cancel = true;
                             }
+                            else
+                                throw;
                         }
                     }
                     else
