@@ -332,7 +332,10 @@ namespace Garrirex.Applications.Generic
             this.bindingSourceOrderMedicalSupplies.Position = position;
 
             //position the medical test's binding source
-            this.bindingSourceMedicalSupplies.Position = this.bindingSourceMedicalSupplies.Find(this.nhpDrugOrdersDataSet.MEDICAL_SUPPLIES.IDColumn.ColumnName, ordersRow.MEDICAL_SUPPLY_ID);
+            int supplyPosition = this.bindingSourceMedicalSupplies.Find(this.nhpDrugOrdersDataSet.MEDICAL_SUPPLIES.IDColumn.ColumnName, ordersRow.MEDICAL_SUPPLY_ID);
+            if (supplyPosition < 0)
+                return;
+            this.bindingSourceMedicalSupplies.Position = supplyPosition;
 
             NHPDrugOrdersDataSet.MEDICAL_SUPPLIESRow medicalSupplyRow = (NHPDrugOrdersDataSet.MEDICAL_SUPPLIESRow)((DataRowView)this.bindingSourceMedicalSupplies.Current).Row;
             // The editor text is set from the catalogue row so the drop-down shows the stored
@@ -455,9 +458,9 @@ namespace Garrirex.Applications.Generic
                             // The duplicate check matches the text of the unique-constraint
                             // message on ORDER_ID, MEDICAL_SUPPLY_ID and ORDER_TYPE. Renaming
                             // those columns or that constraint, or running under a culture that
-                            // words the message differently, lets the exception fall through
-                            // silently with the dialog still closing. Any other
-                            // ConstraintException is swallowed here as well.
+                            // words the message differently, passes the exception on to the
+                            // general handler below. Any other ConstraintException is passed on
+                            // as well.
                             if (cex.Message.ToUpperInvariant().Contains("COLUMN 'ORDER_ID, MEDICAL_SUPPLY_ID, ORDER_TYPE' IS CONSTRAINED TO BE UNIQUE."))
                             {
                             	Messages.ShowWarning(ResourcesPNS.DuplicateMedicalSupplyOnDrugOrder);
@@ -465,6 +468,8 @@ namespace Garrirex.Applications.Generic
                                 // supply or order type instead of losing the line.
                                 e.Cancel = true;
                             }
+                            else
+                                throw;
                         }
                     }
                     else
