@@ -183,14 +183,18 @@ namespace Garrirex.Applications.Generic
                         catch (ConstraintException constrexc)
                         {
                             // The unique key on order, test and order type is recognised only by
-                            // this exact message text; any other constraint error is swallowed and
-                            // the dialog still closes.
+                            // this exact message text; any other constraint error is passed on to
+                            // the outer handler, which keeps the dialog open.
                             if (constrexc.Message.ToUpperInvariant().Contains("COLUMN 'ORDER_ID, MEDICAL_TEST_ID, ORDER_TYPE' IS CONSTRAINED TO BE UNIQUE."))
                             {
                                 Messages.ShowWarning(ResourcesPNS.DuplicateMedicalTestOnDrugOrder);
                                 // Keeping the dialog open lets the user pick another test or order
                                 // type instead of losing the entry.
                                 e.Cancel = true;
+                            }
+                            else
+                            {
+                                throw;
                             }
                         }
                     }
