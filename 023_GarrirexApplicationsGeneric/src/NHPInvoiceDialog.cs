@@ -13,6 +13,7 @@ namespace Garrirex.Applications.Generic
     public partial class NHPInvoiceDialog : DataDialog
     {
         private Boolean invoiceProvidersLoaded = false;
+        private Boolean invoiceLoaded = false;
 
         public NHPInvoiceDialog()
         {
@@ -135,11 +136,11 @@ namespace Garrirex.Applications.Generic
 
         private void CalculateTotalValue()
         {
-            // Totals are recomputed only while databaseId is zero or negative. Load replaces a
-            // zero databaseId with the new row's NHP_INVOICE_ID, so a new invoice keeps
-            // recomputing as long as that key is not positive. A loaded invoice keeps its stored
-            // TOTAL_VALUE, and adding, editing or removing lines does not change the editor.
-            if (this.databaseId <= 0)
+            // Totals are recomputed while databaseId is zero or negative, and always once Load has
+            // finished. Load replaces a zero databaseId with the new row's NHP_INVOICE_ID, so a new
+            // invoice keeps recomputing as long as that key is not positive. A loaded invoice keeps
+            // its stored TOTAL_VALUE when opened, and adding, editing or removing lines recomputes it.
+            if (this.databaseId <= 0 || invoiceLoaded)
             {
                 // Each part starts at 0 so that a failed Compute in its try block leaves a neutral
                 // value in the sum.
@@ -511,6 +512,7 @@ namespace Garrirex.Applications.Generic
             // Run after loading so that a new invoice starts with a computed total, which is 0
             // with no lines. An edited invoice is left unchanged by the guard inside the method.
             CalculateTotalValue();
+            invoiceLoaded = true;
         }
 
         private void dataEditorInvoiceProvider_ListLoading(object sender, DataEditor.ListLoadingEventArgs e)
