@@ -113,6 +113,7 @@ namespace Garrirex.Applications.Generic
                     dlg.nhpId = nhpId;
                     dlg.invoiceDate = invoiceDate;
                     dlg.centralizerDate = centralizerDate;
+                    dlg.SetBugets(ds);
 					DialogResult result = dlg.ShowDialog();
 					return result;
 				}
