@@ -110,11 +110,10 @@ namespace Garrirex.Applications.Generic
         // Helper method used for calculate VAT Value.
         private void CalculateVATValue()
         {
-            // Recalculation runs only for new lines (databaseId 0 or below); an edited line keeps
-            // its stored VAT and total even when quantity, price or percent change. Any null or
-            // DBNull input skips the update, leaving the previous values in place.
-            if (databaseId <= 0 &&
-                dataEditorQuantity.Value != null && dataEditorUnitPrice.Value != null &&
+            // Recalculation runs for new and edited lines alike, so VAT and total follow any
+            // change of quantity, price or percent. Any null or DBNull input skips the update,
+            // leaving the previous values in place.
+            if (dataEditorQuantity.Value != null && dataEditorUnitPrice.Value != null &&
                 dataEditorVATPercent.Value != null && dataEditorQuantity.Value != DBNull.Value &&
                 dataEditorUnitPrice.Value != DBNull.Value && dataEditorVATPercent.Value != DBNull.Value)
             {
