@@ -225,6 +225,10 @@ namespace Garrirex.Applications.Generic
 
 					bindingSourceInvoiceActiveSubstances.EndEdit();
 				}
+				else if (!e.Cancel)
+				{
+					bindingSourceInvoiceActiveSubstances.CancelEdit();
+				}
 			}
 			catch (Exception x)
 			{	e.Cancel = true;

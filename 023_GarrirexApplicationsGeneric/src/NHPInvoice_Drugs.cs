@@ -504,6 +504,10 @@ namespace Garrirex.Applications.Generic
 						invoiceDrug.HOSPITAL_AMBULATORY_FLAG = 0;
 					this.bindingSourceInvoiceDrugs.EndEdit();
 				}
+				else if (!e.Cancel)
+				{
+					this.bindingSourceInvoiceDrugs.CancelEdit();
+				}
 			}
 			catch (Exception exception)
 			{

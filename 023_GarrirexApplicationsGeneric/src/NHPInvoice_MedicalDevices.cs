@@ -233,7 +233,7 @@ namespace Garrirex.Applications.Generic
             try
             {
                 // The row is completed only when the dialog is accepted and nothing has cancelled
-                // the close; a Cancel leaves the pending edit uncommitted.
+                // the close; a Cancel cancels the pending edit.
                 if (!e.Cancel && this.DialogResult == DialogResult.OK)
                 {
                     NHPInvoiceDataSet.NHPInvoiceMedicalDevicesRow row = (NHPInvoiceDataSet.NHPInvoiceMedicalDevicesRow)
@@ -250,6 +250,10 @@ namespace Garrirex.Applications.Generic
                     }
 
                     this.bindingSourceInvoiceMedicalDevices.EndEdit();
+                }
+                else if (!e.Cancel)
+                {
+                    this.bindingSourceInvoiceMedicalDevices.CancelEdit();
                 }
             }
             catch (Exception ex)

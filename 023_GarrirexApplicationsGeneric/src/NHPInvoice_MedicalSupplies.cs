@@ -182,8 +182,7 @@ namespace Garrirex.Applications.Generic
             // Recalculates only when all three inputs hold a value, so a half-filled form leaves
             // VAT and total untouched; null and DBNull are both checked because a bound editor can
             // report either when empty.
-            if (this.databaseId <= 0 && 
-                this.dataEditorQuantity.Value != null &&
+            if (this.dataEditorQuantity.Value != null &&
                 this.dataEditorUnitPrice.Value != null &&
                 this.dataEditorVATPercent.Value != null &&
                 this.dataEditorQuantity.Value != DBNull.Value &&
@@ -263,8 +262,12 @@ namespace Garrirex.Applications.Generic
                         }
 
 						// Commits the pending edit to the shared data set only on OK; on any other
-						// result the edit is left uncommitted.
+						// result the edit is cancelled.
 						this.bindingSourceInvoiceMedicalSupplies.EndEdit();
+					}
+					else
+					{
+						this.bindingSourceInvoiceMedicalSupplies.CancelEdit();
 					}
 				}
 			}

@@ -606,8 +606,7 @@ namespace Garrirex.Applications.Generic
 		{
 			try
 			{
-				// Only an accepted dialog writes back; on cancel the row is left to the caller,
-				// which shares the dataset.
+				// Only an accepted dialog writes back; on cancel the pending edit is cancelled.
 				if (!e.Cancel && DialogResult == DialogResult.OK)
 				{
               		NHPInvoiceDataSet.NHPInvoiceMedicalTestsRow medicalTestRow = (NHPInvoiceDataSet.NHPInvoiceMedicalTestsRow)((DataRowView)bindingSourceInvoiceMedicalTests.Current).Row;
@@ -624,6 +623,10 @@ namespace Garrirex.Applications.Generic
 					// Commits the pending edit, so a new row from AddNew becomes part of the
 					// shared table only here.
 					bindingSourceInvoiceMedicalTests.EndEdit();
+				}
+				else if (!e.Cancel)
+				{
+					bindingSourceInvoiceMedicalTests.CancelEdit();
 				}
 			}
 			catch (Exception ex)
