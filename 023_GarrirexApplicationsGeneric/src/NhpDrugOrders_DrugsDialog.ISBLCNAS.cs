@@ -406,7 +406,7 @@ namespace Garrirex.Applications.Generic
             // get the current row from bindingSourceDrugs (used in calculate drug_total_value)
             NHPDrugOrdersDataSet.DRUGSRow drgRow =
                 (NHPDrugOrdersDataSet.DRUGSRow)((DataRowView)bindingSourceDrugs.Current).Row;
-            nodRow.PHARMACEUTICAL_FORM_DESCRIPTION = (drgRow.IsPHARMACEUTICAL_FORM_CODENull()) ? "" : drgRow.PHARMACEUTICAL_FORM_CODE;
+            nodRow.PHARMACEUTICAL_FORM_DESCRIPTION = (drgRow.IsPHARMACEUTICAL_FORM_DESCRIPTIONNull()) ? "" : drgRow.PHARMACEUTICAL_FORM_DESCRIPTION;
             nodRow.ACTIVE_SUBSTANCE_CODE = (drgRow.IsACTIVE_SUBSTANCE_CODENull()) ? "" : drgRow.ACTIVE_SUBSTANCE_CODE;
             nodRow.CONCENTRATION = (drgRow.IsCONCENTRATIONNull()) ? "" : drgRow.CONCENTRATION;
             nodRow.DRUG_NAME = drgRow.NAME;
