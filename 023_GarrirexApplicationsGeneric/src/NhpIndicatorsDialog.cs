@@ -60,6 +60,7 @@ namespace Garrirex.Applications.Generic
 
         private void NhpIndicatorsDialog_FormClosing(object sender, FormClosingEventArgs e)
         {
+            NHPIndicatorsSetDataSet.NHP_INDICATORS_SETSRow indSetRow = null;
             try
             {
                 // Runs only for a confirmed dialog that nothing else has already cancelled, so
@@ -73,7 +74,7 @@ namespace Garrirex.Applications.Generic
                     // still closes with OK.
                     if (foundIndex < 0)
                     {
-                        NHPIndicatorsSetDataSet.NHP_INDICATORS_SETSRow indSetRow = (NHPIndicatorsSetDataSet.NHP_INDICATORS_SETSRow)((DataRowView)bindingSourceNhpIndicatorsSet.AddNew()).Row;
+                        indSetRow = (NHPIndicatorsSetDataSet.NHP_INDICATORS_SETSRow)((DataRowView)bindingSourceNhpIndicatorsSet.AddNew()).Row;
                         indSetRow.SET_DATE = tempDate;
                         // EndEdit commits the added row to the table before the save, or the new
                         // row would not be written.
@@ -88,6 +89,13 @@ namespace Garrirex.Applications.Generic
                 // Keeps the dialog open after a failed save so the year can be corrected or
                 // cancelled.
                 e.Cancel = true;
+                if (indSetRow != null)
+                {
+                    if (indSetRow.RowState == DataRowState.Added)
+                        indSetRow.RejectChanges();
+                    else
+                        bindingSourceNhpIndicatorsSet.CancelEdit();
+                }
                 Err.Handle(ex);
             }
         }
