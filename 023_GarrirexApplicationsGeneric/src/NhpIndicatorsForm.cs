@@ -269,7 +269,9 @@ namespace Garrirex.Applications.Generic
             {
                 // Ctrl+C copies only the VALUE cell of the first selected row, not the whole row.
                 Clipboard.Clear();
-                Clipboard.SetText(this.gridNhpIndicators.SelectedRows[0].Cells[4].Value.ToString());
+                string nhpCopyValue = Convert.ToString(this.gridNhpIndicators.SelectedRows[0].Cells[4].Value);
+                if (!string.IsNullOrEmpty(nhpCopyValue))
+                    Clipboard.SetText(nhpCopyValue);
             }
         }
     }
