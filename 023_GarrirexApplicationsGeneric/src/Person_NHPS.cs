@@ -130,9 +130,9 @@ namespace Garrirex.Applications.Generic
         {
             // This is a linear search by row ID. If no row matches, the position stays where it
             // was, and the edit path then works on that row.
-            for (int i = 0; i < this.personsDataSet.PERSON_NHPS.Count; i++)
+            for (int i = 0; i < this.bindingSourcePerson_NHPS.Count; i++)
             {
-                PersonsDataSet.PERSON_NHPSRow row = (PersonsDataSet.PERSON_NHPSRow)this.personsDataSet.PERSON_NHPS.Rows[i];
+                PersonsDataSet.PERSON_NHPSRow row = (PersonsDataSet.PERSON_NHPSRow)((DataRowView)this.bindingSourcePerson_NHPS[i]).Row;
                 if (row.ID == this.databaseId)
                 {
                     this.bindingSourcePerson_NHPS.Position = i;
@@ -232,6 +232,10 @@ namespace Garrirex.Applications.Generic
                     PersonsDataSet.PERSON_NHPSDataTable dt = this.personsDataSet.PERSON_NHPS;
                     foreach (PersonsDataSet.PERSON_NHPSRow row in dt.Rows)
                     {
+                        if (row.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         // Only rows with the same programme code and category code are compared,
                         // and the current row is skipped by ID. Two rows that both have a null
                         // category code compare equal here, so they are also checked against each
