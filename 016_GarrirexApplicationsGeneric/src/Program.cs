@@ -51,6 +51,7 @@ namespace Garrirex.Applications.Generic
                 Utils.CheckMonitorSize(Settings.Default.resolutionMinimumWidth, Settings.Default.resolutionMinimumHeight);
                 
                 bool connected = false;
+                bool loginRepairTried = false;
                 // Repeats until a connection works. The only other ways out are cancelling the
                 // host dialog or an exception.
                 while (!connected)
@@ -75,10 +76,12 @@ namespace Garrirex.Applications.Generic
                     {
                         Log.WriteError(ex);
                         // Detected by matching message text, so it depends on the server returning
-                        // English messages. After the repair the loop tries again immediately.
-                        if (ex.Message.ToUpperInvariant().Contains("CANNOT OPEN DATABASE REQUESTED IN LOGIN"))
+                        // English messages. After the repair the loop tries again immediately;
+                        // the repair is tried only once, after which the host dialog is shown.
+                        if (!loginRepairTried && ex.Message.ToUpperInvariant().Contains("CANNOT OPEN DATABASE REQUESTED IN LOGIN"))
                         {
                             Log.WriteInfo("MSSQL Login has been messed up with. Proceeding with repair");
+                            loginRepairTried = true;
                             Database.RepairMsSqlLogin();
                             continue;
                         }

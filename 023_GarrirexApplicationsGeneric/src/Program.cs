@@ -70,6 +70,7 @@ namespace Garrirex.Applications.Generic
                 // Connect to the DB...
                 //
                 Boolean dbIsOpen = false;
+                Boolean loginRepairTried = false;
                 // The loop repeats until the connection test succeeds; the only ways out are
                 // success, cancelling the host dialog, or an exception other than OleDbException.
                 while (!dbIsOpen)
@@ -100,11 +101,12 @@ namespace Garrirex.Applications.Generic
                     {
                         Log.WriteError(err);
 
-                        // A login repair retries at once without asking for a host; if the repair
-                        // never helps, this loop does not end.
-                        if (err.Message.ToUpperInvariant().Contains("CANNOT OPEN DATABASE REQUESTED IN LOGIN"))
+                        // A login repair retries at once without asking for a host; it is tried
+                        // only once, after which the host dialog is shown.
+                        if (!loginRepairTried && err.Message.ToUpperInvariant().Contains("CANNOT OPEN DATABASE REQUESTED IN LOGIN"))
                         {
                             Log.WriteInfo("MSSQL Login has been messed up with. Proceeding with repair");
+                            loginRepairTried = true;
                             Database.RepairMSSQLLogin();
                             continue;
                         }
