@@ -153,6 +153,7 @@ namespace Garrirex.Applications.Generic
                     catch (WebException webEx)
                     {
                         Log.WriteError(webEx);
+                        throw;
                     }
                 }
             }
