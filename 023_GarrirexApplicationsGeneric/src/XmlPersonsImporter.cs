@@ -269,7 +269,10 @@ namespace Garrirex.Applications.Generic
 					command.Parameters.AddWithValue("AP", XmlConvertorUtils.ConvertToDBValue(address.apartment));
 					command.Parameters.AddWithValue("POSTAL_CODE", XmlConvertorUtils.ConvertToDBValue(address.postalCode));
 					command.Parameters.AddWithValue("CITY_ID", XmlConvertorUtils.ConvertToDBValue(address.cityCode));
-					command.ExecuteNonQuery();
+					if (command.ExecuteNonQuery() == 0)
+					{
+						return;
+					}
 					// Taken straight after the insert so it refers to the new address row.
 					addressId = Database.GetLastIdentity();
 					command.Parameters.Clear();
