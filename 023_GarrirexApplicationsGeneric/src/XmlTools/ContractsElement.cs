@@ -139,7 +139,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 // order of the ? markers, not their names.
                 cmd.Parameters.AddWithValue("ORG_UNIT_ID", XmlConvertorUtils.ConvertToDBValue(orgUnitCode));
                 // The company comes from the import process, not from the COMPANYCODE attribute.
-                cmd.Parameters.AddWithValue("COMPANY_ID", XmlConvertorUtils.ConvertToDBValue(importProcess.companyId));
+                cmd.Parameters.AddWithValue("COMPANY_ID", importProcess != null ? XmlConvertorUtils.ConvertToDBValue(importProcess.companyId) : (object)DBNull.Value);
                 cmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
                 cmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
                 cmd.Parameters.AddWithValue("PROVIDER_TYPE_CODE", XmlConvertorUtils.ConvertToDBValue(categoryCode));
@@ -157,7 +157,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 
 					cmd.Parameters.AddWithValue("CONTRACT_NO", XmlConvertorUtils.ConvertToDBValue(contractNo));
 					cmd.Parameters.AddWithValue("ORG_UNIT_ID", XmlConvertorUtils.ConvertToDBValue(orgUnitCode));
-					cmd.Parameters.AddWithValue("COMPANY_ID", XmlConvertorUtils.ConvertToDBValue(importProcess.companyId));
+					cmd.Parameters.AddWithValue("COMPANY_ID", importProcess != null ? XmlConvertorUtils.ConvertToDBValue(importProcess.companyId) : (object)DBNull.Value);
 					cmd.Parameters.AddWithValue("ISSUE_DATE", XmlConvertorUtils.ConvertToDBValue(contractDate));
 					cmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
 					cmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
@@ -273,7 +273,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 // CONTRACT_NO is unique here, so two contracts with the same number but different
                 // issue dates cannot both be stored.
                 cmd.CommandText = " CREATE TABLE [CONTRACTS] ( [ID] INT identity NOT NULL PRIMARY KEY , [CONTRACT_NO] TEXT NOT NULL "
-                                + " , [ORG_UNIT_ID] NUMBER , [ISSUE_DATE] DATETIME "
+                                + " , [ORG_UNIT_ID] NUMBER , [COMPANY_ID] NUMBER , [PROVIDER_TYPE_CODE] TEXT , [ISSUE_DATE] DATETIME "
                                 + " , [VALID_FROM] DATETIME , [VALID_TO] DATETIME "
                                 + " , FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID]) "
                                 + " , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO]) )";
