@@ -223,9 +223,8 @@ namespace Garrirex.Applications.Generic.XmlTools
                     {
                         //mesaj de eroare in cazul in care nu se poate conecta la casa
                         OleDbCommand cmd = Database.Connection.CreateCommand();
-                        // The error row is written on the same transaction through
-                        // SetupTransaction, so the rollback in the outer catch may remove it
-                        // again.
+                        // The export transaction is rolled back first and the error row is
+                        // committed in its own transaction, so the outer rollback keeps it.
                         cmd.CommandText = "INSERT INTO REPORTING_ERRORS (ERROR_COMMENT, ENTITY_DESCRIPTION, REPORT_ID) VALUES (?, ?, ?)";
                         cmd.Parameters.AddWithValue("ERROR_COMMENT", ex.Message);
                         cmd.Parameters.AddWithValue("ENTITY_DESCRIPTION", ex.Message);
@@ -234,8 +233,12 @@ namespace Garrirex.Applications.Generic.XmlTools
                         // insert.
                         if (cmd.Connection.State != ConnectionState.Open)
                             cmd.Connection.Open();
+                        Database.RollbackTransaction();
+                        Database.BeginTransaction();
                         Database.SetupTransaction(cmd);
                         cmd.ExecuteNonQuery();
+                        Database.CommitTransaction();
+                        Database.BeginTransaction();
                         throw (new BusinessException(ex.Message, ex));
                     }
                     retVal = true;
@@ -328,8 +331,12 @@ namespace Garrirex.Applications.Generic.XmlTools
                         cmd.Parameters.AddWithValue("REPORT_ID", reportID);
                         if (cmd.Connection.State != ConnectionState.Open)
                             cmd.Connection.Open();
+                        Database.RollbackTransaction();
+                        Database.BeginTransaction();
                         Database.SetupTransaction(cmd);
                         cmd.ExecuteNonQuery();
+                        Database.CommitTransaction();
+                        Database.BeginTransaction();
                         throw (new BusinessException(ex.Message, ex));
                     }
                     retVal = true;
@@ -430,8 +437,12 @@ namespace Garrirex.Applications.Generic.XmlTools
                         cmd.Parameters.AddWithValue("REPORT_ID", reportID);
                         if (cmd.Connection.State != ConnectionState.Open)
                             cmd.Connection.Open();
+                        Database.RollbackTransaction();
+                        Database.BeginTransaction();
                         Database.SetupTransaction(cmd);
                         cmd.ExecuteNonQuery();
+                        Database.CommitTransaction();
+                        Database.BeginTransaction();
                         throw (new BusinessException(ex.Message, ex));
                     }
                     retVal = true;
