@@ -29,7 +29,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             // Links each category to the provider whose validity covers the category's VALIDFROM;
             // an open-ended provider has a null VALID_TO. Rows whose provider cannot be found are
             // not updated.
-            dbCmd.CommandText = "UPDATE NHP_CATEGORIES "
+            dbCmd.CommandText = "UPDATE NHPC "
                               + "SET NAME = T.NAME, "
                               + "VALID_FROM  = T.VALIDFROM, "
                               + "VALID_TO = T.VALIDTO, "
