@@ -79,6 +79,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                                 // read reports faturi
                                 while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
                                 {
+                                    if (reader.IsEmptyElement && !reader.HasAttributes) { break; }
                                     FacturaFeedbackElement.GetFeedback(connection, reader, elementReader, this);
                                 }
                             }
@@ -88,6 +89,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                                 // reade report articole
                                 while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
                                 {
+                                    if (reader.IsEmptyElement && !reader.HasAttributes) { break; }
                                     ArticolFeedbackElement.GetFeedback(connection, reader, elementReader, this);
                                 }
                             }
@@ -97,6 +99,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                                 // read reports op
                                 while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
                                 {
+                                    if (reader.IsEmptyElement && !reader.HasAttributes) { break; }
                                     OPFeedbackElement.GetFeedback(connection, reader, elementReader, this);
                                 }
                             }
