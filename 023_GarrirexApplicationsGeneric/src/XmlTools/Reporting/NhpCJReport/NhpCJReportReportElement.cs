@@ -87,7 +87,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
             reportNo = CreateNewNhpReport(connection, rootReportId.Value, (int)nhpId.Value, nhpCode, "");
 
             // Example: pattern "C:\out\cj.xml" with detail ID 42 gives "C:\out\cj_42.xml". If
-            // registration failed the ID is -1 and the name becomes "cj_-1.xml".
+            // no detail row was inserted the ID is -1 and the name becomes "cj_-1.xml".
             string fileName = xmlFilePattern.Substring(0, backSlashIndex) + "_" + reportNo.ToString() + ".xml";
             // Only the bare file name is stored. The cut uses the pattern's last separator, which
             // is still valid because the ID is appended after that point.
@@ -205,7 +205,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
             // element.
             NhpCJReportReportElement[] nhpReports = GetCollectionFromDB(connection, fiscalCode, contractNo, contractDate, reportingDate, startFrom, endTo, reportType);
 
-            // Query errors are logged and give an empty array, so a failed query also ends here
+            // Query errors are logged and rethrown, so only an empty result ends here
             // with "nothing to report".
             if (nhpReports.Length == 0)
             {
@@ -213,7 +213,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
             }
 
             InvalidatePrevioustReports(startFrom.Value, endTo.Value, connection);
-            // Returns -1 if the insert fails; the children are then still written under root ID
+            // Returns -1 if no row is inserted; the children are then still written under root ID
             // -1.
             int localReportID = CreateNewReport(startFrom.Value, endTo.Value, xmlFileName, connection, reportingDate.Value);
             reportID = localReportID;
@@ -272,8 +272,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
         }
 
         /// <summary>
-        /// Returns the new detail ID, or -1 if the insert or ID lookup fails. Those errors are
-        /// logged, not thrown.
+        /// Returns the new detail ID, or -1 if no row is inserted or no ID is read. Database
+        /// errors are logged and rethrown.
         /// </summary>
         private static long CreateNewNhpReport(OleDbConnection connection, int rootReportId, int nhpId, string nhpCode, string fileName)
         {
@@ -312,6 +312,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                 catch (Exception ex)
                 {
                     Framework.Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
@@ -344,8 +345,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
         }
 
         /// <summary>
-        /// Inserts the run row with IS_VALID = 0, and returns the new ID or -1 when the insert
-        /// fails.
+        /// Inserts the run row with IS_VALID = 0, and returns the new ID or -1 when no row is
+        /// inserted. Database errors are logged and rethrown.
         /// </summary>
         private static int CreateNewReport(System.DateTime startDate, System.DateTime endDate, string fileFullName, OleDbConnection connection, DateTime reportingDate)
         {
@@ -383,6 +384,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                 catch (Exception ex)
                 {
                     Framework.Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
@@ -471,7 +473,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
 
         /// <summary>
         /// Returns one element per centralizer dated within startFrom..endTo, both ends inclusive.
-        /// A null connection or a query error returns what was collected so far, possibly nothing.
+        /// A null connection returns an empty array; a query error is logged and rethrown.
         /// </summary>
         private NhpCJReportReportElement[] GetCollectionFromDB(OleDbConnection connection, string fiscalCode, string contractNo, System.Nullable<DateTime> contractDate, System.Nullable<DateTime> reportingDate, System.Nullable<DateTime> startFrom, System.Nullable<DateTime> endTo, System.Nullable<int> reportType)
         {
@@ -543,6 +545,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                 catch (Exception ex)
                 {
                     Framework.Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
