@@ -75,8 +75,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
         }
         
         /// <summary>
-        /// Returns an empty array on a null connection or a query error, because errors are only
-        /// logged. In that case the caller exports nothing.
+        /// Returns an empty array on a null connection. A query or read error is logged and
+        /// rethrown to the caller.
         /// </summary>
         public static NhpFacturaElement[] GetCollectionFromDB(
             OleDbConnection connection,
@@ -137,6 +137,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                 catch (Exception ex)
                 {
                     Garrirex.Applications.Framework.Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
