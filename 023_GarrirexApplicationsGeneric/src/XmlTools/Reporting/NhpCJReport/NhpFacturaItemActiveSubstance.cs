@@ -119,9 +119,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
 
         /// <summary>
         /// Returns the active-substance lines for parent.appId. Returns an empty array, never null,
-        /// when the connection is null. Query or read errors are logged and whatever rows were read
-        /// before the error are returned, so the caller cannot tell a partial list from a complete
-        /// one.
+        /// when the connection is null. Query or read errors are logged and then rethrown, so the
+        /// caller never receives a partial list as if it were complete.
         /// </summary>
         public static NhpFacturaItemActiveSubstance[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate, NhpFacturaElement parent)
 		{
@@ -207,6 +206,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
 				catch	(Exception exc)
 				{
 					Garrirex.Applications.Framework.Log.WriteError(exc.Message);
+					throw;
 				}
 				finally
 				{

@@ -69,8 +69,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
 		}
 
 		/// <summary>
-		/// The medical device lines of the parent's invoice; read errors are logged and the lines
-		/// read before them returned.
+		/// The medical device lines of the parent's invoice; read errors are logged and rethrown.
 		/// </summary>
 		public static NhpFacturaItemMedicalDevice[] GetCollectionFromDB(OleDbConnection connection, NhpFacturaElement parent)
 		{
@@ -122,6 +121,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
 				catch (Exception ex)
 				{
 					Log.WriteError(ex.Message);
+					throw;
 				}
 			}
 			return collection;

@@ -119,8 +119,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
 
         /// <summary>
         /// Reads the supply lines for parent.appId. The result is never null: it is empty when the
-        /// connection is null. Read errors are logged, not thrown, so a failure partway returns the
-        /// items read before it.
+        /// connection is null. Read errors are logged and rethrown, so a failure partway returns no
+        /// partial list.
         /// </summary>
         public static NhpFacturaItemMedicalSupply[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate, NhpFacturaElement parent)
 		{
@@ -210,6 +210,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
 				catch (Exception ex)
 				{
 					Log.WriteError(ex.Message);
+					throw;
 				}
 				finally
 				{

@@ -111,8 +111,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
         }
 
         /// <summary>
-        /// Returns an empty array, never null, when the connection is null or the query fails;
-        /// errors are logged, not thrown, so a failed read exports an invoice with no test lines.
+        /// Returns an empty array, never null, when the connection is null; query or read errors
+        /// are logged and rethrown.
         /// </summary>
         public static NhpFacturaItemMedicalTest[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate, NhpFacturaElement parent)
         {
@@ -167,7 +167,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                             if (!reader.IsDBNull(6)) { newElement.totalValue = reader.GetDecimal(6); }
                             if (!reader.IsDBNull(7)) { newElement.totalValueWOVAT = reader.GetDecimal(7); }
                             // GetInt16 requires the flag column to be a smallint; any other type
-                            // throws and is logged, which ends the read early.
+                            // throws.
                             if (!reader.IsDBNull(8)) { newElement.allocationType = reader.GetInt16(8); }
                             if (!reader.IsDBNull(9)) { newElement.indicatorCode = reader.GetString(9); }
 
@@ -180,6 +180,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                 catch (Exception ex)
                 {
                     Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
