@@ -168,7 +168,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
             , DateTime endDate
             , NhpFacturaElement parent)
         {
-            // Starts empty so a null connection or a failed query still yields a zero-length
+            // Starts empty so a null connection still yields a zero-length
             // array, never null; the caller then writes no elements.
             NhpFacturaItemDrug[] arrElements = new NhpFacturaItemDrug[0];
 
@@ -203,8 +203,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                                     WHERE i.nhp_invoice_id = ?";
                 dbCmd.Parameters.AddWithValue("?", parent.appId);
 
-                // Any exception while reading is logged and swallowed, so the method returns only
-                // the rows read before the failure.
+                // Any exception while reading is logged and rethrown, so a partial list is never
+                // returned.
                 OleDbDataReader dbReader = null;
                 try
                 {
@@ -226,7 +226,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                             if (!dbReader.IsDBNull(6)) { element.totalValue = dbReader.GetDecimal(6); }
                             if (!dbReader.IsDBNull(7)) { element.totalValueWOVAT = dbReader.GetDecimal(7); }
                             // GetInt16 requires the column to come back as a smallint; a wider
-                            // type makes the read throw and the rest of the rows are dropped.
+                            // type makes the read throw.
                             if (!dbReader.IsDBNull(8)) { element.allocationType = dbReader.GetInt16(8); }
                             if (!dbReader.IsDBNull(9)) { element.indicatorCode = dbReader.GetString(9); }
                             // Each add resizes the array by one, so n rows cost n copies; fine for
@@ -239,6 +239,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                 catch (Exception err)
                 {
                     Log.WriteError(err.Message);
+                    throw;
                 }
                 finally
                 {
