@@ -181,8 +181,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport
 		}
 
         /// <summary>
-        /// Inserts the root report as not valid (IS_VALID 0) and returns its id, or -1 if the
-        /// insert or the lookup fails; errors are only logged.
+        /// Inserts the root report as not valid (IS_VALID 0) and returns its id, or -1 if no row
+        /// is inserted or no id is found; errors are logged and rethrown.
         /// </summary>
         private static int CreateNewReport(DateTime startDate, DateTime endDate, string fileFullName, OleDbConnection connection, DateTime reportingDate)
         {
@@ -225,6 +225,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport
 				catch (Exception ex)
 				{
 					Log.WriteError(ex.Message);
+					throw;
 				}
 				finally
 				{
@@ -328,6 +329,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport
 				catch (Exception ex)
 				{
 					Log.WriteError(ex.Message);
+					throw;
 				}
 				finally
 				{
@@ -447,7 +449,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport
 						{
                             long dbResult;
                             // The identity comes back as decimal and is parsed through int, so an
-                            // id above int.MaxValue fails and ends as -1.
+                            // id above int.MaxValue fails.
                             dbResult = int.Parse((reader.GetDecimal(0).ToString()));
                             return dbResult;
 						}
@@ -457,6 +459,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport
 				catch (Exception ex)
 				{
 					Log.WriteError(ex.Message);
+					throw;
 				}
 				finally
 				{
