@@ -141,7 +141,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport
 			{	
 				cmd.CommandText = "UPDATE [CLAIM_ITEM] SET [STATE] = ? WHERE [ID] = ?";
 				cmd.Parameters.AddWithValue("IS_VALID", is_valid);
-				cmd.Parameters.AddWithValue("ID", code);
+				cmd.Parameters.AddWithValue("ID", id.HasValue ? (object)id.Value : DBNull.Value);
 				// A zero row count is only logged, so a missing row never stops the feedback
 				// import.
 				if (cmd.ExecuteNonQuery() == 0)
