@@ -37,75 +37,82 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
         {
             NhpCJReportingErrorElement elementReader = null;
             XmlTextReader reader = new XmlTextReader(xmlFileName);
-            while (reader.Read())
+            try
             {
-                if (XmlNodeType.EndElement == reader.NodeType && reader.Name.ToUpperInvariant() == TAG_NAME.ToUpperInvariant())
+                while (reader.Read())
                 {
-                    // end report
-                    return;
-                }
-                if (XmlNodeType.Element == reader.NodeType)
-                {
-                    switch (reader.Name.ToUpperInvariant())
+                    if (XmlNodeType.EndElement == reader.NodeType && reader.Name.ToUpperInvariant() == TAG_NAME.ToUpperInvariant())
                     {
-                        // The report element must come before any child element, since it creates
-                        // elementReader, which the child readers need.
-                        case TAG_NAME:
-                            {
-                                // read report atributes
-                                while (reader.MoveToNextAttribute())
+                        // end report
+                        return;
+                    }
+                    if (XmlNodeType.Element == reader.NodeType)
+                    {
+                        switch (reader.Name.ToUpperInvariant())
+                        {
+                            // The report element must come before any child element, since it creates
+                            // elementReader, which the child readers need.
+                            case TAG_NAME:
                                 {
-                                    switch (reader.Name.ToUpperInvariant())
+                                    // read report atributes
+                                    while (reader.MoveToNextAttribute())
                                     {
-                                        case "REPORTNO":
-                                            // Only REPORTNO is used; if it is missing, appID stays
-                                            // null and appID.Value below throws.
-                                            appID = XmlConvertorUtils.ConvertToDecimal(reader.Value);
-                                            break;
+                                        switch (reader.Name.ToUpperInvariant())
+                                        {
+                                            case "REPORTNO":
+                                                // Only REPORTNO is used; if it is missing, appID stays
+                                                // null and appID.Value below throws.
+                                                appID = XmlConvertorUtils.ConvertToDecimal(reader.Value);
+                                                break;
+                                        }
+                                    }
+
+                                    // Returns -1 when no detail row matches or the query fails.
+                                    rootReportId = GetRootReportId(appID.Value, connection);
+
+                                    elementReader = new NhpCJReportingErrorElement(appID);
+                                    // Old errors are deleted first so importing the same feedback
+                                    // again does not duplicate them.
+                                    elementReader.DeleteAllErrorsForReport(connection);
+                                }
+                                break;
+                            case FacturaFeedbackElement.TAG_NAME:
+                                {
+                                    // read reports faturi
+                                    while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
+                                    {
+                                        if (reader.IsEmptyElement && !reader.HasAttributes) { break; }
+                                        FacturaFeedbackElement.GetFeedback(connection, reader, elementReader, this);
                                     }
                                 }
-
-                                // Returns -1 when no detail row matches or the query fails.
-                                rootReportId = GetRootReportId(appID.Value, connection);
-
-                                elementReader = new NhpCJReportingErrorElement(appID);
-                                // Old errors are deleted first so importing the same feedback
-                                // again does not duplicate them.
-                                elementReader.DeleteAllErrorsForReport(connection);
-                            }
-                            break;
-                        case FacturaFeedbackElement.TAG_NAME:
-                            {
-                                // read reports faturi
-                                while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
+                                break;
+                            case ArticolFeedbackElement.TAG_NAME:
                                 {
-                                    if (reader.IsEmptyElement && !reader.HasAttributes) { break; }
-                                    FacturaFeedbackElement.GetFeedback(connection, reader, elementReader, this);
+                                    // reade report articole
+                                    while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
+                                    {
+                                        if (reader.IsEmptyElement && !reader.HasAttributes) { break; }
+                                        ArticolFeedbackElement.GetFeedback(connection, reader, elementReader, this);
+                                    }
                                 }
-                            }
-                            break;
-                        case ArticolFeedbackElement.TAG_NAME:
-                            {
-                                // reade report articole
-                                while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
+                                break;
+                            case OPFeedbackElement.TAG_NAME:
                                 {
-                                    if (reader.IsEmptyElement && !reader.HasAttributes) { break; }
-                                    ArticolFeedbackElement.GetFeedback(connection, reader, elementReader, this);
+                                    // read reports op
+                                    while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
+                                    {
+                                        if (reader.IsEmptyElement && !reader.HasAttributes) { break; }
+                                        OPFeedbackElement.GetFeedback(connection, reader, elementReader, this);
+                                    }
                                 }
-                            }
-                            break;
-                        case OPFeedbackElement.TAG_NAME:
-                            {
-                                // read reports op
-                                while (XmlNodeType.EndElement != reader.NodeType && !reader.EOF)
-                                {
-                                    if (reader.IsEmptyElement && !reader.HasAttributes) { break; }
-                                    OPFeedbackElement.GetFeedback(connection, reader, elementReader, this);
-                                }
-                            }
-                            break;
+                                break;
+                        }
                     }
                 }
+            }
+            finally
+            {
+                reader.Close();
             }
         }
 

@@ -31,62 +31,69 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport {
         	XmlTextReader reader = new XmlTextReader(xmlFileName);
         	// A null resolver stops the reader from fetching external resources named in the file.
         	reader.XmlResolver = null;
-            while (reader.Read())
-            {
-                if (XmlNodeType.EndElement == reader.NodeType && reader.Name.ToUpperInvariant() == TAG_NAME.ToUpperInvariant())
+        	try
+        	{
+                while (reader.Read())
                 {
-                    return; // done, return to upper handler function
-                }
-                else if (XmlNodeType.Element == reader.NodeType)
-				{
-					switch (reader.Name.ToUpperInvariant())
+                    if (XmlNodeType.EndElement == reader.NodeType && reader.Name.ToUpperInvariant() == TAG_NAME.ToUpperInvariant())
+                    {
+                        return; // done, return to upper handler function
+                    }
+                    else if (XmlNodeType.Element == reader.NodeType)
 					{
-						case TAG_NAME:
-				            //GetReportHeader
-							while (reader.MoveToNextAttribute())
-							{
-								switch (reader.Name.ToUpperInvariant())
+						switch (reader.Name.ToUpperInvariant())
+						{
+							case TAG_NAME:
+					            //GetReportHeader
+								while (reader.MoveToNextAttribute())
 								{
-									//header attributes processing
-									case "REPORTNO":
-										appID = XmlConvertorUtils.ConvertToDecimal(reader.Value);
-										break;
+									switch (reader.Name.ToUpperInvariant())
+									{
+										//header attributes processing
+										case "REPORTNO":
+											appID = XmlConvertorUtils.ConvertToDecimal(reader.Value);
+											break;
+									}
 								}
-							}
-							// Throws when the header has no REPORTNO attribute, since appID is
-							// still null. An unknown id gives the root id -1.
-							rootReportId = GetRootReportId(appID.Value, connection);
-							reportingErrorElement = new NhpReportingErrorElement(rootReportId);
-							// Earlier errors for the report are deleted before the new ones are
-							// written, so reading the same feedback again replaces its errors
-							// instead of adding to them.
-							reportingErrorElement.DeleteAllErrorsForReport(connection);
-							break;
-						case "INDICATOR":
-							// Each handler is called again while it returns true and the reader is
-							// neither on an end element nor at the end of the file.
-							while (IndicatorFeedbackElement.GetFeedback(connection, reader, reportingErrorElement, this) && 
-								   (reader.NodeType != XmlNodeType.EndElement) && 
-									!reader.EOF) {}	 
-							break;
-						case "PERSON":
-							while (PersonFeedbackElement.GetFeedback(connection, reader, reportingErrorElement, this) &&
-									(reader.NodeType != XmlNodeType.EndElement) &&
-									!reader.EOF) { }	 
-							break;
-						case "THERAPEUTICALSCHEMA":
-							while (TherapeuticalSchemaFeedbackElement.GetFeedback(connection, reader, reportingErrorElement, this) &&
-									(reader.NodeType != XmlNodeType.EndElement) &&
-									!reader.EOF) { }
-							break;
-						case "TSDRUG":
-							while (TSDrugFeedbackElement.GetFeedback(connection, reader, reportingErrorElement, this) &&
-									(reader.NodeType != XmlNodeType.EndElement) &&
-									!reader.EOF) { }
-							break;
+								// Throws when the header has no REPORTNO attribute, since appID is
+								// still null. An unknown id gives the root id -1.
+								rootReportId = GetRootReportId(appID.Value, connection);
+								reportingErrorElement = new NhpReportingErrorElement(rootReportId);
+								// Earlier errors for the report are deleted before the new ones are
+								// written, so reading the same feedback again replaces its errors
+								// instead of adding to them.
+								reportingErrorElement.DeleteAllErrorsForReport(connection);
+								break;
+							case "INDICATOR":
+								// Each handler is called again while it returns true and the reader is
+								// neither on an end element nor at the end of the file.
+								while (IndicatorFeedbackElement.GetFeedback(connection, reader, reportingErrorElement, this) && 
+									   (reader.NodeType != XmlNodeType.EndElement) && 
+										!reader.EOF) {}	 
+								break;
+							case "PERSON":
+								while (PersonFeedbackElement.GetFeedback(connection, reader, reportingErrorElement, this) &&
+										(reader.NodeType != XmlNodeType.EndElement) &&
+										!reader.EOF) { }	 
+								break;
+							case "THERAPEUTICALSCHEMA":
+								while (TherapeuticalSchemaFeedbackElement.GetFeedback(connection, reader, reportingErrorElement, this) &&
+										(reader.NodeType != XmlNodeType.EndElement) &&
+										!reader.EOF) { }
+								break;
+							case "TSDRUG":
+								while (TSDrugFeedbackElement.GetFeedback(connection, reader, reportingErrorElement, this) &&
+										(reader.NodeType != XmlNodeType.EndElement) &&
+										!reader.EOF) { }
+								break;
+						}
 					}
-				}
-            }
+                }
+        	}
+        	finally
+        	{
+        		reader.Close();
+        	}
         }
 
 		String GetReportDescription(OleDbConnection connection)
