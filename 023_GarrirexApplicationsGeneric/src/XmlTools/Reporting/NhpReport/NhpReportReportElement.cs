@@ -155,7 +155,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport
             // Earlier reports are invalidated before the new root row is inserted. The new row is
             // created with IS_VALID = 0 as well, so this update never touches it.
             InvalidatePrevioustReports(startFrom.Value, endTo.Value, connection);
-            // A failed insert returns -1, and the detail rows are then attached to root ID -1.
+            // A failed insert is logged and rethrown, so no detail rows are written.
             int rootReportID = CreateNewReport(startFrom.Value, endTo.Value, xmlFileName,
                     connection, reportingDate.Value);
             reportID = rootReportID;
@@ -199,7 +199,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport
         }
 
         /// <summary>
-        /// Returns the identity of the inserted detail row, or -1 if the insert or the read fails.
+        /// Returns the identity of the inserted detail row, or -1 if no row or identity results.
+        /// Errors from the insert or the read are logged and rethrown.
         /// nhpId is unused; NHP_ID is always stored as null.
         /// </summary>
         private static long CreateNewNhpReport(OleDbConnection connection, 
@@ -244,6 +245,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport
                 catch (Exception ex)
                 {
                     Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
@@ -314,6 +316,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport
                 catch (Exception ex)
                 {
                     Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
@@ -482,6 +485,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport
                 catch (Exception ex)
                 {
                     Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
