@@ -164,6 +164,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpReport
                 catch (Exception error)
                 {
                     Log.WriteError(error.Message);
+                    throw;
                 }
                 finally
                 {
