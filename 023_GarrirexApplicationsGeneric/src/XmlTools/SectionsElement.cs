@@ -119,11 +119,13 @@ namespace Garrirex.Applications.Generic.XmlTools
                 // OLE DB binds "?" placeholders by position, not by name. The AddWithValue calls
                 // below must therefore stay in exactly this order, with DEPARTMENT_CODE last for
                 // the WHERE clause.
-                cmd.CommandText = "UPDATE HOSPITAL_DEPARTMENTS SET [NAME] = ? ,  [VALID_FROM] = ? , [VALID_TO] = ? , [HEALTH_DEPARTMENT_ID] = (SELECT ID FROM HEALTH_DEPARTMENTS WHERE CODE = ?), [HEALTH_DEPARTMENT_TYPE_ID] = (SELECT ID FROM HEALTH_DEPARTMENT_TYPES WHERE CODE = ?), [CLINIC] = ? WHERE [DEPARTMENT_CODE] = ? ";
+                cmd.CommandText = "UPDATE HOSPITAL_DEPARTMENTS SET [NAME] = ? ,  [VALID_FROM] = ? , [VALID_TO] = ? , [HEALTH_DEPARTMENT_ID] = (SELECT ID FROM HEALTH_DEPARTMENTS WHERE CODE = ? AND VALID_FROM <= ? AND (VALID_TO >= ? OR VALID_TO IS NULL )), [HEALTH_DEPARTMENT_TYPE_ID] = (SELECT ID FROM HEALTH_DEPARTMENT_TYPES WHERE CODE = ?), [CLINIC] = ? WHERE [DEPARTMENT_CODE] = ? ";
                 cmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue(name));
                 cmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
                 cmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
                 cmd.Parameters.AddWithValue("HEALTH_DEPARTMENT_CODE", XmlConvertorUtils.ConvertToDBValue(healthDepartmentCode));
+                cmd.Parameters.AddWithValue("VALID_FROM2", XmlConvertorUtils.ConvertToDBValue(validFrom));
+                cmd.Parameters.AddWithValue("VALID_FROM3", XmlConvertorUtils.ConvertToDBValue(validFrom));
                 cmd.Parameters.AddWithValue("HEALTH_DEPARTMENT_TYPE", XmlConvertorUtils.ConvertToDBValue(healthDepartmentType));
                 cmd.Parameters.AddWithValue("IS_CLINIC", XmlConvertorUtils.ConvertToDBValue(isClinic));
                 cmd.Parameters.AddWithValue("DEPARTMENT_CODE", XmlConvertorUtils.ConvertToDBValue(deptCode)); 
