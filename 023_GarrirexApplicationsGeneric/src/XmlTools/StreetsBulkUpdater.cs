@@ -43,14 +43,14 @@ namespace Garrirex.Applications.Generic.XmlTools
         }
 
         /// <summary>
-        /// This statement checks for existing rows by CODE only, unlike the update. A code that
-        /// already exists in any city is therefore never inserted for another city.
+        /// This statement checks for existing rows by CODE and city, like the update. A code that
+        /// already exists in another city is therefore still inserted for this city.
         /// </summary>
         protected override void InsertQuery(OleDbCommand dbCmd, string tmpTable)
         {
             dbCmd.CommandText = "INSERT INTO STREETS( CODE, NAME, STREET_TYPE_ID, CITY_ID )" + 
                 " SELECT T.CODE, T.NAME, STREET_TYPES.ID, CITIES.ID FROM " +
-                tmpTable + " AS T LEFT JOIN STREETS ON T.CODE = STREETS.CODE LEFT JOIN STREET_TYPES " +
+                tmpTable + " AS T LEFT JOIN STREETS ON T.CODE = STREETS.CODE and STREETS.CITY_ID = (SELECT ID FROM CITIES C1 WHERE C1.CODE = T.CITY_CODE) LEFT JOIN STREET_TYPES " +
                 "ON STREET_TYPES.CODE = T.STREETTYPE " +
                 "LEFT JOIN CITIES ON CITIES.CODE = T.CITY_CODE WHERE STREETS.CODE IS NULL";
         }
