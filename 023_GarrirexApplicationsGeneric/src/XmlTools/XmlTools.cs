@@ -215,7 +215,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 			Database.SetupTransaction(createCommand);
 			try
 			{
-				createCommand.CommandText = @" CREATE TABLE [COMPANIES] ( [ID] INT identity NOT NULL PRIMARY KEY , [CITY_ID] NUMBER NOT NULL , [STREET_NAME] TEXT , [STREET_NO] TEXT , [BL] TEXT , [SC] TEXT , [ET] TEXT , [AP] TEXT , [POSTAL_CODE] TEXT , FOREIGN KEY ([CITY_ID]) REFERENCES [CITIES]([ID]) )";
+				createCommand.CommandText = @" CREATE TABLE [COMPANIES] ( [ID] INT identity NOT NULL PRIMARY KEY , [CODE] TEXT , [NAME] TEXT , [FISCAL_CODE] TEXT , [FISCAL_CODE_DATE] DATETIME , [REGISTER_NUMBER] TEXT , [REGISTER_DATE] DATETIME , [ADDRESS_ID] NUMBER )";
 
 				createCommand.ExecuteNonQuery();
 			}
