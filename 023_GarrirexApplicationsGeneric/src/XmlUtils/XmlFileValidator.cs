@@ -75,6 +75,7 @@ namespace Garrirex.Applications.Generic.XmlUtils
             // path, error and node state fields are not reset between calls.
             ClearMessages();
             AddMessage(string.Empty);
+            isFileValid = true;
             // se defineste calea catre schema
             string schemaLocation = Path.Combine(
                 GetValidatorFolder(),
