@@ -86,14 +86,13 @@ namespace Garrirex.Applications.Generic
 				// is never kept.
 				if (!IsInsideFolder(_importFolder, _localFile))
 					throw new Exception("Fisierul de configurare nu exista sau este invalid.");
-				updateFile = _localFile;
 				Uri _remoteUri = new Uri(ConstructURI(updateLocation, cataloguesPath));
 				
 				WebClient _client = ProxyHelper.GetWebClient();
 				try
 				{
 					worker.ReportProgress(30, "Descarcare fisier de actualizare...");
-					_client.DownloadFile(_remoteUri, updateFile);
+					_client.DownloadFile(_remoteUri, _localFile);
 				}
 				catch (System.Net.WebException ex)
 				{
@@ -101,12 +100,13 @@ namespace Garrirex.Applications.Generic
 					// The retry always joins the location and file with "/", whatever kind of
 					// location was configured.
 					Uri _remoteUri2 = new Uri(updateLocation + "/" + cataloguesPath);
-					_client.DownloadFile(_remoteUri2, updateFile);
+					_client.DownloadFile(_remoteUri2, _localFile);
 				}
 				finally
 				{
 					if (_client != null) _client.Dispose();
 				}
+				updateFile = _localFile;
 			}
 			
 			return true;

@@ -252,14 +252,13 @@ namespace Garrirex.Applications.Generic
             	{
             	    throw new Exception("Fisierul de configurare nu exista sau este invalid.");
             	}
-            	updateFile = localFile;
 	            Uri uri = new Uri(ConstructURI(updateLocation, cataloguesPath));
 	            using (WebClient client = ProxyHelper.GetWebClient())
 	            {
 	                try
 	                {
 	                    worker.ReportProgress(30, "Descarcare fisier de actualizare...");
-	                    client.DownloadFile(uri, updateFile);
+	                    client.DownloadFile(uri, localFile);
 	                }
 	                catch (WebException ex)
 	                {
@@ -267,9 +266,10 @@ namespace Garrirex.Applications.Generic
 	                    // When the first download fails, the file is retried at updateLocation
 	                    // joined with a forward slash.
 	                    Uri fallBackUri = new Uri(updateLocation + "/" + cataloguesPath);
-	                    client.DownloadFile(fallBackUri, updateFile);
+	                    client.DownloadFile(fallBackUri, localFile);
 	                }
 	            }
+	            updateFile = localFile;
              }
 
             return true;

@@ -252,14 +252,13 @@ namespace Garrirex.Applications.Generic
                 {
                     throw new Exception("Fisierul de configurare nu exista sau este invalid.");
                 }
-                updateFile = targetFile;
                 Uri siteRoot = new Uri(ConstructURI(updateLocation, cataloguesPath));
                 using (WebClient wc = ProxyHelper.GetWebClient())
                 {
                     try
                     {
                         worker.ReportProgress(30, "Descarcare fisier de actualizare...");
-                        wc.DownloadFile(siteRoot, updateFile);
+                        wc.DownloadFile(siteRoot, targetFile);
                     }
                     catch (WebException ex)
                     {
@@ -267,9 +266,10 @@ namespace Garrirex.Applications.Generic
                         // Retries with a plain slash-joined URL when the first address fails; a
                         // second failure propagates.
                         Uri siteRootNew = new Uri(updateLocation + "/" + cataloguesPath);
-                        wc.DownloadFile(siteRootNew, updateFile);
+                        wc.DownloadFile(siteRootNew, targetFile);
                     }
                 }
+                updateFile = targetFile;
             }
             // Returns true also when the manifest names no file, in which case updateFile stays
             // null.
