@@ -365,6 +365,7 @@ namespace Garrirex.Applications.Generic
 
                 this.bankAccountsBindingSource.RemoveCurrent();
                 this.bankAccountsBindingSource.EndEdit();
+                company["BANK_ACCOUNT_ID"] = DBNull.Value;
             }
         }
         #endregion
