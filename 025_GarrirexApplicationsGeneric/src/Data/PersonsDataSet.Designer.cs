@@ -647,11 +647,12 @@ namespace Garrirex.Applications.Generic.Data {
 
         public void DeletePerson(int personId)
 	    {
-            BindingSource personBindingSource1 = new BindingSource(this, Persons.TableName);
-            BindingSource addressBindingSource1 = new BindingSource(this, Addresses.TableName);
-            BindingSource idCardsBindingSource1 = new BindingSource(this, IdCards.TableName); 
+            PersonsDataSet personDataSet = new PersonsDataSet();
+            BindingSource personBindingSource1 = new BindingSource(personDataSet, Persons.TableName);
+            BindingSource addressBindingSource1 = new BindingSource(personDataSet, Addresses.TableName);
+            BindingSource idCardsBindingSource1 = new BindingSource(personDataSet, IdCards.TableName); 
 
-            LoadDataSet(personId);
+            personDataSet.LoadDataSet(personId);
 
             for (int i = idCardsBindingSource1.Count - 1; i >= 0; i--)
             {
@@ -671,7 +672,7 @@ namespace Garrirex.Applications.Generic.Data {
             }
             addressBindingSource1.EndEdit();
 
-            SaveDataSet();
+            personDataSet.SaveDataSet();
 	        
 	    }
 		#endregion
