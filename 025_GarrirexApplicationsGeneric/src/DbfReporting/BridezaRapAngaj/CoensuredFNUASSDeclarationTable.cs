@@ -187,7 +187,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 
 		/// <summary>
 		/// Reads the dependants of persons who have an FNUASS declaration for the parent's month,
-		/// year and org unit. Errors are logged and yield the rows read so far, possibly none.
+		/// year and org unit. Errors are logged and rethrown.
 		/// </summary>
 		public static CoensuredFNUASSDeclarationTable[] GetCollectionFromDB(OleDbConnection connection, DbfReportArchive parent)
 		{
@@ -274,6 +274,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 			catch (Exception exception)
 			{
 				Log.WriteError(exception.Message);
+				throw;
 			}
 			finally
 			{
@@ -303,8 +304,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 		}
 
 		/// <summary>
-		/// Returns no rows when there is no connection. Read errors are logged, and the rows read
-		/// before the error are returned.
+		/// Returns no rows when there is no connection. Read errors are logged and rethrown.
 		/// </summary>
 		public static CoensuredFNUASSDeclarationTable[] GetCollectionFromDbf(string filePath, OleDbConnection connection, DbfReportArchive parent)
 		{
@@ -382,6 +382,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 			catch (Exception exception)
 			{
 				Log.WriteError(exception.Message);
+				throw;
 			}
 			finally
 			{

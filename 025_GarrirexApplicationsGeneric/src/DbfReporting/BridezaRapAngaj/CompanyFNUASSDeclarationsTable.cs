@@ -312,9 +312,9 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
             }
             catch (Exception err)
             {
-                // A read error is only logged; rows read before it are still returned and
-                // imported.
+                // A read error is logged and passed on, so a partly read file is not imported.
                 Log.WriteError(err.Message);
+                throw;
             }
             finally
             {

@@ -929,8 +929,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 
         /// <summary>
         /// Returns only the file rows whose fiscal code equals the configured company fiscal code.
-        /// Read errors are logged, not thrown, so a failure partway through returns the rows read
-        /// up to that point.
+        /// Read errors are logged and rethrown.
         /// </summary>
         public static DeclarationsTable[] GetCollectionFromDbf( string filePath, OleDbConnection connection, DbfReportArchive parent )
         {
@@ -1141,6 +1140,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
             catch ( Exception exc )
             {
                 Log.WriteError( exc.Message );
+                throw;
             }
             finally
             {

@@ -404,8 +404,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 
         /// <summary>
         /// Returns only rows whose fiscal code, or employer PID when the code is missing, equals
-        /// the company's code. A read error is logged and the rows gathered up to that point are
-        /// still returned, so a partly read file can be imported without a failure being raised.
+        /// the company's code. A read error is logged and rethrown.
         /// </summary>
         public static EmployeeFNUASSDeclarationsTable[] GetCollectionFromDbf( string filePath, OleDbConnection connection, DbfReportArchive parent )
         {
@@ -536,6 +535,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
             catch ( Exception ex )
             {
                 Log.WriteError( ex.Message );
+                throw;
             }
             finally
             {
