@@ -164,8 +164,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                                 if (!reader.IsDBNull(0))
                                 {
                                     // PID columns are read as text and parsed, so a non-numeric
-                                    // PID throws and is logged, ending the read with the rows
-                                    // collected so far.
+                                    // PID throws, is logged and ends the read with an error.
                                     coensuredTable.personPID = new long?(long.Parse(reader.GetString(0)));
                                 }
                                 if (!reader.IsDBNull(1))
@@ -197,9 +196,10 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                     }
                     catch (Exception exc)
                     {
-                        // Query errors are only logged, so the export can produce a file with
-                        // fewer rows or no rows at all.
+                        // Query errors are logged and passed on to the caller, so the export
+                        // does not produce an incomplete file.
                         Garrirex.Applications.Framework.Log.WriteError(exc.Message);
+                        throw;
                     }
                     finally
                     {
@@ -235,8 +235,8 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
         public static void Importer(string filePath, OleDbConnection connection, DbfReportArchive parent)
         {
             CoensuredTable[] collectionFromDbf = GetCollectionFromDbf(filePath, connection, parent);
-            // A file with no matching rows, or one whose read failed on the first row, is reported
-            // as a business error before anything is written.
+            // A file with no matching rows is reported as a business error before anything is
+            // written.
             if (collectionFromDbf.Length == 0)
             {
                 throw new BusinessException(string.Format(Resources.MessageNoDataFoundToImport, "ANEXA3B.DBF"));
@@ -324,6 +324,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                 catch (Exception exc)
                 {
                     Garrirex.Applications.Framework.Log.WriteError(exc.Message);
+                    throw;
                 }
                 finally
                 {
@@ -488,7 +489,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 
                     int nRetval= command.ExecuteNonQuery();
                     // A zero row count after the insert is raised as an exception carrying the
-                    // query text and values, unlike the read methods, which only log.
+                    // query text and values.
                     if (nRetval == 0)
                     {
                         string s = "Failed to execute query: {0} ( {1}, {2}, {3}, {4} ).";
