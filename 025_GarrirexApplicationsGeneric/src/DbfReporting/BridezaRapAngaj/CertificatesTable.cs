@@ -238,6 +238,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
     /// </summary>
     internal static void Import(string filePath, OleDbConnection connection, DbfReportArchive parent, string templateName)
     {
+      isRectificative = false;
       CertificatesTable[] collection = GetCollectionFromDbf(filePath, connection, parent);
       if (collection.Length == 0) { throw new BusinessException(string.Format(Resources.MessageNoDataFoundToImport, templateName)); }
       foreach (CertificatesTable c in collection) c.UpdateDB(connection);

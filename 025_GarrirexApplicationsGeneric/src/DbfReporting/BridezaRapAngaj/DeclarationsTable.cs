@@ -247,7 +247,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
             // isRectificative is static, so every instance and every later call shares it. Any
             // declaration after the first one in a month (reportSequence above zero) is exported
             // as a rectifying declaration. Exporter sets the flag outright, while the importer
-            // only ORs into it and never clears it.
+            // clears it once per import and then only ORs into it.
             if ( parent.reportSequence > 0 )
             {
                 isRectificative = true;
@@ -917,6 +917,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
         /// </summary>
         public static void Importer( string filePath, OleDbConnection connection, DbfReportArchive parent )
         {
+            isRectificative = false;
             DeclarationsTable[] collection = GetCollectionFromDbf( filePath, connection, parent );
             if ( collection.Length == 0 )
                 throw new BusinessException( string.Format( Properties.Resources.MessageNoDataFoundToImport, TEMPLATE_NAME) );

@@ -536,6 +536,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
     /// </summary>
     public static void Importer(string filePath, OleDbConnection connection, DbfReportArchive parent)
     {
+      isRectificative = false;
       DeclarationsTable2010[] declarationsCollection = GetCollectionFromDbf(filePath, connection, parent);
       if (declarationsCollection.Length == 0) { throw new BusinessException(string.Format(Resources.MessageNoDataFoundToImport, TEMPLATE_NAME)); }
       // Each row is written separately, and each write updates or inserts by month and year.
