@@ -647,6 +647,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
       catch (Exception exc)
       {
         Log.WriteError(exc.Message);
+        throw;
       }
       finally
       {
