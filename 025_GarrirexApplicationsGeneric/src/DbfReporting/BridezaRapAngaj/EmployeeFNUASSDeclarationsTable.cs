@@ -424,7 +424,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 
                     // Rows without a fiscal code fall back to the employer PID column, and the
                     // chosen value is compared as text.
-                    if ( reader[TAG_FISCALCODE] != null)
+                    if ( reader[TAG_FISCALCODE] != DBNull.Value)
                     {
                         newElement.fiscalCode = Convert.ToString( reader[TAG_FISCALCODE] );
                         myfiscalCode = newElement.fiscalCode.ToString( );
@@ -607,8 +607,8 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                                             "( PID, FIRST_NAME, LAST_NAME, GENDER, BIRTH_DATE, ORG_UNIT_ID, ADDRESS_ID, EMPLOYMENT_DATE ) " +
                                             " VALUES (?, ?, ?, ?, ?, DLookUp( \"ORG_UNIT_ID\", \"COMPANIES\", \"FISCAL_CODE = '\" & ? & \"'\"), ?, ? )";
                     command.Parameters.AddWithValue( "PID", DbfGeneral.ConvertToDBValue( pidOfPerson ) );
-                    command.Parameters.AddWithValue( "FIRST_NAME", DbfGeneral.ConvertToDBValue( pidOfPerson ) );
-                    command.Parameters.AddWithValue( "LAST_NAME", DbfGeneral.ConvertToDBValue( pidOfPerson ) );
+                    command.Parameters.AddWithValue( "FIRST_NAME", DbfGeneral.ConvertToDBValue( personFirstName ?? pidOfPerson ) );
+                    command.Parameters.AddWithValue( "LAST_NAME", DbfGeneral.ConvertToDBValue( personLastName ?? pidOfPerson ) );
                     command.Parameters.AddWithValue( "GENDER", DbfGeneral.ConvertToDBValue( gender ) );
                     command.Parameters.AddWithValue( "BIRTH_DATE", DbfGeneral.ConvertToDBValue( birthDate ) );
                     command.Parameters.AddWithValue( "COMPANY_FISCAL_CODE", DbfGeneral.ConvertToDBValue( AuditInfo.FiscalCode ) );
