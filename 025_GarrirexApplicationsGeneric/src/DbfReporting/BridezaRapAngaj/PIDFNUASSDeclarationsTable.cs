@@ -490,6 +490,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
             catch (Exception e)
             {
                 Log.WriteError(e.Message);
+                throw;
             }
             finally
             {
@@ -587,8 +588,8 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                     // the fiscal code sixth for the DLookUp, before the current employment,
                     // address and date.
                     command.Parameters.AddWithValue("PID", DbfGeneral.ConvertToDBValue(personPid));
-                    command.Parameters.AddWithValue("FIRST_NAME", DbfGeneral.ConvertToDBValue(personPid));
-                    command.Parameters.AddWithValue("LAST_NAME", DbfGeneral.ConvertToDBValue(personPid));
+                    command.Parameters.AddWithValue("FIRST_NAME", DbfGeneral.ConvertToDBValue(personFirstName));
+                    command.Parameters.AddWithValue("LAST_NAME", DbfGeneral.ConvertToDBValue(personLastName));
                     command.Parameters.AddWithValue("GENDER", DbfGeneral.ConvertToDBValue(gender));
                     command.Parameters.AddWithValue("BIRTH_DATE", DbfGeneral.ConvertToDBValue(birthDate));
                     command.Parameters.AddWithValue("COMPANY_FISCAL_CODE", DbfGeneral.ConvertToDBValue(Properties.AuditInfo.FiscalCode));
