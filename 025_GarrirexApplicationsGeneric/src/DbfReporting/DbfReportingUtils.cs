@@ -21,7 +21,7 @@ namespace Garrirex.Applications.Generic.DbfReporting
 				{
 					// Returns the highest stored sequence for the month and year, or 0 when none
 					// exist, so the caller always gets a number.
-					cmdReportSequence.CommandText = "SELECT iif (  MAX( SEQUENCE )<>null ,  MAX( SEQUENCE ) , 0)  \r\n" +
+					cmdReportSequence.CommandText = "SELECT iif (  MAX( SEQUENCE ) IS NOT NULL ,  MAX( SEQUENCE ) , 0)  \r\n" +
 												"                                as SEQ_NO  FROM REPORT_SEQUENCES WHERE   ( REPORT_MONTH= ? AND REPORT_YEAR= ? )";
 
 					// OleDb binds "?" placeholders by position, so these parameters must be added
