@@ -180,6 +180,7 @@ namespace Garrirex.Applications.Generic
                     catch
                     {
                         Database.RollbackTransaction();
+                        throw;
                     }
                 }
                 else
