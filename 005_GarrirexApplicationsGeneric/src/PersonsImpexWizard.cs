@@ -100,10 +100,7 @@ namespace Garrirex.Applications.Generic
                     {
                         backgroundWorker.CancelAsync();
                     }
-                    else
-                    {
-                        e.Cancel = true;
-                    }
+                    e.Cancel = true;
                 }
             }
         }

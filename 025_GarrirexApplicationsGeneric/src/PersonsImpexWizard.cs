@@ -367,13 +367,13 @@ namespace Garrirex.Applications.Generic
             // closes without asking.
             if (this.backgroundWorker.IsBusy && (this.wizardControl.SelectedPage != this.wizardPageFinish))
             {
-                // The work is cancelled and the close is held back only when ShowConfirm returns
-                // false; when it returns true the form closes with the worker still running.
-                if (!Messages.ShowConfirm(Resources.MessagesConnfirmOperationCancelation))
+                // The work is cancelled only when ShowConfirm returns true; the close is held back
+                // either way so the form never closes with the worker still running.
+                if (Messages.ShowConfirm(Resources.MessagesConnfirmOperationCancelation))
                 {
                     this.backgroundWorker.CancelAsync();
-                    e.Cancel = true;
                 }
+                e.Cancel = true;
             }
         }
 
