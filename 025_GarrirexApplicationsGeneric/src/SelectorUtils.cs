@@ -62,18 +62,15 @@ namespace Garrirex.Applications.Generic {
 
                 if (nullable)
                 {
-                    // cancelled is never set after this point, so the branch below always takes
-                    // the else path and nullable always ends up false.
+                    // cancelled is set from the unknown-person choice made in the dialog.
                     Boolean cancelled = false;
-                    // The dialog may change nullable through the ref argument before it is
-                    // overwritten below.
                     selectedRow = SelectorDialog.Display(
                         personsListDataSet.PersonsList,
                         GetPersonsColumns(personsListDataSet),
                         null,
                         Resources.SelectorPersonsTitle,
                         Resources.UnknownPersonCheckBoxText,
-                        ref nullable,
+                        ref cancelled,
                         AddNewRowPersons);
 
                     if (cancelled)
@@ -122,7 +119,7 @@ namespace Garrirex.Applications.Generic {
                         null,
                         selectorTitle,
                         Resources.UnknownPersonCheckBoxText,
-                        ref nullable,
+                        ref cancelled,
                         AddNewRowPersons);
 
                     if (cancelled) {
@@ -173,7 +170,7 @@ namespace Garrirex.Applications.Generic {
                         null,
                         selectorTitle,
                         Resources.UnknownPersonCheckBoxText,
-                        ref nullable,
+                        ref cancelled,
                         AddNewRowPersons);
 
                     if (cancelled) {
