@@ -77,8 +77,8 @@ namespace Garrirex.Applications.Generic
       dataGridViewTextBoxColumnDeclatationsTOTAL_TRANSFER_SUM.HeaderText = Resources.SickLeavesDeclarationsTotalTransferSum;
       dataGridViewTextBoxColumnDeclatationsTOTAL_RECLAIM_SUM.HeaderText = Resources.SickLeavesDeclarationsTotalReclaimSum;
       dataGridViewTextBoxColumnWORK_DAYS.HeaderText = Resources.SickleavesEmployerWorkDaysText;
-      dataGridViewTextBoxColumnCertificatesLAST_NAME.HeaderText = Resources.PersonFirstNameText;
-      dataGridViewTextBoxColumnCertificatesFIRST_NAME.HeaderText = Resources.PersonLastNameText;
+      dataGridViewTextBoxColumnCertificatesLAST_NAME.HeaderText = Resources.PersonLastNameText;
+      dataGridViewTextBoxColumnCertificatesFIRST_NAME.HeaderText = Resources.PersonFirstNameText;
       dataGridViewTextBoxColumnCertificatesPID.HeaderText = Resources.PersonPIDText;
       dataGridViewTextBoxColumnCertificatesSERIAL_CODE.HeaderText = Resources.SickLeavesSerialText;
       dataGridViewTextBoxColumnCertificatesSERIAL_NO.HeaderText = Resources.SickLeavesSerialNoText;
