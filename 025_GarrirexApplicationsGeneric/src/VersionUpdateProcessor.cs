@@ -204,6 +204,11 @@ namespace Garrirex.Applications.Generic
                     catch (WebException ex)
                     {
                         Log.WriteError(ex);
+                        if (currentFile !=
+                            Configuration.ReleaseNotesFileName)
+                        {
+                            throw;
+                        }
                     }
                 }
             }
