@@ -62,6 +62,7 @@ namespace Garrirex.Applications.Generic
 								default:
 									break;
 							}
+							ReportProgress(String.Empty);
 						}
 					}
 				}
