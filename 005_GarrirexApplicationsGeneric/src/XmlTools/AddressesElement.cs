@@ -111,12 +111,12 @@ namespace Garrirex.Applications.Generic.XmlTools
 				int rowsAffected = 0;
 				if (parentElement.ChildId != null)
 				{
-					// The city code is concatenated inside the DLookUp criteria, so a code
-					// containing a quote breaks the expression; an unknown code yields a null
-					// CITY_ID, which the NOT NULL column rejects.
+					// The city code is concatenated inside the DLookUp criteria, so its quotes are
+					// doubled; an unknown code yields a null CITY_ID, which the NOT NULL column
+					// rejects.
 					toExecute.CommandText = "UPDATE [ADDRESSES] SET [CITY_ID] = DLookUp( \"[ID]\", \"[CITIES]\", \"[CODE] = '\" & ? & \"'\"), [STREET_NAME] = ?, [STREET_NO] = ?, [BL] = ?, [SC] = ?, [ET] = ?, [AP] = ?, [POSTAL_CODE] = ? WHERE [ID] = ?";
 
-					toExecute.Parameters.AddWithValue("CITY_ID", XmlConvertorUtils.ConvertToDBValue(cityCode));
+					toExecute.Parameters.AddWithValue("CITY_ID", XmlConvertorUtils.ConvertToDBValue(cityCode == null ? null : cityCode.Replace("'", "''")));
 					toExecute.Parameters.AddWithValue("STREET_NAME", XmlConvertorUtils.ConvertToDBValue(streetName));
 					toExecute.Parameters.AddWithValue("STREET_NO", XmlConvertorUtils.ConvertToDBValue(streetNo));
 					toExecute.Parameters.AddWithValue("BL", XmlConvertorUtils.ConvertToDBValue(building));
@@ -138,7 +138,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 					// daca nu s-a facut niciun update, atunci facem un insert
 					toExecute.CommandText = "INSERT INTO [ADDRESSES]( [CITY_ID], [STREET_NAME], [STREET_NO], [BL], [SC], [ET], [AP], [POSTAL_CODE] ) values( DLookUp( \"[ID]\", \"[CITIES]\", \"[CODE] = '\" & ? & \"'\"), ?, ?, ?, ?, ?, ?, ? )";
 
-					toExecute.Parameters.AddWithValue("CITY_ID", XmlConvertorUtils.ConvertToDBValue(cityCode));
+					toExecute.Parameters.AddWithValue("CITY_ID", XmlConvertorUtils.ConvertToDBValue(cityCode == null ? null : cityCode.Replace("'", "''")));
 					toExecute.Parameters.AddWithValue("STREET_NAME", XmlConvertorUtils.ConvertToDBValue(streetName));
 					toExecute.Parameters.AddWithValue("STREET_NO", XmlConvertorUtils.ConvertToDBValue(streetNo));
 					toExecute.Parameters.AddWithValue("BL", XmlConvertorUtils.ConvertToDBValue(building));

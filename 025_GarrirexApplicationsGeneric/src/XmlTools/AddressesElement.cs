@@ -90,7 +90,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
 
                 // The update is tried only with a known addressId, and it is matched by ID, so
                 // other rows stay untouched.
-                if (importProcess.addressId != null) {
+                if (importProcess != null && importProcess.addressId != null) {
                     // CITY_ID is resolved from the city code with DLookUp; an unknown code gives
                     // Null and violates the NOT NULL constraint, and that error is logged and
                     // swallowed.
@@ -98,7 +98,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
                         "UPDATE [ADDRESSES] SET [CITY_ID] = DLookUp( \"[ID]\", \"[CITIES]\", \"[CODE] = '\" & ? & \"'\"), " +
                         "[STREET_NAME] = ?, [STREET_NO] = ?, [BL] = ?, [SC] = ?, [ET] = ?, [AP] = ?, [POSTAL_CODE] = ? WHERE [ID] = ?";
 
-                    command.Parameters.AddWithValue("CITY_ID", XmlConvertorUtils.ConvertToDBValue(cityCode));
+                    command.Parameters.AddWithValue("CITY_ID", XmlConvertorUtils.ConvertToDBValue(cityCode == null ? null : cityCode.Replace("'", "''")));
                     command.Parameters.AddWithValue("STREET_NAME", XmlConvertorUtils.ConvertToDBValue(streetName));
                     command.Parameters.AddWithValue("STREET_NO", XmlConvertorUtils.ConvertToDBValue(streetNo));
                     command.Parameters.AddWithValue("BL", XmlConvertorUtils.ConvertToDBValue(building));
@@ -120,7 +120,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
                         "[BL], [SC], [ET], [AP], [POSTAL_CODE] ) " +
                         "values( DLookUp( \"[ID]\", \"[CITIES]\", \"[CODE] = '\" & ? & \"'\"), ?, ?, ?, ?, ?, ?, ? )";
 
-                    command.Parameters.AddWithValue("CITY_ID", XmlConvertorUtils.ConvertToDBValue(cityCode));
+                    command.Parameters.AddWithValue("CITY_ID", XmlConvertorUtils.ConvertToDBValue(cityCode == null ? null : cityCode.Replace("'", "''")));
                     command.Parameters.AddWithValue("STREET_NAME", XmlConvertorUtils.ConvertToDBValue(streetName));
                     command.Parameters.AddWithValue("STREET_NO", XmlConvertorUtils.ConvertToDBValue(streetNo));
                     command.Parameters.AddWithValue("BL", XmlConvertorUtils.ConvertToDBValue(building));
