@@ -133,7 +133,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                     // column from the XML value, so the parameter is the lookup value, not the key
                     // itself.
                     targetFieldsVariables += applier + 
-                    String.Format(" DLookUp( \\\"{0}\\\", \\\"{1}\\\", \\\"{2} = '\\\" & ? & \\\"'\\\") ",
+                    String.Format(" DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & Replace(?, \"'\", \"''\") & \"'\") ",
                                  attributes[i].FkDBColumn, attributes[i].FkTable, attributes[i].FkColumn);
                 }
                 else//if field has a simple type
@@ -199,7 +199,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 if (attributes[i].IsFK)//if field is a FOREIGN KEY
                 {
                     targetFieldsVariables += applier + attributes[i].Target + 
-                        String.Format(" = DLookUp( \\\"{0}\\\", \\\"{1}\\\", \\\"{2} = '\\\" & ? & \\\"'\\\") ",
+                        String.Format(" = DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & Replace(?, \"'\", \"''\") & \"'\") ",
                                 attributes[i].FkDBColumn, attributes[i].FkTable, attributes[i].FkColumn);
                 }
                 else//if field has a simple type
