@@ -239,7 +239,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
                     "[FISCAL_CODE] TEXT NOT NULL, [FISCAL_CODE_DATE] DATETIME , " +
                     "[REGISTER_NUMBER] TEXT , [REGISTER_DATE] TEXT , [ADDRESS_ID] NUMBER , " +
                     "[USER_ID] NUMBER, [BANK_ACCOUNT_ID] NUMBER, TELEPHONE_NUMBER TEXT, E_MAIL TEXT, " +
-                    " ATTORNEY TEXT, " +
+                    " ATTORNEY TEXT, [ORG_UNIT_ID] NUMBER, " +
                     "FOREIGN KEY ([ADDRESS_ID]) REFERENCES [ADDRESSES]([ID]), " +
                     "FOREIGN KEY ([USER_ID]) REFERENCES [USERS]([ID]), " +
                     "FOREIGN KEY ([BANK_ACCOUNT_ID]) REFERENCES [BANK_ACCOUNTS]([ID]) )";
