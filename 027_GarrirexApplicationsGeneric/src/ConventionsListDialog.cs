@@ -107,7 +107,7 @@ namespace Garrirex.Applications.Generic
             //
             // dataGridViewColumnORG_UNITS_NAME
             //
-            this.dataGridViewColumnORG_UNITS_NAME.DataPropertyName = "ORG_UNIT_CODE";
+            this.dataGridViewColumnORG_UNITS_NAME.DataPropertyName = "ORG_UNIT_NAME";
             this.dataGridViewColumnORG_UNITS_NAME.HeaderText = "OrgUnit";
             this.dataGridViewColumnORG_UNITS_NAME.Name = "dataGridViewColumnORG_UNITS_NAME";
             this.dataGridViewColumnORG_UNITS_NAME.ReadOnly = true;
