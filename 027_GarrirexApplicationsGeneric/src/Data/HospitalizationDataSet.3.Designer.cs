@@ -329,6 +329,7 @@ namespace Garrirex.Applications.Generic.Data {
                 RecReceivedMedicalNotes.EndLoadData();
                 RecReceivedMedicalNotesInvestigations.EndLoadData();
                 Specialities.EndLoadData();
+                OrgUnits.EndLoadData();
                 RecReceivedMedicalNotesInvestigationsList.EndLoadData();
                 MedicalNoteInvestigationType.EndLoadData();
                 RecMedicalNotesList.EndLoadData();
