@@ -120,7 +120,7 @@ namespace Garrirex.Applications.Generic
         /// <summary>
         /// Returns false if the schema file is missing, the report is not well-formed XML, the
         /// schema cannot be loaded, or Validate throws. Schema errors reported through the handler
-        /// do not change the result, because it still returns true.
+        /// also make it return false.
         /// </summary>
         public Boolean ValidateWithSchema()
         {
