@@ -9,8 +9,14 @@ namespace Garrirex.Tests.Reports
     [Collection("RepC")]
     public class HemodializaTests
     {
+        private readonly RepBDatabase db;
+
         public HemodializaTests(RepBDatabase db)
         {
+            this.db = db;
+            // the database is shared and the class made anew for each case: April's rows go in once
+            if (Convert.ToInt32(Garrirex.Applications.Framework.Database.ExecuteScalar("SELECT COUNT(*) FROM CONTRACTS WHERE CONTRACT_NO = 'HD-1'")) > 0)
+                return;
             db.Execute("INSERT INTO CONTRACTS (CONTRACT_NO, HD_TARIFF, HDO_TARIFF, DP_TARIFF, DPA_TARIFF, CATEGORY_CODE) VALUES ('HD-1', 500, 600, 3000, 4000, 'C1')");
             foreach (var pid in new[] { "1600101400001", "2600101400002" })
             {
@@ -50,6 +56,29 @@ namespace Garrirex.Tests.Reports
                 // the conventional and the on-line sessions of the first patient (the cells wrap, the short names do not)
                 Assert.Contains(@"Hemodializa \(2\)", page);
                 Assert.Contains("Pacient1", page);
+            }
+        }
+
+        [Fact]
+        public void BreakdownTotalsTheOnlineSessionsOfAContractWithoutConventionalTariff()
+        {
+            // a contract for on-line haemodiafiltration alone (no conventional tariff), two sessions in May 2011
+            db.Execute("INSERT INTO CONTRACTS (CONTRACT_NO, HD_TARIFF, HDO_TARIFF, CATEGORY_CODE) VALUES ('HDO-2', NULL, 700, 'C2')");
+            db.Execute("INSERT INTO PERSONS (PID, FIRST_NAME, LAST_NAME) VALUES ('1600101400003', 'Ion', 'Pacient3')");
+            db.Execute("INSERT INTO HOSPITALIZATION (ID_PERSON, CONTRACT_NO, HOSPITALIZATION_NUMBER, OPEN_DATE, TEMPORARY_TRANSFER) SELECT PERSON_ID, 'HDO-2', 'F3', ?, 0 FROM PERSONS WHERE PID = '1600101400003'",
+                new DateTime(2011, 5, 1));
+            foreach (var day in new[] { 3, 5 })
+                db.Execute("INSERT INTO HEMODIALISES_HDI (ID_HOSPITALIZATION, [DATE], HEMODIALISE_TYPE) SELECT H.ID_HOSPITALIZATION, ?, 'HDI' FROM HOSPITALIZATION H WHERE H.CONTRACT_NO = 'HDO-2'",
+                    new DateTime(2011, 5, day));
+
+            var from = new DateTime(2011, 5, 1);
+            var to = new DateTime(2011, 5, 31);
+            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010.BaseDesfasuratorServicii", from, to))
+            {
+                report.FilterData(from, to);
+                Func<string, string> text = name => ((TextObject)report.ReportInstance.ReportDefinition.ReportObjects[name]).Text;
+                Assert.Equal(string.Format("{0:n0}", 2), text("txtSedinteHDO"));
+                Assert.Equal(string.Format("{0:n2}", 1400.0), text("txtSumaHDO"));
             }
         }
     }
