@@ -81,5 +81,27 @@ namespace Garrirex.Tests.Reports
                 Assert.Equal(string.Format("{0:n2}", 1400.0), text("txtSumaHDO"));
             }
         }
+
+        [Fact]
+        public void QuarterAnnexTakesOnlyTheSessionsOfTheChosenQuarter()
+        {
+            // a patient dialysed in February 2011 only: the first quarter, not the second
+            db.Execute("INSERT INTO PERSONS (PID, FIRST_NAME, LAST_NAME) VALUES ('1600101400004', 'Ion', 'Pacient4')");
+            db.Execute("INSERT INTO HOSPITALIZATION (ID_PERSON, CONTRACT_NO, HOSPITALIZATION_NUMBER, OPEN_DATE, TEMPORARY_TRANSFER) SELECT PERSON_ID, 'HD-1', 'F4', ?, 0 FROM PERSONS WHERE PID = '1600101400004'",
+                new DateTime(2011, 1, 1));
+            db.Execute("INSERT INTO HEMODIALISES (ID_HOSPITALIZATION, [DATE], HEMODIALISE_TYPE) SELECT H.ID_HOSPITALIZATION, ?, 'HDC' FROM HOSPITALIZATION H WHERE H.HOSPITALIZATION_NUMBER = 'F4'",
+                new DateTime(2011, 2, 10));
+
+            using (var report = new Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2008.Anexa3i())
+            {
+                Assert.NotNull(report.ReportForm);
+                var quarter = new System.Collections.Hashtable { { "radioButtonMonth", false }, { "dateTimePickerYear", new DateTime(2011, 1, 1) }, { "numericUpDownMonthTrimester", 2m } };
+                report.FilterData(null, new RefreshEventArgs(quarter));
+                Assert.True(report.ReportHasData);
+                string page = RepBDatabase.ExportedText(report);
+                Assert.Contains("Pacient1", page);
+                Assert.DoesNotContain("Pacient4", page);
+            }
+        }
     }
 }
