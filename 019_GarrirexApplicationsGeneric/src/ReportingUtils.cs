@@ -217,9 +217,9 @@ namespace Garrirex.Applications.Generic
             int? reportsCount = ds.ExistsReportInInterval(startInterval, endInterval);
             if (reportsCount.HasValue && reportsCount != 0)
             {
-                return false;
+                return true;
             }
-            return true;
+            return false;
         }
 
         public void InvalidateReports()

@@ -200,7 +200,7 @@ namespace Garrirex.Applications.Generic
 
         /// <summary>
         /// Asks the data set about reports in the interval. A null or zero result makes this return
-        /// true.
+        /// false.
         /// </summary>
         public static bool ExistReport(DateTime startInterval, DateTime endInterval)
         {
@@ -208,9 +208,9 @@ namespace Garrirex.Applications.Generic
             int? result = dataSet.ExistsReportInInterval(startInterval, endInterval);
             if (result == null || result == 0)
             {
-                return true;
+                return false;
             }
-            return false;
+            return true;
         }
 
         public void InvalidateReports()
