@@ -19,7 +19,7 @@ namespace Garrirex.Applications.Generic.DbfReporting
             public static int GetCurrentReportSequence(int reportMonth, int reportYear)
             {
                 OleDbCommand cmd = Garrirex.Applications.Framework.Database.Connection.CreateCommand();
-                cmd.CommandText = @"SELECT iif (  MAX( SEQUENCE )<>null ,  MAX( SEQUENCE ) , 0)  
+                cmd.CommandText = @"SELECT iif (  MAX( SEQUENCE ) IS NOT NULL ,  MAX( SEQUENCE ) , 0)  
                                 as SEQ_NO  FROM REPORT_SEQUENCES WHERE   ( REPORT_MONTH= ? AND REPORT_YEAR= ? )";
                 
                 cmd.Parameters.AddWithValue("MONTH", reportMonth);
