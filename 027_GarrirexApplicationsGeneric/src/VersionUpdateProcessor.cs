@@ -149,6 +149,7 @@ namespace Garrirex.Applications.Generic
                     catch (WebException ex)
                     {
                         Log.WriteError(ex);
+                        throw;
                     }
                 }
             }
