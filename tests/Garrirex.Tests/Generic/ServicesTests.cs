@@ -187,6 +187,34 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void APermanencyServiceIsRecordedOnADayThatAlreadyHasAPermanencyOne()
+        {
+            // the day's earlier permanency duty (B8) is no other service: the second one (B9.1) is saved
+            services.Db.Execute("INSERT INTO PID_SERVICES (PERSON_ID, PID, SERVICE_CODE, ISSUE_DATE) SELECT PERSON_ID, PID, ?, ? FROM PERSONS", "B8", Today);
+            services.Db.Execute("INSERT INTO MEDICAL_SERVICES (CODE, NAME, CATEGORY, VALID_FROM) VALUES (?, ?, ?, ?)", "B9.1", "Permanenta B9.1", "GMS", ServicesDatabase.From);
+            services.Db.Execute("INSERT INTO MEDICAL_SERVICE_PACKAGES (SERVICE_ID, PACKAGE_ID, POINTS, VALID_FROM) SELECT MS.ID, MP.ID, ?, ? FROM MEDICAL_SERVICES MS, MEDICAL_PACKAGES MP WHERE MS.CODE = ?", 5, ServicesDatabase.From, "B9.1");
+            try
+            {
+                Assert.Empty(Answer<EditServiceForm>(() => EditServiceForm.Display(Patient(), MedicalServiceDataSet.CategoryCode.Permanency, Today, Today), form =>
+                {
+                    Editor(form, "dataEditorPackage").Value = "BAZA";
+                    Editor(form, "dataEditorMedicalCode").Value = "B9.1";
+                    Editor(form, "dataEditorDiagnostic").Value = Database.ExecuteScalar<int>("SELECT ID FROM ICD10S");
+                    Editor(form, "dataEditorDiagType").Value = "P";
+                }));
+                Assert.Equal(1, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM PID_SERVICES WHERE SERVICE_CODE = 'B9.1'"));
+            }
+            finally
+            {
+                if (Database.ExecuteScalar<int>("SELECT COUNT(*) FROM PID_SERVICES WHERE SERVICE_CODE = 'B9.1'") > 0)
+                    new MedicalServicesListDataSet().DeleteService(Database.ExecuteScalar<int>("SELECT ID FROM PID_SERVICES WHERE SERVICE_CODE = 'B9.1'"));
+                services.Db.Execute("DELETE FROM PID_SERVICES WHERE SERVICE_CODE = ?", "B8");
+                services.Db.Execute("DELETE FROM MEDICAL_SERVICE_PACKAGES WHERE SERVICE_ID IN (SELECT ID FROM MEDICAL_SERVICES WHERE CODE = ?)", "B9.1");
+                services.Db.Execute("DELETE FROM MEDICAL_SERVICES WHERE CODE = ?", "B9.1");
+            }
+        }
+
+        [Fact]
         public void ALaboratoryServiceIsRecordedWithTheInvestigationsTariffAndEdited()
         {
             var enlisted = new EnlistedPersonsListDataSet();
