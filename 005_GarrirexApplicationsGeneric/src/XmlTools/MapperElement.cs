@@ -98,7 +98,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 				if (attributes[i].IsFK)
 				{
 					strFlds += delimiter +
-						string.Format(@" DLookUp( ""{0}"", ""{1}"", ""{2} = '"" & ? & ""'"") ",
+						string.Format(@" DLookUp( ""{0}"", ""{1}"", ""{2} = '"" & Replace(?, ""'"", ""''"") & ""'"") ",
 									  attributes[i].FkDBColumn, attributes[i].FkTable, attributes[i].FkColumn);
 				}
 				else
@@ -139,7 +139,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 					{
 						strFields += delimiter
 						+ attributes[i].Target
-						+ string.Format(@" = DLookUp( ""{0}"", ""{1}"", ""{2} = '"" & ? & ""'"") ",
+						+ string.Format(@" = DLookUp( ""{0}"", ""{1}"", ""{2} = '"" & Replace(?, ""'"", ""''"") & ""'"") ",
 										attributes[i].FkDBColumn, attributes[i].FkTable, attributes[i].FkColumn);
 					}
 					else

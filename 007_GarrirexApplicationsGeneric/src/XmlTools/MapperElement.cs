@@ -110,7 +110,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 // parameter is spliced into the DLookUp criteria as a quoted string.
                 if (this.attributes[i].IsFK)
                 {
-                    valori += andSeparator + string.Format(" DLookUp( \\\"{0}\\\", \\\"{1}\\\", \\\"{2} = '\\\" & Replace(?, \\\"'\\\", \\\"''\\\") & \\\"'\\\") ",
+                    valori += andSeparator + string.Format(" DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & Replace(?, \"'\", \"''\") & \"'\") ",
                                                         this.attributes[i].FkDBColumn, this.attributes[i].FkTable, this.attributes[i].FkColumn);
                 }
                 else
@@ -157,7 +157,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                     if (this.attributes[i].IsFK)
                     {
                         atributeSets += andSeparator + this.attributes[i].Target +
-                            string.Format(" = DLookUp( \\\"{0}\\\", \\\"{1}\\\", \\\"{2} = '\\\" & Replace(?, \\\"'\\\", \\\"''\\\") & \\\"'\\\") ",
+                            string.Format(" = DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & Replace(?, \"'\", \"''\") & \"'\") ",
                                                         this.attributes[i].FkDBColumn, this.attributes[i].FkTable, this.attributes[i].FkColumn);
                     }
                     else

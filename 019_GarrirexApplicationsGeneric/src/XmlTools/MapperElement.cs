@@ -141,7 +141,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 					// A foreign-key value is passed as the natural key and turned into the
 					// database id with DLookUp when the command runs. The "?" still takes exactly
 					// one parameter, in attribute order.
-					questionmarks		= questionmarks + attrSep + String.Format( " DLookUp( \\\"{0}\\\", \\\"{1}\\\", \\\"{2} = '\\\" & Replace(?, \\\"'\\\", \\\"''\\\") & \\\"'\\\") ", 
+					questionmarks		= questionmarks + attrSep + String.Format( " DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & Replace(?, \"'\", \"''\") & \"'\") ", 
 																					attributes[ idx ].FkDBColumn,
 																					attributes[ idx ].FkTable,
 																					attributes[ idx ].FkColumn );
@@ -200,7 +200,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 				{
 					if( attributes[ idx ].IsFK == true )
 					{
-						attrs		= attrs + attrSep + attributes[ idx ].Target + String.Format( " = DLookUp( \\\"{0}\\\", \\\"{1}\\\", \\\"{2} = '\\\" & Replace(?, \\\"'\\\", \\\"''\\\") & \\\"'\\\") ", 
+						attrs		= attrs + attrSep + attributes[ idx ].Target + String.Format( " = DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & Replace(?, \"'\", \"''\") & \"'\") ", 
 																					attributes[ idx ].FkDBColumn,
 																					attributes[ idx ].FkTable,
 																					attributes[ idx ].FkColumn );

@@ -155,7 +155,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                // function. The parameter is the code, concatenated into quotes, so a code that
                // contains a quote breaks the lookup.
                vals += del + string.Format(
-                           " DLookUp( \\\"{0}\\\", \\\"{1}\\\", \\\"{2} = '\\\" & ? & \\\"'\\\") ",
+                           " DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & ? & \"'\") ",
                            this.attributes[i].FkDBColumn,
                            this.attributes[i].FkTable,
                            this.attributes[i].FkColumn
@@ -218,7 +218,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             {
                if (this.attributes[i].IsFK == true)
                {
-                  attrVal += del + this.attributes[i].Target + string.Format(" = DLookUp( \\\"{0}\\\", \\\"{1}\\\", \\\"{2} = '\\\" & ? & \\\"'\\\") ",
+                  attrVal += del + this.attributes[i].Target + string.Format(" = DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & ? & \"'\") ",
                                                                                 this.attributes[i].FkDBColumn,
                                                                                 this.attributes[i].FkTable,
                                                                                 this.attributes[i].FkColumn);

@@ -92,7 +92,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 				s1 += sep + attributes[t].Target;
 
 				if( attributes[t].IsFK	)
-					s2 += sep + string.Format(" DLookUp( \\\"{0}\\\", \\\"{1}\\\", \\\"{2} = '\\\" & ? & \\\"'\\\") ",
+					s2 += sep + string.Format(" DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & Replace(?, \"'\", \"''\") & \"'\") ",
 						attributes[t].FkDBColumn,attributes[t].FkTable,attributes[t].FkColumn);
 				else
 					s2 += sep + "?";
@@ -132,7 +132,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 				if(! uks.IsUk(attributes[t].Target))
 				{
 					if( attributes[t].IsFK	)
-						s1 += sep + attributes[t].Target + string.Format(" = DLookUp( \\\"{0}\\\", \\\"{1}\\\", \\\"{2} = '\\\" & ? & \\\"'\\\") ",
+						s1 += sep + attributes[t].Target + string.Format(" = DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & Replace(?, \"'\", \"''\") & \"'\") ",
 							attributes[t].FkDBColumn,attributes[t].FkTable,attributes[t].FkColumn);
 					else
 						s1 += sep + attributes[t].Target + " = ? ";
