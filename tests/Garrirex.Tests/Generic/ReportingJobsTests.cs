@@ -281,6 +281,24 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void ImportedCapitaPointsUpdateOnlyTheirOwnPeriod()
+        {
+            var file = Path.Combine(data.Db.Folder, "catalogues_20100203.xml");
+            foreach (var points in new[] { "<capitaGroups><capitaGroup code=\"G1\" description=\"Adults\" validFrom=\"2009-01-01\" /></capitaGroups><capitaGroupPoints>"
+                + "<capitaGroupPoint capitaGroupCode=\"G1\" points=\"10\" validFrom=\"2009-01-01\" validTo=\"2009-12-31\" /><capitaGroupPoint capitaGroupCode=\"G1\" points=\"12\" validFrom=\"2010-01-01\" /></capitaGroupPoints>",
+                "<capitaGroupPoints><capitaGroupPoint capitaGroupCode=\"G1\" points=\"15\" validFrom=\"2010-01-01\" /></capitaGroupPoints>" })
+            {
+                File.WriteAllText(file, ReportingDatabase.Catalogues("Consultation").Replace("<errors>", points + "<errors>"));
+                using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                    Assert.NotNull(ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadCatalogues, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
+            }
+            // the update of 2010's points leaves 2009's period as it was
+            Assert.Equal(15, ReportingDatabase.Scalar<int>("SELECT [POINTS] FROM [CAPITA_GROUP_POINTS] WHERE [VALID_FROM] = ?", new DateTime(2010, 1, 1)));
+            Assert.Equal(10, ReportingDatabase.Scalar<int>("SELECT [POINTS] FROM [CAPITA_GROUP_POINTS] WHERE [VALID_FROM] = ?", new DateTime(2009, 1, 1)));
+            Assert.Equal(new DateTime(2009, 12, 31), ReportingDatabase.Scalar<DateTime>("SELECT [VALID_TO] FROM [CAPITA_GROUP_POINTS] WHERE [VALID_FROM] = ?", new DateTime(2009, 1, 1)));
+        }
+
+        [Fact]
         public void TheExportFoldersButtonOpensTheFolderDialogAndKeepsTheFolderChosen()
         {
             var settings = Garrirex.Applications.Generic.Properties.Settings.Default;
