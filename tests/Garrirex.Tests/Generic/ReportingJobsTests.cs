@@ -397,6 +397,21 @@ namespace Garrirex.Tests.Generic
             }
         }
 
+        [Fact]
+        public void AFeedbackRefusingAnIdentityCardMarksTheCardNotValidated()
+        {
+            data.Db.Execute("INSERT INTO [PID_ID_CARDS] ([PERSON_ID], [SERIAL_CODE], [SERIAL_NO], [VALIDATE]) SELECT [PERSON_ID], 'CJ', '777001', 1 FROM [PERSONS] WHERE [PID] = ?", ReportingDatabase.Patient);
+            int card = ReportingDatabase.Scalar<int>("SELECT [ID] FROM [PID_ID_CARDS] WHERE [SERIAL_NO] = '777001'");
+            var file = Path.Combine(data.Db.Folder, "MF_201002_feedback.xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><report AppID=\"0\" xmlns=\"http://localhost\">"
+                + "<physician stencil=\"" + ProgramDatabase.PhysicianStencilNo + "\" fiscalCode=\"" + ProgramDatabase.FiscalCode + "\"><capita><enlisted AppID=\"0\" state=\"true\"><IDCards>"
+                + "<IDCard AppID=\"" + card + "\" state=\"false\"><errors><error code=\"E101\">Card expired</error></errors></IDCard>"
+                + "</IDCards></enlisted></capita></physician></report>");
+            using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadReportFeedBack, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
+            Assert.False(ReportingDatabase.Scalar<bool>("SELECT [VALIDATE] FROM [PID_ID_CARDS] WHERE [ID] = ?", card));
+        }
+
         /// <summary>Issue 30: View Errors with the period's start emptied lists from an open start (was an error message, NullReferenceException).</summary>
         [Fact]
         public void ViewErrorsRefreshesWithThePeriodStartEmptied()
