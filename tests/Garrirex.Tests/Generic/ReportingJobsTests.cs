@@ -412,6 +412,30 @@ namespace Garrirex.Tests.Generic
             Assert.False(ReportingDatabase.Scalar<bool>("SELECT [VALIDATE] FROM [PID_ID_CARDS] WHERE [ID] = ?", card));
         }
 
+        [Fact]
+        public void AFeedbackFileMarksTheServiceItRefusesAsNotValid()
+        {
+            data.RecordConsultations(new DateTime(2010, 6, 8));
+            var wp = new WorkerProperties
+            {
+                operation = CommandTypes.UploadReport, workOffline = true, fileFolder = data.Db.Folder, fileName = "MF_201006.xml", workerInstance = ReportingDatabase.Worker(),
+                startDate = new DateTime(2010, 6, 1), endDate = new DateTime(2010, 6, 30), exportReportsOption = ExportReportsTypes.DoNotExportReports,
+            };
+            Assert.True(DataProcessorFactory.CreateDataProcessor().ProcessData(ref wp));
+            int service = ReportingDatabase.Scalar<int>("SELECT [ID] FROM [PID_SERVICES] WHERE [ISSUE_DATE] = ?", new DateTime(2010, 6, 8));
+
+            // the insurer's reply, imported from a file, refuses the service with an error
+            var feedback = new WorkerProperties { operation = CommandTypes.DownloadReportFeedBack, fileFolder = data.Db.Folder, fileName = "MF_201006_feedback.xml", workerInstance = ReportingDatabase.Worker() };
+            File.WriteAllText(Path.Combine(data.Db.Folder, feedback.fileName), "<?xml version=\"1.0\" encoding=\"utf-8\"?><report AppID=\"" + wp.reportID + "\" xmlns=\"http://localhost\">"
+                + "<physician stencil=\"" + ProgramDatabase.PhysicianStencilNo + "\" fiscalCode=\"" + ProgramDatabase.FiscalCode + "\"><services>"
+                + "<service AppID=\"" + service + "\" state=\"false\"><errors><error code=\"E101\">Not covered in June</error></errors></service>"
+                + "</services></physician></report>");
+            Assert.True(DataProcessorFactory.CreateDataProcessor().ProcessData(ref feedback));
+
+            // the service keeps the state the reply gave it
+            Assert.Equal(1, ReportingDatabase.Scalar<int>("SELECT COUNT(*) FROM [PID_SERVICES] WHERE [ID] = ? AND [VALIDATE] = ?", service, false));
+        }
+
         /// <summary>Issue 30: View Errors with the period's start emptied lists from an open start (was an error message, NullReferenceException).</summary>
         [Fact]
         public void ViewErrorsRefreshesWithThePeriodStartEmptied()
