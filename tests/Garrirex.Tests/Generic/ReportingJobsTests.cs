@@ -164,8 +164,10 @@ namespace Garrirex.Tests.Generic
         {
             var updates = Directory.CreateDirectory(Path.Combine(data.Db.Folder, "catalogue-updates")).FullName;
             File.WriteAllText(Path.Combine(updates, "manifest.xml"), "<manifest><versions><current date=\"2099-01-01\" file=\"catalogues_20100101.xml\" /></versions></manifest>");
-            File.WriteAllText(Path.Combine(updates, "catalogues_20100101.xml"), ReportingDatabase.Catalogues("Consultation as updated"));
             var update = CatalogueUpdateProcessor.CreateProcessor(ReportingDatabase.Worker(), updates, "manifest.xml");
+            // a download that fails (the file is not there yet) is tried again by the next call
+            Assert.ThrowsAny<System.Net.WebException>(() => update.GetUpdate());
+            File.WriteAllText(Path.Combine(updates, "catalogues_20100101.xml"), ReportingDatabase.Catalogues("Consultation as updated"));
             // the first call fetches the file, the second imports it
             Assert.True(update.GetUpdate());
             Assert.True(update.GetUpdate());
