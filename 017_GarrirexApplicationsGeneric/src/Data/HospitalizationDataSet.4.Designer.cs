@@ -88,9 +88,11 @@ namespace Garrirex.Applications.Generic.Data {
 
         /// <summary>
         /// Writes the hospitalization and its sessions, periods and notes in one transaction (the 027 SaveDataSet
-        /// writes the recovery tables). A failure rolls everything back and is passed to Err.Handle.
+        /// writes the recovery tables). A failure rolls everything back, restores the pending changes in memory
+        /// and is passed on to the caller, who can retry.
         /// </summary>
         public void SaveHemodialysisDataSet() {
+            System.Data.DataSet pendingState = this.Copy();
             Database.BeginTransaction();
             using (HospitalizationDataSetTableAdapters.HOSPITALIZATIONTableAdapter hospitalization = new HospitalizationDataSetTableAdapters.HOSPITALIZATIONTableAdapter())
             using (HospitalizationDataSetTableAdapters.HEMODIALISESTableAdapter hemodialises = new HospitalizationDataSetTableAdapters.HEMODIALISESTableAdapter())
@@ -118,9 +120,11 @@ namespace Garrirex.Applications.Generic.Data {
                     pdialisesDPA.Update(this.HOSPITALIZATION_PDIALISES_DPA);
                     Database.CommitTransaction();
                 }
-                catch (Exception ex) {
+                catch (Exception) {
                     Database.RollbackTransaction();
-                    Err.Handle(ex);
+                    this.Clear();
+                    this.Merge(pendingState);
+                    throw;
                 }
             }
         }

@@ -525,11 +525,12 @@ namespace Garrirex.Applications.Generic.Data {
         /// <summary>
         /// Writes all pending changes for the note and its child tables in one transaction. The
         /// note table is updated first so that new parent rows get their database IDs before child
-        /// rows that refer to them are inserted. Any failure rolls the whole save back and is
-        /// passed to Err.Handle, so the caller gets no exception.
+        /// rows that refer to them are inserted. Any failure rolls the whole save back, restores the
+        /// pending changes in memory and is passed on to the caller, who can retry.
         /// </summary>
         public void SaveDataSet() {
             using (new WaitCursor()) {
+                DataSet pendingState = this.Copy();
 
                 Database.BeginTransaction();
                 try {
@@ -574,9 +575,11 @@ namespace Garrirex.Applications.Generic.Data {
 
                     Database.CommitTransaction();
                 }
-                catch (Exception ex) {
+                catch (Exception) {
                     Database.RollbackTransaction();
-                    Err.Handle(ex, true);
+                    this.Clear();
+                    this.Merge(pendingState);
+                    throw;
                 }
             }
         }
