@@ -21,10 +21,12 @@ namespace Garrirex.Applications.Generic
                 case "REC_PERFORMED_SERVICES":
                     id = Data.HospitalizationDataSet.GetRecReceivedMedicalNoteIDByPerformedService(Convert.ToInt32(appID.Value));
                     HospitalizationForm.ModifyErrorPerformedService(id, Convert.ToInt32(appID.Value));
+                    isProcessed = true;
                     break;
                 case "REC_CONSULTATIONS":
                     id = Data.HospitalizationDataSet.GetRecReceivedMedicalNoteIDByConsultation(Convert.ToInt32(appID.Value));
                     HospitalizationForm.ModifyConsultation(id);
+                    isProcessed = true;
                     break;
             }
             return isProcessed;
