@@ -63,13 +63,13 @@ namespace Garrirex.Applications.Generic
                 tab1Validated = false;
             }
 
-            // Both binding sources are assumed to have a current row here, since the load handler
-            // always adds one. A null Current would make the casts below throw.
+            // The note binding source is assumed to have a current row here, since the load handler
+            // always adds one. The consultation source may have none for prevention services.
             DataRowView drventry = hospitalizationBindingSource.Current as DataRowView;
             DataRowView drconsultentry = consultationBindingSource.Current as DataRowView;
 
             HospitalizationDataSet.RecReceivedMedicalNotesRow rowentry = (HospitalizationDataSet.RecReceivedMedicalNotesRow)drventry.Row;
-            HospitalizationDataSet.RecConsultationRow rowconsultentry = (HospitalizationDataSet.RecConsultationRow)drconsultentry.Row;
+            HospitalizationDataSet.RecConsultationRow rowconsultentry = drconsultentry == null ? null : (HospitalizationDataSet.RecConsultationRow)drconsultentry.Row;
 
             #region Validari referitoare la note/scrisori medicale
 
@@ -707,9 +707,9 @@ namespace Garrirex.Applications.Generic
         private void SetRequirementsForRemommendedDays()
         {
             // The recommended number of days becomes required only when the performed services
-            // contain the medical-recovery service code at the position tested here.
+            // contain the medical-recovery service code, at any position.
             int serviceMedicalRecoveryRecordsPosition = performedServicesBindingSource.Find("SERVICES_CODE", Settings.Default.ServiceCodeMedicalRecovery);
-            if (serviceMedicalRecoveryRecordsPosition > 0)
+            if (serviceMedicalRecoveryRecordsPosition >= 0)
             {
                 dataValidator.SetRequired(dataEditorNoDaysRecommended, true);
             }
