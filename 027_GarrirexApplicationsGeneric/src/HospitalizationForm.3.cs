@@ -233,9 +233,11 @@ namespace Garrirex.Applications.Generic {
 					// The referral org unit is located by its code, and the editor is then given
 					// that row's ID.
 					int index = bindingSourceRefOrgUnit.Find(hospitalizationDataSet.ReferralOrgUnits.CODEColumn.ColumnName, pRow.ORG_UNIT_CODE);
-					bindingSourceRefOrgUnit.Position = index;
-					HospitalizationDataSet.ReferralOrgUnitsRow hospRow = (HospitalizationDataSet.ReferralOrgUnitsRow)((DataRowView)bindingSourceRefOrgUnit.Current).Row;
-					dataEditorReferralOrgUnit.Value = hospRow.ID;
+					if (index >= 0) {
+						bindingSourceRefOrgUnit.Position = index;
+						HospitalizationDataSet.ReferralOrgUnitsRow hospRow = (HospitalizationDataSet.ReferralOrgUnitsRow)((DataRowView)bindingSourceRefOrgUnit.Current).Row;
+						dataEditorReferralOrgUnit.Value = hospRow.ID;
+					}
 				}
 			}
 			else {
