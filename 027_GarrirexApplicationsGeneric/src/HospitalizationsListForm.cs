@@ -102,9 +102,15 @@ namespace Garrirex.Applications.Generic
 
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            // Unlike the other buttons, no try/catch is used here, so a load error leaves this
-            // handler unhandled.
-            RefreshData();
+            // As with the other buttons, a load error goes to Err.Handle.
+            try
+            {
+                RefreshData();
+            }
+            catch (Exception ex)
+            {
+                Err.Handle(ex);
+            }
         }
 
         private void btnModify_Click(object sender, EventArgs e)
