@@ -366,8 +366,8 @@ namespace Garrirex.Applications.Generic
                 HospitalizationDataSet.RecPerfomedServicesListRow testedRow = (HospitalizationDataSet.RecPerfomedServicesListRow)rowView.Row;
                 if (testedRow.ISSUE_DATE.Date == issueDate.Date)
                 {
-                    HospitalizationDataSet.ServicesRow sr = (HospitalizationDataSet.ServicesRow)((DataRowView)servicesBindingSource.Current).Row;
-                    if (sr.TYPE_CODE == ServiceTypeCodes.RECP.ToString())
+                    HospitalizationDataSet.ServicesRow sr = hospitalizationDataSet.Services.FindByID(testedRow.SERVICE_ID);
+                    if (sr != null && !sr.IsTYPE_CODENull() && sr.TYPE_CODE == ServiceTypeCodes.RECP.ToString())
                     {
                         ++countServicesTypeRECPforCurrentDay;
                     }
@@ -466,7 +466,7 @@ namespace Garrirex.Applications.Generic
                         {
                             consultationService = servicesTable.FindByID(row.SERVICE_ID);
 
-                            if (consultationService.TYPE_CODE == ServiceTypeCodes.RECC.ToString())
+                            if (consultationService != null && !consultationService.IsTYPE_CODENull() && consultationService.TYPE_CODE == ServiceTypeCodes.RECC.ToString())
                             {
                                 ++controlConsultationCount;
                             }
