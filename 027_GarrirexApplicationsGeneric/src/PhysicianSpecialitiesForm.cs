@@ -125,7 +125,7 @@ namespace Garrirex.Applications.Generic
             // 
             this.bindingSourcePhysicianSpecialities.DataMember = "PhysicianSpecialitiesList";
             this.bindingSourcePhysicianSpecialities.DataSource = this.physiciansDataSet;
-            this.bindingSourcePhysicianSpecialities.Filter = Resources.LabelPrintHeaderRight;
+            this.bindingSourcePhysicianSpecialities.Filter = null;
             // 
             // physiciansDataSet
             // 
