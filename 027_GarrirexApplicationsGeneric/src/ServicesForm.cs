@@ -94,7 +94,7 @@ namespace Garrirex.Applications.Generic
 
       // Service rows open the performed-service dialog by row ID. All other values open the
       // hospitalization form for the medical note.
-      if (listRow.IS_SERVICES == 1)
+      if (!listRow.IsIS_SERVICESNull() && listRow.IS_SERVICES == 1)
       {
         HospitalizationDataSet hospitalization = new HospitalizationDataSet();
         hospitalization.LoadDataSet(listRow.MEDICAL_NOTE_ID);
