@@ -61,9 +61,8 @@ namespace Garrirex.Applications.Generic
         /// <returns>Rezultatul DialogResult.</returns>
         public static DialogResult Display()
         {
-            // Opens ThirdPartyPhysicianDialog, not this list form, so this overload never shows
-            // the list.
-            DialogResult result = Dialogs.ShowDialog<ThirdPartyPhysicianDialog>();
+            // Opens this list form, not the single-physician dialog.
+            DialogResult result = Dialogs.ShowDialog<ThirdPartyPhysicianListForm>();
 
             return result;
         }
