@@ -35,11 +35,11 @@ namespace Garrirex.Applications.Generic.XmlTools
         }
 
         /// <summary>
-        /// The insert has no WHERE clause, so each row of the temporary table is inserted.
+        /// Codes are resolved to IDs, and only pairs of the temporary table without a stored link are inserted.
         /// </summary>
         protected override void InsertQuery(OleDbCommand dbCmd, string tmpTable)
         {
-            dbCmd.CommandText = "INSERT INTO ACT_SUBST_ICD10S( ACTIVESUBSTANCE, ICD10, VALID_FROM, VALID_TO) SELECT ACTIVE_SUBSTANCES.ID, ICD10S.ID, T.VALIDFROM, T.VALIDTO FROM ( " + tmpTable + " AS T LEFT JOIN ACT_SUBST_ICD10S ON T.CODE = ACT_SUBST_ICD10S.CODE AND T.VALIDFROM = ACT_SUBST_ICD10S.VALID_FROM)";
+            dbCmd.CommandText = "INSERT INTO ACT_SUBST_ICD10S( ACTIVESUBSTANCE, ICD10, VALID_FROM, VALID_TO) SELECT ACTIVE_SUBSTANCES.ID, ICD10S.ID, T.VALIDFROM, T.VALIDTO FROM ((( " + tmpTable + " AS T INNER JOIN ACTIVE_SUBSTANCES ON T.ACTIVESUBSTANCE = ACTIVE_SUBSTANCES.CODE) INNER JOIN ICD10S ON T.ICD10 = ICD10S.CODE) LEFT JOIN ACT_SUBST_ICD10S ON ACT_SUBST_ICD10S.ACTIVESUBSTANCE = ACTIVE_SUBSTANCES.ID AND ACT_SUBST_ICD10S.ICD10 = ICD10S.ID) WHERE ACT_SUBST_ICD10S.ACTIVESUBSTANCE IS NULL";
         }
 
         #endregion
