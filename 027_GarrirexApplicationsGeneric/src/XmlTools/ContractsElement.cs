@@ -292,6 +292,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
 					" ID identity NOT NULL PRIMARY KEY ," +
 					" [CONTRACT_NO] TEXT NOT NULL ," +
 					" [ORG_UNIT_ID] NUMBER ," +
+					" [COMPANY_ID] NUMBER ," +
 					" [ISSUE_DATE] DATETIME ," +
 					" [VALID_FROM] DATETIME ," +
 					" [VALID_TO] DATETIME ," +
