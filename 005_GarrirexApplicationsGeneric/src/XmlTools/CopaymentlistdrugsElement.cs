@@ -2,6 +2,7 @@ using System;
 using System.Xml;
 using System.Windows.Forms;
 using System.Data.OleDb;
+using System.Globalization;
 using Garrirex.Applications.Framework;
 
 namespace Garrirex.Applications.Generic.XmlTools
@@ -168,11 +169,11 @@ VALUES
 				;
 
 			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_CODE", XmlConvertorUtils.ConvertToDBValue(copaymentListType));
-			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
-			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
+			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
+			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
 			dbCmd.Parameters.AddWithValue("DRUG_CODE", XmlConvertorUtils.ConvertToDBValue(drug));
-			dbCmd.Parameters.AddWithValue("DRUG_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
-			dbCmd.Parameters.AddWithValue("DRUG_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
+			dbCmd.Parameters.AddWithValue("DRUG_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
+			dbCmd.Parameters.AddWithValue("DRUG_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
 			dbCmd.Parameters.AddWithValue("COPAYMENT_VALUE", XmlConvertorUtils.ConvertToDBValue(copaymentValue));
 			dbCmd.Parameters.AddWithValue("MAX_PRICE", XmlConvertorUtils.ConvertToDBValue(maxPrice));
 			dbCmd.Parameters.AddWithValue("MAX_PRICE_UT", XmlConvertorUtils.ConvertToDBValue(maxPriceUT));
@@ -182,11 +183,19 @@ VALUES
 			dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
 			dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
 			dbCmd.Parameters.AddWithValue("NHPS_CODE", XmlConvertorUtils.ConvertToDBValue(nhpCode));
-			dbCmd.Parameters.AddWithValue("NHP_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
-			dbCmd.Parameters.AddWithValue("NHP_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
+			dbCmd.Parameters.AddWithValue("NHP_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
+			dbCmd.Parameters.AddWithValue("NHP_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
 			dbCmd.Parameters.AddWithValue("DISEASE_CODE", XmlConvertorUtils.ConvertToDBValue(diseaseCode));
-			dbCmd.Parameters.AddWithValue("DISEASE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
-			dbCmd.Parameters.AddWithValue("DISEASE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
+			dbCmd.Parameters.AddWithValue("DISEASE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
+			dbCmd.Parameters.AddWithValue("DISEASE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
+		}
+
+		/// <summary>
+		/// Formats a date as month-first text for a #...# literal in DLookUp criteria; null passes through.
+		/// </summary>
+		private static string CriteriaDateText(DateTime? value)
+		{
+			return value == null ? null : value.Value.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
 		}
 
 		#endregion

@@ -1,5 +1,6 @@
 using System;
 using System.Data.OleDb;
+using System.Globalization;
 using System.Xml;
 
 using Garrirex.Applications.Framework;
@@ -152,12 +153,12 @@ namespace Garrirex.Applications.Generic.XmlTools
 			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaText(copaymentListType))); 
 			// Both date bounds of a lookup receive the record's validFrom, so the linked row must
 			// be valid on the day this record starts.
-			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom)); 
-			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom)); 
+			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom))); 
+			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom))); 
 
 			dbCmd.Parameters.AddWithValue("DRUG_CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaText(drug))); 
-			dbCmd.Parameters.AddWithValue("DRUG_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom)); 
-			dbCmd.Parameters.AddWithValue("DRUG_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom)); 
+			dbCmd.Parameters.AddWithValue("DRUG_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom))); 
+			dbCmd.Parameters.AddWithValue("DRUG_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom))); 
 
 			dbCmd.Parameters.AddWithValue("COPAYMENT_VALUE", XmlConvertorUtils.ConvertToDBValue(copaymentValue)); 
 			dbCmd.Parameters.AddWithValue("MAX_PRICE", XmlConvertorUtils.ConvertToDBValue(maxPrice)); 
@@ -169,12 +170,12 @@ namespace Garrirex.Applications.Generic.XmlTools
 			dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo)); 
 
 			dbCmd.Parameters.AddWithValue("NHPS_CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaText(nhpCode))); 
-			dbCmd.Parameters.AddWithValue("NHP_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
-			dbCmd.Parameters.AddWithValue("NHP_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
+			dbCmd.Parameters.AddWithValue("NHP_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
+			dbCmd.Parameters.AddWithValue("NHP_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
 
 			dbCmd.Parameters.AddWithValue("DISEASE_CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaText(diseaseCode))); 
-			dbCmd.Parameters.AddWithValue("DISEASE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
-			dbCmd.Parameters.AddWithValue("DISEASE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(validFrom));
+			dbCmd.Parameters.AddWithValue("DISEASE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
+			dbCmd.Parameters.AddWithValue("DISEASE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
 		}
 
 		/// <summary>
@@ -184,6 +185,14 @@ namespace Garrirex.Applications.Generic.XmlTools
 		private static string QuoteCriteriaText(string value)
 		{
 			return value == null ? null : value.Replace("'", "''");
+		}
+
+		/// <summary>
+		/// Formats a date as month-first text for a #...# literal in DLookUp criteria; null passes through.
+		/// </summary>
+		private static string CriteriaDateText(DateTime? value)
+		{
+			return value == null ? null : value.Value.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
 		}
 	}
 }
