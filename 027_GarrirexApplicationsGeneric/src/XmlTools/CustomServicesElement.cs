@@ -227,11 +227,11 @@ namespace Garrirex.Applications.Generic.XmlTools
         // Updates hospital loaded, contracted for this service code during the validity period
         private void UpdateContractedTariff(OleDbCommand dbCmd)
         {
-            // TOP 1 picks a single service id when several SERVICES rows share the code, one per
+            // Every service id is matched when several SERVICES rows share the code, one per
             // validity period.
             dbCmd.CommandText =
                 "UPDATE [REC_PERFORMED_SERVICES] SET [CIH_TARIFF] = ?, [PATIENT_TARIFF] = ?\r\n" +
-                "                                WHERE [SERVICE_ID] = ( SELECT TOP 1 [ID] FROM [SERVICES] WHERE [CODE] = ? )\r\n" +
+                "                                WHERE [SERVICE_ID] IN ( SELECT [ID] FROM [SERVICES] WHERE [CODE] = ? )\r\n" +
                 "                                    AND [ISSUE_DATE] >= ? AND ( ? IS NULL OR [ISSUE_DATE] <= ? )";
             dbCmd.Parameters.Clear();
             // The tariff is bound twice because it fills two placeholders.
