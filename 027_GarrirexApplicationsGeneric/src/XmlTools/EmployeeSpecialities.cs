@@ -132,12 +132,13 @@ namespace Garrirex.Applications.Generic.XmlTools
             Database.SetupTransaction(cmd);
             try
             {
-                // The created table has no INCREASE_PERCENT_PROF_DEGREE column, which Importer
-                // writes to, so it must exist by other means before import.
+                // The created table includes the INCREASE_PERCENT_PROF_DEGREE column, which
+                // Importer writes to.
                 cmd.CommandText =
 @" CREATE TABLE [PHYSICIAN_SPECIALITIES] ( ID identity NOT NULL PRIMARY KEY , " +
 @"[PHYSICIAN_ID] NUMBER NOT NULL , " +
-"[SPECIALITY_ID] NUMBER NOT NULL)";
+@"[SPECIALITY_ID] NUMBER NOT NULL , " +
+"[INCREASE_PERCENT_PROF_DEGREE] DOUBLE)";
 
                 cmd.ExecuteNonQuery();
             }
