@@ -323,7 +323,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             {
                 // Parameters are positional: the VALIDATE value first, then the ID. When no row
                 // matches, including a null AppID, the failure is only logged.
-                dbCmd.CommandText = "UPDATE [MEDICAL_NOTES] SET [VALIDATE] = ? WHERE [ID] = ?";
+                dbCmd.CommandText = Properties.Settings.Default.ApplicationCodeCatalogs == "REC" ? "UPDATE [REC_MEDICAL_NOTES] SET [VALIDATE] = ? WHERE [ID] = ?" : "UPDATE [MEDICAL_NOTES] SET [VALIDATE] = ? WHERE [ID] = ?";
                 dbCmd.Parameters.AddWithValue("IS_VALID", XmlConvertorUtils.ConvertToDBValue(this.IsValid));
                 dbCmd.Parameters.AddWithValue("ID", XmlConvertorUtils.ConvertToDBValue(this.AppID));
 
