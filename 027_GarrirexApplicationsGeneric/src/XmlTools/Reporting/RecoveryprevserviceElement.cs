@@ -78,8 +78,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         private decimal? reportedTariffPerDay = null;
 
         /// <summary>
-        /// Key of the received medical note; it is used to look up diagnostics and, in the day
-        /// count query, as the hospitalization key.
+        /// Key of the received medical note; it is used to look up diagnostics.
         /// </summary>
         private int receivedMedicalNoteId;
 
@@ -383,7 +382,7 @@ LEFT JOIN (SELECT SUM(HOSPITALIZATION_DAYS) AS HDS, HOSPITALIZATION_ID, [DATE], 
                 // OleDb binds "?" by position, and leftovers would shift every placeholder.
                 dbcmd.Parameters.Clear();
                 dbcmd.CommandText = "SELECT SUM(HOSPITALIZATION_DAYS) as ZILE FROM HOSPITALIZATION_DAYS WHERE HOSPITALIZATION_ID = ? AND [DATE] BETWEEN ? AND ?";
-                dbcmd.Parameters.AddWithValue("PARENT_ID", element.receivedMedicalNoteId);
+                dbcmd.Parameters.AddWithValue("PARENT_ID", XmlConvertorUtils.ConvertToDBValue(element.AppID));
                 dbcmd.Parameters.AddWithValue("START_DATE", startDate);
                 dbcmd.Parameters.AddWithValue("END_DATE", endDate);
                 // The command is set up again for each element because the earlier finally block
@@ -544,7 +543,7 @@ LEFT JOIN (SELECT SUM(HOSPITALIZATION_DAYS) AS HDS, HOSPITALIZATION_ID, [DATE], 
                             LEFT JOIN SECTIONS ON REC_HOSPITALIZATION.SECTION_ID = SECTIONS.ID)
                             LEFT JOIN ICD10S ON REC_RECEIVED_MEDICAL_NOTES.PREZUMTIVE_DISEASE_ID = ICD10S.ID) 
                             LEFT JOIN SPECIALITIES ON REC_RECEIVED_MEDICAL_NOTES.RECOMMENDED_SPECIALITY = SPECIALITIES.ID) ON PERSONS.PERSON_ID = REC_RECEIVED_MEDICAL_NOTES.PERSON_ID) ON FOREIGN_PERSONS.ID = REC_RECEIVED_MEDICAL_NOTES.FOREIGN_PERSON_ID
-                            WHERE REC_HOSPITALIZATION.REC_RECEIVED_MEDICAL_NOTE_ID = ?";
+                            WHERE REC_HOSPITALIZATION.ID = ?";
 
                 dbcmd.Parameters.AddWithValue("ID", XmlConvertorUtils.ConvertToDBValue(this.AppID)); 
                 try
