@@ -378,6 +378,10 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 							break;
 
 						case "RECOVERYPREVSERVICES":
+							if( reader.IsEmptyElement )
+							{
+								break;
+							}
 							while( XmlNodeType.EndElement != reader.NodeType && !reader.EOF )
 							{
 								RecoveryprevservicesElement.GetFeedback( connection, reader, currentError, this );
