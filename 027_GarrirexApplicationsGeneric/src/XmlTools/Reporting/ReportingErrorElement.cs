@@ -47,6 +47,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                     // This is captured before walking the attributes, because once the reader sits
                     // on an attribute, IsEmptyElement no longer describes the element.
                     bool emptyError = reader.IsEmptyElement;
+                    errorCode = string.Empty;
+                    errorComment = string.Empty;
 
                     if (reader.NodeType == XmlNodeType.Element)
                         while (reader.MoveToNextAttribute())
