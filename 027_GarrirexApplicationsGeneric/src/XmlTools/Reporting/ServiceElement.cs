@@ -151,7 +151,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             ServiceElement[] serviceItems = GetCollectionFromDB(connection, medicalNoteId, from, to, parent, Garrirex.Applications.Generic.Properties.Settings.Default.ServiceCodeMedicalConsultation);
             Exporter(serviceItems, reportWriter, parent);
 
-            GetCollectionFromDB(connection, medicalNoteId, from, to, parent, Garrirex.Applications.Generic.Properties.Settings.Default.ServiceCodeMedicalRecovery);
+            serviceItems = GetCollectionFromDB(connection, medicalNoteId, from, to, parent, Garrirex.Applications.Generic.Properties.Settings.Default.ServiceCodeMedicalRecovery);
             ExportCures(serviceItems, reportWriter, parent, null);
         }
 
