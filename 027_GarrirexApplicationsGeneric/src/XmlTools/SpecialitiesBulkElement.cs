@@ -29,7 +29,7 @@ namespace Garrirex.Applications.Generic.XmlTools
         {
             dbCmd.CommandText =
                 "UPDATE ( SPECIALITIES INNER JOIN " + tmpTable + " AS T ON T.CODE = SPECIALITIES.CODE) SET " +
-                "SPECIALITIES.NAME = T.TEXT, " +
+                "SPECIALITIES.NAME = T.NAME, " +
                 "SPECIALITIES.VALID_FROM = T.VALIDFROM, " +
                 "SPECIALITIES.VALID_TO = T.VALIDTO";
         }
