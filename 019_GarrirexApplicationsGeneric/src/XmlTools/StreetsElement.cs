@@ -89,14 +89,15 @@ namespace Garrirex.Applications.Generic.XmlTools
         protected override void Update(OleDbCommand dbCmd)
         {
             // OLE DB binds the question marks by position, so the parameters below must be added
-            // in the order they appear here: name, street type, code, city.
-            dbCmd.CommandText = "UPDATE [STREETS] SET [NAME] = ? , [STREET_TYPE_ID] = DLookUp( \"ID\", \"STREET_TYPES\", \"CODE = '\" & ? & \"'\")  WHERE [CODE] = ? AND [CITY_ID] = DLookUp( \"ID\", \"CITIES\", \"CODE = '\" & ? & \"'\")";
+            // in the order they appear here: name, street type, code, city, city.
+            dbCmd.CommandText = "UPDATE [STREETS] SET [NAME] = ? , [STREET_TYPE_ID] = DLookUp( \"ID\", \"STREET_TYPES\", \"CODE = '\" & ? & \"'\")  WHERE [CODE] = ? AND ( [CITY_ID] = DLookUp( \"ID\", \"CITIES\", \"CODE = '\" & ? & \"'\") OR ( [CITY_ID] IS NULL AND DLookUp( \"ID\", \"CITIES\", \"CODE = '\" & ? & \"'\") IS NULL ) )";
             dbCmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue(name));
             // The street type and city codes are spliced into the DLookUp criteria text rather
             // than compared as values, so their single quotes are doubled first; the name and code
             // are plain parameters and stay unquoted.
             dbCmd.Parameters.AddWithValue("STREETTYPE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaValue(streetType)));
             dbCmd.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue(code));
+            dbCmd.Parameters.AddWithValue("CITY", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaValue(city)));
             dbCmd.Parameters.AddWithValue("CITY", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaValue(city)));
         }
 

@@ -66,14 +66,15 @@ namespace Garrirex.Applications.Generic.XmlTools
 			// command text and clears its parameters.
 			dbCmd.CommandText =
 			"UPDATE [STREETS] SET [NAME] = ? , [STREET_TYPE_ID] = ?"
-			+ "  WHERE [CODE] = ? AND [CITY_ID] = ?";
+			+ "  WHERE [CODE] = ? AND " + ( cityId is DBNull ? "[CITY_ID] IS NULL" : "[CITY_ID] = ?" );
 
 			// OleDb binds ? placeholders by position, not by name, so the parameters are added in
 			// the order the placeholders appear in the SQL.
 			dbCmd.Parameters.AddWithValue("name", XmlConvertorUtils.ConvertToDBValue( name ));
 			dbCmd.Parameters.AddWithValue("streetType", streetTypeId);
 			dbCmd.Parameters.AddWithValue("code", XmlConvertorUtils.ConvertToDBValue( code ));
-			dbCmd.Parameters.AddWithValue("city", cityId);
+			if ( !( cityId is DBNull ) )
+				dbCmd.Parameters.AddWithValue("city", cityId);
 		}
 
 		protected override void Insert(OleDbCommand dbCmd)
