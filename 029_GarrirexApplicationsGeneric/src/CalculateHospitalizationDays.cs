@@ -270,11 +270,10 @@ namespace Garrirex.Applications.Generic
             else
                 calcStartDate = hospitalization.inDate.Value;
 
-            // Compares only Month, not year: a stay that ends in the month it began counts one day
-            // less than one that crosses into a later month. Example: in on the 10th, out on the
-            // 20th of the same month gives 10; still there at the 31st after starting in an
-            // earlier month gives 22.
-            if (calcEndDate.Month > (hospitalization.inDate.Value.Month))
+            // A stay that began in the period counts one day less than one that began before it
+            // (in an earlier month or year). Example: in on the 10th, out on the 20th of the same
+            // month gives 10; still there at the 31st after starting in an earlier month gives 31.
+            if (hospitalization.inDate.Value < calcStartDate)
                 visit.days = (calcEndDate - calcStartDate).Days + 1;
             else
                 visit.days = (calcEndDate - calcStartDate).Days;
@@ -323,10 +322,11 @@ namespace Garrirex.Applications.Generic
                         newItem = new Hospitalization();
                         newItem.ID = dataReader.GetInt32(0);
                         newItem.inDate = dataReader.GetDateTime(1);
-                        // Stays that began before the period are moved to its first day, so a
-                        // month total never counts days from earlier months.
+                        // Stays that began before the period are moved to the day before its first
+                        // day, so they still count as coming from an earlier month; the month total
+                        // itself is clipped to the period start and never counts earlier days.
                         if (newItem.inDate < startDate)
-                            newItem.inDate = startDate;
+                            newItem.inDate = startDate.AddDays(-1);
                         if (!dataReader.IsDBNull(2))
                             newItem.outDate = dataReader.GetDateTime(2);
                         else
