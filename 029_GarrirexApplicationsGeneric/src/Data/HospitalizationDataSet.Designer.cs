@@ -337,6 +337,7 @@ namespace Garrirex.Applications.Generic.Data {
         {
             using (new WaitCursor())
             {
+                System.Data.DataSet backup = this.Copy();
                 Framework.Database.BeginTransaction();
                 try
                 {
@@ -387,6 +388,8 @@ namespace Garrirex.Applications.Generic.Data {
                 catch (Exception ex)
                 {
                     Framework.Database.RollbackTransaction();
+                    this.Clear();
+                    this.Merge(backup);
                     if (HospitalizationDataSet.FixFuckedUpTable(ex as System.Data.OleDb.OleDbException))
                     {
                         SaveDataSet();
