@@ -279,7 +279,7 @@ namespace Garrirex.Applications.Generic.Data {
                     recMedNotesListTableAdapter.FillByRecRecMedNoteId(RecMedicalNotesList, medicalNoteId);
 
                     medNoteInvestigationList.Connection = Garrirex.Applications.Framework.Database.Connection;
-                    medNoteInvestigationList.ClearBeforeFill = false;
+                    medNoteInvestigationList.ClearBeforeFill = true;
                     medNoteInvestigationList.FillByMedicalNoteId(RecReceivedMedicalNotesInvestigationsList, medicalNoteId);
 
                     investigationTypeTableAdapter.Connection = Garrirex.Applications.Framework.Database.Connection;

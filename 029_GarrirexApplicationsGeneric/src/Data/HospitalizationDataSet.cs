@@ -425,8 +425,8 @@ namespace Garrirex.Applications.Generic.Data {
                     this.recMedNotesListTableAdapter.FillByRecRecMedNoteId(this.RecMedicalNotesList, medicalNoteId);
 
                     this.medNoteInvestigationList.Connection = Framework.Database.Connection;
-                    // Keeps the existing rows, as in the full load.
-                    this.medNoteInvestigationList.ClearBeforeFill = false;
+                    // Clears the existing rows, so only this note's rows remain.
+                    this.medNoteInvestigationList.ClearBeforeFill = true;
                     this.medNoteInvestigationList.FillByMedicalNoteId(this.RecReceivedMedicalNotesInvestigationsList, medicalNoteId);
 
                     this.investigationTypeTableAdapter.Connection = Framework.Database.Connection;
