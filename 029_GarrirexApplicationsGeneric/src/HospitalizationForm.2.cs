@@ -64,11 +64,11 @@ namespace Garrirex.Applications.Generic
                     recHospitalizationBindingSource.Current as DataRowView;
                 HospitalizationDataSet.RecReceivedMedicalNotesRow medicalNoteRow =
                     (HospitalizationDataSet.RecReceivedMedicalNotesRow)currentMedicalNote.Row;
-                HospitalizationDataSet.RecHospitalizationRow recRow =
+                HospitalizationDataSet.RecHospitalizationRow recRow = currentRecRow == null ? null :
                     (HospitalizationDataSet.RecHospitalizationRow)currentRecRow.Row;
-                DateTime? inDate = (recRow.IsHOSPITALIZATION_IN_DATENull())?
+                DateTime? inDate = (recRow == null || recRow.IsHOSPITALIZATION_IN_DATENull())?
                     (DateTime?)null : recRow.HOSPITALIZATION_IN_DATE;
-                DateTime? outDate = (recRow.IsHOSPITALIZATION_OUT_DATENull()) ? 
+                DateTime? outDate = (recRow == null || recRow.IsHOSPITALIZATION_OUT_DATENull()) ? 
                     (DateTime?)null : recRow.HOSPITALIZATION_OUT_DATE;
                 int? personID = medicalNoteRow.IsPERSON_IDNull() ? (int?)null : 
                     medicalNoteRow.PERSON_ID;
@@ -78,7 +78,7 @@ namespace Garrirex.Applications.Generic
                 // A non-null result holds the ids of other stays that overlap this one for the
                 // same person or foreign person; recRow.ID is passed so the stay does not count as
                 // overlapping itself.
-                String overlappingIds =
+                String overlappingIds = recRow == null ? null :
                     hospitalizationDataSet.GetOverlappingHospitalization(personID, foreignId, recRow.ID, inDate, outDate);
                     
                 if (overlappingIds != null)
