@@ -197,27 +197,28 @@ namespace Garrirex.Applications.Generic
                     switch (investigationType)
                     {
                         case "ABT":
-                            // In this branch abr is the running total minus the minimum, not this
-                            // month's own days. For example, with min 10 and max 30, a first month
-                            // of 20 days gives abr = 10.
+                            // In this branch abr is this month's days above the minimum, that is the
+                            // running total minus the larger of the minimum and the previous total.
+                            // For example, with min 10 and max 30, a first month of 20 days gives
+                            // abr = 10.
                             if (totalDays > Settings.Default.ABT_MinDays && totalDays <= Settings.Default.ABT_MaxDays)
                             {
-                                abr = totalDays - Settings.Default.ABT_MinDays;
+                                abr = totalDays - Math.Max(totalDays - hospitalizationDay.HOSPITALIZATION_DAYS, Settings.Default.ABT_MinDays);
                             }
                             else
                             {
                                 // Continuing that example, a second month of 25 days brings the
-                                // total to 45. Since 25 > 30 - 10, abr = 20. The days before this
-                                // month (20) are not under 10, so abt = 0. Then abtl = 45 - 30 =
-                                // 15.
+                                // total to 45. The previous total 20 is under 30, so abr = 30 - 20 =
+                                // 10. The days before this month (20) are not under 10, so abt = 0.
+                                // Then abtl = 45 - 30 = 15.
                                 if (totalDays > Settings.Default.ABT_MaxDays)
                                 {
                                     //acest if este pentru situatia in care si sa depasit si luna 
                                     //si 30 de zile, prin urmare se verifica prima data daca tariful 
                                     //se face >30 si apoi <60
-                                    if (hospitalizationDay.HOSPITALIZATION_DAYS > Settings.Default.ABT_MaxDays - Settings.Default.ABT_MinDays)
+                                    if (totalDays - hospitalizationDay.HOSPITALIZATION_DAYS < Settings.Default.ABT_MaxDays)
                                     {
-                                        abr = Settings.Default.ABT_MaxDays - Settings.Default.ABT_MinDays;
+                                        abr = Settings.Default.ABT_MaxDays - Math.Max(totalDays - hospitalizationDay.HOSPITALIZATION_DAYS, Settings.Default.ABT_MinDays);
                                     }
                                     // This fills bucket 0 only when this month also covers the
                                     // tail of the days below the minimum.
@@ -226,7 +227,7 @@ namespace Garrirex.Applications.Generic
                                         abt = Settings.Default.ABT_MinDays - (totalDays - hospitalizationDay.HOSPITALIZATION_DAYS);
                                     }
                                     //se adauga zilele care ajung sa fie aplicate pe tarifa fara accesoriu
-                                    abtl = totalDays - Settings.Default.ABT_MaxDays;
+                                    abtl = totalDays - Math.Max(totalDays - hospitalizationDay.HOSPITALIZATION_DAYS, Settings.Default.ABT_MaxDays);
                                 }
                                 else
                                 {
@@ -240,7 +241,7 @@ namespace Garrirex.Applications.Generic
                         case "ABR":
                             if (totalDays > Settings.Default.ABR_MinDays && totalDays <= Settings.Default.ABR_MaxDays)
                             {
-                                abr = totalDays - Settings.Default.ABR_MinDays;
+                                abr = totalDays - Math.Max(totalDays - hospitalizationDay.HOSPITALIZATION_DAYS, Settings.Default.ABR_MinDays);
                             }
                             else
                             {
@@ -249,16 +250,16 @@ namespace Garrirex.Applications.Generic
                                     //acest if este pentru situatia in care si sa depasit si luna 
                                     //si 30 de zile, prin urmare se verifica prima data daca tariful 
                                     //se face >30 si apoi <60
-                                    if (hospitalizationDay.HOSPITALIZATION_DAYS > Settings.Default.ABR_MaxDays - Settings.Default.ABR_MinDays)
+                                    if (totalDays - hospitalizationDay.HOSPITALIZATION_DAYS < Settings.Default.ABR_MaxDays)
                                     {
-                                        abr = Settings.Default.ABR_MaxDays - Settings.Default.ABR_MinDays;
+                                        abr = Settings.Default.ABR_MaxDays - Math.Max(totalDays - hospitalizationDay.HOSPITALIZATION_DAYS, Settings.Default.ABR_MinDays);
                                     }
                                     if (totalDays - hospitalizationDay.HOSPITALIZATION_DAYS < Settings.Default.ABR_MinDays)
                                     {
                                         abt = Settings.Default.ABR_MinDays - (totalDays - hospitalizationDay.HOSPITALIZATION_DAYS);
                                     }
                                     //se adauga zilele care ajung sa fie aplicate pe tarifa fara accesoriu
-                                    abtl = totalDays - Settings.Default.ABR_MaxDays;
+                                    abtl = totalDays - Math.Max(totalDays - hospitalizationDay.HOSPITALIZATION_DAYS, Settings.Default.ABR_MaxDays);
                                 }
                                 else
                                 {
