@@ -488,7 +488,14 @@ namespace Garrirex.Applications.Generic
         /// </summary>
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            RefreshData();
+            try
+            {
+                RefreshData();
+            }
+            catch (Exception x)
+            {
+                Err.Handle(x);
+            }
         }
 
         /// <summary>

@@ -56,7 +56,14 @@ namespace Garrirex.Applications.Generic
         /// </summary>
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            RefreshData();
+            try
+            {
+                RefreshData();
+            }
+            catch (Exception ex)
+            {
+                Err.Handle(ex);
+            }
         }
 
         private void btnModify_Click(object sender, EventArgs e)
