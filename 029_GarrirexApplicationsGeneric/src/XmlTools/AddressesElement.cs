@@ -163,7 +163,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
         }// Importer()
         /// <summary>
         /// Returns true whenever the count query runs, even on an empty table. A missing table
-        /// makes ExecuteReader throw instead of returning false.
+        /// makes the query fail, and false is returned.
         /// </summary>
         public static bool ExistsTable(OleDbConnection connection) {
             OleDbCommand dbCmd = connection.CreateCommand();
@@ -180,6 +180,8 @@ namespace Garrirex.Applications.Generic.XmlTools {
                         }
                     }
                     result = true;
+                } catch(OleDbException) {
+                    result = false;
                 } finally {
                     if(oleReader != null) {
                         oleReader.Close();
