@@ -248,7 +248,7 @@ SELECT [REC_RECEIVED_MEDICAL_NOTES].[ID],
     [REC_RECEIVED_MEDICAL_NOTES].[INTERRUPTED_CURE],
     [REC_RECEIVED_MEDICAL_NOTES].[NO_DAYS_RECOMMENDED]
 FROM ((((((( REC_RECEIVED_MEDICAL_NOTES
-    INNER JOIN PERSONS ON REC_RECEIVED_MEDICAL_NOTES.PERSON_ID=PERSONS.PERSON_ID )
+    LEFT JOIN PERSONS ON REC_RECEIVED_MEDICAL_NOTES.PERSON_ID=PERSONS.PERSON_ID )
     LEFT JOIN FOREIGN_PERSONS ON REC_RECEIVED_MEDICAL_NOTES.FOREIGN_PERSON_ID=FOREIGN_PERSONS.ID )
     LEFT JOIN COUNTRIES ON FOREIGN_PERSONS.COUNTRY_ID=COUNTRIES.ID )
     LEFT JOIN PERSON_TYPES ON PERSON_TYPES.ID=REC_RECEIVED_MEDICAL_NOTES.PERSON_TYPE_ID )
@@ -295,7 +295,7 @@ SELECT [REC_RECEIVED_MEDICAL_NOTES].[ID],
     [REC_RECEIVED_MEDICAL_NOTES].[INTERRUPTED_CURE],
     [REC_RECEIVED_MEDICAL_NOTES].[NO_DAYS_RECOMMENDED]
 FROM ((((((( REC_RECEIVED_MEDICAL_NOTES
-    INNER JOIN PERSONS ON REC_RECEIVED_MEDICAL_NOTES.PERSON_ID=PERSONS.PERSON_ID )
+    LEFT JOIN PERSONS ON REC_RECEIVED_MEDICAL_NOTES.PERSON_ID=PERSONS.PERSON_ID )
     LEFT JOIN FOREIGN_PERSONS ON REC_RECEIVED_MEDICAL_NOTES.FOREIGN_PERSON_ID=FOREIGN_PERSONS.ID )
     LEFT JOIN COUNTRIES ON FOREIGN_PERSONS.COUNTRY_ID=COUNTRIES.ID )
     LEFT JOIN PERSON_TYPES ON PERSON_TYPES.ID=REC_RECEIVED_MEDICAL_NOTES.PERSON_TYPE_ID )
@@ -491,13 +491,13 @@ AND [REC_RECEIVED_MEDICAL_NOTES].[ID] IN
 
         /// <summary>
         /// Reads one recoveryAmbService feedback element, starting with the reader on its start
-        /// tag, and stores the returned state in IS_VALID. Error rows are described against this
-        /// same element.
+        /// tag, and stores the returned state in the note's VALIDATE (a consultation's IS_VALID).
+        /// Error rows are described against this same element.
         /// </summary>
         public static void GetFeedback(OleDbConnection connection, XmlTextReader reader, ReportingErrorElement errorReader, ReportElement parent)
         {
-            string entityTable = "REC_PERFORMED_SERVICES";
-            string stateColumn = "IS_VALID";
+            string entityTable = APPID_TABLE;
+            string stateColumn = "VALIDATE";
 
             // IsEmptyElement has to be read before the attributes are walked, because it describes
             // the element node and not the attribute the reader is positioned on afterwards.
@@ -515,11 +515,12 @@ AND [REC_RECEIVED_MEDICAL_NOTES].[ID] IN
                         appIDStr = reader.Value.Trim();
 
                         // A leading underscore on AppID routes the state update and error rows to
-                        // REC_CONSULTATIONS instead of REC_PERFORMED_SERVICES. It is stripped
+                        // REC_CONSULTATIONS instead of REC_RECEIVED_MEDICAL_NOTES. It is stripped
                         // before parsing, so "_15" becomes ID 15 in REC_CONSULTATIONS.
                         if (appIDStr.StartsWith("_"))
                         {
                             entityTable = "REC_CONSULTATIONS";
+                            stateColumn = "IS_VALID";
                             appIDStr = appIDStr.Substring(1);
                         }
 
