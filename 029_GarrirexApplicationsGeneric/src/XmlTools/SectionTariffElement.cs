@@ -18,7 +18,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
 
         /// <summary>
         /// Marks every row in SERVICES as not contracted in one statement. The statement has no
-        /// WHERE clause, so an empty SERVICES table affects zero rows and throws.
+        /// WHERE clause, so an empty SERVICES table simply affects zero rows.
         /// </summary>
         public static void ResetContractedServices() {
             System.Data.OleDb.OleDbCommand dbCmd = Garrirex.Applications.Framework.Database.Connection.CreateCommand();
@@ -29,7 +29,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
                 dbCmd.Parameters.AddWithValue("IS_CONTRACTED", Garrirex.Applications.Framework.XmlConvertorUtils.ConvertToDBValue(false));
 
 
-                if(dbCmd.ExecuteNonQuery() == 0) {
+                if(dbCmd.ExecuteNonQuery() < 0) {
                     throw new Exception(string.Format("Failed to execute query: {0} .", dbCmd.CommandText));
                 }
             } finally {
