@@ -493,7 +493,6 @@ namespace Garrirex.Applications.Generic.Data {
                                     WHERE  PS.PERSON_PID=?  AND PS.ID <> ? AND MS.CODE IN ( " + sCodes + " ) ";
 
                         cm.CommandType = System.Data.CommandType.Text;
-                        cm.Parameters.AddWithValue("CODE", codDinte);
                         cm.Parameters.AddWithValue("PID", PID);
                         cm.Parameters.AddWithValue("ID", ID);
                         int? i = (int?)cm.ExecuteScalar();
@@ -532,7 +531,6 @@ namespace Garrirex.Applications.Generic.Data {
                                     WHERE  PS.PERSON_PID=?  AND PS.ID <> ? AND MS.CODE IN ( " + sCodes + " ) ";
 
                         cm.CommandType = System.Data.CommandType.Text;
-                        cm.Parameters.AddWithValue("CODE", codDinte);
                         cm.Parameters.AddWithValue("PID", PID);
                         cm.Parameters.AddWithValue("ID", ID);
                         int? i = (int?)cm.ExecuteScalar();
