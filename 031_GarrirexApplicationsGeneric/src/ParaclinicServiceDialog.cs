@@ -998,7 +998,7 @@ namespace Garrirex.Applications.Generic {
                     }
                 }
                 //disease id
-                for (int i = 0; i < paraclinicServicesDataSet.Diseases.Count; i++) {
+                for (int i = 0; !row.IsDISEASE_IDNull() && i < paraclinicServicesDataSet.Diseases.Count; i++) {
                     if (paraclinicServicesDataSet.Diseases[i].ID == row.DISEASE_ID) {
                         if (!paraclinicServicesDataSet.Diseases[i].IsVALID_FROMNull()) {
                             if (row.SERVICE_DATE < paraclinicServicesDataSet.Diseases[i].VALID_FROM) {
@@ -1021,7 +1021,7 @@ namespace Garrirex.Applications.Generic {
                     }
                 }
                 //medical package
-                for (int i = 0; i < paraclinicServicesDataSet.MedicalPackages.Count; i++) {
+                for (int i = 0; !row.IsMEDICAL_PACKAGE_IDNull() && i < paraclinicServicesDataSet.MedicalPackages.Count; i++) {
                     if (paraclinicServicesDataSet.MedicalPackages[i].ID == row.MEDICAL_PACKAGE_ID) {
                         if (!paraclinicServicesDataSet.MedicalPackages[i].IsVALID_FROMNull()) {
                             if (row.SERVICE_DATE < paraclinicServicesDataSet.MedicalPackages[i].VALID_FROM) {
@@ -1046,10 +1046,12 @@ namespace Garrirex.Applications.Generic {
                 // Falls back to the operating date when no service date is set.
                 DateTime serviceDate = row.IsSERVICE_DATENull() ?
                          AuditInfo.OperateDate : row.SERVICE_DATE;
-                // The investigation must belong to the chosen package on the service date. An
-                // empty result rejects the entry.
-                paraclinicServicesDataSet.LoadLabSrvMedPacks(row.LABORATORY_SERVICE_ID, row.MEDICAL_PACKAGE_ID, serviceDate);
-                if (paraclinicServicesDataSet.LAB_SRVS_MED_PACK.Count == 0) {
+                // When a package is chosen, the investigation must belong to it on the service
+                // date. An empty result rejects the entry.
+                if (!row.IsMEDICAL_PACKAGE_IDNull()) {
+                    paraclinicServicesDataSet.LoadLabSrvMedPacks(row.LABORATORY_SERVICE_ID, row.MEDICAL_PACKAGE_ID, serviceDate);
+                }
+                if (!row.IsMEDICAL_PACKAGE_IDNull() && paraclinicServicesDataSet.LAB_SRVS_MED_PACK.Count == 0) {
                     e.Handled = true;
                     e.IsValid = false;
                     Messages.ShowWarning(Resources.ParaclinisServiceDialogServiceNotInPackageText);
