@@ -457,13 +457,24 @@ namespace Garrirex.Applications.Generic
                 PhysiciansDataSet.PhysicianSpecialitiesListRow row = (PhysiciansDataSet.PhysicianSpecialitiesListRow)viewRow.Row;
                 if (Messages.ShowConfirm(Resources.MessagesConfirmRemoveMedicalSpeciality))
                 {
-                    // The position is taken before removal and reused on the link source. This
-                    // depends on both sources holding their rows in the same order.
-                    int pos = bindingSourcePhysicianSpecialitiesList.IndexOf(viewRow);
+                    // The link to remove is the one with the selected speciality, looked up by
+                    // SPECIALITY_ID because the two sources need not be in the same order.
+                    int pos = -1;
+                    for (int i = 0; i < bindingSourcePhysicianSpecialities.Count; i++)
+                    {
+                        DataRowView linkView = (DataRowView)bindingSourcePhysicianSpecialities[i];
+                        if (((PhysiciansDataSet.PhysicianSpecialitiesRow)linkView.Row).SPECIALITY_ID == row.SPECIALITY_ID)
+                        {
+                            pos = i;
+                            break;
+                        }
+                    }
                     bindingSourcePhysicianSpecialitiesList.Remove(viewRow);
 
-                    bindingSourcePhysicianSpecialities.Position = pos;
-                    bindingSourcePhysicianSpecialities.RemoveCurrent();
+                    if (pos >= 0)
+                    {
+                        bindingSourcePhysicianSpecialities.RemoveAt(pos);
+                    }
 
                     // After a removal, both sources return to their first row so they point at
                     // matching entries. When no rows are left, their positions are not touched.

@@ -464,16 +464,24 @@ namespace Garrirex.Applications.Generic {
 
 				PhysiciansDataSet.PhysicianSpecialitiesListRow listRow = (PhysiciansDataSet.PhysicianSpecialitiesListRow) drv.Row;
 				if (Messages.ShowConfirm(Garrirex.Applications.Generic.Properties.Resources.MessagesConfirmRemoveMedicalSpeciality)) {
-					// The index is read before removal and reused on the specialities source,
-					// which relies on both sources being in the same order.
-					int rp = this.bindingSourcePhysicianSpecialitiesList.IndexOf(drv);
+					// The link to remove is the one with the selected speciality, looked up by
+					// SPECIALITY_ID because the two sources need not be in the same order.
+					int rp = -1;
+					for (int i = 0; i < this.bindingSourcePhysicianSpecialities.Count; i++) {
+						DataRowView linkView = (DataRowView) this.bindingSourcePhysicianSpecialities[i];
+						if (((PhysiciansDataSet.PhysicianSpecialitiesRow) linkView.Row).SPECIALITY_ID == listRow.SPECIALITY_ID) {
+							rp = i;
+							break;
+						}
+					}
 
                     // Remove from the List table
 					this.bindingSourcePhysicianSpecialitiesList.Remove(drv);
 
                     // Remove from the Specialties table
-                    this.bindingSourcePhysicianSpecialities.Position = rp;
-				    this.bindingSourcePhysicianSpecialities.RemoveCurrent();
+					if (rp >= 0) {
+						this.bindingSourcePhysicianSpecialities.RemoveAt(rp);
+					}
 
                     // Both positions go back to the first row together so they stay aligned after
                     // a removal.

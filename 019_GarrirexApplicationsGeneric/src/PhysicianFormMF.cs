@@ -149,16 +149,25 @@ namespace Garrirex.Applications.Generic
       {
         try
         {
-          // The position is taken before the row leaves the list; Remove would shift the indexes.
-          // It is then applied to bindingSourcePhysicianSpecialities, so this relies on both
-          // sources listing the same rows in the same order.
-          int pos = bindingSourcePhysicianSpecialitiesList.IndexOf(rowView);
+          // The link to remove is the one with the selected speciality, looked up by SPECIALITY_ID
+          // because the two sources need not be in the same order (a sorted grid, or a speciality
+          // listed once per degree).
+          int pos = -1;
+          for (int i = 0; i < bindingSourcePhysicianSpecialities.Count; i++)
+          {
+            DataRowView linkView = (DataRowView)bindingSourcePhysicianSpecialities[i];
+            if (((PhysiciansDataSet.PhysicianSpecialitiesRow)linkView.Row).SPECIALITY_ID == row.SPECIALITY_ID)
+            {
+              pos = i;
+              break;
+            }
+          }
           bindingSourcePhysicianSpecialitiesList.Remove(rowView);
 
-          // This removes the underlying speciality row at the same position as the list row just
-          // removed. A differing order between the two sources would remove the wrong speciality.
-          bindingSourcePhysicianSpecialities.Position = pos;
-          bindingSourcePhysicianSpecialities.RemoveCurrent();
+          if (pos >= 0)
+          {
+            bindingSourcePhysicianSpecialities.RemoveAt(pos);
+          }
 
           // This resets both sources to the first row, keeping them aligned for the next removal.
           // If the list is now empty, no position is set.

@@ -474,13 +474,23 @@ namespace Garrirex.Applications.Generic
 
                 if (Messages.ShowConfirm(Resources.MessagesConfirmRemoveMedicalSpeciality))
                 {
-                    // The index is read before removal because the same position is then removed
-                    // from the link list. buttonAdd_Click appends to both lists together, so
-                    // position i in one matches position i in the other as long as every change
-                    // goes through these two buttons.
-                    int index = this.bindingSourcePhysicianSpecialitiesList.IndexOf(selectedRowView);
+                    // The link to remove is the one with the selected speciality, looked up by
+                    // SPECIALITY_ID because the two lists need not be in the same order.
+                    int index = -1;
+                    for (int i = 0; i < this.bindingSourcePhysicianSpecialities.Count; i++)
+                    {
+                        DataRowView linkRowView = this.bindingSourcePhysicianSpecialities.List[i] as DataRowView;
+                        if (((PhysiciansDataSet.PhysicianSpecialitiesRow)linkRowView.Row).SPECIALITY_ID == selectedRow.SPECIALITY_ID)
+                        {
+                            index = i;
+                            break;
+                        }
+                    }
                     bindingSourcePhysicianSpecialitiesList.Remove(selectedRowView);
-                    bindingSourcePhysicianSpecialities.RemoveAt(index);
+                    if (index >= 0)
+                    {
+                        bindingSourcePhysicianSpecialities.RemoveAt(index);
+                    }
 
                     // After a removal, the selection of both lists returns to the first row so
                     // they keep pointing at matching positions.
@@ -523,7 +533,8 @@ namespace Garrirex.Applications.Generic
         private void dataEditorDentist_TextChanged(object sender, EventArgs e)
         {
             // Dentist excludes orthodontist and radiology. When it is set, both are reset to false
-            // and locked; when it is cleared, both can be edited again.
+            // and locked; when it is cleared, both are editable again unless the dentist box itself
+            // is locked.
             bool enabled = (bool)dataEditorDentist.Value;
             if (enabled)
             {
@@ -534,8 +545,8 @@ namespace Garrirex.Applications.Generic
             }
             else
             {
-                dataEditorOrtodont.Enabled = true;
-                dataEditorRadiology.Enabled = true;
+                dataEditorOrtodont.Enabled = dataEditorDentist.Enabled;
+                dataEditorRadiology.Enabled = dataEditorDentist.Enabled;
             }   
         }
 
