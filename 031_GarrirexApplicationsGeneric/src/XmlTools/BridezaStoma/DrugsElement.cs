@@ -41,7 +41,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma
 
         /// <summary>
         /// Resets every field before the next element so values from one drug do not carry over
-        /// into the next. prescriptionMode is not cleared here.
+        /// into the next.
         /// </summary>
         protected override void Flush()
         {
@@ -63,6 +63,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma
             pharmaceuticalForm = null;
             country = null;
             atc = null;
+            prescriptionMode = null;
         }
 
         /// <summary>
