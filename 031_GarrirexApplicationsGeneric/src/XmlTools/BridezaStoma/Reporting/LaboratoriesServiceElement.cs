@@ -227,8 +227,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
         /// <summary>
         /// Loads every service whose SERVICE_DATE falls in [startDate, endDate], with both ends
         /// included by BETWEEN. The result is stored in reportedItems. A null connection gives an
-        /// empty array. A query or read error is only logged, so the caller gets the rows read
-        /// before the failure, which may be none.
+        /// empty array. A query or read error is logged and rethrown to the caller.
         /// </summary>
         public static LaboratoriesServiceElement[] GetCollectionFromDB(
             OleDbConnection connection,
@@ -420,9 +419,10 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                 }
                 catch (Exception ex)
                 {
-                    // Only the message is logged. The exception is swallowed, so a partial
-                    // collection is returned as if it were complete.
+                    // The message is logged and the exception is rethrown, so a partial
+                    // collection is never returned as if it were complete.
                     Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
