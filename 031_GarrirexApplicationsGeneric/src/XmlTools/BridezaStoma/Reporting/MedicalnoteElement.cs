@@ -292,7 +292,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 				while(reader.Read())
 				{					
 					if( XmlNodeType.EndElement == reader.NodeType && reader.Name == TAG_NAME )
-						return;
+						break;
 
 					if(XmlNodeType.Element == reader.NodeType)
 					{
