@@ -189,7 +189,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting {
                     // daca intalnesc tagul de sfarsit de sectiune, ma opresc
                     if (XmlNodeType.EndElement == reader.NodeType) {
                         if (reader.Name == TAG_NAME)
-                            return;
+                            break;
                     }
 
 
