@@ -239,6 +239,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 				catch(Exception ex)
 				{
 					Log.WriteError( ex.Message );
+					throw;
 				}
 				finally
 				{

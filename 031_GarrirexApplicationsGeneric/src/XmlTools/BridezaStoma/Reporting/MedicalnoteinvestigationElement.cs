@@ -79,8 +79,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting {
         //intoarce o lista obtinuta din baza de date
         public static MedicalnoteinvestigationElement[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate,
                                                                             MedicalnoteElement parent) {
-            // Starts empty, so a missing connection or a failed query yields an empty array rather
-            // than null.
+            // Starts empty, so a missing connection yields an empty array rather than null.
             MedicalnoteinvestigationElement[] returnCollection = new MedicalnoteinvestigationElement[0];
 
             //pot sa lucrez cu bd
@@ -125,9 +124,9 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting {
                     }
 
                 } catch (Exception error) {
-                    // A read failure is logged, not thrown, and the rows read before it are still
-                    // returned.
+                    // A read failure is logged and rethrown, so a partial list is never returned.
                     Log.WriteError(error.Message);
+                    throw;
                 } finally {
                     if (record != null) {
                         try {

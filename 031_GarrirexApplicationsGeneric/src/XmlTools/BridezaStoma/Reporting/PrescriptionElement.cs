@@ -179,8 +179,8 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting {
         
         /// <summary>
         /// Returns an empty array when there is no connection. Errors while reading are logged and
-        /// swallowed, so a failed query also yields an empty or partial array instead of an
-        /// exception.
+        /// rethrown, so a failed query raises an exception instead of yielding an empty or partial
+        /// array.
         /// </summary>
         public static PrescriptionElement[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate, ReportElement parent) {
             PrescriptionElement[] collection = new PrescriptionElement[0];
@@ -258,6 +258,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting {
                 }
                 catch (Exception e) {
                     Log.WriteError(e.Message);
+                    throw;
                 }
                 finally {
                     if ((reader != null)) {

@@ -133,8 +133,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 
         /// <summary>
         /// Reads every drug row whose PRESCRIPTION_ID equals parent.AppID. A null connection
-        /// returns an empty array. A read error is logged and the rows read so far are returned, so
-        /// a failure can look like a short list.
+        /// returns an empty array. A read error is logged and rethrown.
         /// </summary>
         public static PrescriptiondrugElement[] GetCollectionFromDB(System.Data.OleDb.OleDbConnection connection,
                             DateTime startDate, DateTime endDate, PrescriptionElement parent)
@@ -232,6 +231,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                 catch (Exception ex)
                 {
                     Garrirex.Applications.Framework.Log.WriteError(ex.Message);
+                    throw;
                 }
                 finally
                 {
