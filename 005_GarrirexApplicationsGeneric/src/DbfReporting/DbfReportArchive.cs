@@ -289,7 +289,7 @@ namespace  Garrirex.Applications.Generic.DbfReporting
 			try
 			{
 				dbCmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False"
-									+ " WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=? ";
+									+ " WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=? ";
 
 				OleDbDataReader dataReader = null;
 

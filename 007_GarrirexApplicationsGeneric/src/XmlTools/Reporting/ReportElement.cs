@@ -336,17 +336,16 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         }
 
         /// <summary>
-        /// This marks as invalid every valid report that starts on or before startDate and ends on
-        /// or before endDate. Example: an existing report for 1–31 Jan is invalidated by a new one
-        /// for 1–28 Feb, since 1 Jan &lt;= 1 Feb and 31 Jan &lt;= 28 Feb. Errors are only logged,
-        /// and the export continues.
+        /// This marks as invalid every valid report that overlaps the period: it ends on or after
+        /// startDate and starts on or before endDate. Example: an existing report for 1–31 Jan stays
+        /// valid beside a new one for 1–28 Feb. Errors are only logged, and the export continues.
         /// </summary>
         private void InvalidatePrevioustReports(DateTime startDate, DateTime endDate, OleDbConnection connection)
         {
             OleDbCommand command = connection.CreateCommand();
             Database.SetupTransaction(command);
             try {
-                command.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] = True";
+                command.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] = True";
                 OleDbDataReader reader = null;
                 try {
                     command.Parameters.AddWithValue("startDate", XmlConvertorUtils.ConvertToDBValue(startDate));

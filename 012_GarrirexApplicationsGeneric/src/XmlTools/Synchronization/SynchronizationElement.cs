@@ -376,8 +376,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
         }
 
         /// <summary>
-        /// Marks as invalid the valid reports whose start and end both fall on or before the given
-        /// dates. Errors are logged, not thrown.
+        /// Marks as invalid the valid reports whose period overlaps the given dates. Errors are
+        /// logged, not thrown.
         /// </summary>
         private void InvalidatePrevioustReports(DateTime startDate, DateTime endDate, OleDbConnection connection)
         {
@@ -386,7 +386,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
 
             try
             {
-                cmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] = True";
+                cmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] = True";
                 OleDbDataReader reader = null;
                 try
                 {

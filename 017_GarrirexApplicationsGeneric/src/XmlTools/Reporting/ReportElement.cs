@@ -107,7 +107,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             this.supervisorStencilNo = supervisorStencilNo;
             AppKey = Framework.Configuration.ApplicationKey;
 
-            // Invalidate the valid reports of the same kind that start on or before @startDate and end on or before @endDate
+            // Invalidate the valid reports of the same kind that overlap @startDate to @endDate
             InvalidatePrevioustReports(startFrom.Value, endTo.Value, connection, correctionReport);
             // Create a new report record
             reportID = CreateNewReport(startFrom.Value, endTo.Value, xmlFileName, connection, reportingDate.Value, correctionReport, supervisorStencilNo);
@@ -358,7 +358,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         }
 
         /// <summary>
-        /// Mark the valid reports of the same kind that start on or before @startDate and end on or before @endDate as invalid.
+        /// Mark the valid reports of the same kind that overlap @startDate to @endDate as invalid.
         /// </summary>
         private void InvalidatePrevioustReports(DateTime startDate, DateTime endDate, OleDbConnection connection, bool correctionReport)
         {
@@ -369,7 +369,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 Framework.Database.SetupTransaction(cmdUpdate);
                 // Only reports with the same correction flag are invalidated. The three ? markers
                 // bind in the order the parameters are added below.
-                cmdUpdate.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=?";
+                cmdUpdate.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=?";
                 try
                 {
                     cmdUpdate.Parameters.AddWithValue("startDate", XmlConvertorUtils.ConvertToDBValue(startDate));

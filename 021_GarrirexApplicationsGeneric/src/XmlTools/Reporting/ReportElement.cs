@@ -274,9 +274,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         }
 
         /// <summary>
-        /// Marks valid reports with the same correction flag as invalid when both their start and
-        /// their end fall on or before the given bounds. Failures are only logged, so export
-        /// continues.
+        /// Marks valid reports with the same correction flag as invalid when they overlap the given
+        /// bounds. Failures are only logged, so export continues.
         /// </summary>
         private void InvalidatePrevioustReports(DateTime startDate, DateTime endDate, OleDbConnection connection, bool correctionReport)
         {
@@ -284,7 +283,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
             Framework.Database.SetupTransaction(dbCmd);
             try {
                 // The placeholders bind in order: start, end, correction flag.
-                dbCmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=?";
+                dbCmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=?";
 
                 OleDbDataReader reader = null;
                 try {

@@ -259,9 +259,9 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 			using (OleDbCommand cmd = connection.CreateCommand())
 			{
 				Database.SetupTransaction(cmd);
-				// Invalidates only reports of the same correction kind whose start and end both
-				// fall on or before the given dates.
-				cmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=? ";
+				// Invalidates only reports of the same correction kind whose period overlaps the
+				// given dates.
+				cmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=? ";
 				cmd.Parameters.AddWithValue("startDate", startDate);
 				cmd.Parameters.AddWithValue("endDate", endDate);
 				cmd.Parameters.AddWithValue("isCorrection", correctionReport);

@@ -487,7 +487,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 			using( OleDbCommand command = connection.CreateCommand() )
 			{
 				Database.SetupTransaction( command );
-				command.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] = True";
+				command.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] = True";
 				OleDbDataReader reader = null;
 				try
 				{

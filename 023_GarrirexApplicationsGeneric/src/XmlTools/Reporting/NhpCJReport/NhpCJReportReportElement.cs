@@ -417,8 +417,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
         }
 
         /// <summary>
-        /// Clears IS_VALID on valid reports of the configured type that both start and end on or
-        /// before the new period's bounds. Failures are only logged, so the export goes on.
+        /// Clears IS_VALID on valid reports of the configured type that overlap the new period.
+        /// Failures are only logged, so the export goes on.
         /// </summary>
         private void InvalidatePrevioustReports(System.DateTime startDate, System.DateTime endDate, OleDbConnection connection)
         {
@@ -427,7 +427,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
 
             try
             {
-                dbCmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = 0 WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] <> 0 AND [REPORT_TYPE]=?";
+                dbCmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = 0 WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] <> 0 AND [REPORT_TYPE]=?";
                 OleDbDataReader reader = null;
                 try
                 {

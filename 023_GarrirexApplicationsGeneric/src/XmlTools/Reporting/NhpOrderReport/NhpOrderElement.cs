@@ -490,8 +490,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport
         }
 
         /// <summary>
-        /// Marks as not valid the reports whose start and end are both on or before the given
-        /// bounds. The count is written to the log, and a failure is only logged.
+        /// Marks as not valid the reports whose period overlaps the given bounds. The count is
+        /// written to the log, and a failure is only logged.
         /// </summary>
         private void InvalidatePrevioustReports(DateTime startDate, DateTime endDate, OleDbConnection connection)
         {
@@ -500,7 +500,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpOrderReport
             try
             {
                 command.CommandText = "UPDATE [REPORTS] SET IS_VALID = 0 " +
-                        "WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] <> 0";
+                        "WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] <> 0";
                 OleDbDataReader reader = null;
                 try
                 {

@@ -459,7 +459,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                 // Only rows whose IS_CORRECTION equals the flag of the new report are cleared. A
                 // correction report leaves normal reports valid, and a normal report leaves
                 // corrections valid.
-                cmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_START] <= ? AND [DATE_END] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=?";
+                cmd.CommandText = "UPDATE [REPORTS] SET IS_VALID = False WHERE [DATE_END] >= ? AND [DATE_START] <= ? AND [IS_VALID] = True and [IS_CORRECTION]=?";
 
                 // This reader is never assigned, so the finally block below has nothing to close.
                 OleDbDataReader reader = null;
@@ -469,8 +469,8 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                     cmd.Parameters.AddWithValue("endDate", XmlConvertorUtils.ConvertToDBValue(endDate));
                     cmd.Parameters.AddWithValue(TAG_ATTR_IS_CORRECTION, XmlConvertorUtils.ConvertToDBValue(correctionReport));
                     int result = cmd.ExecuteNonQuery();
-                    // The count covers every earlier valid report with the same flag whose start
-                    // and end both fall on or before the new period's dates.
+                    // The count covers every earlier valid report with the same flag whose period
+                    // overlaps the new period.
                     Log.WriteInfo("Reports invalidated : " + result);
 
                 }
