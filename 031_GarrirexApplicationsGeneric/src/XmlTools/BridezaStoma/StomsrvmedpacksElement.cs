@@ -108,7 +108,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma {
                 dbCommand.CommandText =
                     "UPDATE STOM_SRV_MED_PACKS SP INNER JOIN (MEDICAL_SERVICES MS " +
                     "                               INNER JOIN MEDICAL_SERVICES MS2 ON MS.CODE = MS2.CODE ) ON SP.SERVICE_ID = MS.ID " +
-                    "                               SET SP.SERVICE_ID = MS2.ID WHERE SP.VALID_TO IS NOT NULL AND MS2.VALID_TO IS NOT NULL ";
+                    "                               SET SP.SERVICE_ID = MS2.ID WHERE SP.VALID_TO IS NOT NULL AND MS2.VALID_TO IS NOT NULL AND MS2.VALID_FROM = SP.VALID_FROM ";
                 // Closed links are moved to a closed service row with the same code. Open links
                 // are handled next.
                 dbCommand.ExecuteNonQuery();
