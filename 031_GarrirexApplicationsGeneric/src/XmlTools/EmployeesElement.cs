@@ -306,6 +306,9 @@ namespace Garrirex.Applications.Generic.XmlTools {
             " [COMPANY_ID] NUMBER ," +
             " [PARENT_ID] NUMBER ," +
             " [IS_MEDIC] YESNO ," +
+            " [IS_DENTIST] YESNO ," +
+            " [IS_ORTODONT] YESNO ," +
+            " [IS_RADIOLOG] YESNO ," +
             " FOREIGN KEY ([COMPANY_ID]) REFERENCES [COMPANIES]([ID]) ," +
             " CONSTRAINT UNIQUE_EMPLOYEE UNIQUE ([PID])" +
             " )";
