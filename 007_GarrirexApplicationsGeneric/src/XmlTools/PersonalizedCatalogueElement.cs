@@ -22,7 +22,7 @@ namespace Garrirex.Applications.Generic.XmlTools
         public const string TAG_NAME = "PROVIDER";
         /// <summary>
         /// Divisor for the progress percentage; importProgress is bumped once per handled section,
-        /// so with six sections handled the figure can pass 100.
+        /// so with six sections handled the reported figure is capped at 100.
         /// </summary>
         public const int LISTS_COUNTER = 5;
 
@@ -292,7 +292,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                     throw new UserCanceledException();
 
                 // Integer percentage, for example 2 sections done out of 5 gives 100 * 2 / 5 = 40.
-                workerInstance.ReportProgress(100 * importProgress / LISTS_COUNTER,
+                workerInstance.ReportProgress(Math.Min(100, 100 * importProgress / LISTS_COUNTER),
                     message);
             }
         }

@@ -23,7 +23,7 @@ namespace Garrirex.Applications.Generic.XmlTools
         public const string TAG_NAME = "provider";
         /// <summary>
         /// Only four sections advance the progress bar in full, but six sections increment
-        /// importProgress, so the percentage can go past 100.
+        /// importProgress, so the reported percentage is capped at 100.
         /// </summary>
         public const int LISTS_COUNTER = 4; //Provider, Address, Contracts and Employess.
         public int importProgress = 0;
@@ -270,7 +270,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                     throw new Garrirex.Applications.Framework.UserCanceledException();
                 }
                 // Integer division. For example, 3 finished sections out of 4 gives 75.
-                workerInstance.ReportProgress(100 * importProgress / LISTS_COUNTER, message);
+                workerInstance.ReportProgress(Math.Min(100, 100 * importProgress / LISTS_COUNTER), message);
             }
             Log.WriteInfo(message);
         }
