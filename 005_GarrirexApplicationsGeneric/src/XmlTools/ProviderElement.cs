@@ -183,7 +183,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                     toExecute.Parameters.AddWithValue("ID", XmlConvertorUtils.ConvertToDBValue(companyId));
                     object result = toExecute.ExecuteScalar();
 
-                    return System.DBNull.Value.Equals(result) ? null : (int?)result;
+                    return (result == null || System.DBNull.Value.Equals(result)) ? (int?)null : Convert.ToInt32(result);
                 }
                 catch (Exception e)
                 {

@@ -168,7 +168,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
                     command.Parameters.AddWithValue("ID", XmlConvertorUtils.ConvertToDBValue(companyId));
 
                     Object returnValue = command.ExecuteScalar();
-                    return DBNull.Value.Equals(returnValue) ? (Int32?)null : (Int32?)returnValue;
+                    return (returnValue == null || DBNull.Value.Equals(returnValue)) ? (Int32?)null : Convert.ToInt32(returnValue);
                 }
                 catch (Exception exception) {
                     Log.WriteError(exception);

@@ -209,7 +209,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                     dbCmd.Parameters.AddWithValue("ID", XmlConvertorUtils.ConvertToDBValue(companyId));
                     object o = dbCmd.ExecuteScalar();
                     // A company without an address and a missing company both give null.
-                    return (int?)(DBNull.Value.Equals(o) ? null : o);
+                    return (o == null || DBNull.Value.Equals(o)) ? (int?)null : Convert.ToInt32(o);
                 }
                 catch (Exception exp)
                 {

@@ -186,7 +186,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                     connect.CommandText = @"SELECT [ADDRESS_ID] FROM [COMPANIES] WHERE [ID] = ?";
                     connect.Parameters.AddWithValue("ID", XmlConvertorUtils.ConvertToDBValue(companyId));
                     object value = connect.ExecuteScalar();
-                    return (int?)(DBNull.Value.Equals(value) ? null : value);
+                    return (value == null || DBNull.Value.Equals(value)) ? (int?)null : Convert.ToInt32(value);
                     }
                 catch (Exception exc)
                     {
