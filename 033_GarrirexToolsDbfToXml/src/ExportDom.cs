@@ -78,7 +78,7 @@ namespace Garrirex.Tools.DbfToXml
             theXML = new DataTable("homeCareService");
             // Rows with NRSERV of 0 or less are dropped. When no BRIDEZA mapping exists, the local
             // DBF code is sent instead.
-            cmd.CommandText = "SELECT 0 AS reportId, 0 AS AppID, 'ASIGURAT' AS personType, R.CCNP AS personIdentifier, R.APROB AS decisionNo, R.DATA_APROB AS [decisionDate],R.DATA_SERV AS [date], IIF(ISNULL(S.BRIDEZA_CODE)=TRUE, S.DBF_CODE, S.BRIDEZA_CODE) AS [code] FROM (RAPORT AS R LEFT JOIN SIUIDOMS AS S ON R.COD_SERV = S.DBF_CODE) WHERE R.NRSERV > 0";
+            cmd.CommandText = "SELECT 0 AS reportId, 0 AS AppID, 'ASIGURAT' AS personType, R.CCNP AS personIdentifier, R.APROB AS decisionNo, R.DATA_APROB AS [decisionDate],R.DATA_SERV AS [date], IIF(ISNULL(S.BRIDEZA_CODE)=TRUE, R.COD_SERV, S.BRIDEZA_CODE) AS [code] FROM (RAPORT AS R LEFT JOIN SIUIDOMS AS S ON R.COD_SERV = S.DBF_CODE) WHERE R.NRSERV > 0";
             da.Fill(theXML);
             for (int i = 0; i < theXML.Rows.Count; i++)
             {
