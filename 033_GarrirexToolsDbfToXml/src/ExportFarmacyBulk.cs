@@ -119,6 +119,7 @@ namespace Garrirex.Tools.DbfToXml
                     " AS X LEFT JOIN PHSOURCE AS PS ON PS.COD_BRIDEZA=X.SURSARP) " +
                     " LEFT JOIN PHPATYPE AS PT ON PT.COD_BRIDEZA=X.RETFELPAC) " +
                     " WHERE X.cod_fiscal = ?"+
+                    " AND X.contract = ? AND X.subunit = ?"+
                     " GROUP BY X.RETSERIE, X.RETNUMAR, X.MEDPARAFA, X.MEDCONTR, PS.COD_DBF"+
                     ", X.CASAASIGUR, PT.COD_DBF, X.PRESCRIERE, X.ELIBERARE"+
                     ", X.CNP,X.TARA, X.RETTIP, X.BONFISCAL, X.DATAFACT, X.SERIEFACT, X.NUMARFACT, X.PARAFASPEC, X.FOAIEOBS,X.NRZILEDIAB"+
@@ -127,6 +128,8 @@ namespace Garrirex.Tools.DbfToXml
                 // The prescription query receives the fiscal code untrimmed, while the drug query
                 // below receives it trimmed.
                 cmd.Parameters.AddWithValue("?", dataRowPaul["fiscal_code"]);
+                cmd.Parameters.AddWithValue("?", dataRowPaul["contract_no"]);
+                cmd.Parameters.AddWithValue("?", dataRowPaul["work_place"]);
                 foxDA.Fill(dataTable);
                 if (!dataSet.Tables.Contains(dataTable.TableName))
                 {
@@ -184,19 +187,22 @@ namespace Garrirex.Tools.DbfToXml
                     ",ROUND(CANT_AMB,0) AS quantity_Per_Package" +
                     ",ROUND(PRET_AMB,2) AS price_Per_Package" +
                     ",RETSERIE AS series, RETNUMAR AS no, CNP AS person_P_I_D" +
-                    " FROM " + fileNameWithoutExtentionSource + " AS X WHERE X.cod_fiscal = ? ";
+                    " FROM " + fileNameWithoutExtentionSource + " AS X WHERE X.cod_fiscal = ? AND X.contract = ? AND X.subunit = ? ";
                 cmd.Parameters.Clear();
                 cmd.Parameters.AddWithValue("?", Convert.ToString(dataRowPaul["fiscal_code"]).Trim());
+                cmd.Parameters.AddWithValue("?", dataRowPaul["contract_no"]);
+                cmd.Parameters.AddWithValue("?", dataRowPaul["work_place"]);
 
                 try
                 {
-                    // A failing drug query is swallowed, leaving the table empty and the
-                    // prescriptions without drugs.
+                    // A failing drug query stops the export instead of writing a report
+                    // with prescriptions but no drugs.
                     foxDA.Fill(dataTable);
                 }
                 catch (Exception ex)
                 {
                     string s = ex.Message;
+                    throw;
                 }
                 if (!dataSet.Tables.Contains(dataTable.TableName))
                 {
