@@ -171,9 +171,11 @@ namespace Garrirex.Tools.DbfToXml
                 table = new DataTable("service");
 
                 // Service codes with no match in SIUIMEDS come out as '???', and an empty quantity
-                // counts as 1. This and the next two blocks all assume that at least one of the
-                // second and third files is present; with neither, the inner FROM is empty.
+                // counts as 1. In this and the next two blocks, when neither the second nor the
+                // third file is present, an empty selection from the first file stands in.
                 aCommand.CommandText = "SELECT DISTINCT AppID, pid, IIF(ISNULL(S.BRIDEZA_CODE)=TRUE, '???', S.BRIDEZA_CODE) AS [code], IIF(ISNULL(S.SRV_PACK)=TRUE, '???', S.SRV_PACK ) AS [packCode], ANUL, LUNA, ZIUA, '' AS [date], stencil, IIF(ISNULL(quantity)=true,1,quantity) as quantity FROM (( ";
+
+                if (strFileN2 == "" && strFileN3 == "") { aCommand.CommandText += "SELECT DISTINCT 0 AS AppID, CODMED AS stencil, CCNP AS pid, '' AS [code], 0 AS ANUL, 0 AS LUNA, 0 AS ZIUA, 1 as quantity FROM " + strFileN1 + " WHERE 1=0 "; }
 
                 if (strFileN2 != "")
                 {
@@ -203,6 +205,8 @@ namespace Garrirex.Tools.DbfToXml
 
                 aCommand.CommandText = "SELECT DISTINCT AppID, pid, IIF(ISNULL(S.BRIDEZA_CODE)=TRUE, '???', S.BRIDEZA_CODE) AS [code], IIF(ISNULL(S.SRV_PACK)=TRUE, '???', S.SRV_PACK ) AS [packCode], ANUL, LUNA, ZIUA, '' AS [date], stencil, IIF(ISNULL(quantity)=true,1,quantity) as quantity, '0' as school,'0' as catagraph FROM ((";
 
+                if (strFileN2 == "" && strFileN3 == "") { aCommand.CommandText += "SELECT DISTINCT 0 AS AppID, CODMED AS stencil, CCNP AS pid, '' AS [code], 0 AS ANUL, 0 AS LUNA, 0 AS ZIUA, 1 as quantity FROM " + strFileN1 + " WHERE 1=0 "; }
+
                 if (strFileN2 != "")
                 {
                     aCommand.CommandText += "SELECT DISTINCT 0 AS AppID, CODMED AS stencil, CCNP AS pid, COD AS [code], ANUL, LUNA, ZIUA, NRSERV as quantity FROM PACHBAZA ";
@@ -226,6 +230,8 @@ namespace Garrirex.Tools.DbfToXml
                 table = new DataTable("pregnancy");
 
                 aCommand.CommandText = "SELECT DISTINCT AppID, pid, IIF(ISNULL(S.BRIDEZA_CODE)=TRUE, '???', S.BRIDEZA_CODE) AS [code], IIF(ISNULL(S.SRV_PACK)=TRUE, '???', S.SRV_PACK ) AS [packCode], ANUL, LUNA, ZIUA, '' AS [date], stencil, IIF(ISNULL(quantity)= TRUE,1,quantity) as quantity FROM ((";
+
+                if (strFileN2 == "" && strFileN3 == "") { aCommand.CommandText += "SELECT DISTINCT 0 AS AppID, CODMED AS stencil, CCNP AS pid, '' AS [code], 0 AS ANUL, 0 AS LUNA, 0 AS ZIUA, 1 as quantity FROM " + strFileN1 + " WHERE 1=0 "; }
 
                 if (strFileN2 != "")
                 {
