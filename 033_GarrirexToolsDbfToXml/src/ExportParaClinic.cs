@@ -210,11 +210,11 @@ namespace Garrirex.Tools.DbfToXml
 
                 age = DateUtils.GetDateDiff(DateDiffPart.Year, dateOfBirth, reportDate);
 
-                decimal kg = Convert.ToDecimal(greutate, enUS);
-                decimal cr = Convert.ToDecimal(concentratie, enUS);
+                decimal kg = Convert.ToDecimal(greutate.Replace(',', '.'), enUS);
+                decimal cr = Convert.ToDecimal(concentratie.Replace(',', '.'), enUS);
 
-                // Weight and creatinine are parsed with en-US, so a comma decimal fails or is read
-                // as a group separator.
+                // Weight and creatinine are parsed with en-US after a decimal comma is turned into
+                // a decimal point.
                 value = Convert.ToString(decimal.Round(((Convert.ToDecimal(140 - age)) * kg / ((decimal)72 * cr)) * factor, 2), enUS);
             }
             catch
