@@ -76,9 +76,9 @@ namespace Garrirex.Tools.DbfToXml
             dataSet.Tables.Add(dt);
 
             dt = new DataTable("services");
-            // This query has no NRSERV filter, so a person who has only rows with NRSERV of zero
-            // or less still gets a services row with no parent.
-            cmdSelect.CommandText = "SELECT DISTINCT X.CCNP AS personIdentifier FROM " + table + " AS X";
+            // This query uses the same NRSERV filter as recoveryAmbService, so every services row
+            // has a parent.
+            cmdSelect.CommandText = "SELECT DISTINCT X.CCNP AS personIdentifier FROM " + table + " AS X WHERE X.NRSERV > 0";
             da.Fill(dt); dataSet.Tables.Add(dt);
 
 
