@@ -89,7 +89,7 @@ namespace Garrirex.Tools.DbfToXml
                 // The LEFT JOIN keeps services with no SIUISTOM match, and their reportedService
                 // becomes an empty string. The INT() casts make the text codes comparable with the
                 // mapping table.
-                cmd.CommandText = @"SELECT DISTINCT 0 AS reportID, 0 AS AppID, X.stencilNo, X.personPID, IIF( ISNULL(Y.COD_BRIDEZA) = TRUE, '', Y.COD_BRIDEZA) AS reportedService, X.medSrvPack, IIF( ISNULL(X.quantity) = TRUE, 0, X.quantity) AS quantity, X.AN, X.LUNA, X.serviceDate1, X.serviceDate, X.merNo, 0 AS serviceType, FORMAT(X.reportedTarrif,""#,##0.00"") AS reportedTarrif, IIF(X.[mirror] = '0' , null, X.[mirror]) AS [mirror], IIF(LEN(X.toothFaces) > 1, UCASE(MID(X.toothFaces,2)), null) AS toothFaces FROM ((" +
+                cmd.CommandText = @"SELECT DISTINCT 0 AS reportID, 0 AS AppID, X.stencilNo, X.personPID, IIF( ISNULL(Y.COD_BRIDEZA) = TRUE, '', Y.COD_BRIDEZA) AS reportedService, X.medSrvPack, IIF( ISNULL(X.quantity) = TRUE, 0, X.quantity) AS quantity, X.AN, X.LUNA, X.serviceDate1, X.serviceDate, X.merNo, 0 AS serviceType, FORMAT(X.reportedTarrif,""0.00"") AS reportedTarrif, IIF(X.[mirror] = '0' , null, X.[mirror]) AS [mirror], IIF(LEN(X.toothFaces) > 1, UCASE(MID(X.toothFaces,2)), null) AS toothFaces FROM ((" +
                  "SELECT DISTINCT '' AS stencilNo, CCNP AS personPID,COD_ACT, COD_TIP, AN, LUNA, 'BAZA' AS medSrvPack, NRSERV AS quantity, NULL AS serviceDate1, '' AS serviceDate, FISA AS merNo, TARIF AS reportedTarrif, null AS [mirror], null AS toothFaces FROM [" + fileName1.Replace("]", "") + @"] WHERE CCNP IS NOT NULL AND IsNumeric(CCNP) " +
                  "UNION ALL " +
                  "SELECT DISTINCT '' AS stencilNo, CCNP AS personPID,COD_ACT, COD_TIP, AN, LUNA, 'BAZA' AS medSrvPack, NRSERV AS quantity, null AS serviceDate1, '' AS serviceDate, FISA AS merNo, TARIF AS reportedTarrif, DINTE AS [mirror], CARIE AS toothFaces FROM [" + fileName2.Replace("]", "") + @"] WHERE CCNP IS NOT NULL AND IsNumeric(CCNP)  ) AS X " +
@@ -99,14 +99,14 @@ namespace Garrirex.Tools.DbfToXml
             {
                 // Only the first table is given, so mirror and toothFaces start out empty; a
                 // one-character toothFaces still becomes null.
-                cmd.CommandText = @"SELECT DISTINCT 0 AS reportID, 0 AS AppID, stencilNo, personPID, IIF( ISNULL(Y.COD_BRIDEZA) = TRUE, '', Y.COD_BRIDEZA) AS reportedService, medSrvPack, IIF( ISNULL(quantity) = TRUE, 0, quantity) AS quantity, AN, LUNA, serviceDate1, serviceDate, merNo, 0 AS serviceType, FORMAT(X.reportedTarrif,""#,##0.00"") AS reportedTarrif, [mirror], IIF(LEN(X.toothFaces) > 1, UCASE(MID(X.toothFaces,2)), null) AS toothFaces FROM ((" +
+                cmd.CommandText = @"SELECT DISTINCT 0 AS reportID, 0 AS AppID, stencilNo, personPID, IIF( ISNULL(Y.COD_BRIDEZA) = TRUE, '', Y.COD_BRIDEZA) AS reportedService, medSrvPack, IIF( ISNULL(quantity) = TRUE, 0, quantity) AS quantity, AN, LUNA, serviceDate1, serviceDate, merNo, 0 AS serviceType, FORMAT(X.reportedTarrif,""0.00"") AS reportedTarrif, [mirror], IIF(LEN(X.toothFaces) > 1, UCASE(MID(X.toothFaces,2)), null) AS toothFaces FROM ((" +
                 "SELECT DISTINCT '' AS stencilNo, CCNP AS personPID,COD_ACT, COD_TIP, AN, LUNA, 'BAZA' AS medSrvPack, NRSERV AS quantity, NULL AS serviceDate1, '' AS serviceDate, FISA AS merNo, TARIF AS reportedTarrif, '' AS [mirror], '' AS toothFaces FROM [" + fileName1.Replace("]", "") + @"] WHERE CCNP IS NOT NULL AND IsNumeric(CCNP) ) AS X " +
                 "LEFT JOIN SIUISTOM AS Y ON INT(X.COD_TIP) = Y.COD_TIP AND INT(X.COD_ACT) = Y.COD_ACT)";
             }
             else
             {
                 // Only the second table is used, and fileName1 is ignored.
-                cmd.CommandText = @"SELECT DISTINCT 0 AS reportID, 0 AS AppID, stencilNo, personPID, IIF( ISNULL(Y.COD_BRIDEZA) = TRUE, '', Y.COD_BRIDEZA) AS reportedService, medSrvPack, IIF( ISNULL(quantity) = TRUE, 0, quantity) AS quantity, AN, LUNA, serviceDate1, serviceDate, merNo, 0 AS serviceType, FORMAT(X.reportedTarrif,""#,##0.00"") AS reportedTarrif, [mirror], IIF(LEN(X.toothFaces) > 1, UCASE(MID(X.toothFaces,2)), null) AS toothFaces FROM ((" +
+                cmd.CommandText = @"SELECT DISTINCT 0 AS reportID, 0 AS AppID, stencilNo, personPID, IIF( ISNULL(Y.COD_BRIDEZA) = TRUE, '', Y.COD_BRIDEZA) AS reportedService, medSrvPack, IIF( ISNULL(quantity) = TRUE, 0, quantity) AS quantity, AN, LUNA, serviceDate1, serviceDate, merNo, 0 AS serviceType, FORMAT(X.reportedTarrif,""0.00"") AS reportedTarrif, [mirror], IIF(LEN(X.toothFaces) > 1, UCASE(MID(X.toothFaces,2)), null) AS toothFaces FROM ((" +
                 "SELECT DISTINCT '' AS stencilNo, CCNP AS personPID,COD_ACT, COD_TIP, AN, LUNA, 'BAZA' AS medSrvPack, NRSERV AS quantity, NULL AS serviceDate1, '' AS serviceDate, FISA AS merNo, TARIF AS reportedTarrif, DINTE AS [mirror], CARIE AS toothFaces FROM [" + fileName2.Replace("]", "") + @"] WHERE CCNP IS NOT NULL AND IsNumeric(CCNP) ) AS X " +
                 "LEFT JOIN SIUISTOM AS Y ON INT(X.COD_TIP) = Y.COD_TIP AND INT(X.COD_ACT) = Y.COD_ACT)";
             }
@@ -118,7 +118,7 @@ namespace Garrirex.Tools.DbfToXml
             {
                 theXML.Rows[i]["AppID"] = i + 1;
                 // FORMAT follows the machine's culture. Changing commas to dots gives one decimal
-                // point, for example "1,234.50" becomes "1.234.50" and "12,50" becomes "12.50".
+                // point, for example "12,50" becomes "12.50".
                 theXML.Rows[i]["reportedTarrif"] = ReplaceSymbol(Convert.ToString(theXML.Rows[i]["reportedTarrif"]), ",", ".");
             }
             dataSet.Tables.Add(theXML);
