@@ -1351,70 +1351,75 @@ namespace Garrirex.Tools.DbfToXml
                 bool bConvertedSuccesfully = false;
                 // The same folder and name are used for writing and for validation, and
                 // MainForm_FormClosing opens that file.
-                string strXmlFilePath = Path.Combine(textBoxXmlFilePath.Text, textBoxXmlFileName.Text);
+                string strXmlFilePath = "";
                 string strXMLSchemaToValidateAgainst = "";
-                switch (prop.operation)
+                // Control values are read on the UI thread.
+                Invoke((MethodInvoker)delegate
                 {
-                    case ReportTypes.Farmacy:
-                        //PROVIDER NET: Import Pharmacy
-                        arrFilePathsToConvert = new string[] { textDbfFilePathFarmaciiDBF.Text };
-                        strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForFarmacy;
-                        break;
-                    case ReportTypes.Clinic:
-
-                        //PROVIDER NET: Import Clinics
-                        arrFilePathsToConvert = new string[] { textDbfFilePathAmbuLLLDBF.Text, textDbfFilePathEchoLLLDBF.Text };
-                        strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForClinic;
-                        break;
-                    case ReportTypes.MedicFamilie:
-
-                        //PROVIDER NET: Import Medic Familie
-                        arrFilePathsToConvert = new string[] { textDbfFilePathMF_LLLAAAADbf.Text, textDbfFilePathMF_PachBazaDbf.Text, textDbfFilePathMF_PachMinDbf.Text, textDbfFilePathMF_ImunizarDbf.Text };
-                        strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForMedFamily;
-                        break;
-                    case ReportTypes.Paraclinice:
-
-                        //PROVIDER NET: Import ParaClinice
-                        arrFilePathsToConvert = new string[] { textDbfFilePathPara_BiletDbf.Text, textDbfFilePathPara_DateBilDbf.Text };
-                        strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForParaClinic;
-                        break;
-                    case ReportTypes.IngrijiriLaDomiciliu:
-
-                        //PROVIDER NET: Import Homecare
-                        arrFilePathsToConvert = new string[] { textDbfFilePathDom_RaportDbf.Text };
-                        strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForDom;
-                        break;
-                    case ReportTypes.Stomatologice:
-
-                        //PROVIDER NET: Import Stomat
-                        arrFilePathsToConvert = new string[] { textDbfFilePathStom_ProfDbf.Text, textDbfFilePathStom_TeraDbf.Text };
-                        strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForStom;
-                        break;
-                    case ReportTypes.RecuperariAmbulatoriu:
-
-                        //PROVIDER NET: Import Rec. Amb
-                        arrFilePathsToConvert = new string[] { textDbfFilePathRecAmb_FizioLLLDbf.Text };
-                        strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForRecAmb;
-                        break;
-                    case ReportTypes.Sanatorii:
-
-                        //PROVIDER NET: Import Rec. San
-                        arrFilePathsToConvert = new string[] { textBoxSanatoriiDbf.Text };
-                        strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForRecSan;
-                        break;
-                    case ReportTypes.PNS:
-                        //PROVIDER NET: Import PNS
-                        arrFilePathsToConvert = new string[] { textDbfFilePathPNS.Text };
-                        strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForPNS;
-                        break;
-                    case ReportTypes.FarmCI:
-                        {
-                            //PROVIDER FarmCI: Import data
+                    strXmlFilePath = Path.Combine(textBoxXmlFilePath.Text, textBoxXmlFileName.Text);
+                    switch (prop.operation)
+                    {
+                        case ReportTypes.Farmacy:
+                            //PROVIDER NET: Import Pharmacy
                             arrFilePathsToConvert = new string[] { textDbfFilePathFarmaciiDBF.Text };
-                            strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForFarmCI;
+                            strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForFarmacy;
                             break;
-                        }
-                }
+                        case ReportTypes.Clinic:
+
+                            //PROVIDER NET: Import Clinics
+                            arrFilePathsToConvert = new string[] { textDbfFilePathAmbuLLLDBF.Text, textDbfFilePathEchoLLLDBF.Text };
+                            strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForClinic;
+                            break;
+                        case ReportTypes.MedicFamilie:
+
+                            //PROVIDER NET: Import Medic Familie
+                            arrFilePathsToConvert = new string[] { textDbfFilePathMF_LLLAAAADbf.Text, textDbfFilePathMF_PachBazaDbf.Text, textDbfFilePathMF_PachMinDbf.Text, textDbfFilePathMF_ImunizarDbf.Text };
+                            strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForMedFamily;
+                            break;
+                        case ReportTypes.Paraclinice:
+
+                            //PROVIDER NET: Import ParaClinice
+                            arrFilePathsToConvert = new string[] { textDbfFilePathPara_BiletDbf.Text, textDbfFilePathPara_DateBilDbf.Text };
+                            strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForParaClinic;
+                            break;
+                        case ReportTypes.IngrijiriLaDomiciliu:
+
+                            //PROVIDER NET: Import Homecare
+                            arrFilePathsToConvert = new string[] { textDbfFilePathDom_RaportDbf.Text };
+                            strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForDom;
+                            break;
+                        case ReportTypes.Stomatologice:
+
+                            //PROVIDER NET: Import Stomat
+                            arrFilePathsToConvert = new string[] { textDbfFilePathStom_ProfDbf.Text, textDbfFilePathStom_TeraDbf.Text };
+                            strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForStom;
+                            break;
+                        case ReportTypes.RecuperariAmbulatoriu:
+
+                            //PROVIDER NET: Import Rec. Amb
+                            arrFilePathsToConvert = new string[] { textDbfFilePathRecAmb_FizioLLLDbf.Text };
+                            strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForRecAmb;
+                            break;
+                        case ReportTypes.Sanatorii:
+
+                            //PROVIDER NET: Import Rec. San
+                            arrFilePathsToConvert = new string[] { textBoxSanatoriiDbf.Text };
+                            strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForRecSan;
+                            break;
+                        case ReportTypes.PNS:
+                            //PROVIDER NET: Import PNS
+                            arrFilePathsToConvert = new string[] { textDbfFilePathPNS.Text };
+                            strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForPNS;
+                            break;
+                        case ReportTypes.FarmCI:
+                            {
+                                //PROVIDER FarmCI: Import data
+                                arrFilePathsToConvert = new string[] { textDbfFilePathFarmaciiDBF.Text };
+                                strXMLSchemaToValidateAgainst = Settings.Default.ReportSchemaFileForFarmCI;
+                                break;
+                            }
+                    }
+                });
 
                 try
                 {
