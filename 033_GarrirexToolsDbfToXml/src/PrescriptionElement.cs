@@ -79,11 +79,15 @@ namespace Garrirex.Tools.DbfToXml
                 {
                     reportWriter.WriteAttributeString(TAG_ATTR_no, no);
                 }
-                // physicianContract is accepted but never written, even though
-                // TAG_ATTR_physicianContract exists.
+                // physicianContract is written right after physicianStencil, using
+                // TAG_ATTR_physicianContract.
                 if (physicianStencil != null)
                 {
                     reportWriter.WriteAttributeString(TAG_ATTR_physicianStencil, physicianStencil);
+                }
+                if (physicianContract != null)
+                {
+                    reportWriter.WriteAttributeString(TAG_ATTR_physicianContract, physicianContract);
                 }
                 if (source != null)
                 {
