@@ -74,12 +74,12 @@ namespace Garrirex.Tools.DbfToXml
                     // number separator differs from its currency separator would not be converted.
                     string programId = String.Format("{0:#0.0#}", dbfTable["IDPROGRAM"]).Replace(System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencyDecimalSeparator, ".");
                     string nhpNo = null;
-                    // Direct casts: a DBNull in these date columns throws instead of giving null.
-                    DateTime? prescriptionDate = (DateTime?)dbfTable["PRESCRIERE"];
-                    DateTime? issueDate = (DateTime?)dbfTable["ELIBERARE"];
+                    // A DBNull in these date columns gives null.
+                    DateTime? prescriptionDate = dbfTable["PRESCRIERE"] as DateTime?;
+                    DateTime? issueDate = dbfTable["ELIBERARE"] as DateTime?;
                     string receipt = DbfConvertor.ParseString(dbfTable["BONFISCAL"]);
                     string invoiceNo = DbfConvertor.ParseString(dbfTable["NUMARFACT"]);
-                    DateTime? invoiceDate = (DateTime?)dbfTable["DATAFACT"];
+                    DateTime? invoiceDate = dbfTable["DATAFACT"] as DateTime?;
                     int? orderNo = DbfConvertor.ParseInt(dbfTable["NR_RETETA"]);
                     string recommendedByStencilNo = DbfConvertor.ParseString(dbfTable["PARAFASPEC"]);
                     string prescriptionType = DbfConvertor.ParseString(dbfTable["RETTIP"]);
