@@ -352,12 +352,12 @@ namespace Garrirex.Tools.DbfToXml
 		/// <summary>
 		/// This drops the last occurrence of the name and the entry before it, and returns that
 		/// earlier entry. For example, [A,B] closing B returns A and leaves []. If the name is at
-		/// index 0, it returns an empty string. If the name is not found, it returns the first
-		/// entry and clears the path.
+		/// index 0, it returns an empty string. If the name is not found, it returns the last
+		/// entry and removes it from the path.
 		/// </summary>
 		private string RemoveChildNode(string crtNodeName)
 		{
-			int lastIndex = 0;
+			int lastIndex = crtNodePath.Length - 1;
 			for (int i = crtNodePath.Length - 1; i >= 0; i--)
 			{
 				if (crtNodePath[i] == crtNodeName)
