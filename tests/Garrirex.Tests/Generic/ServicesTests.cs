@@ -347,6 +347,27 @@ namespace Garrirex.Tests.Generic
             }
         }
 
+        /// <summary>A recovery note's save that fails at a later table (its service removed meanwhile) is rolled back, reported to the caller and keeps its changes for a retry.</summary>
+        [Fact]
+        public void FailedHospitalizationSaveKeepsTheNoteChangesForARetry()
+        {
+            services.Db.Execute("INSERT INTO REC_RECEIVED_MEDICAL_NOTES (PERSON_ID, CONTRACT_NO) SELECT PERSON_ID, ? FROM PERSONS WHERE PID = ?", "R-1", ServicesDatabase.Pid);
+            int noteId = Database.ExecuteScalar<int>("SELECT MAX(ID) FROM REC_RECEIVED_MEDICAL_NOTES");
+            services.Db.Execute("INSERT INTO REC_PERFORMED_SERVICES (REC_RECEIVED_MEDICAL_NOTE_ID, ISSUE_DATE, QUANTITY) VALUES (?, ?, ?)", noteId, Today, 1m);
+            var hospitalization = new HospitalizationDataSet();
+            hospitalization.LoadDataSet(noteId);
+            hospitalization.RecReceivedMedicalNotes[0].CONTRACT_NO = "R-2";
+            hospitalization.RecPerfomedServicesList[0].QUANTITY = 2m;
+            services.Db.Execute("DELETE FROM REC_PERFORMED_SERVICES WHERE REC_RECEIVED_MEDICAL_NOTE_ID = ?", noteId);
+
+            using (ProgramDatabase.OnForms(form => form.Close()))
+                Assert.ThrowsAny<Exception>(() => hospitalization.SaveDataSet());
+
+            Assert.Equal("R-1", Database.ExecuteScalar<string>("SELECT CONTRACT_NO FROM REC_RECEIVED_MEDICAL_NOTES WHERE ID = {0}", noteId));
+            Assert.Equal(System.Data.DataRowState.Modified, hospitalization.RecReceivedMedicalNotes[0].RowState);
+            Assert.Equal("R-2", hospitalization.RecReceivedMedicalNotes[0].CONTRACT_NO);
+        }
+
         private static int AuditInfoPhysicianId()
         {
             return Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId;
