@@ -368,6 +368,26 @@ namespace Garrirex.Tests.Generic
             Assert.Equal("R-2", hospitalization.RecReceivedMedicalNotes[0].CONTRACT_NO);
         }
 
+        /// <summary>A recovery procedure edited on a day with four other (non-procedure) services is not held to the more-than-4-procedures limit: each service of the day counts by its own type.</summary>
+        [Fact]
+        public void OnlyTheProceduresOfTheDayCountTowardsTheProcedureLimit()
+        {
+            services.Db.Execute("INSERT INTO SERVICES (CODE, NAME, TYPE_CODE, TARIFF, VALID_FROM) VALUES (?, ?, ?, 0, ?)", "RP-1", "Procedura", "RECP", ServicesDatabase.From);
+            services.Db.Execute("INSERT INTO SERVICES (CODE, NAME, TYPE_CODE, TARIFF, VALID_FROM) VALUES (?, ?, ?, 0, ?)", "RU-1", "Sedinta", "RECUR", ServicesDatabase.From);
+            services.Db.Execute("INSERT INTO REC_RECEIVED_MEDICAL_NOTES (PERSON_ID, CONTRACT_NO) SELECT PERSON_ID, ? FROM PERSONS WHERE PID = ?", "R-LIMIT", ServicesDatabase.Pid);
+            int noteId = Database.ExecuteScalar<int>("SELECT MAX(ID) FROM REC_RECEIVED_MEDICAL_NOTES");
+            services.Db.Execute("INSERT INTO REC_CONSULTATIONS (REC_RECEIVED_MEDICAL_NOTE_ID) VALUES (?)", noteId);
+            foreach (var code in new[] { "RU-1", "RU-1", "RU-1", "RU-1", "RP-1" })
+                services.Db.Execute("INSERT INTO REC_PERFORMED_SERVICES (REC_RECEIVED_MEDICAL_NOTE_ID, SERVICE_ID, ISSUE_DATE, QUANTITY, CIH_TARIFF, PATIENT_TARIFF) SELECT ?, ID, ?, 1, 0, 0 FROM SERVICES WHERE CODE = ?", noteId, Today, code);
+            int procedureId = Database.ExecuteScalar<int>("SELECT MAX(ID) FROM REC_PERFORMED_SERVICES");
+            var hospitalization = new HospitalizationDataSet();
+            hospitalization.LoadDataSet(noteId);
+
+            var messages = Answer<PerformedServiceDialog>(() => PerformedServiceDialog.Display(hospitalization, false, procedureId), form => { }, DialogResult.Cancel);
+
+            Assert.DoesNotContain(messages, m => m.Contains(Garrirex.Applications.Generic.Properties.ResourcesRec.Error_MoreThan4ServicesPerDay));
+        }
+
         private static int AuditInfoPhysicianId()
         {
             return Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId;
