@@ -122,6 +122,62 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(2, Id("SELECT COUNT(*) FROM PHYSICIAN_SPECIALITIES_DEGREES D INNER JOIN PHYSICIAN_SPECIALITIES S ON S.ID = D.PHYSICIAN_SPECIALITY_ID WHERE S.PHYSICIAN_ID = " + physicianId + " AND D.DEGREE_ID = " + Id("SELECT ID FROM DEGREES WHERE CODE = 'MP'")));
         }
 
+        /// <summary>
+        /// The speciality removed from the grid sorted by name is the one whose link is deleted, though the links
+        /// stay in the order they were saved.
+        /// </summary>
+        [Fact]
+        public void SpecialityRemovedFromTheSortedGridIsTheOneDeleted()
+        {
+            var from = new DateTime(2000, 1, 1);
+            db.Execute("INSERT INTO SPECIALITIES (CODE, NAME, VALID_FROM) VALUES (?, ?, ?)", "M11", "Cardiologie", from);
+            db.Execute("INSERT INTO SPECIALITIES (CODE, NAME, VALID_FROM) VALUES (?, ?, ?)", "M12", "Neurologie", from);
+            int physicianId;
+            using (var physicians = new PhysiciansDataSet())
+            {
+                var physician = physicians.Physicians.NewPhysiciansRow();
+                physician.Name = "Georgescu Dan";
+                physician.Pid = "1800202410011";
+                physician.StencilNo = "C12345";
+                physician.CompanyId = db.CompanyId;
+                physician.ValidFrom = ProgramDatabase.ContractFrom;
+                physician.IsMedic = true;
+                physician.IS_NEW_COMMER = false;
+                physicians.Physicians.Rows.Add(physician);
+                physicians.SaveDataSet();
+                physicianId = physician.Id;
+            }
+            foreach (var code in new[] { "M11", "M12" })
+                db.Execute("INSERT INTO PHYSICIAN_SPECIALITIES (PHYSICIAN_ID, SPECIALITY_ID) SELECT ?, ID FROM SPECIALITIES WHERE CODE = ?", physicianId, code);
+
+            var messages = new List<string>();
+            Func<Control, IEnumerable<Control>> descendants = null;
+            descendants = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(descendants(x)));
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form.GetType().Name == "MessageDialog" || form.GetType().Name.StartsWith("MessageBox"))
+                {
+                    messages.Add(ProgramDatabase.Texts(form));
+                    var yes = ProgramDatabase.Texts(form).Contains("remove medical speciality") ? descendants(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") : null;
+                    if (yes != null)
+                        yes.PerformClick();
+                    else
+                        form.Close();
+                    return;
+                }
+                var grid = Field<GridControl>(form, "gridControlPhysicianSpecialities");
+                grid.Sort(grid.Columns["columnSpecialityName"], System.ComponentModel.ListSortDirection.Descending);
+                Field<BindingSource>(form, "bindingSourcePhysicianSpecialitiesList").Position = 0;
+                Field<Button>(form, "buttonRemove").PerformClick();
+                Ok(form);
+            }))
+                PhysicianFormMF.Display(physicianId);
+
+            Assert.True(messages.Count == 1, string.Join(" | ", messages));
+            Assert.Equal("M11", Database.ExecuteScalar<string>("SELECT P.CODE FROM PHYSICIAN_SPECIALITIES S INNER JOIN SPECIALITIES P ON P.ID = S.SPECIALITY_ID WHERE S.PHYSICIAN_ID = " + physicianId));
+            Assert.Equal(1, Id("SELECT COUNT(*) FROM PHYSICIAN_SPECIALITIES WHERE PHYSICIAN_ID = " + physicianId));
+        }
+
         [Fact]
         public void ContractEndingBeforeItsStartIsRefusedWithTheFormsMessageThenSaved()
         {
