@@ -201,16 +201,14 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 		/// <summary>
 		/// Loads every service whose SERVICE_DATE falls between startDate and endDate, inclusive on
 		/// both ends by BETWEEN. A null connection caches an empty array and does not mark it read.
-		/// A query or read error is logged and swallowed, and whatever rows were read before it are
-		/// still cached as the complete result.
+		/// A query or read error is logged and rethrown, and the collection is not marked read.
 		/// </summary>
 		public static ServiceElement[] GetCollectionFromDB( OleDbConnection connection, DateTime startDate, DateTime endDate, ReportElement parent )
 		{
 			if( isCollectionRead )
 				return reportedItems;
 
-			// Reset before the query, so a failed read returns an empty or partial array rather
-			// than the previous one.
+			// Reset before the query, so rows from a previous read are not kept.
 			reportedItems = new ServiceElement[ 0 ];
 
 			if( connection == null )
@@ -304,6 +302,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 				catch( Exception ex )
 				{
 					Log.WriteError( ex.Message );
+					throw;
 				}
 				finally
 				{
