@@ -152,6 +152,17 @@ namespace Garrirex.Tests.DbfToXml
             Assert.Contains(xmlFile, error.Message);
         }
 
+        [Fact]
+        public void ErrorAfterAClosedDrugElement_NamesItsPathFromTheReport()
+        {
+            string xmlFile = Path.Combine(folder, "drugs.xml");
+            File.WriteAllText(xmlFile, "<report xmlns=\"http://localhost\" pharmacy=\"X\"><prescriptions no=\"1\"><prescriptionDrugs pos=\"1\"></prescriptionDrugs></prescriptions>"
+                + "<prescriptions no=\"2\" bogus=\"1\" /></report>");
+
+            var error = Assert.Throws<Exception>(() => new XmlFileValidator().ValidateWithSchema(xmlFile, DbfToXmlSettings.Default.ReportSchemaFileForFarmacy));
+            Assert.StartsWith("report/prescriptions: ", error.Message.Split('\n').Single(line => line.Contains("bogus")));
+        }
+
         /// <summary>
         /// A conversion first empties &lt;program folder&gt;/Database of the files it does not know
         /// (CopyFileToWorkingFolder), where the Generic program keeps its database: laid out as the
