@@ -1292,7 +1292,7 @@ namespace Garrirex.Applications.Generic
 		}
 
 		/// <summary>
-		/// g027: the form the recovery hospitalization (029 HospitalizationForm) calls: a new prescription for the
+		/// The form the recovery hospitalization (029 HospitalizationForm) calls: a new prescription for the
 		/// stay's patient, in the person state and with the register number of the stay. The dialog keeps no link
 		/// to the received medical note (receivedMedicalNoteId), as its other forms keep none.
 		/// </summary>
@@ -1310,7 +1310,7 @@ namespace Garrirex.Applications.Generic
 		}
 
 		/// <summary>
-		/// g027: opens a prescription of the recovery hospitalization (029 HospitalizationForm) for editing.
+		/// Opens a prescription of the recovery hospitalization (029 HospitalizationForm) for editing.
 		/// </summary>
 		public static DialogResult Display(HospitalizationDataSet.PersonsRow personRow, int personStateId, int receivedMedicalNoteId, int prescriptionId)
 		{

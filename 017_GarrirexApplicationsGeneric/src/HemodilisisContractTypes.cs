@@ -1,7 +1,7 @@
 namespace Garrirex.Applications.Generic
 {
     /// <summary>
-    /// g027: contract category codes (CONTRACTS.CATEGORY_CODE) the Hemodializa (017) screens compare
+    /// Contract category codes (CONTRACTS.CATEGORY_CODE) the Hemodializa (017) screens compare
     /// AuditInfo.ContractType with; FSD is the private dialysis category (the ApplicationCodeProvider default).
     /// </summary>
     public static class HemodilisisContractTypes

@@ -9,7 +9,7 @@ using Garrirex.Applications.Generic.Properties;
 namespace Garrirex.Applications.Generic
 {
     /// <summary>
-    /// g019: the activation of the application, as Program (first start: no ADMIN user yet) and MainForm (Tools >
+    /// The activation of the application, as Program (first start: no ADMIN user yet) and MainForm (Tools >
     /// Activate) call it, written from its callers and its resources (ActivationWizard*). The serial key is checked
     /// with CryptoHelper.ValidateKey against the company's fiscal code (alone or with the code of the key's org unit,
     /// as XmlSender's ActivationKey does); nothing is saved without a valid key. A new activation then records the

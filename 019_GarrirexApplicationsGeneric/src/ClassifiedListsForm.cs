@@ -9,7 +9,7 @@ using Garrirex.Applications.Generic.Properties;
 namespace Garrirex.Applications.Generic
 {
     /// <summary>
-    /// g019: the classified lists (the insurer's catalogues) for browsing, as MainForm opens it (Tools > Classified
+    /// The classified lists (the insurer's catalogues) for browsing, as MainForm opens it (Tools > Classified
     /// Lists, an MDI child), written from its caller and ClassifiedListsDataSet: the catalogue tables of
     /// CLASSIFIED_LISTS_TABLES on the left, by their translated names, and the content of the one chosen in the grid,
     /// its columns named from the NomCollName resources (COLUMN_table_column, else COLUMN_column).

@@ -4,7 +4,7 @@ using System.Security.Cryptography.X509Certificates;
 namespace Garrirex.Applications.Generic
 {
     /// <summary>
-    /// g019: the security token (the patient's card) the selectors ask for before a person is chosen, when
+    /// The security token (the patient's card) the selectors ask for before a person is chosen, when
     /// Configuration.ApplicationTokenEnabled is set (SelectorUtils.ValidatePersonToken: TokenExists("Pacient")).
     /// No token library is part of the program: a token is taken as present when the current user's personal
     /// certificate store holds a certificate with a private key whose subject names it (a smart card's

@@ -4,7 +4,7 @@ using Garrirex.Applications.Generic.Data;
 
 namespace Garrirex.Applications.Generic
 {
-    // g027: the corrections ErrorProcessorRecuperare (027) opens for an error the fund reported on a stay.
+    // The corrections ErrorProcessorRecuperare (027) opens for an error the fund reported on a stay.
     public partial class HospitalizationForm
     {
         /// <summary>

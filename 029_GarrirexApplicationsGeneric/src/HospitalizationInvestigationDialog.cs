@@ -7,7 +7,7 @@ namespace Garrirex.Applications.Generic {
 	using Garrirex.Applications.Generic.Data;
 
 	/// <summary>
-	/// g027: adds or edits an investigation of the received medical note a hospitalization holds (HospitalizationForm,
+	/// Adds or edits an investigation of the received medical note a hospitalization holds (HospitalizationForm,
 	/// 029), as NoteInvestigationDialog (027) does for the notes the stay issues: the row goes into
 	/// RecReceivedMedicalNotesInvestigations and, with the service name, into its list table.
 	/// </summary>

@@ -7,7 +7,7 @@ namespace Garrirex.Applications.Generic {
 	using Garrirex.Applications.Generic.Data;
 
 	/// <summary>
-	/// g027: the referral (medical note) a hospitalization issues, which HospitalizationForm (029) adds and edits
+	/// The referral (medical note) a hospitalization issues, which HospitalizationForm (029) adds and edits
 	/// (REC_MEDICAL_NOTES through NotesDataSet, 027): series, number, date, investigation type, physician stencil
 	/// and contract, and its investigations, kept through NoteInvestigationDialog. The patient fields come from the
 	/// hospitalization.

@@ -15,9 +15,9 @@ namespace Garrirex.Tests
     /// Reports ▸ Reporting Forms (ReportListForm, 005): the reports of the report libraries beside the program valid
     /// in the chosen month, and the export of all the bulk-exportable ones with data to one PDF (004).
     /// </summary>
-    public class ReportingTests : IClassFixture<RepBDatabase>
+    public class ReportingTests : IClassFixture<ReportsDatabase>
     {
-        public ReportingTests(RepBDatabase db)
+        public ReportingTests(ReportsDatabase db)
         {
             db.Execute("INSERT INTO COMPANIES (NAME) VALUES ('Policlinica Lista SRL')");
             db.Execute("INSERT INTO PHYSICIANS (NAME, STENCIL_NO, COMPANY_ID) SELECT 'Dr Lungu', 'E100', ID FROM COMPANIES");
@@ -69,7 +69,7 @@ namespace Garrirex.Tests
             var from = new DateTime(2008, 2, 1);
             var messages = new System.Collections.Generic.List<string>();
             // the preview as the list's Preview opens it (BaseReport.Show), its viewer's Print pressed, the print dialog's OK
-            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaClinic.Reports.BaseReports.BaseReportAnexa2F", from, from.AddMonths(1).AddDays(-1)))
+            using (var report = ReportsDatabase.Listed("Garrirex.Drasalix.BridezaClinic.Reports.BaseReports.BaseReportAnexa2F", from, from.AddMonths(1).AddDays(-1)))
             {
                 report.Show();
                 var viewer = report.ReportForm.Controls.Find("reportViewer", true).OfType<CrystalDecisions.Windows.Forms.CrystalReportViewer>().Single();

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // g005: members of PrescriptionsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PrescriptionsDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class PrescriptionsDataSet : global::System.Data.DataSet {
         private PrescriptionsDataTable tablePrescriptions;
         private PrescriptionDrugsDataTable tablePrescriptionDrugs;

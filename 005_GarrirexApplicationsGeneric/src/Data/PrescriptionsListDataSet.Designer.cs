@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // g005: members of PrescriptionsListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PrescriptionsListDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class PrescriptionsListDataSet : global::System.Data.DataSet {
         private PrescriptionsListDataTable tablePrescriptionsList;
         public PrescriptionsListDataSet() {

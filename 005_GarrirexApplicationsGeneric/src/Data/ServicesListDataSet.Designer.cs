@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // g005: members of ServicesListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of ServicesListDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class ServicesListDataSet : global::System.Data.DataSet {
         private ServicesListDataTable tableServicesList;
         public ServicesListDataSet() {

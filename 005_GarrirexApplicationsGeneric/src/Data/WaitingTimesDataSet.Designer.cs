@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // g005: members of WaitingTimesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of WaitingTimesDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class WaitingTimesDataSet : global::System.Data.DataSet {
         private WaitingTimesListDataTable tableWaitingTimesList;
         private WaitingTimesDataTable tableWaitingTimes;

@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.ElteFen.Reports.Data {
-    // repA: typed dataset ReportData, which no file of the first commit holds, written from its callers
+    // Typed dataset ReportData, which no file of the first commit holds, written from its callers
     public partial class ReportData : global::System.Data.DataSet {
         private ANEXA_4_D_1DataTable tableANEXA_4_D_1;
         public ReportData() {
@@ -21,12 +21,12 @@ namespace Garrirex.Drasalix.ElteFen.Reports.Data {
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) { if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) { this.InitVars(); } }
         private ANEXA_4_D_1DataTable tableANEXA_4_DT_1;
         public ANEXA_4_D_1DataTable ANEXA_4_DT_1 { get { return this.tableANEXA_4_DT_1; } }
-        /// <summary>repA: the id of the person type (PERSON_TYPES) of a code (0 when there is none).</summary>
+        /// <summary>The id of the person type (PERSON_TYPES) of a code (0 when there is none).</summary>
         public int GetPersonTypeID(string code) {
             global::System.Data.DataTable types = global::Garrirex.Applications.Framework.Database.GetDataTable("SELECT ID FROM PERSON_TYPES WHERE CODE = ?", code);
             return types.Rows.Count == 0 ? 0 : global::System.Convert.ToInt32(types.Rows[0][0]);
         }
-        /// <summary>repA: the emergency services of the period done to persons of a type, per vehicle, against the contracted ones
+        /// <summary>The emergency services of the period done to persons of a type, per vehicle, against the contracted ones
         /// (a period shorter than its month reads the half-month waiting times).</summary>
         public void FillAnexa4DByPersonType(global::System.DateTime from, global::System.DateTime to, int personTypeId) {
             using (ReportDataTableAdapters.ANEXA_4_D_1TableAdapter ta = new ReportDataTableAdapters.ANEXA_4_D_1TableAdapter()) {
@@ -34,7 +34,7 @@ namespace Garrirex.Drasalix.ElteFen.Reports.Data {
                 ta.FillByPersonType(this.ANEXA_4_D_1, to < from.AddMonths(1).AddDays(-1), from, to, personTypeId);
             }
         }
-        /// <summary>repA: the emergency services of a quarter, per vehicle, against the contracted ones.</summary>
+        /// <summary>The emergency services of a quarter, per vehicle, against the contracted ones.</summary>
         public void FillAnexa4DT(global::System.DateTime from, global::System.DateTime to) {
             using (ReportDataTableAdapters.ANEXA_4_D_1TableAdapter ta = new ReportDataTableAdapters.ANEXA_4_D_1TableAdapter()) {
                 ta.Connection = global::Garrirex.Applications.Framework.Database.Connection;

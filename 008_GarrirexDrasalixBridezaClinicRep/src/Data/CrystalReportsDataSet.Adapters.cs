@@ -3,7 +3,7 @@ using Garrirex.Drasalix.BridezaClinic.Reports.Data.CrystalReportsDataSetTableAda
 namespace Garrirex.Drasalix.BridezaClinic.Reports.Data
 {
     /// <summary>
-    /// repB: the table adapters the loaders of this dataset fill through (its fields, which no file of the first
+    /// The table adapters the loaders of this dataset fill through (its fields, which no file of the first
     /// commit sets), made with the dataset; the loaders hand them the program's connection before they fill.
     /// </summary>
     public partial class CrystalReportsDataSet

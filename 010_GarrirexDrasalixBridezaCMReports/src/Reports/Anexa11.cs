@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaCM.Reports.Reports
 {
     /// <summary>
-    /// repA: typed wrapper over Anexa11.rpt (the sick-leave certificates centralizer), which no file of the first
+    /// Typed wrapper over Anexa11.rpt (the sick-leave certificates centralizer), which no file of the first
     /// commit holds; written like the wrappers the other report parts have.
     /// </summary>
     public class Anexa11 : ReportClass

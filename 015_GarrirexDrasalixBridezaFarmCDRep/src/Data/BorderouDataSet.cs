@@ -6,7 +6,7 @@ using Garrirex.Drasalix.BridezaFarmCD.Reports.Data.BorderouDataSetTableAdapters;
 namespace Garrirex.Drasalix.BridezaFarmCD.Reports.Data
 {
     /// <summary>
-    /// repC: the loaders the slip reports (Borderou, BorderouSintetic) call; no file of the first commit holds
+    /// The loaders the slip reports (Borderou, BorderouSintetic) call; no file of the first commit holds
     /// them. The table adapters work on the program's open connection.
     /// </summary>
     public partial class BorderouDataSet

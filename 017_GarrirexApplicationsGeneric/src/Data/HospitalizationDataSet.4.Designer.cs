@@ -4,7 +4,7 @@ using System.Data.OleDb;
 using Garrirex.Applications.Framework;
 
 namespace Garrirex.Applications.Generic.Data {
-    // g027: the members the Hemodializa screens (017) call on HospitalizationDataSet, whose head is built from 027.
+    // The members the Hemodializa screens (017) call on HospitalizationDataSet, whose head is built from 027.
     // 017's own HospitalizationDataSet.Designer.cs (another version's InitClass, SaveDataSet, loaders) stays out of
     // the build; the loaders below do what its callers expect of its HOSPITALIZATION tables.
     public partial class HospitalizationDataSet {

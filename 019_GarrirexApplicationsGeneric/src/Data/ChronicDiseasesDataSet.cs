@@ -3,7 +3,7 @@ using Garrirex.Applications.Generic.Data.ChronicDiseasesDataSetTableAdapters;
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: the loading and saving members ChronicDiseasesForm and EditChronicDiseaseDialog call, written in the
+    // The loading and saving members ChronicDiseasesForm and EditChronicDiseaseDialog call, written in the
     // manner of the other datasets of this part (adapter on the framework connection, load mode during the fill).
     public partial class ChronicDiseasesDataSet {
 

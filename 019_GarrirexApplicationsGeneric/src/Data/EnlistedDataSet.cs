@@ -5,7 +5,7 @@ using Garrirex.Applications.Generic.Data.EnlistedDataSetTableAdapters;
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: one enlistment of a person with a family doctor (PID_ENLISTED) and the events of entry and exit, as
+    // One enlistment of a person with a family doctor (PID_ENLISTED) and the events of entry and exit, as
     // OperationDialog edits them, with the checks and lookups that EnlistedForm, EditEnlistedForm, AuditInfo and
     // the XML import/report of the enlisted list call.
     public partial class EnlistedDataSet {

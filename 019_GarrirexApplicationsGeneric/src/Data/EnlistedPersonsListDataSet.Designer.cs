@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // g019: members of EnlistedPersonsListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of EnlistedPersonsListDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class EnlistedPersonsListDataSet : global::System.Data.DataSet {
         private EnlistedPersonsListDataTable tableEnlistedPersonsList;
         private PersonCategoriesListDataTable tablePersonCategoriesList;

@@ -5,7 +5,7 @@ using Garrirex.Applications.Generic.Data.EnlistedPersonsListDataSetTableAdapters
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: the list of the persons enlisted with the family doctors (PID_ENLISTED), as EnlistedForm, the selectors
+    // The list of the persons enlisted with the family doctors (PID_ENLISTED), as EnlistedForm, the selectors
     // (SelectorUtils) and the service, note and laboratory dialogs load and ask it.
     public partial class EnlistedPersonsListDataSet {
 

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // g019: members of ImunizationsCatagraphsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of ImunizationsCatagraphsDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class ImunizationsCatagraphsDataSet : global::System.Data.DataSet {
         private IMUNIZATIONS_CATAGRAPHSDataTable tableIMUNIZATIONS_CATAGRAPHS;
         private ImmunizationsCatagraphsListDataTable tableImmunizationsCatagraphsList;

@@ -4,7 +4,7 @@ using Garrirex.Applications.Generic.Data.ImunizationsCatagraphsDataSetTableAdapt
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: the numbers of immunizations planned per month and service (IMUNIZATIONS_CATAGRAPHS), on the list of the
+    // The numbers of immunizations planned per month and service (IMUNIZATIONS_CATAGRAPHS), on the list of the
     // doctor and in schools, as CatagraphListDialog edits them and EditServiceForm checks them.
     public partial class ImunizationsCatagraphsDataSet {
 

@@ -5,7 +5,7 @@ using Garrirex.Applications.Generic.Data.MedicalNotesListDataSetTableAdapters;
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: the medical notes (referrals) of a period with their investigations and secondary diagnoses, as
+    // The medical notes (referrals) of a period with their investigations and secondary diagnoses, as
     // MedicalNotesForm lists and exports them, and a person's notes for the selector of ExtendedSelectorUtils.
     public partial class MedicalNotesListDataSet {
 

@@ -3,7 +3,7 @@ using Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters;
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: the members of MedicalServiceDataSet that its callers use (EditServiceForm, MedicalNotesDataSet) and no
+    // The members of MedicalServiceDataSet that its callers use (EditServiceForm, MedicalNotesDataSet) and no
     // file of the first commit holds; each one hands the work to the ValidationRules queries or the table adapters,
     // in the manner of the members in MedicalServiceDataSet.cs.
     public partial class MedicalServiceDataSet {

@@ -5,7 +5,7 @@ using Garrirex.Applications.Generic.Data.MedicalServicesListDataSetTableAdapters
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: the medical services of a period (PID_SERVICES) and the permanence services (PID_PERMANENCE_SERVICES), as
+    // The medical services of a period (PID_SERVICES) and the permanence services (PID_PERMANENCE_SERVICES), as
     // ServicesForm lists them per category.
     public partial class MedicalServicesListDataSet {
 

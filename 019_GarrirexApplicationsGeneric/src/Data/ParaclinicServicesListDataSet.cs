@@ -4,7 +4,7 @@ using Garrirex.Applications.Generic.Data.ParaclinicServicesListDataSetTableAdapt
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: the laboratory (paraclinic) services of a period, as ParaclinicServicesForm lists them.
+    // The laboratory (paraclinic) services of a period, as ParaclinicServicesForm lists them.
     public partial class ParaclinicServicesListDataSet {
 
         public void LoadDataSet(DateTime startDate, DateTime endDate) {

@@ -4,7 +4,7 @@ using Garrirex.Applications.Generic.Data.ParaclinicServicesReportDataSetTableAda
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: the laboratory (paraclinic) services of a period, for the document ParaclinicServicesForm prints.
+    // The laboratory (paraclinic) services of a period, for the document ParaclinicServicesForm prints.
     public partial class ParaclinicServicesReportDataSet {
 
         public void LoadDataSet(DateTime startDate, DateTime endDate) {

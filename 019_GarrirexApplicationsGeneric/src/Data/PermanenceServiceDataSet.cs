@@ -4,7 +4,7 @@ using Garrirex.Applications.Generic.Data.PermanenceServiceDataSetTableAdapters;
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: one permanence service (PID_PERMANENCE_SERVICES) with the lists PermanenceServiceDialog offers.
+    // One permanence service (PID_PERMANENCE_SERVICES) with the lists PermanenceServiceDialog offers.
     public partial class PermanenceServiceDataSet {
 
         public void LoadDataSet(int id) {

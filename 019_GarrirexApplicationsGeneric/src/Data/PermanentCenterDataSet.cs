@@ -4,7 +4,7 @@ using Garrirex.Applications.Generic.Data.PermanentCenterDataSetTableAdapters;
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: the duty hours of the physicians in the permanent center (PERMANENT_CENTER, with the persons seen,
+    // The duty hours of the physicians in the permanent center (PERMANENT_CENTER, with the persons seen,
     // PID_PERMANENT_CENTER) and the permanent-center contracts, as PermanentCenterForm, EditPermanentCenterForm and
     // PermanentContracList load and save them.
     public partial class PermanentCenterDataSet {

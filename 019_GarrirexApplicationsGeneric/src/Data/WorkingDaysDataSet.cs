@@ -3,7 +3,7 @@ using Garrirex.Applications.Generic.Data.WorkingDaysDataSetTableAdapters;
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // g019: the working, worked and vacation days of each month of a year (WORKING_DAYS), as WorkingDaysListDialog
+    // The working, worked and vacation days of each month of a year (WORKING_DAYS), as WorkingDaysListDialog
     // edits them.
     public partial class WorkingDaysDataSet {
 

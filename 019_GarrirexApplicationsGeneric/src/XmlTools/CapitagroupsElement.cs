@@ -7,7 +7,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 	using Garrirex.Applications.Framework;
 
 	/// <summary>
-	/// g019: imported from XML type 'CAPITAGROUPS': the capita groups (CAPITA_GROUPS), one row per code and
+	/// Imported from XML type 'CAPITAGROUPS': the capita groups (CAPITA_GROUPS), one row per code and
 	/// start of validity, as CapitagrouppointsElement and CapitaagegroupcategoriesElement look them up.
 	/// </summary>
 	internal class CapitagroupsElement : XmlCatalogUpdater

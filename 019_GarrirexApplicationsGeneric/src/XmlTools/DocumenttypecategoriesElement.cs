@@ -7,7 +7,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 	using Garrirex.Applications.Framework;
 
 	/// <summary>
-	/// g019: imported from XML type 'DOCUMENTTYPECATEGORIES': which document types a person category
+	/// Imported from XML type 'DOCUMENTTYPECATEGORIES': which document types a person category
 	/// accepts (DOCUMENT_TYPE_CATEGORY: DOCUMENT_TYPE_ID, PERSON_CATEGORY_ID and validity). The codes
 	/// are turned into ids by DLookUp inside the statement, as the other catalogue links are.
 	/// </summary>

@@ -6,7 +6,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 	using Garrirex.Applications.Framework;
 
 	/// <summary>
-	/// g019: imported from XML type 'PERSONCATEGORIESEXCLUSIONS': which person category excludes which
+	/// Imported from XML type 'PERSONCATEGORIESEXCLUSIONS': which person category excludes which
 	/// (PERSON_CATEGORIES_EXCLUSIONS: PERSON_CATEGORY_ID, EXCLUDED_BY_ID). A pair already in the
 	/// table is left as it is; a new pair is inserted.
 	/// </summary>

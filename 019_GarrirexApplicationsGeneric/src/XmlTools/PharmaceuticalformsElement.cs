@@ -7,7 +7,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 	using Garrirex.Applications.Framework;
 
 	/// <summary>
-	/// g019: imported from XML type 'PHARMACEUTICALFORMS': the pharmaceutical forms of the drugs
+	/// Imported from XML type 'PHARMACEUTICALFORMS': the pharmaceutical forms of the drugs
 	/// (PHARMACEUTICAL_FORMS), one row per code. With no DESCRIPTION the code stands for it, as the
 	/// bulk import of the other products does.
 	/// </summary>

@@ -5,7 +5,7 @@ using Garrirex.Applications.Framework;
 namespace Garrirex.Applications.Generic.XmlTools
 {
 	/// <summary>
-	/// g019: imported from XML type 'ServiceMedsrvPackages': SERVICEMEDSRVPACKAGES, the services of each
+	/// Imported from XML type 'ServiceMedsrvPackages': SERVICEMEDSRVPACKAGES, the services of each
 	/// package (MEDICAL_SERVICE_PACKAGES, SERVICE_ID and PACKAGE_ID as the reports join them) with
 	/// their points.
 	/// </summary>

@@ -5,7 +5,7 @@ using System.Xml;
 namespace Garrirex.Applications.Generic.XmlTools
 {
     /// <summary>
-    /// g019: an error met while an XML file was read (Reporting.ReportElement wraps what its reader throws), with the
+    /// An error met while an XML file was read (Reporting.ReportElement wraps what its reader throws), with the
     /// file and the line and position where the reading stopped.
     /// </summary>
     [Serializable]

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // g005: members of FNUASSDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of FNUASSDataSet that no fragment of the first commit holds (written from its callers and fragments)
     public partial class FNUASSDataSet : global::System.Data.DataSet {
         private FNUASSDeclarationsDataTable tableFNUASSDeclarations;
         private FNUASSEmployerDeclarationsDataTable tableFNUASSEmployerDeclarations;

@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Data {
-    // repA: typed dataset RecAmbRepDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset RecAmbRepDataSet, which no file of the first commit holds, written from its callers
     public partial class RecAmbRepDataSet : global::System.Data.DataSet {
         private PatientsListDataTable tablePatientsList;
         public RecAmbRepDataSet() {
@@ -18,7 +18,7 @@ namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Data {
             this.tablePatientsList = new PatientsListDataTable(); base.Tables.Add(this.tablePatientsList);
         }
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) { if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) { this.InitVars(); } }
-        /// <summary>repA: the patients the recovery services of the month were done to (Code._2008.RecAmbPatientsList).</summary>
+        /// <summary>The patients the recovery services of the month were done to (Code._2008.RecAmbPatientsList).</summary>
         public void LoadPatientsList(int year, int month) {
             using (RecAmbRepDataSetTableAdapters.PatientsListTableAdapter ta = new RecAmbRepDataSetTableAdapters.PatientsListTableAdapter()) {
                 ta.Connection = global::Garrirex.Applications.Framework.Database.Connection;

@@ -2,7 +2,7 @@ using System;
 using Garrirex.Applications.Framework;
 
 namespace Garrirex.Applications.Generic.Data {
-    // g027: the members the Sanatorii screens (029) call on HospitalizationDataSet, whose head is built from 027.
+    // The members the Sanatorii screens (029) call on HospitalizationDataSet, whose head is built from 027.
     // 029's own fragments (another version's constructor, InitVars, SaveDataSet and loaders) stay out of the build;
     // these do what its callers expect, as 029's HospitalizationDataSet.Designer.cs and .cs describe.
     public partial class HospitalizationDataSet {

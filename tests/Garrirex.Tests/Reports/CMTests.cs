@@ -7,9 +7,9 @@ using Xunit;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>010 CM: the Anexa 11 report (sick-leave certificates), filled for a period and for its filter, and exported.</summary>
-    public class CMTests : IClassFixture<RepBDatabase>
+    public class CMTests : IClassFixture<ReportsDatabase>
     {
-        public CMTests(RepBDatabase db)
+        public CMTests(ReportsDatabase db)
         {
             db.Execute("INSERT INTO COMPANIES (NAME, FISCAL_CODE) VALUES ('Cabinet Dr. Pop', 'RO123')");
             db.Execute("INSERT INTO CONVENTIONS (SERIAL_NO, VALID_FROM) VALUES ('CV-7', ?)", new DateTime(2010, 1, 1));
@@ -29,7 +29,7 @@ namespace Garrirex.Tests.Reports
             {
                 report.FilterData(new DateTime(2011, 3, 1), new DateTime(2011, 3, 31));
                 Assert.True(report.ReportHasData);
-                string page = ShownText.Of(RepBDatabase.ExportedText(report));
+                string page = ShownText.Of(ReportsDatabase.ExportedText(report));
                 Assert.Contains("CCMAM/1234567", page);
                 Assert.DoesNotContain("7654321", page);
 
@@ -40,7 +40,7 @@ namespace Garrirex.Tests.Reports
                     { "dataEditorPhysicians", null }, { "dataEditorSequence", null },
                 }));
                 Assert.True(report.ReportHasData);
-                Assert.Contains("CCMAM/7654321", ShownText.Of(RepBDatabase.ExportedText(report)));
+                Assert.Contains("CCMAM/7654321", ShownText.Of(ReportsDatabase.ExportedText(report)));
 
                 // a sequence the month has no certificates of
                 report.FilterData(this, new RefreshEventArgs(new Hashtable

@@ -4,9 +4,9 @@ using Xunit;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>008 Clinic: the Anexa 2F (paraclinic investigations, 2007 - April 2008) listed, filled and exported.</summary>
-    public class ClinicTests : IClassFixture<RepBDatabase>
+    public class ClinicTests : IClassFixture<ReportsDatabase>
     {
-        public ClinicTests(RepBDatabase db)
+        public ClinicTests(ReportsDatabase db)
         {
             db.Execute("INSERT INTO COMPANIES (NAME) VALUES ('Clinica Test SRL')");
             db.Execute("INSERT INTO PHYSICIANS (NAME, STENCIL_NO, COMPANY_ID) SELECT 'Dr Marin', 'C300', ID FROM COMPANIES");
@@ -22,13 +22,13 @@ namespace Garrirex.Tests.Reports
         {
             var from = new DateTime(2008, 3, 1);
             var to = new DateTime(2008, 3, 31);
-            Assert.Null(RepBDatabase.Listed("Garrirex.Drasalix.BridezaClinic.Reports.BaseReports.BaseReportAnexa2F", new DateTime(2008, 5, 1), new DateTime(2008, 5, 31)));
-            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaClinic.Reports.BaseReports.BaseReportAnexa2F", from, to))
+            Assert.Null(ReportsDatabase.Listed("Garrirex.Drasalix.BridezaClinic.Reports.BaseReports.BaseReportAnexa2F", new DateTime(2008, 5, 1), new DateTime(2008, 5, 31)));
+            using (var report = ReportsDatabase.Listed("Garrirex.Drasalix.BridezaClinic.Reports.BaseReports.BaseReportAnexa2F", from, to))
             {
                 report.FilterData(from, to);
                 // no laboratory tariffs contracted: the report has data when an investigation list has rows
                 Assert.True(report.ReportHasData);
-                string text = RepBDatabase.ExportedText(report);
+                string text = ReportsDatabase.ExportedText(report);
                 Assert.Contains("(Clinica Test SRL)Tj", text);
                 Assert.Contains(@"(InvestigationsListFamilyDoctor \(1\))", text);
                 Assert.Contains(@"(InvestigationsListAmbulatoryDoctor \(0\))", text);

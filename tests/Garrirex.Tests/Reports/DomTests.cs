@@ -4,9 +4,9 @@ using Xunit;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>013 Dom (home care): the 2010 Anexa 5 A (monthly services sheet) listed, filled and exported.</summary>
-    public class DomTests : IClassFixture<RepBDatabase>
+    public class DomTests : IClassFixture<ReportsDatabase>
     {
-        public DomTests(RepBDatabase db)
+        public DomTests(ReportsDatabase db)
         {
             db.Execute("INSERT INTO SERVICES (CODE, NAME, TARIFF) VALUES ('S01', 'Injectie', 10)");
             db.Execute("INSERT INTO SERVICES (CODE, NAME, TARIFF) VALUES ('S02', 'Pansament', 15)");
@@ -22,12 +22,12 @@ namespace Garrirex.Tests.Reports
         {
             var from = new DateTime(2010, 6, 1);
             var to = new DateTime(2010, 6, 30);
-            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaDom.Reports.Code._2010.Anexa_5_A", from, to))
+            using (var report = ReportsDatabase.Listed("Garrirex.Drasalix.BridezaDom.Reports.Code._2010.Anexa_5_A", from, to))
             {
                 Assert.Throws<Garrirex.Applications.Framework.BusinessException>(() => report.FilterData(from, to.AddDays(-1)));
                 report.FilterData(from, to);
                 Assert.True(report.ReportHasData);
-                string text = RepBDatabase.ExportedText(report);
+                string text = ReportsDatabase.ExportedText(report);
                 Assert.Contains(" - ANUL 2010)Tj", text);
                 Assert.Contains(@"(ServicesPerDay \(1\))", text);
                 Assert.Contains("(Inject", text);

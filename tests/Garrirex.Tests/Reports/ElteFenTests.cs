@@ -9,11 +9,11 @@ using Xunit;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>006 ElteFen (ambulance): the Anexa 4D reports (per person type, and by quarter), listed, filled and exported.</summary>
-    public class ElteFenTests : IClassFixture<RepBDatabase>
+    public class ElteFenTests : IClassFixture<ReportsDatabase>
     {
-        private readonly RepBDatabase db;
+        private readonly ReportsDatabase db;
 
-        public ElteFenTests(RepBDatabase db)
+        public ElteFenTests(ReportsDatabase db)
         {
             this.db = db;
             db.Execute("INSERT INTO PERSON_TYPES (CODE, DESCRIPTION) VALUES (?, ?)", "ASIGURAT", "Asigurati");
@@ -52,7 +52,7 @@ namespace Garrirex.Tests.Reports
                 using (var report = (BaseReport)Activator.CreateInstance(identification.ReportClass))
                 {
                     report.FilterData(from, to);
-                    string page = ShownText.Of(RepBDatabase.ExportedText(report));
+                    string page = ShownText.Of(ReportsDatabase.ExportedText(report));
                     // the person types with missions in March: the insured and the European card holders (and all of them by quarter)
                     var withMissions = new[] { typeof(Anexa4D_Asigurati), typeof(Anexa4D_Eurocard), typeof(Garrirex.Drasalix.ElteFen.Reports.ReportDefinitions._2008.Anexa4D_Trimestrial) };
                     Assert.Equal(withMissions.Contains(identification.ReportClass), report.ReportHasData);

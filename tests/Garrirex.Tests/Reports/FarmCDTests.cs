@@ -8,12 +8,12 @@ using Xunit;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>015 FarmCD (pharmacy): the slips of the prescriptions a report of March 2011 sent, listed, filled and exported.</summary>
-    [Collection("RepC")]
+    [Collection("ReportsDatabase")]
     public class FarmCDTests
     {
-        private readonly RepBDatabase db;
+        private readonly ReportsDatabase db;
 
-        public FarmCDTests(RepBDatabase db)
+        public FarmCDTests(ReportsDatabase db)
         {
             this.db = db;
             db.Execute("INSERT INTO ORG_UNITS (CODE, NAME) VALUES ('CJAS-B', 'CAS Bucuresti')");
@@ -45,7 +45,7 @@ namespace Garrirex.Tests.Reports
             {
                 report.FilterData(from, to);
                 Assert.True(report.ReportHasData);
-                string page = RepBDatabase.ExportedText(report);
+                string page = ReportsDatabase.ExportedText(report);
                 Assert.Contains("Aspacardin", page);
             }
 
@@ -67,12 +67,12 @@ namespace Garrirex.Tests.Reports
 namespace Garrirex.Tests.Reports
 {
     /// <summary>015 FarmCD: the P600 slip titles the prescription limit chosen in its filter.</summary>
-    [Collection("RepC")]
+    [Collection("ReportsDatabase")]
     public class FarmCDP600Tests
     {
-        private readonly RepBDatabase db;
+        private readonly ReportsDatabase db;
 
-        public FarmCDP600Tests(RepBDatabase db)
+        public FarmCDP600Tests(ReportsDatabase db)
         {
             this.db = db;
         }

@@ -6,12 +6,12 @@ using Xunit;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>018 Hemodializa: the monthly breakdown of the dialysis services of April 2011, listed, filled, totalled and exported.</summary>
-    [Collection("RepC")]
+    [Collection("ReportsDatabase")]
     public class HemodializaTests
     {
-        private readonly RepBDatabase db;
+        private readonly ReportsDatabase db;
 
-        public HemodializaTests(RepBDatabase db)
+        public HemodializaTests(ReportsDatabase db)
         {
             this.db = db;
             // the database is shared and the class made anew for each case: April's rows go in once
@@ -40,7 +40,7 @@ namespace Garrirex.Tests.Reports
         {
             var from = new DateTime(2011, 4, 1);
             var to = new DateTime(2011, 4, 30);
-            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010.BaseDesfasuratorServicii", from, to))
+            using (var report = ReportsDatabase.Listed("Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010.BaseDesfasuratorServicii", from, to))
             {
                 Assert.NotNull(report);
                 report.FilterData(from, to);
@@ -52,7 +52,7 @@ namespace Garrirex.Tests.Reports
                 Assert.Equal(string.Format("{0:n0}", 3), text("TxtTotalBolnaviDializa"));
                 Assert.Equal(string.Format("{0:n2}", 5100.0), text("txtTotalSumaDecont"));
 
-                string page = RepBDatabase.ExportedText(report);
+                string page = ReportsDatabase.ExportedText(report);
                 // the conventional and the on-line sessions of the first patient (the cells wrap, the short names do not)
                 Assert.Contains(@"Hemodializa \(2\)", page);
                 Assert.Contains("Pacient1", page);
@@ -73,7 +73,7 @@ namespace Garrirex.Tests.Reports
 
             var from = new DateTime(2011, 5, 1);
             var to = new DateTime(2011, 5, 31);
-            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010.BaseDesfasuratorServicii", from, to))
+            using (var report = ReportsDatabase.Listed("Garrirex.Drasalix.BridezaHemodializa.Reports.BaseReports._2010.BaseDesfasuratorServicii", from, to))
             {
                 report.FilterData(from, to);
                 Func<string, string> text = name => ((TextObject)report.ReportInstance.ReportDefinition.ReportObjects[name]).Text;
@@ -98,7 +98,7 @@ namespace Garrirex.Tests.Reports
                 var quarter = new System.Collections.Hashtable { { "radioButtonMonth", false }, { "dateTimePickerYear", new DateTime(2011, 1, 1) }, { "numericUpDownMonthTrimester", 2m } };
                 report.FilterData(null, new RefreshEventArgs(quarter));
                 Assert.True(report.ReportHasData);
-                string page = RepBDatabase.ExportedText(report);
+                string page = ReportsDatabase.ExportedText(report);
                 Assert.Contains("Pacient1", page);
                 Assert.DoesNotContain("Pacient4", page);
             }

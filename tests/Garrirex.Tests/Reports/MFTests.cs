@@ -9,9 +9,9 @@ namespace Garrirex.Tests.Reports
     /// loader fills the report header and the lists of the enlisted, all of them and those of the minimal
     /// package (the uninsured), on a day.
     /// </summary>
-    public class MFTests : IClassFixture<RepBDatabase>
+    public class MFTests : IClassFixture<ReportsDatabase>
     {
-        public MFTests(RepBDatabase db)
+        public MFTests(ReportsDatabase db)
         {
             db.Execute("INSERT INTO ORG_UNITS (CODE, NAME, VALID_FROM) VALUES ('CJ', 'CAS Cluj', ?)", new DateTime(2000, 1, 1));
             db.Execute("INSERT INTO COMPANIES (NAME, ATTORNEY) VALUES ('CMI Dr. Mures', 'Dr. Mures')");

@@ -6,10 +6,10 @@ using ReportList = Garrirex.Applications.Reporting.Configuration;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>024 PNS: the cardiovascular programme's indicators of July 2009, listed in their version, filled and exported.</summary>
-    [Collection("RepC")]
+    [Collection("ReportsDatabase")]
     public class PNSTests
     {
-        public PNSTests(RepBDatabase db)
+        public PNSTests(ReportsDatabase db)
         {
             db.Execute("INSERT INTO NHPS (CODE, DESCRIPTION) VALUES ('P4', 'Boli cardiovasculare')");
             db.Execute("INSERT INTO CALENDAR (START_DATE, END_DATE) VALUES (?, ?)", new DateTime(2009, 7, 1), new DateTime(2009, 7, 31));
@@ -34,7 +34,7 @@ namespace Garrirex.Tests.Reports
             {
                 report.FilterData(from, to);
                 Assert.True(report.ReportHasData);
-                string page = RepBDatabase.ExportedText(report);
+                string page = ReportsDatabase.ExportedText(report);
                 // one row of indicators: July's 7 patients, not July's and August's 16
                 Assert.Contains(@"CARDIO \(1\)", page);
                 Assert.Contains("(7)", page);

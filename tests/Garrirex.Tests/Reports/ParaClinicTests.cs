@@ -4,9 +4,9 @@ using Xunit;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>022 ParaClinic: the 2009 Anexa 2f (investigations of the base package) listed, filled and exported.</summary>
-    public class ParaClinicTests : IClassFixture<RepBDatabase>
+    public class ParaClinicTests : IClassFixture<ReportsDatabase>
     {
-        public ParaClinicTests(RepBDatabase db)
+        public ParaClinicTests(ReportsDatabase db)
         {
             db.Execute("INSERT INTO COMPANIES (NAME, ATTORNEY) VALUES ('Laborator Test SRL', 'Ion Pop')");
             db.Execute("INSERT INTO PHYSICIANS (NAME, STENCIL_NO, COMPANY_ID) SELECT 'Dr Ionescu', 'P200', ID FROM COMPANIES");
@@ -25,11 +25,11 @@ namespace Garrirex.Tests.Reports
         {
             var from = new DateTime(2010, 5, 1);
             var to = new DateTime(2010, 5, 31);
-            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaParaClinic.Reports.BaseReports._2009.BaseReportAnexa2f", from, to))
+            using (var report = ReportsDatabase.Listed("Garrirex.Drasalix.BridezaParaClinic.Reports.BaseReports._2009.BaseReportAnexa2f", from, to))
             {
                 report.FilterData(from, to);
                 Assert.True(report.ReportHasData);
-                string text = RepBDatabase.ExportedText(report);
+                string text = ReportsDatabase.ExportedText(report);
                 Assert.Contains("(Laborator Test SRL)Tj", text);
                 // the family doctor's two blood counts on one line, the specialist's glycaemia on the other list
                 Assert.Contains(@"(InvestigationsListFamilyDoctor \(1\))", text);

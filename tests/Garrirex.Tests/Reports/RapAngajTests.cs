@@ -6,10 +6,10 @@ using Xunit;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>026 RapAngaj (employer): the Anexa 1 declaration of May 2011, listed, filled and exported.</summary>
-    [Collection("RepC")]
+    [Collection("ReportsDatabase")]
     public class RapAngajTests
     {
-        public RapAngajTests(RepBDatabase db)
+        public RapAngajTests(ReportsDatabase db)
         {
             db.Execute("INSERT INTO COMPANIES (NAME, FISCAL_CODE) VALUES ('SC Angajator SRL', 'RO1234')");
             // the initial declaration of May and its correction
@@ -22,7 +22,7 @@ namespace Garrirex.Tests.Reports
         {
             var from = new DateTime(2011, 5, 1);
             var to = new DateTime(2011, 5, 31);
-            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaRapAngaj.Reports.BaseReports.Anexa1", from, to))
+            using (var report = ReportsDatabase.Listed("Garrirex.Drasalix.BridezaRapAngaj.Reports.BaseReports.Anexa1", from, to))
             {
                 Assert.NotNull(report);
                 report.FilterData(from, to);
@@ -31,7 +31,7 @@ namespace Garrirex.Tests.Reports
                 Assert.Equal(2, Convert.ToInt32(data.Anexa1[0]["REPORT_SEQUENCE"]));
                 Assert.Equal(12, Convert.ToInt32(data.Anexa1[0]["EMPLOYEE_NUMBER"]));
 
-                string page = RepBDatabase.ExportedText(report);
+                string page = ReportsDatabase.ExportedText(report);
                 Assert.Contains(@"Anexa1 \(1\)", page);
                 Assert.Contains("Luna: ", page);
             }

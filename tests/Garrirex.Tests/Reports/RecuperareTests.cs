@@ -7,9 +7,9 @@ using Xunit;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>028 Recuperare: the recovery patients list (2008) and the monthly sheet of the recovery services (2010), listed, filled and exported.</summary>
-    public class RecuperareTests : IClassFixture<RepBDatabase>
+    public class RecuperareTests : IClassFixture<ReportsDatabase>
     {
-        public RecuperareTests(RepBDatabase db)
+        public RecuperareTests(ReportsDatabase db)
         {
             db.Execute("INSERT INTO PERSONS (PID, FIRST_NAME, LAST_NAME) VALUES ('2750505123457', 'Maria', 'Ionescu')");
             db.Execute("INSERT INTO REC_RECEIVED_MEDICAL_NOTES (PERSON_ID, STENCIL_NO) SELECT PERSON_ID, 'R0001' FROM PERSONS WHERE PID = '2750505123457'");
@@ -35,7 +35,7 @@ namespace Garrirex.Tests.Reports
                 {
                     report.FilterData(from, to);
                     Assert.True(report.ReportHasData, identification.ReportName);
-                    string page = ShownText.Of(RepBDatabase.ExportedText(report));
+                    string page = ShownText.Of(ReportsDatabase.ExportedText(report));
                     Assert.Contains("2750505123457", page);
                     Assert.Contains("Luna: ", page);
                     if (identification.ReportClass.Name == "RecAmbDesfasuratorLunar")

@@ -6,10 +6,10 @@ using ReportList = Garrirex.Applications.Reporting.Configuration;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>030 Sanatorii: the Anexa 6 A sheets of the stays ended in June 2011, listed, filled and exported, of all categories and of European card holders.</summary>
-    [Collection("RepC")]
+    [Collection("ReportsDatabase")]
     public class SanatoriiTests
     {
-        public SanatoriiTests(RepBDatabase db)
+        public SanatoriiTests(ReportsDatabase db)
         {
             db.Execute("INSERT INTO SECTIONS (CODE, NAME) VALUES ('S-REC', 'Recuperare')");
             foreach (var stay in new[] { Tuple.Create("ASIG", "1700101400003"), Tuple.Create("CARD_EURO", "1700101400004") })
@@ -43,7 +43,7 @@ namespace Garrirex.Tests.Reports
             {
                 report.FilterData(from, to);
                 Assert.True(report.ReportHasData);
-                return RepBDatabase.ExportedText(report);
+                return ReportsDatabase.ExportedText(report);
             }
         }
     }

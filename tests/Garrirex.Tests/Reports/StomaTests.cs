@@ -4,11 +4,11 @@ using Xunit;
 namespace Garrirex.Tests.Reports
 {
     /// <summary>032 Stoma: the 2010 Anexa 2j (dental services of the packages) listed, filled and exported.</summary>
-    public class StomaTests : IClassFixture<RepBDatabase>
+    public class StomaTests : IClassFixture<ReportsDatabase>
     {
-        private readonly RepBDatabase db;
+        private readonly ReportsDatabase db;
 
-        public StomaTests(RepBDatabase db)
+        public StomaTests(ReportsDatabase db)
         {
             this.db = db;
             db.Execute("INSERT INTO PHYSICIANS (NAME, STENCIL_NO, VALID_FROM) VALUES ('Dr Popescu', 'S100', ?)", new DateTime(2010, 1, 1));
@@ -27,12 +27,12 @@ namespace Garrirex.Tests.Reports
         {
             var from = new DateTime(2010, 5, 1);
             var to = new DateTime(2010, 5, 31);
-            Assert.Null(RepBDatabase.Listed("Garrirex.Drasalix.BridezaStoma.Reports.BaseReports._2010.BaseReportAnexa2j", new DateTime(2009, 5, 1), new DateTime(2009, 5, 31)));
-            using (var report = RepBDatabase.Listed("Garrirex.Drasalix.BridezaStoma.Reports.BaseReports._2010.BaseReportAnexa2j", from, to))
+            Assert.Null(ReportsDatabase.Listed("Garrirex.Drasalix.BridezaStoma.Reports.BaseReports._2010.BaseReportAnexa2j", new DateTime(2009, 5, 1), new DateTime(2009, 5, 31)));
+            using (var report = ReportsDatabase.Listed("Garrirex.Drasalix.BridezaStoma.Reports.BaseReports._2010.BaseReportAnexa2j", from, to))
             {
                 report.FilterData(from, to);
                 Assert.True(report.ReportHasData);
-                string text = RepBDatabase.ExportedText(report);
+                string text = ReportsDatabase.ExportedText(report);
                 // one line: the two May fillings of the package (not the June one, nor the scaling outside it)
                 Assert.Contains(@"(Anexa2l \(1\))", text);
                 Assert.Contains("(Dr Popescu)Tj", text);

@@ -1,6 +1,6 @@
 namespace Garrirex.Applications.Generic.XmlTools.Reporting
 {
-    // g027: the report states the Hemodializa (017) list elements write into HD_REPORT_STATE and DP_REPORT_STATE;
+    // The report states the Hemodializa (017) list elements write into HD_REPORT_STATE and DP_REPORT_STATE;
     // the values follow the reported-item states the other products store (2 rejected, 4 validated, 8 sent,
     // 9 sent in a correction, see ClaimItemStates).
 

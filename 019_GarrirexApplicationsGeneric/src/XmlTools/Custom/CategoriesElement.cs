@@ -5,7 +5,7 @@ using Garrirex.Applications.Framework;
 namespace Garrirex.Applications.Generic.XmlTools.Custom
 {
     /// <summary>
-    /// g019: the CATEGORIES section of an enlisted person in a personalized catalogue: each CATEGORY period is
+    /// The CATEGORIES section of an enlisted person in a personalized catalogue: each CATEGORY period is
     /// written to PID_CATEGORIES (updated by person, category and start date, else inserted), with its justifying
     /// document. Written as StatesElement is for PID_STATES.
     /// </summary>

@@ -6,7 +6,7 @@ using Garrirex.Applications.Framework;
 namespace Garrirex.Applications.Generic.XmlTools.Custom
 {
     /// <summary>
-    /// g019: one person of the ENLISTEDS section of a physician in a personalized catalogue. The person is
+    /// One person of the ENLISTEDS section of a physician in a personalized catalogue. The person is
     /// written to PERSONS (updated by PID, else inserted) and the sections under the ENLISTED tag (operations,
     /// categories, states, health programmes, citizenships, ID cards, chronic diseases, relatives, insurance
     /// reasons) are read by their own elements, which take PID and PhysicianId from here. Written in the manner of

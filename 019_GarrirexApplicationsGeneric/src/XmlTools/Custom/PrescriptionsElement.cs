@@ -6,7 +6,7 @@ using Garrirex.Applications.Framework;
 namespace Garrirex.Applications.Generic.XmlTools.Custom
 {
     /// <summary>
-    /// g019: one prescription of the PRESCRIPTIONS section of a physician in a personalized catalogue (the
+    /// One prescription of the PRESCRIPTIONS section of a physician in a personalized catalogue (the
     /// attributes the prescription report writes), written to PRESCRIPTIONS (updated by serial code and number,
     /// else inserted); its DRUGS section is read by DrugsElement, which takes the prescription's Id from here.
     /// Written in the manner of ServicesElement, the physician's other child section.

@@ -7,7 +7,7 @@ using Garrirex.Applications.Framework;
 namespace Garrirex.Applications.Generic.XmlTools.PermanentCenter
 {
     /// <summary>
-    /// g019: the physicians of the permanent center report (ReportElement writes them under its root): one
+    /// The physicians of the permanent center report (ReportElement writes them under its root): one
     /// physician element, with name and stencil as in the capita report, for each physician with duty hours
     /// (PERMANENT_CENTER) in the period on the report's contract or on none; PermanenceElement writes the
     /// hours inside it.

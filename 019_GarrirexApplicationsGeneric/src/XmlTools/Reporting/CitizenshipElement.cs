@@ -7,7 +7,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
     using Garrirex.Applications.Generic.Properties;
 
     /// <summary>
-    /// g019: one citizenship of a patient for the report (written as CategoryElement is): filled from PID_CITIZENSHIPS for export and from
+    /// One citizenship of a patient for the report (written as CategoryElement is): filled from PID_CITIZENSHIPS for export and from
     /// feedback attributes when a report's validation result is read back.
     /// </summary>
     internal class CitizenshipElement : IErrorDescriptor, IStateDescriptor

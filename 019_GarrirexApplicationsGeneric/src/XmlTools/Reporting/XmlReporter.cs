@@ -6,7 +6,7 @@ using Garrirex.Applications.Framework;
 namespace Garrirex.Applications.Generic.XmlTools.Reporting
 {
     /// <summary>
-    /// g019: a report section written straight from a query (ChronicDiseasesElement): a subclass sets the command
+    /// A report section written straight from a query (ChronicDiseasesElement): a subclass sets the command
     /// in ConfigureComamnd, and Export writes a collection element with one item element per row, whose attributes
     /// are the row's columns under their (alias) names; null values are left out.
     /// </summary>

@@ -6,7 +6,7 @@ using Garrirex.Applications.Framework;
 namespace Garrirex.Applications.Generic.XmlTools.Reporting
 {
     /// <summary>
-    /// g027: the diagnostics of a received medical note in the recovery reports (027 stays, 029 ambulatory
+    /// The diagnostics of a received medical note in the recovery reports (027 stays, 029 ambulatory
     /// cures): one diagnostic element per ICD10 code the note records on admission or on discharge, each code
     /// once. Its callers write the enclosing diagnostics element.
     /// </summary>

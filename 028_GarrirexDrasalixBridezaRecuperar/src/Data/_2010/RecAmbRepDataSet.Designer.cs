@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Data._2010 {
-    // repA: typed dataset RecAmbRepDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset RecAmbRepDataSet, which no file of the first commit holds, written from its callers
     public partial class RecAmbRepDataSet : global::System.Data.DataSet {
         private RECURDataTable tableRECUR;
         public RecAmbRepDataSet() {
@@ -18,7 +18,7 @@ namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Data._2010 {
             this.tableRECUR = new RECURDataTable(); base.Tables.Add(this.tableRECUR);
         }
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) { if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) { this.InitVars(); } }
-        /// <summary>repA: the recovery services (of type RECUR) of the month, day by day (Code._2010.RecAmbDesfasuratorLunar).</summary>
+        /// <summary>The recovery services (of type RECUR) of the month, day by day (Code._2010.RecAmbDesfasuratorLunar).</summary>
         public void LoadDesfasuratorLunar(int year, int month) {
             using (RecAmbRepDataSetTableAdapters.RECURTableAdapter ta = new RecAmbRepDataSetTableAdapters.RECURTableAdapter()) {
                 ta.Connection = global::Garrirex.Applications.Framework.Database.Connection;

@@ -1,4 +1,4 @@
-// repC: a copy of the sick-leave certificates adapter of 010 (BridezaCM Data), for the Sanatorii Anexa 11 that runs the same queries.
+// A copy of the sick-leave certificates adapter of 010 (BridezaCM Data), for the Sanatorii Anexa 11 that runs the same queries.
 namespace Garrirex.Drasalix.BridezaSanatorii.Reports.Data.CrystalReportDataSetTableAdapters {
     
     

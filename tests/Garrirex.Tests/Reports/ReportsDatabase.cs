@@ -14,7 +14,7 @@ namespace Garrirex.Tests.Reports
     /// Database.UpdateDatabase). The report tests put their rows in it, take their reports from the report list
     /// and read what they export.
     /// </summary>
-    public sealed class RepBDatabase : IDisposable
+    public sealed class ReportsDatabase : IDisposable
     {
         private readonly ProgramDatabase database = ProgramDatabase.BeforeActivation();
 
