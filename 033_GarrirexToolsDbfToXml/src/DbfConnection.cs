@@ -1,127 +1,81 @@
 using System;
-using System.Data.OleDb;
 using System.Data;
-using Garrirex.Tools.DbfToXml.Properties;
-using System.IO;
+using System.Data.OleDb;
+using System.Data.SqlClient;
 
 
 namespace Garrirex.Tools.DbfToXml
 {
-#region IDbConnection
     /// <summary>
-    /// Wraps an OLE DB connection to a FoxPro data directory; the connection exists only between
-    /// Open and Close.
+    /// Wraps one OLE DB connection to a folder of .dbf files; the folder path is substituted into
+    /// the configured connection string on each Open.
     /// </summary>
-    public class FoxProConnection : IDisposable
+    public class DbfConnection
     {
-        private string dataSource;
-        private OleDbConnection connection;
+        private String dataSource;
+        private OleDbConnection connection = new System.Data.OleDb.OleDbConnection();
 
-        public FoxProConnection(string dataSource)
+        public DbfConnection(String dataSource)
         {
             this.dataSource = dataSource;
+                
         }
+
 
         public string DataSource
         {
-            get { return dataSource; }
-            set { dataSource = value; }
+            get
+            {
+                return dataSource;
+            }
+            set
+            {
+                dataSource = value;
+            }
         }
-        internal OleDbConnection Connection
+
+        public OleDbConnection Connection
         {
             get { return connection; }
         }
-        public bool Open()
+
+        /// <summary>
+        /// Returns false without touching the connection when the folder does not exist; OLE DB
+        /// failures are rethrown to the caller unchanged.
+        /// </summary>
+        public Boolean Open()
         {
-            bool result = false;
-            // A missing directory returns false without opening anything, and Connection stays
-            // null. Callers that ignore the result fail later, when a command runs.
-            if (Directory.Exists(this.dataSource))
+            if (System.IO.Directory.Exists(dataSource))
             {
-                // The template's {0} placeholder receives the directory path.
-                string connString = string.Format(Properties.Settings.Default.FoxProConnectionTemplate, this.dataSource);
-                connection = new OleDbConnection(connString);
+                connection.ConnectionString = String.Format(Properties.Settings.Default.DataBaseConnection, dataSource);
+
                 try
                 {
                     connection.Open();
-                    result = true;
+                    return true;
                 }
-                catch (OleDbException)
+                catch (System.Data.OleDb.OleDbException)
                 {
                     throw;
                 }
             }
             else
-            {
                 return false;
-            }
-            return result;
         }
-        public bool Close()
+
+        /// <summary>
+        /// Returns true only if this call actually closed an open connection, so a second call
+        /// returns false.
+        /// </summary>
+        public Boolean Close()
         {
-            if (connection != null)
+            if (connection != null && connection.State != ConnectionState.Closed)
             {
                 connection.Close();
-                connection = null;
                 return true;
             }
+
             return false;
         }
-        void IDisposable.Dispose()
-        {
-            if (connection != null)
-            {
-                connection.Dispose();
-                connection = null;
-            }
-        }
-        
     }
-    #endregion IDbConnection
-    public static class DbfConvertor
-    {
-        /// <summary>
-        /// DBNull gives null; any other value must already be a string or the cast throws.
-        /// </summary>
-        public static string ParseString(object value)
-        {
-            if (DBNull.Value.Equals(value))
-            {
-                return null;
-            }
-            return (string)value;
-        }
-        public static int? ParseInt(object value)
-        {
-            if (DBNull.Value.Equals(value) || value == null)
-            {
-                return null;
-            }
-
-            // "{0:#0}" rounds away the fraction, e.g. 2.6 gives "3".
-            string strVectorValue = string.Format("{0:#0}", value);
-
-            if (strVectorValue != null)
-            {
-                return int.Parse(strVectorValue);
-            }
-            return null;
-        }
-        public static decimal? ParseDecimal(object value)
-        {
-            if (DBNull.Value.Equals(value) || value == null)
-            {
-                return null;
-            }
-            // Keeps at most two decimals, e.g. 1.005 formats as "1.01" under culture rounding. It
-            // is parsed back with the same current culture.
-            string strVectorValue = string.Format("{0:#0.0#}", value);
-            if (strVectorValue != null)
-            {
-                return decimal.Parse(strVectorValue);
-            }
-            return null;
-        }
-    }
-
 }
