@@ -1,3 +1,0 @@
-namespace Garrirex.Applications.Generic.DbfReporting
-{
-}
