@@ -33,7 +33,7 @@ namespace Garrirex.Drasalix.AccessWebService
         /// connection error.
         /// </summary>
         public delegate void WebExceptionCaughtDelegate(object sender, CancelEventArgs e);
-        private WebExceptionCaughtDelegate w;
+        private WebExceptionCaughtDelegate webExceptionCaught;
         public  event WebExceptionCaughtDelegate WebExceptionCaught
         {
             // Synchronized add and remove lock on this instance. This keeps concurrent subscribe
@@ -41,12 +41,12 @@ namespace Garrirex.Drasalix.AccessWebService
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                w += value;
+                webExceptionCaught += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                w -= value;
+                webExceptionCaught -= value;
             }
         }
 
@@ -636,9 +636,9 @@ namespace Garrirex.Drasalix.AccessWebService
             // the failure into a UserCanceledException. If there are no subscribers, the result is
             // always BusinessException.
             System.ComponentModel.CancelEventArgs ce = new CancelEventArgs(false);
-            if (w != null)
+            if (webExceptionCaught != null)
             {
-                w(this,ce);
+                webExceptionCaught(this,ce);
             }
             if (ce.Cancel == true)
             {

@@ -381,7 +381,7 @@ namespace Garrirex.Applications.Generic
 
         #endregion Windows Form Designer generated code
    
-        private BusinessExceptionCaughtDelegate bu;
+        private BusinessExceptionCaughtDelegate businessExceptionCaught;
 
         /// <summary>
         /// Fire the event for a business exception
@@ -390,9 +390,9 @@ namespace Garrirex.Applications.Generic
         public void FireBusinessExceptionCaughtEvent(BusinessExceptionCaughtEventArgs c)
         {
             // Nothing happens if no handler is attached.
-            if (bu != null)
+            if (businessExceptionCaught != null)
             {
-                bu(this, c);
+                businessExceptionCaught(this, c);
             }
         }     
 
@@ -413,12 +413,12 @@ namespace Garrirex.Applications.Generic
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bu += value;
+                businessExceptionCaught += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bu -= value;
+                businessExceptionCaught -= value;
             }
         }
 

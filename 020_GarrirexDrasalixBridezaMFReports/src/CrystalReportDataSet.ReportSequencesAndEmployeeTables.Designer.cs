@@ -49,32 +49,32 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.co != null)) {
-                    this.co(this, new REPORT_SEQUENCESRowChangeEvent(((REPORT_SEQUENCESRow)(e.Row)), e.Action));
+                if ((this.report_SEQUENCESRowChanged != null)) {
+                    this.report_SEQUENCESRowChanged(this, new REPORT_SEQUENCESRowChangeEvent(((REPORT_SEQUENCESRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.cn != null)) {
-                    this.cn(this, new REPORT_SEQUENCESRowChangeEvent(((REPORT_SEQUENCESRow)(e.Row)), e.Action));
+                if ((this.report_SEQUENCESRowChanging != null)) {
+                    this.report_SEQUENCESRowChanging(this, new REPORT_SEQUENCESRowChangeEvent(((REPORT_SEQUENCESRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.cq != null)) {
-                    this.cq(this, new REPORT_SEQUENCESRowChangeEvent(((REPORT_SEQUENCESRow)(e.Row)), e.Action));
+                if ((this.report_SEQUENCESRowDeleted != null)) {
+                    this.report_SEQUENCESRowDeleted(this, new REPORT_SEQUENCESRowChangeEvent(((REPORT_SEQUENCESRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cp != null)) {
-                    this.cp(this, new REPORT_SEQUENCESRowChangeEvent(((REPORT_SEQUENCESRow)(e.Row)), e.Action));
+                if ((this.report_SEQUENCESRowDeleting != null)) {
+                    this.report_SEQUENCESRowDeleting(this, new REPORT_SEQUENCESRowChangeEvent(((REPORT_SEQUENCESRow)(e.Row)), e.Action));
                 }
             }
             

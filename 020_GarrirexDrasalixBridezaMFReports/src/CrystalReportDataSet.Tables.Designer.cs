@@ -986,7 +986,7 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             public override global::System.Data.DataTable Clone() { REPORT_SEQUENCESDataTable cln = ((REPORT_SEQUENCESDataTable)(base.Clone())); cln.InitVars(); return cln; }
             protected override global::System.Data.DataTable CreateInstance() { return new REPORT_SEQUENCESDataTable(); }
-            private REPORT_SEQUENCESRowChangeEventHandler co, cn, cq, cp;
+            private REPORT_SEQUENCESRowChangeEventHandler report_SEQUENCESRowChanged, report_SEQUENCESRowChanging, report_SEQUENCESRowDeleted, report_SEQUENCESRowDeleting;
         }
         public partial class REPORT_SEQUENCESRow {
             public int VALID_YEAR { get { try { return ((int)(this[this.tableREPORT_SEQUENCES.VALID_YEARColumn])); } catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'VALID_YEAR\' in table \'REPORT_SEQUENCES\' is DBNull.", e); } } set { this[this.tableREPORT_SEQUENCES.VALID_YEARColumn] = value; } }

@@ -199,26 +199,26 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data
 
             public event MedicalServices_centralizat_foreignRowChangeEventHandler MedicalServices_centralizat_foreignRowChanging
             {
-                add { this.gw += value; }
-                remove { this.gw -= value; }
+                add { this.medicalServices_centralizat_foreignRowChanging += value; }
+                remove { this.medicalServices_centralizat_foreignRowChanging -= value; }
             }
 
             public event MedicalServices_centralizat_foreignRowChangeEventHandler MedicalServices_centralizat_foreignRowChanged
             {
-                add { this.gx += value; }
-                remove { this.gx -= value; }
+                add { this.medicalServices_centralizat_foreignRowChanged += value; }
+                remove { this.medicalServices_centralizat_foreignRowChanged -= value; }
             }
 
             public event MedicalServices_centralizat_foreignRowChangeEventHandler MedicalServices_centralizat_foreignRowDeleting
             {
-                add { this.gy += value; }
-                remove { this.gy -= value; }
+                add { this.medicalServices_centralizat_foreignRowDeleting += value; }
+                remove { this.medicalServices_centralizat_foreignRowDeleting -= value; }
             }
 
             public event MedicalServices_centralizat_foreignRowChangeEventHandler MedicalServices_centralizat_foreignRowDeleted
             {
-                add { this.gz += value; }
-                remove { this.gz -= value; }
+                add { this.medicalServices_centralizat_foreignRowDeleted += value; }
+                remove { this.medicalServices_centralizat_foreignRowDeleted -= value; }
             }
 
             [System.Diagnostics.DebuggerNonUserCode]
@@ -394,9 +394,9 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.gx != null)
+                if (this.medicalServices_centralizat_foreignRowChanged != null)
                 {
-                    this.gx(this, new MedicalServices_centralizat_foreignRowChangeEvent((MedicalServices_centralizat_foreignRow)e.Row, e.Action));
+                    this.medicalServices_centralizat_foreignRowChanged(this, new MedicalServices_centralizat_foreignRowChangeEvent((MedicalServices_centralizat_foreignRow)e.Row, e.Action));
                 }
             }
 
@@ -404,9 +404,9 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.gw != null)
+                if (this.medicalServices_centralizat_foreignRowChanging != null)
                 {
-                    this.gw(this, new MedicalServices_centralizat_foreignRowChangeEvent((MedicalServices_centralizat_foreignRow)e.Row, e.Action));
+                    this.medicalServices_centralizat_foreignRowChanging(this, new MedicalServices_centralizat_foreignRowChangeEvent((MedicalServices_centralizat_foreignRow)e.Row, e.Action));
                 }
             }
 
@@ -414,9 +414,9 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.gz != null)
+                if (this.medicalServices_centralizat_foreignRowDeleted != null)
                 {
-                    this.gz(this, new MedicalServices_centralizat_foreignRowChangeEvent((MedicalServices_centralizat_foreignRow)e.Row, e.Action));
+                    this.medicalServices_centralizat_foreignRowDeleted(this, new MedicalServices_centralizat_foreignRowChangeEvent((MedicalServices_centralizat_foreignRow)e.Row, e.Action));
                 }
             }
 
@@ -424,9 +424,9 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.gy != null)
+                if (this.medicalServices_centralizat_foreignRowDeleting != null)
                 {
-                    this.gy(this, new MedicalServices_centralizat_foreignRowChangeEvent((MedicalServices_centralizat_foreignRow)e.Row, e.Action));
+                    this.medicalServices_centralizat_foreignRowDeleting(this, new MedicalServices_centralizat_foreignRowChangeEvent((MedicalServices_centralizat_foreignRow)e.Row, e.Action));
                 }
             }
 

@@ -264,7 +264,7 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
             public MEDICAL_PACKAGESRow NewMEDICAL_PACKAGESRow() { return ((MEDICAL_PACKAGESRow)(this.NewRow())); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MEDICAL_PACKAGESRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(MEDICAL_PACKAGESRow); }
-            private MEDICAL_PACKAGESRowChangeEventHandler gk, gn, gm;
+            private MEDICAL_PACKAGESRowChangeEventHandler medical_PACKAGESRowChanging, medical_PACKAGESRowDeleted, medical_PACKAGESRowDeleting;
         }
         public partial class MedicalServicesDesfasuratorLunarDataTable {
             private void InitClass() {
@@ -374,7 +374,7 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
             private global::System.Data.DataColumn columnPOINTS;
             private global::System.Data.DataColumn columnPOINTS_95;
             private global::System.Data.DataColumn columnPOINTS_100;
-            private MedicalServices_centralizat_foreignRowChangeEventHandler gw, gx, gy, gz;
+            private MedicalServices_centralizat_foreignRowChangeEventHandler medicalServices_centralizat_foreignRowChanging, medicalServices_centralizat_foreignRowChanged, medicalServices_centralizat_foreignRowDeleting, medicalServices_centralizat_foreignRowDeleted;
         }
         public partial class TotaluriServiciiDataTable {
             public TotaluriServiciiRow NewTotaluriServiciiRow() { return ((TotaluriServiciiRow)(this.NewRow())); }

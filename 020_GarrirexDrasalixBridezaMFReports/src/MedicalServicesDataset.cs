@@ -14,10 +14,10 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
                 // The base handler runs first and the typed event is raised afterwards, with the
                 // same action and the row cast to the typed row class.
                 base.OnRowChanging(e);
-                if ((this.gk != null)) {
+                if ((this.medical_PACKAGESRowChanging != null)) {
                     // The cast assumes every row in this table is a MEDICAL_PACKAGESRow. Rows made
                     // by this table's NewRow keep that true.
-                    this.gk(this, new MEDICAL_PACKAGESRowChangeEvent(((MEDICAL_PACKAGESRow)(e.Row)), e.Action));
+                    this.medical_PACKAGESRowChanging(this, new MEDICAL_PACKAGESRowChangeEvent(((MEDICAL_PACKAGESRow)(e.Row)), e.Action));
                 }
             }
 
@@ -26,8 +26,8 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
                 // This is the same order as OnRowChanging: base first, then the typed notification
                 // after the row has been marked deleted.
                 base.OnRowDeleted(e);
-                if ((this.gn != null)) {
-                    this.gn(this, new MEDICAL_PACKAGESRowChangeEvent(((MEDICAL_PACKAGESRow)(e.Row)), e.Action));
+                if ((this.medical_PACKAGESRowDeleted != null)) {
+                    this.medical_PACKAGESRowDeleted(this, new MEDICAL_PACKAGESRowChangeEvent(((MEDICAL_PACKAGESRow)(e.Row)), e.Action));
                 }
             }
 
@@ -36,8 +36,8 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
                 // This is raised before deletion takes effect, so a handler still sees the row's
                 // current values.
                 base.OnRowDeleting(e);
-                if ((this.gm != null)) {
-                    this.gm(this, new MEDICAL_PACKAGESRowChangeEvent(((MEDICAL_PACKAGESRow)(e.Row)), e.Action));
+                if ((this.medical_PACKAGESRowDeleting != null)) {
+                    this.medical_PACKAGESRowDeleting(this, new MEDICAL_PACKAGESRowChangeEvent(((MEDICAL_PACKAGESRow)(e.Row)), e.Action));
                 }
             }
 

@@ -185,44 +185,44 @@ namespace Garrirex.Applications.Generic.Data {
             public event SickLeaveCertificatesRowChangeEventHandler SickLeaveCertificatesRowChanging {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dc = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Combine(this.dc, value)));
+                    this.sickLeaveCertificatesRowChanging = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Combine(this.sickLeaveCertificatesRowChanging, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dc = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Remove(this.dc, value)));
+                    this.sickLeaveCertificatesRowChanging = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Remove(this.sickLeaveCertificatesRowChanging, value)));
                 }
             }
             
             public event SickLeaveCertificatesRowChangeEventHandler SickLeaveCertificatesRowChanged {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dd = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Combine(this.dd, value)));
+                    this.sickLeaveCertificatesRowChanged = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Combine(this.sickLeaveCertificatesRowChanged, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dd = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Remove(this.dd, value)));
+                    this.sickLeaveCertificatesRowChanged = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Remove(this.sickLeaveCertificatesRowChanged, value)));
                 }
             }
             
             public event SickLeaveCertificatesRowChangeEventHandler SickLeaveCertificatesRowDeleting {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.de = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Combine(this.de, value)));
+                    this.sickLeaveCertificatesRowDeleting = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Combine(this.sickLeaveCertificatesRowDeleting, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.de = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Remove(this.de, value)));
+                    this.sickLeaveCertificatesRowDeleting = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Remove(this.sickLeaveCertificatesRowDeleting, value)));
                 }
             }
             
             public event SickLeaveCertificatesRowChangeEventHandler SickLeaveCertificatesRowDeleted {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.df = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Combine(this.df, value)));
+                    this.sickLeaveCertificatesRowDeleted = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Combine(this.sickLeaveCertificatesRowDeleted, value)));
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.df = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Remove(this.df, value)));
+                    this.sickLeaveCertificatesRowDeleted = ((SickLeaveCertificatesRowChangeEventHandler)(global::System.Delegate.Remove(this.sickLeaveCertificatesRowDeleted, value)));
                 }
             }
             
@@ -489,32 +489,32 @@ namespace Garrirex.Applications.Generic.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dd != null)) {
-                    this.dd(this, new SickLeaveCertificatesRowChangeEvent(((SickLeaveCertificatesRow)(e.Row)), e.Action));
+                if ((this.sickLeaveCertificatesRowChanged != null)) {
+                    this.sickLeaveCertificatesRowChanged(this, new SickLeaveCertificatesRowChangeEvent(((SickLeaveCertificatesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dc != null)) {
-                    this.dc(this, new SickLeaveCertificatesRowChangeEvent(((SickLeaveCertificatesRow)(e.Row)), e.Action));
+                if ((this.sickLeaveCertificatesRowChanging != null)) {
+                    this.sickLeaveCertificatesRowChanging(this, new SickLeaveCertificatesRowChangeEvent(((SickLeaveCertificatesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.df != null)) {
-                    this.df(this, new SickLeaveCertificatesRowChangeEvent(((SickLeaveCertificatesRow)(e.Row)), e.Action));
+                if ((this.sickLeaveCertificatesRowDeleted != null)) {
+                    this.sickLeaveCertificatesRowDeleted(this, new SickLeaveCertificatesRowChangeEvent(((SickLeaveCertificatesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.de != null)) {
-                    this.de(this, new SickLeaveCertificatesRowChangeEvent(((SickLeaveCertificatesRow)(e.Row)), e.Action));
+                if ((this.sickLeaveCertificatesRowDeleting != null)) {
+                    this.sickLeaveCertificatesRowDeleting(this, new SickLeaveCertificatesRowChangeEvent(((SickLeaveCertificatesRow)(e.Row)), e.Action));
                 }
             }
             

@@ -571,10 +571,10 @@ namespace Garrirex.Applications.Generic.Data {
             public global::System.Data.DataColumn AMB_DIAG_CODEColumn { get { return this.columnAMB_DIAG_CODE; } }
             public global::System.Data.DataColumn AMB_DIAG_TYPEColumn { get { return this.columnAMB_DIAG_TYPE; } }
             public global::System.Data.DataColumn EXT_ISSUE_DATEColumn { get { return this.columnEXT_ISSUE_DATE; } }
-            private SickLeaveCertificatesRowChangeEventHandler dc;
-            private SickLeaveCertificatesRowChangeEventHandler dd;
-            private SickLeaveCertificatesRowChangeEventHandler de;
-            private SickLeaveCertificatesRowChangeEventHandler df;
+            private SickLeaveCertificatesRowChangeEventHandler sickLeaveCertificatesRowChanging;
+            private SickLeaveCertificatesRowChangeEventHandler sickLeaveCertificatesRowChanged;
+            private SickLeaveCertificatesRowChangeEventHandler sickLeaveCertificatesRowDeleting;
+            private SickLeaveCertificatesRowChangeEventHandler sickLeaveCertificatesRowDeleted;
         }
         public class SickLeaveCertificatesRowChangeEvent : global::System.EventArgs {
             private SickLeaveCertificatesRow eventRow; private global::System.Data.DataRowAction eventAction;
@@ -931,14 +931,14 @@ namespace Garrirex.Applications.Generic.Data {
             public SickLeavesEmployerDeclarationRow NewSickLeavesEmployerDeclarationRow() { return ((SickLeavesEmployerDeclarationRow)(this.NewRow())); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SickLeavesEmployerDeclarationRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(SickLeavesEmployerDeclarationRow); }
-            private SickLeavesEmployerDeclarationRowChangeEventHandler gq;
-            private SickLeavesEmployerDeclarationRowChangeEventHandler gr;
-            private SickLeavesEmployerDeclarationRowChangeEventHandler gs;
-            private SickLeavesEmployerDeclarationRowChangeEventHandler gt;
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) { base.OnRowChanging(e); if ((this.gq != null)) { this.gq(this, new SickLeavesEmployerDeclarationRowChangeEvent(((SickLeavesEmployerDeclarationRow)(e.Row)), e.Action)); } }
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) { base.OnRowChanged(e); if ((this.gr != null)) { this.gr(this, new SickLeavesEmployerDeclarationRowChangeEvent(((SickLeavesEmployerDeclarationRow)(e.Row)), e.Action)); } }
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) { base.OnRowDeleting(e); if ((this.gs != null)) { this.gs(this, new SickLeavesEmployerDeclarationRowChangeEvent(((SickLeavesEmployerDeclarationRow)(e.Row)), e.Action)); } }
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) { base.OnRowDeleted(e); if ((this.gt != null)) { this.gt(this, new SickLeavesEmployerDeclarationRowChangeEvent(((SickLeavesEmployerDeclarationRow)(e.Row)), e.Action)); } }
+            private SickLeavesEmployerDeclarationRowChangeEventHandler sickLeavesEmployerDeclarationRowChanging;
+            private SickLeavesEmployerDeclarationRowChangeEventHandler sickLeavesEmployerDeclarationRowChanged;
+            private SickLeavesEmployerDeclarationRowChangeEventHandler sickLeavesEmployerDeclarationRowDeleting;
+            private SickLeavesEmployerDeclarationRowChangeEventHandler sickLeavesEmployerDeclarationRowDeleted;
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) { base.OnRowChanging(e); if ((this.sickLeavesEmployerDeclarationRowChanging != null)) { this.sickLeavesEmployerDeclarationRowChanging(this, new SickLeavesEmployerDeclarationRowChangeEvent(((SickLeavesEmployerDeclarationRow)(e.Row)), e.Action)); } }
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) { base.OnRowChanged(e); if ((this.sickLeavesEmployerDeclarationRowChanged != null)) { this.sickLeavesEmployerDeclarationRowChanged(this, new SickLeavesEmployerDeclarationRowChangeEvent(((SickLeavesEmployerDeclarationRow)(e.Row)), e.Action)); } }
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) { base.OnRowDeleting(e); if ((this.sickLeavesEmployerDeclarationRowDeleting != null)) { this.sickLeavesEmployerDeclarationRowDeleting(this, new SickLeavesEmployerDeclarationRowChangeEvent(((SickLeavesEmployerDeclarationRow)(e.Row)), e.Action)); } }
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) { base.OnRowDeleted(e); if ((this.sickLeavesEmployerDeclarationRowDeleted != null)) { this.sickLeavesEmployerDeclarationRowDeleted(this, new SickLeavesEmployerDeclarationRowChangeEvent(((SickLeavesEmployerDeclarationRow)(e.Row)), e.Action)); } }
         }
         public class SickLeavesEmployerDeclarationRowChangeEvent : global::System.EventArgs {
             private SickLeavesEmployerDeclarationRow eventRow; private global::System.Data.DataRowAction eventAction;

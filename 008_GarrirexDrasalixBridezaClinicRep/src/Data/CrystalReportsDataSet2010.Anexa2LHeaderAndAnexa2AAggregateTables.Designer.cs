@@ -71,32 +71,32 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.fn != null)) {
-                    this.fn(this, new ANEXA_2L_HEADERRowChangeEvent(((ANEXA_2L_HEADERRow)(e.Row)), e.Action));
+                if ((this.anexa_2L_HEADERRowChanged != null)) {
+                    this.anexa_2L_HEADERRowChanged(this, new ANEXA_2L_HEADERRowChangeEvent(((ANEXA_2L_HEADERRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.fm != null)) {
-                    this.fm(this, new ANEXA_2L_HEADERRowChangeEvent(((ANEXA_2L_HEADERRow)(e.Row)), e.Action));
+                if ((this.anexa_2L_HEADERRowChanging != null)) {
+                    this.anexa_2L_HEADERRowChanging(this, new ANEXA_2L_HEADERRowChangeEvent(((ANEXA_2L_HEADERRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.fp != null)) {
-                    this.fp(this, new ANEXA_2L_HEADERRowChangeEvent(((ANEXA_2L_HEADERRow)(e.Row)), e.Action));
+                if ((this.anexa_2L_HEADERRowDeleted != null)) {
+                    this.anexa_2L_HEADERRowDeleted(this, new ANEXA_2L_HEADERRowChangeEvent(((ANEXA_2L_HEADERRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.fo != null)) {
-                    this.fo(this, new ANEXA_2L_HEADERRowChangeEvent(((ANEXA_2L_HEADERRow)(e.Row)), e.Action));
+                if ((this.anexa_2L_HEADERRowDeleting != null)) {
+                    this.anexa_2L_HEADERRowDeleting(this, new ANEXA_2L_HEADERRowChangeEvent(((ANEXA_2L_HEADERRow)(e.Row)), e.Action));
                 }
             }
 

@@ -695,13 +695,13 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data
 
 			private DataColumn columnIntercurente;
 
-			private Q_Desfasurator_FacultativRowChangeEventHandler es;
+			private Q_Desfasurator_FacultativRowChangeEventHandler q_Desfasurator_FacultativRowChanging;
 			
-			private Q_Desfasurator_FacultativRowChangeEventHandler et;
+			private Q_Desfasurator_FacultativRowChangeEventHandler q_Desfasurator_FacultativRowChanged;
 			
-			private Q_Desfasurator_FacultativRowChangeEventHandler eu;
+			private Q_Desfasurator_FacultativRowChangeEventHandler q_Desfasurator_FacultativRowDeleting;
 			
-			private Q_Desfasurator_FacultativRowChangeEventHandler ev;
+			private Q_Desfasurator_FacultativRowChangeEventHandler q_Desfasurator_FacultativRowDeleted;
 			
 			[System.Diagnostics.DebuggerNonUserCode()]
 			public Q_Desfasurator_FacultativDataTable() {

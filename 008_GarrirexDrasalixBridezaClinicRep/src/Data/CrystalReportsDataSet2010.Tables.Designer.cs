@@ -718,7 +718,7 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
                 this.columnEXAM_SUM = base.Columns["EXAM_SUM"];
                 this.columnSERVICII_SUM = base.Columns["SERVICII_SUM"];
             }
-            private ANEXA_2L_HEADERRowChangeEventHandler fn, fm, fp, fo;
+            private ANEXA_2L_HEADERRowChangeEventHandler anexa_2L_HEADERRowChanged, anexa_2L_HEADERRowChanging, anexa_2L_HEADERRowDeleted, anexa_2L_HEADERRowDeleting;
         }
         public partial class ANEXA_2L_HEADERRow {
             private ANEXA_2L_HEADERDataTable tableANEXA_2L_HEADER;

@@ -202,44 +202,44 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
             public event Q_Desfasurator_FacultativRowChangeEventHandler Q_Desfasurator_FacultativRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.es = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Combine(this.es, value)));
+                    this.q_Desfasurator_FacultativRowChanging = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Combine(this.q_Desfasurator_FacultativRowChanging, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.es = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Remove(this.es, value)));
+                    this.q_Desfasurator_FacultativRowChanging = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Remove(this.q_Desfasurator_FacultativRowChanging, value)));
                 }
             }
             
             public event Q_Desfasurator_FacultativRowChangeEventHandler Q_Desfasurator_FacultativRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.et = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Combine(this.et, value)));
+                    this.q_Desfasurator_FacultativRowChanged = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Combine(this.q_Desfasurator_FacultativRowChanged, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.et = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Remove(this.et, value)));
+                    this.q_Desfasurator_FacultativRowChanged = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Remove(this.q_Desfasurator_FacultativRowChanged, value)));
                 }
             }
             
             public event Q_Desfasurator_FacultativRowChangeEventHandler Q_Desfasurator_FacultativRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.eu = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Combine(this.eu, value)));
+                    this.q_Desfasurator_FacultativRowDeleting = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Combine(this.q_Desfasurator_FacultativRowDeleting, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.eu = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Remove(this.eu, value)));
+                    this.q_Desfasurator_FacultativRowDeleting = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Remove(this.q_Desfasurator_FacultativRowDeleting, value)));
                 }
             }
             
             public event Q_Desfasurator_FacultativRowChangeEventHandler Q_Desfasurator_FacultativRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ev = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Combine(this.ev, value)));
+                    this.q_Desfasurator_FacultativRowDeleted = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Combine(this.q_Desfasurator_FacultativRowDeleted, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ev = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Remove(this.ev, value)));
+                    this.q_Desfasurator_FacultativRowDeleted = ((Q_Desfasurator_FacultativRowChangeEventHandler)(global::System.Delegate.Remove(this.q_Desfasurator_FacultativRowDeleted, value)));
                 }
             }
             
@@ -469,8 +469,8 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.et != null)) {
-                    this.et(this, new Q_Desfasurator_FacultativRowChangeEvent(((Q_Desfasurator_FacultativRow)(e.Row)), e.Action));
+                if ((this.q_Desfasurator_FacultativRowChanged != null)) {
+                    this.q_Desfasurator_FacultativRowChanged(this, new Q_Desfasurator_FacultativRowChangeEvent(((Q_Desfasurator_FacultativRow)(e.Row)), e.Action));
                 }
             }
             
@@ -481,8 +481,8 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.es != null)) {
-                    this.es(this, new Q_Desfasurator_FacultativRowChangeEvent(((Q_Desfasurator_FacultativRow)(e.Row)), e.Action));
+                if ((this.q_Desfasurator_FacultativRowChanging != null)) {
+                    this.q_Desfasurator_FacultativRowChanging(this, new Q_Desfasurator_FacultativRowChangeEvent(((Q_Desfasurator_FacultativRow)(e.Row)), e.Action));
                 }
             }
             
@@ -492,8 +492,8 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ev != null)) {
-                    this.ev(this, new Q_Desfasurator_FacultativRowChangeEvent(((Q_Desfasurator_FacultativRow)(e.Row)), e.Action));
+                if ((this.q_Desfasurator_FacultativRowDeleted != null)) {
+                    this.q_Desfasurator_FacultativRowDeleted(this, new Q_Desfasurator_FacultativRowChangeEvent(((Q_Desfasurator_FacultativRow)(e.Row)), e.Action));
                 }
             }
             
@@ -504,8 +504,8 @@ namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.eu != null)) {
-                    this.eu(this, new Q_Desfasurator_FacultativRowChangeEvent(((Q_Desfasurator_FacultativRow)(e.Row)), e.Action));
+                if ((this.q_Desfasurator_FacultativRowDeleting != null)) {
+                    this.q_Desfasurator_FacultativRowDeleting(this, new Q_Desfasurator_FacultativRowChangeEvent(((Q_Desfasurator_FacultativRow)(e.Row)), e.Action));
                 }
             }
             

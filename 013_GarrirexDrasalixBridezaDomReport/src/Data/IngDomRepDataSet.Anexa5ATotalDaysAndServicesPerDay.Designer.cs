@@ -23,32 +23,32 @@ namespace Garrirex.Drasalix.BridezaDom.Reports.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.am != null)) {
-                    this.am(this, new ANEXA_5A_2010_7_TOTAL_DAYSRowChangeEvent(((ANEXA_5A_2010_7_TOTAL_DAYSRow)(e.Row)), e.Action));
+                if ((this.anexa_5A_2010_7_TOTAL_DAYSRowChanged != null)) {
+                    this.anexa_5A_2010_7_TOTAL_DAYSRowChanged(this, new ANEXA_5A_2010_7_TOTAL_DAYSRowChangeEvent(((ANEXA_5A_2010_7_TOTAL_DAYSRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.al != null)) {
-                    this.al(this, new ANEXA_5A_2010_7_TOTAL_DAYSRowChangeEvent(((ANEXA_5A_2010_7_TOTAL_DAYSRow)(e.Row)), e.Action));
+                if ((this.anexa_5A_2010_7_TOTAL_DAYSRowChanging != null)) {
+                    this.anexa_5A_2010_7_TOTAL_DAYSRowChanging(this, new ANEXA_5A_2010_7_TOTAL_DAYSRowChangeEvent(((ANEXA_5A_2010_7_TOTAL_DAYSRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ao != null)) {
-                    this.ao(this, new ANEXA_5A_2010_7_TOTAL_DAYSRowChangeEvent(((ANEXA_5A_2010_7_TOTAL_DAYSRow)(e.Row)), e.Action));
+                if ((this.anexa_5A_2010_7_TOTAL_DAYSRowDeleted != null)) {
+                    this.anexa_5A_2010_7_TOTAL_DAYSRowDeleted(this, new ANEXA_5A_2010_7_TOTAL_DAYSRowChangeEvent(((ANEXA_5A_2010_7_TOTAL_DAYSRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.an != null)) {
-                    this.an(this, new ANEXA_5A_2010_7_TOTAL_DAYSRowChangeEvent(((ANEXA_5A_2010_7_TOTAL_DAYSRow)(e.Row)), e.Action));
+                if ((this.anexa_5A_2010_7_TOTAL_DAYSRowDeleting != null)) {
+                    this.anexa_5A_2010_7_TOTAL_DAYSRowDeleting(this, new ANEXA_5A_2010_7_TOTAL_DAYSRowChangeEvent(((ANEXA_5A_2010_7_TOTAL_DAYSRow)(e.Row)), e.Action));
                 }
             }
             

@@ -567,7 +567,7 @@ namespace Garrirex.Drasalix.BridezaDom.Reports.Data {
             public ANEXA_5A_2010_7_TOTAL_DAYSRow NewANEXA_5A_2010_7_TOTAL_DAYSRow() { return ((ANEXA_5A_2010_7_TOTAL_DAYSRow)(this.NewRow())); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ANEXA_5A_2010_7_TOTAL_DAYSRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(ANEXA_5A_2010_7_TOTAL_DAYSRow); }
-            private ANEXA_5A_2010_7_TOTAL_DAYSRowChangeEventHandler am, al, ao, an;
+            private ANEXA_5A_2010_7_TOTAL_DAYSRowChangeEventHandler anexa_5A_2010_7_TOTAL_DAYSRowChanged, anexa_5A_2010_7_TOTAL_DAYSRowChanging, anexa_5A_2010_7_TOTAL_DAYSRowDeleted, anexa_5A_2010_7_TOTAL_DAYSRowDeleting;
         }
         public partial class ANEXA_5A_2010_7_TOTAL_DAYSRow : global::System.Data.DataRow {
             private ANEXA_5A_2010_7_TOTAL_DAYSDataTable tableANEXA_5A_2010_7_TOTAL_DAYS;

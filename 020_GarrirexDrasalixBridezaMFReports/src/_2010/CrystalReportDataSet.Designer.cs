@@ -166,32 +166,32 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010 {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.kd != null)) {
-                    this.kd(this, new Q_SickLeaveCertificatesRowChangeEvent(((Q_SickLeaveCertificatesRow)(e.Row)), e.Action));
+                if ((this.q_SickLeaveCertificatesRowChanged != null)) {
+                    this.q_SickLeaveCertificatesRowChanged(this, new Q_SickLeaveCertificatesRowChangeEvent(((Q_SickLeaveCertificatesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.kc != null)) {
-                    this.kc(this, new Q_SickLeaveCertificatesRowChangeEvent(((Q_SickLeaveCertificatesRow)(e.Row)), e.Action));
+                if ((this.q_SickLeaveCertificatesRowChanging != null)) {
+                    this.q_SickLeaveCertificatesRowChanging(this, new Q_SickLeaveCertificatesRowChangeEvent(((Q_SickLeaveCertificatesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.kf != null)) {
-                    this.kf(this, new Q_SickLeaveCertificatesRowChangeEvent(((Q_SickLeaveCertificatesRow)(e.Row)), e.Action));
+                if ((this.q_SickLeaveCertificatesRowDeleted != null)) {
+                    this.q_SickLeaveCertificatesRowDeleted(this, new Q_SickLeaveCertificatesRowChangeEvent(((Q_SickLeaveCertificatesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ke != null)) {
-                    this.ke(this, new Q_SickLeaveCertificatesRowChangeEvent(((Q_SickLeaveCertificatesRow)(e.Row)), e.Action));
+                if ((this.q_SickLeaveCertificatesRowDeleting != null)) {
+                    this.q_SickLeaveCertificatesRowDeleting(this, new Q_SickLeaveCertificatesRowChangeEvent(((Q_SickLeaveCertificatesRow)(e.Row)), e.Action));
                 }
             }
             

@@ -825,7 +825,7 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010 {
                 this.columnBIS = base.Columns["BIS"];
                 this.columnREPORT_SEQUENCE = base.Columns["REPORT_SEQUENCE"];
             }
-            private Q_SickLeaveCertificatesRowChangeEventHandler kd, kc, kf, ke;
+            private Q_SickLeaveCertificatesRowChangeEventHandler q_SickLeaveCertificatesRowChanged, q_SickLeaveCertificatesRowChanging, q_SickLeaveCertificatesRowDeleted, q_SickLeaveCertificatesRowDeleting;
         }
         public class Q_SickLeaveCertificatesRowChangeEvent : global::System.EventArgs {
             private Q_SickLeaveCertificatesRow eventRow; private global::System.Data.DataRowAction eventAction;

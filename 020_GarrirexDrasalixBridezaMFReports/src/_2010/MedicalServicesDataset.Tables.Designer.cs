@@ -76,7 +76,7 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010 {
         public delegate void Servicii_DetaliatRowChangeEventHandler(object sender, Servicii_DetaliatRowChangeEvent e);
         public delegate void MedicalServices_centralizat1RowChangeEventHandler(object sender, MedicalServices_centralizat1RowChangeEvent e);
         public partial class PHYSICIANSDataTable {
-            private PHYSICIANSRowChangeEventHandler da, cz, dc, db;
+            private PHYSICIANSRowChangeEventHandler physiciansRowChanged, physiciansRowChanging, physiciansRowDeleted, physiciansRowDeleting;
         }
         public partial class PHYSICIANSRow {
             private PHYSICIANSDataTable tablePHYSICIANS;

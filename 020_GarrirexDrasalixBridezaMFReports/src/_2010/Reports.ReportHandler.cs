@@ -132,9 +132,9 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (da != null)
+                if (physiciansRowChanged != null)
                 {
-                    da(this, new PHYSICIANSRowChangeEvent((PHYSICIANSRow)e.Row, e.Action));
+                    physiciansRowChanged(this, new PHYSICIANSRowChangeEvent((PHYSICIANSRow)e.Row, e.Action));
                 }
             }
 
@@ -142,9 +142,9 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (cz != null)
+                if (physiciansRowChanging != null)
                 {
-                    cz(this, new PHYSICIANSRowChangeEvent((PHYSICIANSRow)e.Row, e.Action));
+                    physiciansRowChanging(this, new PHYSICIANSRowChangeEvent((PHYSICIANSRow)e.Row, e.Action));
                 }
             }
 
@@ -152,9 +152,9 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (dc != null)
+                if (physiciansRowDeleted != null)
                 {
-                    dc(this, new PHYSICIANSRowChangeEvent((PHYSICIANSRow)e.Row, e.Action));
+                    physiciansRowDeleted(this, new PHYSICIANSRowChangeEvent((PHYSICIANSRow)e.Row, e.Action));
                 }
             }
 
@@ -162,9 +162,9 @@ namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (db != null)
+                if (physiciansRowDeleting != null)
                 {
-                    db(this, new PHYSICIANSRowChangeEvent((PHYSICIANSRow)e.Row, e.Action));
+                    physiciansRowDeleting(this, new PHYSICIANSRowChangeEvent((PHYSICIANSRow)e.Row, e.Action));
                 }
             }
 

@@ -15,11 +15,11 @@ namespace Garrirex.Applications.Generic.Data {
             public event NHP_ORDER_MEDICAL_SUPPLIESRowChangeEventHandler NHP_ORDER_MEDICAL_SUPPLIESRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ef = ((NHP_ORDER_MEDICAL_SUPPLIESRowChangeEventHandler)(global::System.Delegate.Combine(this.ef, value)));
+                    this.nhp_ORDER_MEDICAL_SUPPLIESRowDeleted = ((NHP_ORDER_MEDICAL_SUPPLIESRowChangeEventHandler)(global::System.Delegate.Combine(this.nhp_ORDER_MEDICAL_SUPPLIESRowDeleted, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ef = ((NHP_ORDER_MEDICAL_SUPPLIESRowChangeEventHandler)(global::System.Delegate.Remove(this.ef, value)));
+                    this.nhp_ORDER_MEDICAL_SUPPLIESRowDeleted = ((NHP_ORDER_MEDICAL_SUPPLIESRowChangeEventHandler)(global::System.Delegate.Remove(this.nhp_ORDER_MEDICAL_SUPPLIESRowDeleted, value)));
                 }
             }
             
@@ -149,32 +149,32 @@ namespace Garrirex.Applications.Generic.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ed != null)) {
-                    this.ed(this, new NHP_ORDER_MEDICAL_SUPPLIESRowChangeEvent(((NHP_ORDER_MEDICAL_SUPPLIESRow)(e.Row)), e.Action));
+                if ((this.nhp_ORDER_MEDICAL_SUPPLIESRowChanged != null)) {
+                    this.nhp_ORDER_MEDICAL_SUPPLIESRowChanged(this, new NHP_ORDER_MEDICAL_SUPPLIESRowChangeEvent(((NHP_ORDER_MEDICAL_SUPPLIESRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ec != null)) {
-                    this.ec(this, new NHP_ORDER_MEDICAL_SUPPLIESRowChangeEvent(((NHP_ORDER_MEDICAL_SUPPLIESRow)(e.Row)), e.Action));
+                if ((this.nhp_ORDER_MEDICAL_SUPPLIESRowChanging != null)) {
+                    this.nhp_ORDER_MEDICAL_SUPPLIESRowChanging(this, new NHP_ORDER_MEDICAL_SUPPLIESRowChangeEvent(((NHP_ORDER_MEDICAL_SUPPLIESRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ef != null)) {
-                    this.ef(this, new NHP_ORDER_MEDICAL_SUPPLIESRowChangeEvent(((NHP_ORDER_MEDICAL_SUPPLIESRow)(e.Row)), e.Action));
+                if ((this.nhp_ORDER_MEDICAL_SUPPLIESRowDeleted != null)) {
+                    this.nhp_ORDER_MEDICAL_SUPPLIESRowDeleted(this, new NHP_ORDER_MEDICAL_SUPPLIESRowChangeEvent(((NHP_ORDER_MEDICAL_SUPPLIESRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ee != null)) {
-                    this.ee(this, new NHP_ORDER_MEDICAL_SUPPLIESRowChangeEvent(((NHP_ORDER_MEDICAL_SUPPLIESRow)(e.Row)), e.Action));
+                if ((this.nhp_ORDER_MEDICAL_SUPPLIESRowDeleting != null)) {
+                    this.nhp_ORDER_MEDICAL_SUPPLIESRowDeleting(this, new NHP_ORDER_MEDICAL_SUPPLIESRowChangeEvent(((NHP_ORDER_MEDICAL_SUPPLIESRow)(e.Row)), e.Action));
                 }
             }
             

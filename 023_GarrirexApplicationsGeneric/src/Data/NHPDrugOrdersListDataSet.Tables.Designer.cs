@@ -402,7 +402,7 @@ namespace Garrirex.Applications.Generic.Data {
             public global::System.Data.DataColumn MEDICAL_SUPPLY_TOTAL_VALUEColumn { get { return this.columnMEDICAL_SUPPLY_TOTAL_VALUE; } }
             [global::System.ComponentModel.Browsable(false)] public int Count { get { return this.Rows.Count; } }
             public NHP_ORDER_MEDICAL_SUPPLIESRow this[int index] { get { return ((NHP_ORDER_MEDICAL_SUPPLIESRow)(this.Rows[index])); } }
-            private NHP_ORDER_MEDICAL_SUPPLIESRowChangeEventHandler ec, ed, ee, ef;
+            private NHP_ORDER_MEDICAL_SUPPLIESRowChangeEventHandler nhp_ORDER_MEDICAL_SUPPLIESRowChanging, nhp_ORDER_MEDICAL_SUPPLIESRowChanged, nhp_ORDER_MEDICAL_SUPPLIESRowDeleting, nhp_ORDER_MEDICAL_SUPPLIESRowDeleted;
         }
         public partial class NHP_ORDER_MEDICAL_SUPPLIESRow : global::System.Data.DataRow {
             private NHP_ORDER_MEDICAL_SUPPLIESDataTable tableNHP_ORDER_MEDICAL_SUPPLIES;

@@ -329,7 +329,7 @@ namespace Garrirex.Applications.Generic.Data {
             public global::System.Data.DataColumn NHP_INDICATORColumn { get { return this.columnNHP_INDICATOR; } }
             [global::System.ComponentModel.Browsable(false)] public int Count { get { return this.Rows.Count; } }
             public NHPInvoiceDrugsRow this[int index] { get { return ((NHPInvoiceDrugsRow)(this.Rows[index])); } }
-            private NHPInvoiceDrugsRowChangeEventHandler vn, vo, vp, vq;
+            private NHPInvoiceDrugsRowChangeEventHandler nhpInvoiceDrugsRowChanging, nhpInvoiceDrugsRowChanged, nhpInvoiceDrugsRowDeleting, nhpInvoiceDrugsRowDeleted;
         }
         public partial class NHPInvoiceActiveSubstanceDataTable {
             private void InitClass() {

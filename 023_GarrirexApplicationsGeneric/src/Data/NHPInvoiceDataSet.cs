@@ -21,13 +21,13 @@ namespace Garrirex.Applications.Generic.Data {
                 add {
                     // Delegate.Combine accepts a null first argument, so the first handler needs
                     // no special case.
-                    this.vo = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Combine(this.vo, value)));
+                    this.nhpInvoiceDrugsRowChanged = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Combine(this.nhpInvoiceDrugsRowChanged, value)));
                 }
                 [System.Diagnostics.DebuggerNonUserCode()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     // Removing a handler that was never added leaves the list unchanged.
-                    this.vo = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Remove(this.vo, value)));
+                    this.nhpInvoiceDrugsRowChanged = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Remove(this.nhpInvoiceDrugsRowChanged, value)));
                 }
             }
 
@@ -35,12 +35,12 @@ namespace Garrirex.Applications.Generic.Data {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.vp = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Combine(this.vp, value)));
+                    this.nhpInvoiceDrugsRowDeleting = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Combine(this.nhpInvoiceDrugsRowDeleting, value)));
                 }
                 [System.Diagnostics.DebuggerNonUserCode()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.vp = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Remove(this.vp, value)));
+                    this.nhpInvoiceDrugsRowDeleting = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Remove(this.nhpInvoiceDrugsRowDeleting, value)));
                 }
             }
 
@@ -48,12 +48,12 @@ namespace Garrirex.Applications.Generic.Data {
                 [System.Diagnostics.DebuggerNonUserCode()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.vq = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Combine(this.vq, value)));
+                    this.nhpInvoiceDrugsRowDeleted = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Combine(this.nhpInvoiceDrugsRowDeleted, value)));
                 }
                 [System.Diagnostics.DebuggerNonUserCode()]
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.vq = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Remove(this.vq, value)));
+                    this.nhpInvoiceDrugsRowDeleted = ((NHPInvoiceDrugsRowChangeEventHandler)(System.Delegate.Remove(this.nhpInvoiceDrugsRowDeleted, value)));
                 }
             }
             
@@ -224,10 +224,10 @@ namespace Garrirex.Applications.Generic.Data {
                 // Base handlers run first. The typed handler runs afterwards, with the same row
                 // and action.
                 base.OnRowChanged(e);
-                if ((this.vo != null)) {
+                if ((this.nhpInvoiceDrugsRowChanged != null)) {
                     // e.Row is cast to the typed row. This holds because NewRowFromBuilder only
                     // creates NHPInvoiceDrugsRow.
-                    this.vo(this, new NHPInvoiceDrugsRowChangeEvent(((NHPInvoiceDrugsRow)(e.Row)), e.Action));
+                    this.nhpInvoiceDrugsRowChanged(this, new NHPInvoiceDrugsRowChangeEvent(((NHPInvoiceDrugsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -235,8 +235,8 @@ namespace Garrirex.Applications.Generic.Data {
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 // A handler that throws here stops the change from taking effect.
                 base.OnRowChanging(e);
-                if ((this.vn != null)) {
-                    this.vn(this, new NHPInvoiceDrugsRowChangeEvent(((NHPInvoiceDrugsRow)(e.Row)), e.Action));
+                if ((this.nhpInvoiceDrugsRowChanging != null)) {
+                    this.nhpInvoiceDrugsRowChanging(this, new NHPInvoiceDrugsRowChangeEvent(((NHPInvoiceDrugsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -245,8 +245,8 @@ namespace Garrirex.Applications.Generic.Data {
                 // This runs after deletion. Current values of a deleted row can no longer be read,
                 // only its original ones.
                 base.OnRowDeleted(e);
-                if ((this.vq != null)) {
-                    this.vq(this, new NHPInvoiceDrugsRowChangeEvent(((NHPInvoiceDrugsRow)(e.Row)), e.Action));
+                if ((this.nhpInvoiceDrugsRowDeleted != null)) {
+                    this.nhpInvoiceDrugsRowDeleted(this, new NHPInvoiceDrugsRowChangeEvent(((NHPInvoiceDrugsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -255,8 +255,8 @@ namespace Garrirex.Applications.Generic.Data {
                 // This runs before the row is marked deleted, so its values can still be read
                 // here.
                 base.OnRowDeleting(e);
-                if ((this.vp != null)) {
-                    this.vp(this, new NHPInvoiceDrugsRowChangeEvent(((NHPInvoiceDrugsRow)(e.Row)), e.Action));
+                if ((this.nhpInvoiceDrugsRowDeleting != null)) {
+                    this.nhpInvoiceDrugsRowDeleting(this, new NHPInvoiceDrugsRowChangeEvent(((NHPInvoiceDrugsRow)(e.Row)), e.Action));
                 }
             }
             

@@ -13,44 +13,44 @@ namespace Garrirex.Applications.Generic.Data {
             public event SickLeavesEmployerDeclarationRowChangeEventHandler SickLeavesEmployerDeclarationRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.gq += value;
+                    this.sickLeavesEmployerDeclarationRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.gq -= value;
+                    this.sickLeavesEmployerDeclarationRowChanging -= value;
                 }
             }
             
             public event SickLeavesEmployerDeclarationRowChangeEventHandler SickLeavesEmployerDeclarationRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.gr += value;
+                    this.sickLeavesEmployerDeclarationRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.gr -= value;
+                    this.sickLeavesEmployerDeclarationRowChanged -= value;
                 }
             }
             
             public event SickLeavesEmployerDeclarationRowChangeEventHandler SickLeavesEmployerDeclarationRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.gs += value;
+                    this.sickLeavesEmployerDeclarationRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.gs -= value;
+                    this.sickLeavesEmployerDeclarationRowDeleting -= value;
                 }
             }
             
             public event SickLeavesEmployerDeclarationRowChangeEventHandler SickLeavesEmployerDeclarationRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.gt += value;
+                    this.sickLeavesEmployerDeclarationRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.gt -= value;
+                    this.sickLeavesEmployerDeclarationRowDeleted -= value;
                 }
             }
             

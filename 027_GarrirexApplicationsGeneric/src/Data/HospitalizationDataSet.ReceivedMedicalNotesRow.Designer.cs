@@ -74,32 +74,32 @@ namespace Garrirex.Applications.Generic.Data {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dy != null)) {
-                    this.dy(this, new ReferralOrgUnitsRowChangeEvent(((ReferralOrgUnitsRow)(e.Row)), e.Action));
+                if ((this.referralOrgUnitsRowChanged != null)) {
+                    this.referralOrgUnitsRowChanged(this, new ReferralOrgUnitsRowChangeEvent(((ReferralOrgUnitsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dx != null)) {
-                    this.dx(this, new ReferralOrgUnitsRowChangeEvent(((ReferralOrgUnitsRow)(e.Row)), e.Action));
+                if ((this.referralOrgUnitsRowChanging != null)) {
+                    this.referralOrgUnitsRowChanging(this, new ReferralOrgUnitsRowChangeEvent(((ReferralOrgUnitsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ea != null)) {
-                    this.ea(this, new ReferralOrgUnitsRowChangeEvent(((ReferralOrgUnitsRow)(e.Row)), e.Action));
+                if ((this.referralOrgUnitsRowDeleted != null)) {
+                    this.referralOrgUnitsRowDeleted(this, new ReferralOrgUnitsRowChangeEvent(((ReferralOrgUnitsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dz != null)) {
-                    this.dz(this, new ReferralOrgUnitsRowChangeEvent(((ReferralOrgUnitsRow)(e.Row)), e.Action));
+                if ((this.referralOrgUnitsRowDeleting != null)) {
+                    this.referralOrgUnitsRowDeleting(this, new ReferralOrgUnitsRowChangeEvent(((ReferralOrgUnitsRow)(e.Row)), e.Action));
                 }
             }
             

@@ -1706,7 +1706,7 @@ namespace Garrirex.Applications.Generic.Data {
             public void AddReferralOrgUnitsRow(ReferralOrgUnitsRow row) { this.Rows.Add(row); }
             public ReferralOrgUnitsRow FindByID(int ID) { return ((ReferralOrgUnitsRow)(this.Rows.Find(new object[] { ID }))); }
             public virtual global::System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
-            public event ReferralOrgUnitsRowChangeEventHandler dx; public event ReferralOrgUnitsRowChangeEventHandler dy; public event ReferralOrgUnitsRowChangeEventHandler dz; public event ReferralOrgUnitsRowChangeEventHandler ea;
+            public event ReferralOrgUnitsRowChangeEventHandler referralOrgUnitsRowChanging; public event ReferralOrgUnitsRowChangeEventHandler referralOrgUnitsRowChanged; public event ReferralOrgUnitsRowChangeEventHandler referralOrgUnitsRowDeleting; public event ReferralOrgUnitsRowChangeEventHandler referralOrgUnitsRowDeleted;
         }
         public class ReferralOrgUnitsRowChangeEvent : global::System.EventArgs {
             private ReferralOrgUnitsRow eventRow; private global::System.Data.DataRowAction eventAction;

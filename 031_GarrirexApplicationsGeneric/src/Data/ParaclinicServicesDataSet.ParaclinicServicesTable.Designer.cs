@@ -321,44 +321,44 @@ namespace Garrirex.Applications.Generic.Data {
             public event ParaclinicServicesRowChangeEventHandler ParaclinicServicesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oy += value;
+                    this.paraclinicServicesRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oy -= value;
+                    this.paraclinicServicesRowChanging -= value;
                 }
             }
             
             public event ParaclinicServicesRowChangeEventHandler ParaclinicServicesRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oz += value;
+                    this.paraclinicServicesRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oz -= value;
+                    this.paraclinicServicesRowChanged -= value;
                 }
             }
             
             public event ParaclinicServicesRowChangeEventHandler ParaclinicServicesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pa += value;
+                    this.paraclinicServicesRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pa -= value;
+                    this.paraclinicServicesRowDeleting -= value;
                 }
             }
             
             public event ParaclinicServicesRowChangeEventHandler ParaclinicServicesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pb += value;
+                    this.paraclinicServicesRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pb -= value;
+                    this.paraclinicServicesRowDeleted -= value;
                 }
             }
             

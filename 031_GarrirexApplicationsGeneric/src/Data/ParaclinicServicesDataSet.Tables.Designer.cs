@@ -7,14 +7,14 @@ namespace Garrirex.Applications.Generic.Data {
 
         public delegate void ParaclinicServicesRowChangeEventHandler(object sender, ParaclinicServicesRowChangeEvent e);
         public partial class ParaclinicServicesDataTable {
-            private ParaclinicServicesRowChangeEventHandler oy;
-            private ParaclinicServicesRowChangeEventHandler oz;
-            private ParaclinicServicesRowChangeEventHandler pa;
-            private ParaclinicServicesRowChangeEventHandler pb;
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) { base.OnRowChanging(e); if ((this.oy != null)) { this.oy(this, new ParaclinicServicesRowChangeEvent(((ParaclinicServicesRow)(e.Row)), e.Action)); } }
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) { base.OnRowChanged(e); if ((this.oz != null)) { this.oz(this, new ParaclinicServicesRowChangeEvent(((ParaclinicServicesRow)(e.Row)), e.Action)); } }
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) { base.OnRowDeleting(e); if ((this.pa != null)) { this.pa(this, new ParaclinicServicesRowChangeEvent(((ParaclinicServicesRow)(e.Row)), e.Action)); } }
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) { base.OnRowDeleted(e); if ((this.pb != null)) { this.pb(this, new ParaclinicServicesRowChangeEvent(((ParaclinicServicesRow)(e.Row)), e.Action)); } }
+            private ParaclinicServicesRowChangeEventHandler paraclinicServicesRowChanging;
+            private ParaclinicServicesRowChangeEventHandler paraclinicServicesRowChanged;
+            private ParaclinicServicesRowChangeEventHandler paraclinicServicesRowDeleting;
+            private ParaclinicServicesRowChangeEventHandler paraclinicServicesRowDeleted;
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) { base.OnRowChanging(e); if ((this.paraclinicServicesRowChanging != null)) { this.paraclinicServicesRowChanging(this, new ParaclinicServicesRowChangeEvent(((ParaclinicServicesRow)(e.Row)), e.Action)); } }
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) { base.OnRowChanged(e); if ((this.paraclinicServicesRowChanged != null)) { this.paraclinicServicesRowChanged(this, new ParaclinicServicesRowChangeEvent(((ParaclinicServicesRow)(e.Row)), e.Action)); } }
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) { base.OnRowDeleting(e); if ((this.paraclinicServicesRowDeleting != null)) { this.paraclinicServicesRowDeleting(this, new ParaclinicServicesRowChangeEvent(((ParaclinicServicesRow)(e.Row)), e.Action)); } }
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) { base.OnRowDeleted(e); if ((this.paraclinicServicesRowDeleted != null)) { this.paraclinicServicesRowDeleted(this, new ParaclinicServicesRowChangeEvent(((ParaclinicServicesRow)(e.Row)), e.Action)); } }
         }
         public class ParaclinicServicesRowChangeEvent : global::System.EventArgs {
             private ParaclinicServicesRow eventRow; private global::System.Data.DataRowAction eventAction;
