@@ -49,13 +49,13 @@ namespace Garrirex.Tests.Generic
         public void GenericScriptRunsTwiceWithoutErrors()
         {
             var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(folder.FullName, "019_GarrirexApplicationsGeneric", "src", "UpdateDatabase.xml")))
+            while (!File.Exists(Path.Combine(folder.FullName, "Garrirex.Applications.Generic", "MF", "src", "UpdateDatabase.xml")))
                 folder = folder.Parent;
             var execute = typeof(Database).GetMethod("ExecuteUpdateScript", BindingFlags.NonPublic | BindingFlags.Static);
             int versions;
             // the framework's update has run the script once already when the program was loaded (ProgramDatabase)
             var logged = Database.GetDataTable("SELECT [ID] FROM [DATABASE_UPDATES_LOG] WHERE [MODULE] = ?", Module).Rows.Count;
-            using (var stream = File.OpenRead(Path.Combine(folder.FullName, "019_GarrirexApplicationsGeneric", "src", "UpdateDatabase.xml")))
+            using (var stream = File.OpenRead(Path.Combine(folder.FullName, "Garrirex.Applications.Generic", "MF", "src", "UpdateDatabase.xml")))
             using (var loader = new ScriptLoaderFromXml())
             using (var command = Database.CreateCommand((DbTransaction)null))
             {
