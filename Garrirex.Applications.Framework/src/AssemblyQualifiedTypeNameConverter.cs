@@ -20,8 +20,7 @@ namespace Garrirex.Applications.Framework {
 			string source = (string) value;
 			// throwOnError is false, so an unknown or unloadable type name returns null instead of
 			// throwing.
-			Type typeName = Type.GetType(source, false);
-			return (typeName);
+			return Type.GetType(source, false);
 		}
 	}
 }

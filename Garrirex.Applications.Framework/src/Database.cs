@@ -111,8 +111,7 @@ namespace Garrirex.Applications.Framework
 			var needClose = PrepareCommand(command);
 			try
 			{
-				var retval = command.ExecuteNonQuery();
-				return retval;
+				return command.ExecuteNonQuery();
 			}
 			catch (Exception e)
 			{
@@ -165,8 +164,7 @@ namespace Garrirex.Applications.Framework
 			var needClose = PrepareCommand(command);
 			try
 			{
-				var result = command.ExecuteScalar();
-				return result;
+				return command.ExecuteScalar();
 			}
 			catch (Exception e)
 			{

@@ -316,8 +316,7 @@ namespace Garrirex.Applications.Framework
 		{
 			var firstDayOfMonth = new DateTime(year, month, 1);
 			DateTime firstDayOfNextMonth = firstDayOfMonth.AddMonths(1);
-			DateTime result = firstDayOfNextMonth.AddDays(-1);
-			return result.Day;
+			return firstDayOfNextMonth.AddDays(-1).Day;
 		}
 
 		/// <summary>

@@ -179,8 +179,7 @@ namespace Garrirex.Applications.Framework
 
 		public static bool ShowConfirm(string message, MessageIcons icon)
 		{
-			MessageResults messageResult = ShowDialog(message, Configuration.ApplicationTitle, MessageButtons.YesNo, icon, 1);
-			return (MessageResults.Yes == messageResult);
+			return (MessageResults.Yes == ShowDialog(message, Configuration.ApplicationTitle, MessageButtons.YesNo, icon, 1));
 		}
 
 		public static bool ShowConfirm(string message, string details, string customCheck, ref bool checkedValue)

@@ -93,8 +93,7 @@ namespace Garrirex.Applications.Framework
                 {
                     // A value that is not a boxed DateTime fails the cast and returns the default
                     // date; DateTime.MinValue gives null.
-                    string convertedDate = ConvertToString((DateTime)objDate);
-                    return convertedDate;
+                    return ConvertToString((DateTime)objDate);
                 }
                 catch
                 {
@@ -116,8 +115,7 @@ namespace Garrirex.Applications.Framework
             {
                 try
                 {
-                    string convertedDate = ConvertToStringWithTime((DateTime)objDate);
-                    return convertedDate;
+                    return ConvertToStringWithTime((DateTime)objDate);
                 }
                 catch
                 {
