@@ -69,10 +69,10 @@ namespace Garrirex.Applications.Framework
 		#region Base class overrided
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			// Escape is handled here only for a key-down message (0x0100 is WM_KEYDOWN) and only
+			// Escape is handled here only for a key-down message (WM_KEYDOWN) and only
 			// when the cancel button skips validation. Setting DialogResult closes the modal form
 			// without validating an empty required field.
-			if ( msg.Msg == 0x0100 && keyData == Keys.Escape && CancelButton != null && !((Button)CancelButton).CausesValidation )
+			if ( msg.Msg == NativeMethods.WM_KEYDOWN && keyData == Keys.Escape && CancelButton != null && !((Button)CancelButton).CausesValidation )
 			{
 				DialogResult = DialogResult.Cancel;
 				return true;
