@@ -55,7 +55,7 @@ namespace Garrirex.Drasalix.AccessWebService
         private readonly String user;
         private readonly String pswd;
 
-        private BackgroundWorker bw;
+        private BackgroundWorker downloadWorker;
         private WSCommands wsCommand;
         private WebCommandBag commandProps;
         private WSStatus commandStatus;
@@ -105,19 +105,19 @@ namespace Garrirex.Drasalix.AccessWebService
 
             // One worker per instance, reused by every download command. It supports progress
             // reports and cancellation.
-            bw = new BackgroundWorker();
-            bw.WorkerReportsProgress = true;
-            bw.WorkerSupportsCancellation = true;
-            bw.DoWork += new DoWorkEventHandler(bw_DoWork);
-            bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw_RunWorkerCompleted);
-            bw.ProgressChanged += new ProgressChangedEventHandler(bw_ProgressChanged);
+            downloadWorker = new BackgroundWorker();
+            downloadWorker.WorkerReportsProgress = true;
+            downloadWorker.WorkerSupportsCancellation = true;
+            downloadWorker.DoWork += new DoWorkEventHandler(downloadWorker_DoWork);
+            downloadWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(downloadWorker_RunWorkerCompleted);
+            downloadWorker.ProgressChanged += new ProgressChangedEventHandler(downloadWorker_ProgressChanged);
         }
         /// <summary>
         /// DownloadWorker - downloads file from the web; then unzips downloaded file.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void bw_DoWork(object sender, DoWorkEventArgs e)
+        private void downloadWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             // The download and unzip run at lower thread priority, so foreground work is preferred
             // while a download is running.
@@ -247,7 +247,7 @@ namespace Garrirex.Drasalix.AccessWebService
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e">result value indicates success finished if true .</param>
-        private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void downloadWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Error != null)
             {
@@ -294,7 +294,7 @@ namespace Garrirex.Drasalix.AccessWebService
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void bw_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        private void downloadWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             // A progress value of exactly 1 is never stored, so a report of 1 leaves the previous
             // value in place. Failed download attempts report 20 (see DoWork). Each failed attempt
@@ -347,7 +347,7 @@ namespace Garrirex.Drasalix.AccessWebService
         {
             // Only requests cancellation. The download loop sees it after the current attempt
             // returns, and the status becomes CANCELLED when the worker completes.
-            bw.CancelAsync();
+            downloadWorker.CancelAsync();
         }
 
         /// <summary>
@@ -554,7 +554,7 @@ namespace Garrirex.Drasalix.AccessWebService
                         // still busy. Only one download can run per instance at a time.
                         // commandProps and wsCommand are also shared, so starting a second command
                         // replaces what the first one stored.
-                        bw.RunWorkerAsync(commandProps);
+                        downloadWorker.RunWorkerAsync(commandProps);
 
                     }
                     else
@@ -846,7 +846,7 @@ namespace Garrirex.Drasalix.AccessWebService
                         commandProps.pathToTempOp = pathToTempOp;
                         commandProps.reportFileName = reportFileName;
 
-                        bw.RunWorkerAsync(commandProps);
+                        downloadWorker.RunWorkerAsync(commandProps);
 
                     }
                     else
@@ -948,7 +948,7 @@ namespace Garrirex.Drasalix.AccessWebService
                         commandProps.startDate = startDate;
                         commandProps.endDate = endDate;
 
-                        bw.RunWorkerAsync(commandProps);
+                        downloadWorker.RunWorkerAsync(commandProps);
 
                     }
                     else
@@ -1052,7 +1052,7 @@ namespace Garrirex.Drasalix.AccessWebService
                             commandProps.pathToTempOp = pathToTempOp;
                             commandProps.moduleType = partnerCategory;
 
-                            bw.RunWorkerAsync(commandProps);
+                            downloadWorker.RunWorkerAsync(commandProps);
                     }
                     else
                     {
@@ -1169,7 +1169,7 @@ namespace Garrirex.Drasalix.AccessWebService
                         commandProps.startDate = startDate;
                         commandProps.endDate = endDate;
 
-                        bw.RunWorkerAsync(commandProps);
+                        downloadWorker.RunWorkerAsync(commandProps);
 
                     }
                     else
