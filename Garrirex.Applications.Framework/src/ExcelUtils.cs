@@ -521,7 +521,7 @@ namespace Garrirex.Applications.Framework
                                 {
                                     // A detail entry without a relation name produces no items,
                                     // and its block is skipped entirely.
-                                    var items = (arg.masterTableBindingSource == null) || arg.excelDetails[j].MasterDetailRelation == null ? null : ((DataRow)arg.masterTableBindingSource.GetCurrent<DataRow>()).GetChildRows(arg.excelDetails[j].MasterDetailRelation);
+                                    var items = (arg.masterTableBindingSource == null) || arg.excelDetails[j].MasterDetailRelation == null ? null : arg.masterTableBindingSource.GetCurrent<DataRow>().GetChildRows(arg.excelDetails[j].MasterDetailRelation);
 
                                     if (!string.IsNullOrEmpty(arg.excelDetails[j].DetailTitle) && items != null && items.Length > 0)
                                     {
