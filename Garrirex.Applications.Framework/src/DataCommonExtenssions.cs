@@ -14,9 +14,9 @@ namespace Garrirex.Applications.Framework
         {
             // GetOrdinal throws when the field name is not in the result set, so a missing column
             // fails here rather than yielding the default.
-            var x = reader.GetOrdinal(field);
-            if (!reader.IsDBNull(x))
-                return (T)reader.GetValue(x);
+            var ord = reader.GetOrdinal(field);
+            if (!reader.IsDBNull(ord))
+                return (T)reader.GetValue(ord);
             // A null field gives default(T): null for reference and nullable types, zero or false
             // for value types. A non-null value must already be exactly T, or unboxing throws.
             return default(T);
