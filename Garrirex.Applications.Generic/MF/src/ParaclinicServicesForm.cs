@@ -233,7 +233,7 @@ namespace Garrirex.Applications.Generic
         {
             if (e.KeyCode == Keys.F1)
             {
-                ContextualHelp.OpenHelp((Form)this);
+                ContextualHelp.OpenHelp(this);
             }
         }
 

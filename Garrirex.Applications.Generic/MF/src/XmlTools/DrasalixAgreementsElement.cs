@@ -35,7 +35,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 			switch (reader.Name.ToUpper())
 			{
                 case "COUNTRYCODE":
-                    countryCode = (string) reader.Value;
+                    countryCode = reader.Value;
                     break;
 				case "VALIDFROM":
 					validFrom = XmlConvertorUtils.ConvertToDateTime(reader.Value);

@@ -106,7 +106,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 // receiver can tell missing from blank.
                 if(collection[i].AppID != null)
                 {
-                    reportWriter.WriteAttributeString(TAG_ATTR_APPID, XmlConvertorUtils.ConvertToString(((EnlistedElement)collection[i]).AppID));
+                    reportWriter.WriteAttributeString(TAG_ATTR_APPID, XmlConvertorUtils.ConvertToString(collection[i].AppID));
                 }
                 if(collection[i].pid != null)
                 {
@@ -122,11 +122,11 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 }
                 if(collection[i].birthDate != null)
                 {
-                    reportWriter.WriteAttributeString(TAG_ATTR_BIRTHDATE, XmlConvertorUtils.ConvertToString(((EnlistedElement)collection[i]).birthDate));
+                    reportWriter.WriteAttributeString(TAG_ATTR_BIRTHDATE, XmlConvertorUtils.ConvertToString(collection[i].birthDate));
                 }
                 if(collection[i].deceaseDate != null)
                 {
-                    reportWriter.WriteAttributeString(TAG_ATTR_DECEASEDATE, XmlConvertorUtils.ConvertToString(((EnlistedElement)collection[i]).deceaseDate));
+                    reportWriter.WriteAttributeString(TAG_ATTR_DECEASEDATE, XmlConvertorUtils.ConvertToString(collection[i].deceaseDate));
                 }
                 if(collection[i].placeOfBirth != null)
                 {
@@ -150,11 +150,11 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 }
                 if(collection[i].organsDonation != null)
                 {
-                    reportWriter.WriteAttributeString(TAG_ATTR_ORGANSDONATION, XmlConvertorUtils.ConvertToString(((EnlistedElement)collection[i]).organsDonation));
+                    reportWriter.WriteAttributeString(TAG_ATTR_ORGANSDONATION, XmlConvertorUtils.ConvertToString(collection[i].organsDonation));
                 }
                 if(collection[i].isDiplomat != null)
                 {
-                    reportWriter.WriteAttributeString(TAG_ATTR_ISDIPLOMAT, XmlConvertorUtils.ConvertToString(((EnlistedElement)collection[i]).isDiplomat));
+                    reportWriter.WriteAttributeString(TAG_ATTR_ISDIPLOMAT, XmlConvertorUtils.ConvertToString(collection[i].isDiplomat));
                 }
                 if(collection[i].residence != null)
                 {
@@ -166,23 +166,23 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 }
                 //set children tag
                 OperationsElement.Exporter( reportWriter, connection, startDate, endDate,
-                                            (EnlistedElement)collection[i]);
+                                            collection[i]);
                 CategoriesElement.Exporter( reportWriter, connection, startDate, endDate,
-                                            (EnlistedElement)collection[i]);
+                                            collection[i]);
                 AllergiesElement.Exporter(  reportWriter, connection, startDate, endDate,
-                                            (EnlistedElement)collection[i]);
+                                            collection[i]);
                 StatesElement.Exporter(     reportWriter, connection, startDate, endDate,
-                                            (EnlistedElement)collection[i]);
+                                            collection[i]);
                 NHPsElement.Exporter(       reportWriter, connection, startDate, endDate,
-                                            (EnlistedElement)collection[i]);
+                                            collection[i]);
                 CitizenshipsElement.Exporter(   reportWriter, connection, startDate, endDate,
-                                                (EnlistedElement)collection[i]);
+                                                collection[i]);
                 IDCardsElement.Exporter(    reportWriter, connection, startDate, endDate,
-                                            (EnlistedElement)collection[i]);
+                                            collection[i]);
                 ChronicsElement.Exporter(   reportWriter, connection, startDate, endDate,
-                                            (EnlistedElement)collection[i]);
+                                            collection[i]);
                 RelativesElement.Exporter(  reportWriter, connection, startDate, endDate,
-                                            (EnlistedElement)collection[i]);
+                                            collection[i]);
                 // end children tag
                 reportWriter.WriteEndElement();
             }
