@@ -81,8 +81,7 @@ namespace Garrirex.Applications.Generic
 
         private static string GetPageNumber(string key)
         {
-            string value = (string)Garrirex.Applications.Generic.Properties.HelpPages.ResourceManager.GetObject(key, Application.CurrentCulture);
-            return value;
+            return (string)Garrirex.Applications.Generic.Properties.HelpPages.ResourceManager.GetObject(key, Application.CurrentCulture);
         }
     }
 }

@@ -35,8 +35,7 @@ namespace Garrirex.Applications.Generic.DbfReporting
                  command.Connection.Open();
              }
              
-             int reportSequence = Convert.ToInt32(command.ExecuteScalar());
-             return reportSequence;
+             return Convert.ToInt32(command.ExecuteScalar());
 
         }
 
