@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using m = Garrirex.Applications.Generic.Properties.ResourcesFarmCI;
+using ResourcesFarmCI = Garrirex.Applications.Generic.Properties.ResourcesFarmCI;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
 
@@ -238,25 +238,25 @@ namespace Garrirex.Applications.Generic
 
         private void LocalizeComponent()
         {
-            groupBoxData.Text = m.MedicalRecordsDrugsDialogGroupBoxData;
-            groupBoxDrugDetails.Text = m.MedicalRecordsDrugsDialogGroupBoxDrugDetails;
-            dataLabelNrCrt.Text = m.MedicalRecordsDrugsDialogNrCrt;
-            dataLabelPersonPID.Text = m.MedicalRecordsDrugsDialogPersonPID;
-            dataLabelFo_Nr.Text = m.MedicalRecordsDrugsDialogFo_Nr;
-            dataLabelFo_Date.Text = m.MedicalRecordsDrugsDialogFo_Date;
-            dataLabelHaveAssurance.Text = m.MedicalRecordsDrugsDialogHaveAssurance;
-            dataLabelOrgUnitID.Text = m.MedicalRecordsDrugsDialogOrgUnitID;
-            dataLabelNHPS_ID.Text = m.MedicalRecordsDrugsDialogNHPS_ID;
-            dataLabelNHP_CategoryID.Text = m.MedicalRecordsDrugsDialogNHP_CategoryID;
-            dataLabelICD10SID.Text = m.MedicalRecordsDrugsDialogICD10SID;
-            dataLabelPhysiciansID.Text = m.MedicalRecordsDrugsDialogPhysiciansID;
-            dataLabelSupplyTypeID.Text = m.MedicalRecordsDrugsDialogSupplyTypeID;
-            dataLabelDrugID.Text = m.MedicalRecordsDrugsDialogDrugID;
-            dataLabelDrugCode.Text = m.MedicalRecordsDrugsDialogDrugCode;
-            dataLabelDrugPackage.Text = m.MedicalRecordsDrugsDialogDrugPackage;
-            dataLabelQuantity.Text = m.MedicalRecordsDrugsDialogQuantity;
-            dataLabelDrugPricePerUnit.Text = m.MedicalRecordsDrugsDialogDrugPricePerUnit;
-            dataLabelTotalDrugsPrice.Text = m.MedicalRecordsDrugsDialogTotalDrugsPrice;
+            groupBoxData.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogGroupBoxData;
+            groupBoxDrugDetails.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogGroupBoxDrugDetails;
+            dataLabelNrCrt.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogNrCrt;
+            dataLabelPersonPID.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogPersonPID;
+            dataLabelFo_Nr.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogFo_Nr;
+            dataLabelFo_Date.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogFo_Date;
+            dataLabelHaveAssurance.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogHaveAssurance;
+            dataLabelOrgUnitID.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogOrgUnitID;
+            dataLabelNHPS_ID.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogNHPS_ID;
+            dataLabelNHP_CategoryID.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogNHP_CategoryID;
+            dataLabelICD10SID.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogICD10SID;
+            dataLabelPhysiciansID.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogPhysiciansID;
+            dataLabelSupplyTypeID.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogSupplyTypeID;
+            dataLabelDrugID.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogDrugID;
+            dataLabelDrugCode.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogDrugCode;
+            dataLabelDrugPackage.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogDrugPackage;
+            dataLabelQuantity.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogQuantity;
+            dataLabelDrugPricePerUnit.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogDrugPricePerUnit;
+            dataLabelTotalDrugsPrice.Text = ResourcesFarmCI.MedicalRecordsDrugsDialogTotalDrugsPrice;
         }
 
         private void InitializeDataLists()
@@ -422,7 +422,7 @@ namespace Garrirex.Applications.Generic
 
             if (databaseId == 0)
             {
-                Text = m.MedicalRecordsDrugsDialogTextAdd;
+                Text = ResourcesFarmCI.MedicalRecordsDrugsDialogTextAdd;
                 DataRowView rowView = (DataRowView)medicalRecordsDrugsBindingSource.AddNew();
                 MedicalRecordsDataSet.MedicalRecordsDrugsRow line = (MedicalRecordsDataSet.MedicalRecordsDrugsRow)rowView.Row;
                 line.MedicalRecordID = medicalRecordsDataSet.MedicalRecords[0].ID;
@@ -430,14 +430,14 @@ namespace Garrirex.Applications.Generic
             }
             else
             {
-                Text = m.MedicalRecordsDrugsDialogTextEdit;
+                Text = ResourcesFarmCI.MedicalRecordsDrugsDialogTextEdit;
                 medicalRecordsDrugsBindingSource.Position = medicalRecordsDrugsBindingSource.Find(medicalRecordsDataSet.MedicalRecordsDrugs.IDColumn.ColumnName, databaseId);
 
                 // a line the insurer already has stays as it was reported
                 System.Nullable<int> reported = databaseId > 0 ? medicalRecordsDataSet.CheckReportingState(databaseId) : null;
                 if (!isMedicalRecordLocked && reported.HasValue && reported.Value > 0)
                 {
-                    Messages.ShowInfo(m.MessagesItemWithReportingStateReadOnly);
+                    Messages.ShowInfo(ResourcesFarmCI.MessagesItemWithReportingStateReadOnly);
                     isMedicalRecordLocked = true;
                 }
             }
@@ -487,7 +487,7 @@ namespace Garrirex.Applications.Generic
             {
                 e.Handled = true;
                 e.IsValid = false;
-                Messages.ShowWarning(m.MessageQuantityNotEntered);
+                Messages.ShowWarning(ResourcesFarmCI.MessageQuantityNotEntered);
                 return;
             }
 
@@ -499,7 +499,7 @@ namespace Garrirex.Applications.Generic
                 {
                     e.Handled = true;
                     e.IsValid = false;
-                    Messages.ShowWarning(m.MessageNrCrtAlreadyExists);
+                    Messages.ShowWarning(ResourcesFarmCI.MessageNrCrtAlreadyExists);
                     return;
                 }
             }
@@ -540,7 +540,7 @@ namespace Garrirex.Applications.Generic
             {
                 if (!dataEditorNHPS_ID.HasValue)
                 {
-                    Messages.ShowWarning(m.MessagesSelectNhpsFirst);
+                    Messages.ShowWarning(ResourcesFarmCI.MessagesSelectNhpsFirst);
                     e.Cancel = true;
                     return;
                 }

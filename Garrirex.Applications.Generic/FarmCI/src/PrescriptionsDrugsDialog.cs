@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using m = Garrirex.Applications.Generic.Properties.ResourcesFarmCI;
+using ResourcesFarmCI = Garrirex.Applications.Generic.Properties.ResourcesFarmCI;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
 
@@ -397,16 +397,16 @@ namespace Garrirex.Applications.Generic
         /// </summary>
         private void LocalizeComponent()
         {
-            groupBoxData.Text = m.PrescriptionsDrugsDialogGroupBoxData;
-            groupBoxDrugDetails.Text = m.PrescriptionsDrugsDialogGroupBoxDrugDetails;
-            dataLabelNrCrt.Text = m.PrescriptionsDrugsDialogNrCrt;
-            dataLabelDiagnosticTypeID.Text = m.PrescriptionsDrugsDialogDiagnosticTypeID;
-            dataLabelDrugID.Text = m.PrescriptionsDrugsDialogDrugID;
-            dataLabelDrugCode.Text = m.PrescriptionsDrugsDialogDrugCode;
-            dataLabelDrugPackage.Text = m.PrescriptionsDrugsDialogDrugPackage;
-            dataLabelQuantity.Text = m.PrescriptionsDrugsDialogQuantity;
-            dataLabelDrugPricePerUnit.Text = m.PrescriptionsDrugsDialogDrugPricePerUnit;
-            dataLabelTotalDrugsPrice.Text = m.PrescriptionsDrugsDialogTotalDrugsPrice;
+            groupBoxData.Text = ResourcesFarmCI.PrescriptionsDrugsDialogGroupBoxData;
+            groupBoxDrugDetails.Text = ResourcesFarmCI.PrescriptionsDrugsDialogGroupBoxDrugDetails;
+            dataLabelNrCrt.Text = ResourcesFarmCI.PrescriptionsDrugsDialogNrCrt;
+            dataLabelDiagnosticTypeID.Text = ResourcesFarmCI.PrescriptionsDrugsDialogDiagnosticTypeID;
+            dataLabelDrugID.Text = ResourcesFarmCI.PrescriptionsDrugsDialogDrugID;
+            dataLabelDrugCode.Text = ResourcesFarmCI.PrescriptionsDrugsDialogDrugCode;
+            dataLabelDrugPackage.Text = ResourcesFarmCI.PrescriptionsDrugsDialogDrugPackage;
+            dataLabelQuantity.Text = ResourcesFarmCI.PrescriptionsDrugsDialogQuantity;
+            dataLabelDrugPricePerUnit.Text = ResourcesFarmCI.PrescriptionsDrugsDialogDrugPricePerUnit;
+            dataLabelTotalDrugsPrice.Text = ResourcesFarmCI.PrescriptionsDrugsDialogTotalDrugsPrice;
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using SWS = Garrirex.Applications.Generic.Properties.ResourcesMF;
+using ResourcesMF = Garrirex.Applications.Generic.Properties.ResourcesMF;
 using System.Windows.Forms;
 using Garrirex.Applications.Framework;
 using Garrirex.Applications.Generic.Data;
@@ -32,11 +32,11 @@ namespace Garrirex.Applications.Generic
 
         private void LocalizeComponent()
         {
-            dataLabelRelativeLastName.Text = SWS.ElistedRelativeName;
-            dataLabelRelativePID.Text = SWS.ElistedRelativePID;
-            dataLabelRelativeFirstName.Text = SWS.EnlistedRelativeFirstName;
-            dataLabelRelativeCoinsured.Text = SWS.EnlistedReltiveCoInsured;
-            groupBoxRelative.Text = SWS.EnlistedRelativeGroupBox;
+            dataLabelRelativeLastName.Text = ResourcesMF.ElistedRelativeName;
+            dataLabelRelativePID.Text = ResourcesMF.ElistedRelativePID;
+            dataLabelRelativeFirstName.Text = ResourcesMF.EnlistedRelativeFirstName;
+            dataLabelRelativeCoinsured.Text = ResourcesMF.EnlistedReltiveCoInsured;
+            groupBoxRelative.Text = ResourcesMF.EnlistedRelativeGroupBox;
         }
 
         /// <summary>
