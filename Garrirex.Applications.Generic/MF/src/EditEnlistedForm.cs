@@ -370,8 +370,7 @@ namespace Garrirex.Applications.Generic
                                                 // 2000-03-10 and a maximum of 25, VALID_TO is
                                                 // 2025-03-10. With no maximum, VALID_TO is left as
                                                 // it was, so a reused row keeps its old end date.
-                                                DateTime dtValidTo = birthDate.Value.AddYears(maxAge.Value);
-                                                personCategoryrow.VALID_TO = dtValidTo;
+                                                personCategoryrow.VALID_TO = birthDate.Value.AddYears(maxAge.Value);
                                             }
                                             //Update the data view row
                                             bindingSourcePersonCategories.EndEdit();
