@@ -175,8 +175,8 @@ namespace Garrirex.Applications.Generic
             // The data source must be set on the report the viewer now holds, then refreshed to
             // show it.
             this.crystalReportViewer.ReportSource = rp;
-            ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(CrystalDecisions.CrystalReports.Engine.ReportClass)(this.crystalReportViewer.ReportSource)).SetDataSource(this.prescriptionReportDataSet1);
-            ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(CrystalDecisions.CrystalReports.Engine.ReportClass)(this.crystalReportViewer.ReportSource)).Refresh();
+            ((CrystalDecisions.CrystalReports.Engine.ReportClass)(this.crystalReportViewer.ReportSource)).SetDataSource(this.prescriptionReportDataSet1);
+            ((CrystalDecisions.CrystalReports.Engine.ReportClass)(this.crystalReportViewer.ReportSource)).Refresh();
         }
 
         private void CustomPrescriptionPrintPreview_Load(object sender, EventArgs e)

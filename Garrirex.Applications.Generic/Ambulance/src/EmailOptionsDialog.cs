@@ -122,7 +122,7 @@ namespace Garrirex.Applications.Generic
     private void checkIsSecurityEnabled_CheckedChanged(object sender, EventArgs e)
     {
       bool isSecurityEnabled = this.checkIsSecurityEnabled.Checked;
-      this.dataValidator.SetRequired((Control) this.editorSmtpUsername, isSecurityEnabled);
+      this.dataValidator.SetRequired(this.editorSmtpUsername, isSecurityEnabled);
       this.editorSmtpUsername.ReadOnly = !isSecurityEnabled;
       this.editorSmtpPassword.ReadOnly = !isSecurityEnabled;
       if (isSecurityEnabled)
@@ -133,8 +133,8 @@ namespace Garrirex.Applications.Generic
       else
       {
         // Clearing the username makes the next load start with security unchecked.
-        this.editorSmtpUsername.Text = (string) null;
-        this.editorSmtpPassword.Text = (string) null;
+        this.editorSmtpUsername.Text = null;
+        this.editorSmtpPassword.Text = null;
       }
     }
 
@@ -145,14 +145,14 @@ namespace Garrirex.Applications.Generic
         // This value is for display only; saving writes 0 while the box is checked.
         this.editorSmtpPort.Text = "25";
         this.editorSmtpPort.ReadOnly = true;
-        this.dataValidator.SetRequired((Control) this.editorSmtpPort, false);
+        this.dataValidator.SetRequired(this.editorSmtpPort, false);
       }
       else
       {
         // This restores the saved port. If the saved value is 0, the field shows "0".
         this.editorSmtpPort.Text = Settings.Default.defaultSmtpPortNumber.ToString();
         this.editorSmtpPort.ReadOnly = false;
-        this.dataValidator.SetRequired((Control) this.editorSmtpPort, true);
+        this.dataValidator.SetRequired(this.editorSmtpPort, true);
       }
     }
 

@@ -142,7 +142,7 @@ namespace Garrirex.Applications.Generic
             // This is the same condition that ValidatePage1 and AsyncSendReport use to require and
             // read the invoice number. All three must stay in step.
             bool showInvoiceFields = ((Properties.Settings.Default.ApplicationHasInvoiceBasedReporting || invoiceListLabel != null || serialList.Length>0) && 
-            ((CommandTypes)commandType != CommandTypes.UploadDevicesOffer));
+            (commandType != CommandTypes.UploadDevicesOffer));
 
             if (invoiceListLabel != null)
             {
@@ -239,7 +239,7 @@ namespace Garrirex.Applications.Generic
             {
                 if (Properties.Settings.Default.ApplicationHasInvoiceBasedReporting || invoiceListLabel != null || serialList.Length > 0)
                 {
-                    if ((CommandTypes)commandType != CommandTypes.UploadDevicesOffer)
+                    if (commandType != CommandTypes.UploadDevicesOffer)
                     {
                         if (!editInvoiceNo.HasValue)
                         {
@@ -372,9 +372,9 @@ namespace Garrirex.Applications.Generic
                 #region 1
                 case 1:
                     if (Properties.Settings.Default.ApplicationHasReports == false ||
-                        (CommandTypes)commandType == CommandTypes.UploadServicesOffer ||
-                        (CommandTypes)commandType == CommandTypes.UploadPhysiciansSchedules ||
-                        (CommandTypes)commandType == CommandTypes.UploadPermanentCenterReport)
+                        commandType == CommandTypes.UploadServicesOffer ||
+                        commandType == CommandTypes.UploadPhysiciansSchedules ||
+                        commandType == CommandTypes.UploadPermanentCenterReport)
                     {
                         checkBoxExportReports.Checked = false;
                         // Indices follow the Pages order set in the designer: 0 options, 1 mode, 2
@@ -442,7 +442,7 @@ namespace Garrirex.Applications.Generic
 
         private void ExportWizard_Load(object sender, EventArgs e)
         {
-            bool showCorrectionCheckbox = (Properties.Settings.Default.AllowRegularisationReport && ((CommandTypes)commandType != CommandTypes.UploadServicesOffer));
+            bool showCorrectionCheckbox = (Properties.Settings.Default.AllowRegularisationReport && (commandType != CommandTypes.UploadServicesOffer));
             checkIsCorrection.Checked = false;
             checkIsCorrection.Visible = showCorrectionCheckbox;
             checkIsCorrection.Enabled = showCorrectionCheckbox;
@@ -585,9 +585,9 @@ namespace Garrirex.Applications.Generic
                     // RunWorkerCompleted as e.Error, and that handler shows it as information or
                     // as an error depending on IsError.
                     string referenceContractNo = Data.ContractsListDataSet.GetContractNoForDate(wp.startDate);
-                    if ((CommandTypes)wp.operation != CommandTypes.UploadServicesOffer)
+                    if (wp.operation != CommandTypes.UploadServicesOffer)
                     {
-                        if ((CommandTypes)wp.operation != CommandTypes.UploadDevicesOffer)
+                        if (wp.operation != CommandTypes.UploadDevicesOffer)
                         {
                             if (referenceContractNo == null)
                             {
@@ -849,7 +849,7 @@ namespace Garrirex.Applications.Generic
             {
                 WorkerProperties wp = new WorkerProperties();
                 
-                wp.operation = (CommandTypes)commandType;
+                wp.operation = commandType;
                 wp.workOffline = workOffline;
                 wp.reportType = reportType;
                
@@ -863,7 +863,7 @@ namespace Garrirex.Applications.Generic
 
                 if (Properties.Settings.Default.ApplicationHasInvoiceBasedReporting || invoiceListLabel != null || serialList.Length > 0)
                 {
-                    if ((CommandTypes)commandType != CommandTypes.UploadDevicesOffer)
+                    if (commandType != CommandTypes.UploadDevicesOffer)
                     {
                         wp.invoiceNo = editInvoiceNo.DisplayText;
                         // Value comes from the list's "Date" member, so it holds the invoice date.

@@ -594,7 +594,7 @@ namespace Garrirex.Applications.Generic
                     {
                         report.FileName = Path.Combine(Application.StartupPath, Settings.Default.DefaultPrescriptionReportPath);
                     }
-                    report.SetDataSource((DataSet)dataSetPrescriptionReport);
+                    report.SetDataSource(dataSetPrescriptionReport);
                     // Crystal Reports arguments: one copy, not collated, pages 1 to 1. Only the
                     // first page of the prescription is sent to the default printer.
                     report.PrintToPrinter(1, false, 1, 1);

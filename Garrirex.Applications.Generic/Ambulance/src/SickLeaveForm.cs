@@ -757,7 +757,7 @@ namespace Garrirex.Applications.Generic
                 Messages.ShowInfo(Resources.SickLeavesRectificativeModifiedMessage);
                 return;
             }
-            Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)((System.Data.DataRow)selection.Row);
+            Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)selection.Row;
             if (!(this.CheckIfRectificativeCanBeDeleted(selectedRow)))
             {
                 Messages.ShowInfo(Resources.SickLeavesRectificativeDeleteBeforeMessage);
@@ -833,7 +833,7 @@ namespace Garrirex.Applications.Generic
             if (Messages.ShowConfirm(Resources.SickLeavesMessagesConfirmDuplicateCertificate))
             {
                 System.Data.DataRowView selection = this.sickLeaveListbindingSource.Current as System.Data.DataRowView;
-                Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)((System.Data.DataRow)selection.Row);
+                Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)selection.Row;
                 int reportSequence = OperateDateReportSequence;
                 string[] serialSplit = selectedRow.SERIAL.Split(new char[] { '/' });
                 // Assumes a current row exists and that SERIAL contains a '/'. Otherwise the
@@ -857,7 +857,7 @@ namespace Garrirex.Applications.Generic
                 return;
             }
             int reportSequence = OperateDateReportSequence;
-            Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)((System.Data.DataRow)selection.Row);
+            Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)selection.Row;
             // Copies go into the open sequence of the operate date's month, and the month and year
             // selectors follow it.
             if (EditSickLeaveForm.Display(selectedRow.ID, reportSequence, true) == DialogResult.OK)
@@ -980,7 +980,7 @@ namespace Garrirex.Applications.Generic
             if (this.sickLeaveListDataSet.SickLeaveCertificatesList.Rows.Count > 0)
             {
                 System.Data.DataRowView selection = this.sickLeaveListbindingSource.Current as System.Data.DataRowView;
-                Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)((System.Data.DataRow)selection.Row);
+                Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)selection.Row;
                 string[] serialSplit = selectedRow.SERIAL.Split(new char[] { '/' });
                 // The guard counts the whole table, not the filtered view, and then assumes
                 // Current is a DataRowView whose SERIAL is "code/number".
@@ -997,7 +997,7 @@ namespace Garrirex.Applications.Generic
             if (this.sickLeaveListDataSet.SickLeaveCertificatesList.Rows.Count > 0)
             {
                 System.Data.DataRowView selection = this.sickLeaveListbindingSource.Current as System.Data.DataRowView;
-                Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)((System.Data.DataRow)selection.Row);
+                Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)selection.Row;
                 string[] serialSplit = selectedRow.SERIAL.Split(new char[] { '/' });
                 // Modification is judged against both the row's own sequence and the open
                 // sequence, so the result depends on RefreshSequenceData having run for the month
@@ -1022,7 +1022,7 @@ namespace Garrirex.Applications.Generic
                 Messages.ShowInfo(Resources.MessagesItemNotSelected);
                 return false;
             }
-            Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)((System.Data.DataRow)selection.Row);
+            Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)selection.Row;
             print = new SickLeavePrintPreview(selectedRow.ID);
             return true;
         }
@@ -1152,7 +1152,7 @@ namespace Garrirex.Applications.Generic
                     Messages.ShowInfo(Resources.MessagesItemNotSelected);
                     return;
                 }
-                Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)((System.Data.DataRow)selection.Row);
+                Data.SickLeaveListDataSet.SickLeaveCertificatesListRow selectedRow = (Data.SickLeaveListDataSet.SickLeaveCertificatesListRow)selection.Row;
                 this.sickLeavePrintDataSet.LoadDataSet(selectedRow.ID);
                 SickLeavePrintPreview print = new SickLeavePrintPreview();
                 DefaultSickLeaveReport report = new DefaultSickLeaveReport();

@@ -196,7 +196,7 @@ namespace Garrirex.Applications.Generic
                                 // 300 give a bottom of 1200, so the section becomes 1200.
                                 if (repObj.Top + repObj.Height > repDocSection.Height)
                                 {
-                                    fieldEndHeight = (int)Math.Max(repObj.Top + repObj.Height, fieldEndHeight);
+                                    fieldEndHeight = Math.Max(repObj.Top + repObj.Height, fieldEndHeight);
                                 }
                             }
                             ssd.Height = Math.Max(repDocSection.Height, fieldEndHeight);

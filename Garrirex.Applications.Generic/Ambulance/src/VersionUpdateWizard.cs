@@ -161,13 +161,13 @@ namespace Garrirex.Applications.Generic
         { 
             if (e.Cancelled) 
             { 
-                this.iconResult.BackgroundImage = (Image)SystemIcons.Information.ToBitmap(); 
+                this.iconResult.BackgroundImage = SystemIcons.Information.ToBitmap(); 
                 this.textResult.Text = Garrirex.Applications.Generic.Properties.Resources.Operation_UserCancelled; 
                 this.wizardControl.SelectedPage = this.wizardPageFinish; 
             } 
             else if (e.Error == null) 
             { 
-                this.iconResult.BackgroundImage = (Image)SystemIcons.Information.ToBitmap(); 
+                this.iconResult.BackgroundImage = SystemIcons.Information.ToBitmap(); 
                 this.textResult.Text = Garrirex.Applications.Generic.Properties.Resources.Operation_Success; 
  
                 if (this.secondRun) 
@@ -189,13 +189,13 @@ namespace Garrirex.Applications.Generic
             { 
                 if (e.Error is Garrirex.Applications.Framework.UserCanceledException || e.Error is Garrirex.Applications.Framework.BusinessException && !((BusinessException)e.Error).IsError) 
                 { 
-                    this.iconResult.BackgroundImage = (Image)SystemIcons.Information.ToBitmap(); 
+                    this.iconResult.BackgroundImage = SystemIcons.Information.ToBitmap(); 
                     this.textResult.Text = e.Error.Message; 
                     Garrirex.Applications.Framework.Log.WriteWarning(e.Error.Message); 
                 } 
                 else 
                 { 
-                    this.iconResult.BackgroundImage = (Image)SystemIcons.Exclamation.ToBitmap(); 
+                    this.iconResult.BackgroundImage = SystemIcons.Exclamation.ToBitmap(); 
                     this.textResult.Text = string.Format(Garrirex.Applications.Generic.Properties.Resources.Operation_Failed, e.Error.Message); 
                     Garrirex.Applications.Framework.Log.WriteError(e.Error); 
                 } 

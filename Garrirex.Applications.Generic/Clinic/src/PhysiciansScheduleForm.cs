@@ -60,7 +60,7 @@ namespace Garrirex.Applications.Generic
             PhysiciansScheduleListDataSet.PHYSICIANS_SCHEDULE_LISTRow row = 
                 (PhysiciansScheduleListDataSet.PHYSICIANS_SCHEDULE_LISTRow)current.Row;
 
-            if (PhysiciansScheduleDialog.Display((int)row.ID) == DialogResult.OK)
+            if (PhysiciansScheduleDialog.Display(row.ID) == DialogResult.OK)
             {
                 RefreshData();
             }
@@ -93,7 +93,7 @@ namespace Garrirex.Applications.Generic
                 PhysiciansScheduleListDataSet.PHYSICIANS_SCHEDULE_LISTRow row =
                     (PhysiciansScheduleListDataSet.PHYSICIANS_SCHEDULE_LISTRow) current.Row;
 
-                if (physiciansScheduleListDataSet.DeleteRecord((int) row.ID))
+                if (physiciansScheduleListDataSet.DeleteRecord(row.ID))
                 {
                     RefreshData();
                 }

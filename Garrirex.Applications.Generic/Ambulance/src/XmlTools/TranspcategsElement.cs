@@ -27,8 +27,8 @@ namespace Garrirex.Applications.Generic.XmlTools
     {
       // Resets every field, so a record missing a child element never inherits the previous
       // record's value.
-      this.code = (string) null;
-      this.name = (string) null;
+      this.code = null;
+      this.name = null;
       this.valid_from = new DateTime?();
       this.valid_to = new DateTime?();
     }
@@ -54,20 +54,20 @@ namespace Garrirex.Applications.Generic.XmlTools
       // OleDb binds "?" placeholders by position and ignores parameter names. CODE is therefore
       // added last, to match the WHERE clause.
       dbCmd.CommandText = "UPDATE [TRANSP_CATEGORIES] SET [NAME] = ? , [VALID_FROM] = ? , [VALID_TO] = ?   WHERE [CODE] = ? ";
-      dbCmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue((object) this.name));
-      dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue((object) this.valid_from));
-      dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue((object) this.valid_to));
-      dbCmd.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue((object) this.code));
+      dbCmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue(this.name));
+      dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(this.valid_from));
+      dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(this.valid_to));
+      dbCmd.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue(this.code));
     }
 
     protected override void Insert(OleDbCommand dbCmd)
     {
       // The parameter order must follow the column list: CODE, NAME, VALID_FROM, VALID_TO.
       dbCmd.CommandText = "INSERT INTO [TRANSP_CATEGORIES]( [CODE], [NAME], [VALID_FROM], [VALID_TO] ) values( ?, ?, ?, ? )";
-      dbCmd.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue((object) this.code));
-      dbCmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue((object) this.name));
-      dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue((object) this.valid_from));
-      dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue((object) this.valid_to));
+      dbCmd.Parameters.AddWithValue("CODE", XmlConvertorUtils.ConvertToDBValue(this.code));
+      dbCmd.Parameters.AddWithValue("NAME", XmlConvertorUtils.ConvertToDBValue(this.name));
+      dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(this.valid_from));
+      dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(this.valid_to));
     }
   }
 }
