@@ -1452,8 +1452,7 @@ namespace Garrirex.Applications.Generic
 
 		private string GetPackageCode(DateTime issueDate)
 		{
-			string packageCode = null;
-			return packageCode;
+			return null;
 		}
 
 		private void ResetDiagnostic()

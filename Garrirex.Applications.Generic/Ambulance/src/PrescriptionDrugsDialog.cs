@@ -913,8 +913,7 @@ namespace Garrirex.Applications.Generic
                 string columnName = this.prescriptionsDataSet.PrescriptionDrugs.IDColumn.ColumnName;
                 // Position moves to the row with the given ID. If the find fails and returns -1,
                 // the binding source leaves position unchanged.
-                int drugPosition = this.prescriptionDrugsBindingSource.Find(columnName, databaseId);
-                this.prescriptionDrugsBindingSource.Position = drugPosition;
+                this.prescriptionDrugsBindingSource.Position = this.prescriptionDrugsBindingSource.Find(columnName, databaseId);
 
                 DateTime ndcDate = prescriptionDate.HasValue ? prescriptionDate.Value : Properties.AuditInfo.OperateDate;
                 // When editing, the categories are filtered up front so the stored category can be

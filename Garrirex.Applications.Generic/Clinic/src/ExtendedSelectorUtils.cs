@@ -209,8 +209,7 @@ namespace Garrirex.Applications.Generic
                     string[] buttons = new[] { Properties.Resources.LabelButtonSelectorEdit, Properties.Resources.LabelButtonSelectorAdd, Properties.Resources.LabelButtonSelectorSelect, Properties.Resources.LabelButtonSelectorCancel };
                     // The edit-row event is wired to CopyService, which turns off copying the
                     // selected service.
-                    DataRow selectedRow = SelectorDialog.Display(clinicServicesTable, columns, null, Properties.Resources.TitleSelectorClinicServices, null, new SelectorDialog.EditRowEventHandler(CopyService), buttons);
-                    return selectedRow;
+                    return SelectorDialog.Display(clinicServicesTable, columns, null, Properties.Resources.TitleSelectorClinicServices, null, new SelectorDialog.EditRowEventHandler(CopyService), buttons);
                 }
                 copyService = false;
                 return null;
@@ -230,8 +229,7 @@ namespace Garrirex.Applications.Generic
                 if (clinicMedicalNotesTable.Rows.Count > 0)
                 {
                     SelectorColumn[] columns = GetMedicalNotesColumns(medicalNotesListDataSet);
-                    DataRow selectedRow = SelectorDialog.Display(clinicMedicalNotesTable, columns, null, Properties.Resources.TitleSelectorMedicalNotes);
-                    return selectedRow;
+                    return SelectorDialog.Display(clinicMedicalNotesTable, columns, null, Properties.Resources.TitleSelectorMedicalNotes);
                 }
                 return null;
             }

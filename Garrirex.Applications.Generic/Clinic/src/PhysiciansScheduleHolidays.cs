@@ -259,8 +259,7 @@ namespace Garrirex.Applications.Generic
 			else
 			{
 				// Find returns -1 when no row has this ID.
-				int position = bindingSourceHolidays.Find("ID", this.databaseId);
-				bindingSourceHolidays.Position = position;
+				bindingSourceHolidays.Position = bindingSourceHolidays.Find("ID", this.databaseId);
 				this.Text = Garrirex.Applications.Generic.Properties.Resources.FormHolidayEditRow;
 			}
 		}
