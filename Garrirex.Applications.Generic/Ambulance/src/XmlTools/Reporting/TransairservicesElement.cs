@@ -37,8 +37,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         if (XmlNodeType.Element == reader.NodeType)
         {
           string upper = reader.Name.ToUpper();
-          string str = upper;
-          if (upper != null && str == "TRANSAIRSERVICE")
+          if (upper != null && upper == "TRANSAIRSERVICE")
             TransairserviceElement.GetFeedback(connection, reader, errorReader, parent);
         }
       }
