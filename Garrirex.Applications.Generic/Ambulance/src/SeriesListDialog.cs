@@ -366,20 +366,20 @@ namespace Garrirex.Applications.Generic
             {
 
                 System.Data.DataRow row = ((System.Data.DataRowView)o).Row;
-                SeriesDataSet.SeriesRow physicianRow = (SeriesDataSet.SeriesRow)row;
+                SeriesDataSet.SeriesRow seriesRow = (SeriesDataSet.SeriesRow)row;
                 switch (seriesType)
                 {
                     case SeriesDataSet.IDTypes.SeriesID:
-                        selectedRowSeriesId = physicianRow.ID;
+                        selectedRowSeriesId = seriesRow.ID;
                         break;
                     case SeriesDataSet.IDTypes.PhysicianSeriesID:
                         // A row without a physician subseries leaves the result at 0. Callers use
                         // that 0 to tell a plain series from a subseries.
-                        if (physicianRow.IsPhysicianSeriesIdNull()) break;
-                        selectedRowSeriesId = physicianRow.PhysicianSeriesId;
+                        if (seriesRow.IsPhysicianSeriesIdNull()) break;
+                        selectedRowSeriesId = seriesRow.PhysicianSeriesId;
                         break;
                     default:
-                        selectedRowSeriesId = physicianRow.ID;
+                        selectedRowSeriesId = seriesRow.ID;
                         break;
                 }
             }
@@ -396,12 +396,12 @@ namespace Garrirex.Applications.Generic
             {
 
                 System.Data.DataRow row = ((System.Data.DataRowView)o).Row;
-                SeriesDataSet.SeriesRow physicianRow = (SeriesDataSet.SeriesRow)row;
+                SeriesDataSet.SeriesRow seriesRow = (SeriesDataSet.SeriesRow)row;
                 // The physician ID is read only when the row has a subseries, so rows without one
                 // always give 0.
-                if (!physicianRow.IsPhysicianSeriesIdNull())
+                if (!seriesRow.IsPhysicianSeriesIdNull())
                 {
-                    selectedRowPhysicianId = physicianRow.PhysicianId;
+                    selectedRowPhysicianId = seriesRow.PhysicianId;
 
                 }
             }
