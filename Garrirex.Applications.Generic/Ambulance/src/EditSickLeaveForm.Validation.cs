@@ -55,9 +55,9 @@ namespace Garrirex.Applications.Generic
                 AmbulatoryDays = Convert.ToInt32(dataEditorAmbDays.Text);
             }
             if (Indemnification == Settings.Default.IndemnificationEmergencyCode
-                && AmbulatoryDays > 5)
+                && AmbulatoryDays > MAX_AMBULATORY_SICK_LEAVE_DAYS)
             {
-                Messages.ShowInfo(string.Format(Resources.SickLeavesAmbulatoryDaysGreater,5));
+                Messages.ShowInfo(string.Format(Resources.SickLeavesAmbulatoryDaysGreater,MAX_AMBULATORY_SICK_LEAVE_DAYS));
                 returnValue = false;
             }
             return returnValue;
@@ -419,9 +419,9 @@ namespace Garrirex.Applications.Generic
         {
             bool returnValue = true;
 
-            if (Convert.ToInt32(dataEditorAmbDays.Value) > 14 && dataEditorIndemnifications.DisplayText == SICK_CHILD_CARE_CODE)
+            if (Convert.ToInt32(dataEditorAmbDays.Value) > SICK_CHILD_CARE_MAX_DAYS && dataEditorIndemnifications.DisplayText == SICK_CHILD_CARE_CODE)
             {
-                returnValue = Messages.ShowConfirm(string.Format(Resources.BRIDEZAValidationMessageCCMR40, 14));
+                returnValue = Messages.ShowConfirm(string.Format(Resources.BRIDEZAValidationMessageCCMR40, SICK_CHILD_CARE_MAX_DAYS));
             }
 
             return returnValue;
@@ -481,9 +481,9 @@ namespace Garrirex.Applications.Generic
 
             // Only asks for confirmation when there is no expert notice; with a notice, any total
             // passes.
-            if (totalDays > 90 && string.IsNullOrEmpty(dataEditorExpertNotice.Text))
+            if (totalDays > CCMR28_MAX_DAYS && string.IsNullOrEmpty(dataEditorExpertNotice.Text))
             {
-                returnValue = Messages.ShowConfirm(string.Format(Resources.BRIDEZAValidationMessageCCMR28, 90));
+                returnValue = Messages.ShowConfirm(string.Format(Resources.BRIDEZAValidationMessageCCMR28, CCMR28_MAX_DAYS));
             }
 
             return returnValue;
@@ -520,9 +520,9 @@ namespace Garrirex.Applications.Generic
 
             // Fails whenever the expert notice is empty, even under 90 days. This is a hard
             // warning with no confirmation.
-            if (totalDays > 90 || dataEditorExpertNotice.Text == string.Empty)
+            if (totalDays > CCMR39_MAX_DAYS || dataEditorExpertNotice.Text == string.Empty)
             {
-                Messages.ShowWarning(string.Format(Resources.BridezaValidationMessageCCMR39, 90));
+                Messages.ShowWarning(string.Format(Resources.BridezaValidationMessageCCMR39, CCMR39_MAX_DAYS));
                 returnValue = false;
             }
 
@@ -566,7 +566,7 @@ namespace Garrirex.Applications.Generic
             {
                 if (amb)
                 {
-                    Messages.ShowWarning(string.Format(Resources.BRIDEZAValidationMessageCCMR42, 30));
+                    Messages.ShowWarning(string.Format(Resources.BRIDEZAValidationMessageCCMR42, CCMR42_MAX_DAYS));
                     returnValue = false;
                 }
             }
@@ -584,7 +584,7 @@ namespace Garrirex.Applications.Generic
                 // Only the outpatient days are checked here; the leaving days are not.
                 if (Convert.ToInt32(dataEditorAmbDays.Value) > 31)
                 {
-                    Messages.ShowWarning(string.Format(Resources.BRIDEZAValidationMessageCCMR7, 30));
+                    Messages.ShowWarning(string.Format(Resources.BRIDEZAValidationMessageCCMR7, CCMR7_MAX_DAYS));
                     returnValue = false;
                 }
             }
