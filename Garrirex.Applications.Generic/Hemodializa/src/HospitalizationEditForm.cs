@@ -391,18 +391,18 @@ namespace Garrirex.Applications.Generic
             // DateTime.MaxValue.
             DataView dataView = new DataView(hospitalizationDataSet.HEMODIALISES);
 
-            DateTime kiminDate = DateTime.MaxValue;
+            DateTime minDate = DateTime.MaxValue;
             foreach (DataRowView dataRowView in dataView)
             {
-                if (Convert.ToDateTime(dataRowView["Date"]) < kiminDate ) 
-                    kiminDate = Convert.ToDateTime(dataRowView["Date"]);
+                if (Convert.ToDateTime(dataRowView["Date"]) < minDate ) 
+                    minDate = Convert.ToDateTime(dataRowView["Date"]);
             }   
             
             HospitalizationDataSet.HOSPITALIZATIONRow row = (HospitalizationDataSet.HOSPITALIZATIONRow)((DataRowView)hospitalizationBindingSource.Current).Row;
             // Binding is suspended around the direct row write so the bound HD init date editor
             // does not push its old value back while the row changes.
             hospitalizationBindingSource.SuspendBinding();
-            row.HD_INIT_DATE = kiminDate;
+            row.HD_INIT_DATE = minDate;
             hospitalizationBindingSource.ResumeBinding();
         }
 
