@@ -129,11 +129,11 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
 		/// </param>
 		public static void AddToCollection( ref DiagnosticElement[] collection, DiagnosticElement newElement )
 		{
-			int senir = collection.Length;
+			int length = collection.Length;
 			// The array grows by one on each call, so adding n items copies the array n times; for
 			// example, a length of 3 becomes 4 with the new item at index 3.
-			Array.Resize( ref collection, senir + 1 );
-			collection.SetValue( newElement, senir );
+			Array.Resize( ref collection, length + 1 );
+			collection.SetValue( newElement, length );
 		}
 	}
 }
