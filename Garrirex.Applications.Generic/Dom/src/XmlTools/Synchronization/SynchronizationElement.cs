@@ -211,7 +211,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
             XmlTextReader reader = new XmlTextReader(xmlFileName);
             try
             {
-                PacientElement ppp = null;
+                PacientElement patient = null;
                 while (reader.Read())
                 {
                     // Stops at the closing synchronization tag, so anything after the root element
@@ -233,13 +233,13 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
                                 {
                                     if (reader.NodeType == XmlNodeType.Element)
                                     {
-                                        ppp = PacientElement.GetFeedback(connection, reader);
+                                        patient = PacientElement.GetFeedback(connection, reader);
 
                                         // Patients without a pid are not recorded. A repeated pid
                                         // overwrites the earlier person type.
-                                        if (ppp.pid != null)
+                                        if (patient.pid != null)
                                         {
-                                            this.personTypes[ppp.pid] = ppp.personType;
+                                            this.personTypes[patient.pid] = patient.personType;
                                         }
                                     }
                                     else
@@ -252,7 +252,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Synchronization
                             case "ADDRESS":
                                 // The address is attached to the most recently read patient, which
                                 // is null if no patients came first.
-                                AddressElement.GetFeedback(connection, reader, ppp);
+                                AddressElement.GetFeedback(connection, reader, patient);
                                 break;
 
                             case "RESOLUTIONS":
