@@ -220,12 +220,12 @@ namespace Garrirex.Applications.Generic
 
             bool blnLines = false;
 
-            foreach (object current4 in prescriptionsDrugsBindingSource)
+            foreach (object drugItem in prescriptionsDrugsBindingSource)
             {
-                DataRowView view4 = current4 as DataRowView;
-                FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow row4 = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)view4.Row;
+                DataRowView drugView = drugItem as DataRowView;
+                FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow drugRow = (FarmCDPrescriptionsDataSet.PrescriptionsDrugsRow)drugView.Row;
 
-                if (row4.DISEASE_CATEGORIES_CODE.ToString().ToUpper() == Settings.Default.DiseaseCategoryCodeForG21.ToUpper())
+                if (drugRow.DISEASE_CATEGORIES_CODE.ToString().ToUpper() == Settings.Default.DiseaseCategoryCodeForG21.ToUpper())
                 { 
                     blnLines = true;
                 }
@@ -1253,12 +1253,12 @@ namespace Garrirex.Applications.Generic
                 TimeSpan PrescriptionLastValabilityDays = TimeSpan.Zero;
                 try
                 {
-                    DateTime xumilica = (DateTime)dataEditorReleaseDate.Value;
+                    DateTime releaseDate = (DateTime)dataEditorReleaseDate.Value;
                     // Release date minus prescription date. Example: prescribed on the 1st at
                     // 10:00 and released on the 2nd at 12:00 gives 26 hours. That passes for
                     // chronic patients, which are allowed up to 30 days, but fails the 24-hour
                     // limit for non-chronic ones.
-                    PrescriptionLastValabilityDays = xumilica.Subtract((DateTime)dataEditorPrescriptionDate.Value);
+                    PrescriptionLastValabilityDays = releaseDate.Subtract((DateTime)dataEditorPrescriptionDate.Value);
 
                 }
                 catch { }
