@@ -569,8 +569,8 @@ namespace Garrirex.Applications.Generic.XmlTools
                 // transaction still commits and returns true.
                 if (properties.reportType == Settings.Default.NHPReportWSType)
                 {
-                    Reporting.NhpReport.FeedbackReportElement nnReportFeedBack = new Reporting.NhpReport.FeedbackReportElement(properties.workerInstance);
-                    nnReportFeedBack.GetFeedback(fileName, Database.Connection);
+                    Reporting.NhpReport.FeedbackReportElement nhpReportFeedback = new Reporting.NhpReport.FeedbackReportElement(properties.workerInstance);
+                    nhpReportFeedback.GetFeedback(fileName, Database.Connection);
                 }
                 else if (properties.reportType == Settings.Default.NHPCjReportWSType)
                 {
