@@ -114,8 +114,7 @@ namespace Garrirex.Applications.Generic
                     dlg.invoiceDate = invoiceDate;
                     dlg.centralizerDate = centralizerDate;
                     dlg.SetBugets(ds);
-					DialogResult result = dlg.ShowDialog();
-					return result;
+					return dlg.ShowDialog();
 				}
 			}
 			catch (Exception x)

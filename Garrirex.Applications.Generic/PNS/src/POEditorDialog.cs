@@ -67,8 +67,7 @@ namespace Garrirex.Applications.Generic {
 
                using (POEditorDialog editDialog = new POEditorDialog()) {
                     editDialog.databaseId = databaseId;
-                    DialogResult result = editDialog.ShowDialog();
-                    return result;
+                    return editDialog.ShowDialog();
                 }
 
 			} catch( Exception e ) {

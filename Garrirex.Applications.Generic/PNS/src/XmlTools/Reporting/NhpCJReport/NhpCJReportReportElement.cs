@@ -304,8 +304,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting.NhpCJReport
                         {
                             // The identity value arrives as a decimal, so it is converted to long
                             // through its string form.
-                            long id = (long.Parse(reader.GetDecimal(0).ToString()));
-                            return id;
+                            return long.Parse(reader.GetDecimal(0).ToString());
                         }
                     }
                 }
