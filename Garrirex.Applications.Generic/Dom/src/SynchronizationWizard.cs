@@ -940,8 +940,8 @@ namespace Garrirex.Applications.Generic
             // Online runs start with this false. It becomes true only when the service returns a
             // result file.
             properties.synchronizationResponse = offlineSyncronize.Checked;
-            properties.fileFolder = (string)this.dataEditorRequestFolder.Text.Trim();
-            properties.fileName = (string)this.dataEditorRequestFile.Text.Trim();
+            properties.fileFolder = this.dataEditorRequestFolder.Text.Trim();
+            properties.fileName = this.dataEditorRequestFile.Text.Trim();
             properties.startDate = this.startInterval.Value != null ? (DateTime)this.startInterval.Value : startFrom;
             properties.endDate = this.endInterval.Value != null ? (DateTime)this.endInterval.Value : endTo;
             properties.moduleType = Properties.Settings.Default.ApplicationCodeReports;
@@ -974,12 +974,12 @@ namespace Garrirex.Applications.Generic
                 // The offline response path comes complete from the file dialog, so the folder is
                 // left empty.
                 properties.fileFolder = string.Empty;
-                properties.fileName = (string)this.offlineResponseFileEditor.Text.Trim();
+                properties.fileName = this.offlineResponseFileEditor.Text.Trim();
             }
             else
             {
-                properties.fileFolder = (string)this.dataEditorRequestFolder.Text.Trim();
-                properties.fileName = (string)this.dataEditorRequestFile.Text.Trim();
+                properties.fileFolder = this.dataEditorRequestFolder.Text.Trim();
+                properties.fileName = this.dataEditorRequestFile.Text.Trim();
             }
             properties.synchronizationResponse = offlineSyncronize.Checked;
             properties.startDate = this.startInterval.Value != null ? (DateTime)this.startInterval.Value : startFrom;
