@@ -1411,9 +1411,9 @@ namespace Garrirex.Applications.Generic
                                 // Ambulance-source prescriptions are accepted only if written on a
                                 // Friday, Saturday, Sunday or a holiday found in the database. A
                                 // weekday that is not a holiday is rejected.
-                                if ((DayOfWeek)((DateTime)dataEditorPrescriptionDate.Value).DayOfWeek != DayOfWeek.Friday &&
-                                    (DayOfWeek)((DateTime)dataEditorPrescriptionDate.Value).DayOfWeek != DayOfWeek.Saturday &&
-                                    (DayOfWeek)((DateTime)dataEditorPrescriptionDate.Value).DayOfWeek != DayOfWeek.Sunday &&
+                                if (((DateTime)dataEditorPrescriptionDate.Value).DayOfWeek != DayOfWeek.Friday &&
+                                    ((DateTime)dataEditorPrescriptionDate.Value).DayOfWeek != DayOfWeek.Saturday &&
+                                    ((DateTime)dataEditorPrescriptionDate.Value).DayOfWeek != DayOfWeek.Sunday &&
                                     !(prescriptionsDataSet.CheckIfPrescriptionDateIsHoliday((DateTime)dataEditorPrescriptionDate.Value) > 0))
                                 {
                                     e.Handled = true;
