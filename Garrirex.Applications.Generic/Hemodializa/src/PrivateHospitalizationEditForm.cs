@@ -1965,7 +1965,7 @@ namespace Garrirex.Applications.Generic
                 return;
             }
 
-            HemodialiseNotesDialog.Display(ref row, (DateTime?) fromDate, (DateTime?) toDate);
+            HemodialiseNotesDialog.Display(ref row, fromDate, toDate);
 
             // A note needs both a date and text. Otherwise the new row is dropped.
             if(row.IsDATENull() || row.IsNOTENull()) {
@@ -1992,7 +1992,7 @@ namespace Garrirex.Applications.Generic
             }
             Generic.Data.HospitalizationDataSet.HOSPITALIZATION_NOTESRow row = (Generic.Data.HospitalizationDataSet.HOSPITALIZATION_NOTESRow) ((DataRowView) sel).Row;
             
-            HemodialiseNotesDialog.Display(ref row, (DateTime?) fromDate, (DateTime?) toDate);
+            HemodialiseNotesDialog.Display(ref row, fromDate, toDate);
 
             // An edit that empties the date or the text is rolled back.
             if(row.IsDATENull() || row.IsNOTENull()) {
@@ -2359,9 +2359,9 @@ namespace Garrirex.Applications.Generic
                 if(foreignPersonsListRow != null) {
                     // A foreign patient is matched by FOREIGN_PERSON_ID and a domestic one by
                     // ID_PERSON. A null close date is passed as an open-ended period.
-                    overlappedIdFile = hospitalizationDataSet.GetForeignOverlappingHospitalization(rowCurent.ID_HOSPITALIZATION, rowCurent.FOREIGN_PERSON_ID, (DateTime) rowCurent.OPEN_DATE, closeDate);
+                    overlappedIdFile = hospitalizationDataSet.GetForeignOverlappingHospitalization(rowCurent.ID_HOSPITALIZATION, rowCurent.FOREIGN_PERSON_ID, rowCurent.OPEN_DATE, closeDate);
                 } else {
-                    overlappedIdFile = hospitalizationDataSet.GetOverlappingHospitalization(rowCurent.ID_HOSPITALIZATION, rowCurent.ID_PERSON, (DateTime) rowCurent.OPEN_DATE, closeDate);
+                    overlappedIdFile = hospitalizationDataSet.GetOverlappingHospitalization(rowCurent.ID_HOSPITALIZATION, rowCurent.ID_PERSON, rowCurent.OPEN_DATE, closeDate);
                 }
 
 
