@@ -524,7 +524,7 @@ namespace Garrirex.Applications.Generic
             {
               // Rounds up to the next whole package: 25 with a package of 10 gives 10 * ceil(2.5)
               // = 30.
-              dataEditorQuantity.Value = drgRow.QUANTITY_PER_PACKAGE * (decimal)Math.Ceiling((decimal)dataEntry / drgRow.QUANTITY_PER_PACKAGE);
+              dataEditorQuantity.Value = drgRow.QUANTITY_PER_PACKAGE * Math.Ceiling((decimal)dataEntry / drgRow.QUANTITY_PER_PACKAGE);
             }
           }
         }
