@@ -215,7 +215,7 @@ namespace Garrirex.Applications.Generic
                         // the first row in the table.
                         this.bindingSourceThirdPartyNewphysician.EndEdit();
                         this.thirdPartyNewPhysicianDataSet.SaveDataSet();
-                        ThirdPartyNewPhysicianDataSet.THIRD_PARTY_PHYSICIANSRow row = (ThirdPartyNewPhysicianDataSet.THIRD_PARTY_PHYSICIANSRow) this.thirdPartyNewPhysicianDataSet.THIRD_PARTY_PHYSICIANS[0];
+                        ThirdPartyNewPhysicianDataSet.THIRD_PARTY_PHYSICIANSRow row = this.thirdPartyNewPhysicianDataSet.THIRD_PARTY_PHYSICIANS[0];
                         this.newRowID = row.ID;
                     }
                     else

@@ -499,7 +499,7 @@ namespace Garrirex.Applications.Generic
                     else
                     {
                         this.Text = ResourceRapAngaj.EmploymentAttributesFormTitleCategModify;
-                        Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PID_EMPL_CATEGORIESRow d = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PID_EMPL_CATEGORIESRow)(System.Data.DataRow)currentRow.Row;
+                        Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PID_EMPL_CATEGORIESRow d = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PID_EMPL_CATEGORIESRow)currentRow.Row;
                         // cauta rand in bindingSource.
                         String colName = this.employeeAttributesDataSet.PID_EMPL_CATEGORIES.IDColumn.ColumnName;
                         int d1 = bindingSourceEmplList.Find(colName, d.ID);
@@ -541,7 +541,7 @@ namespace Garrirex.Applications.Generic
                     else
                     {
                         this.Text = ResourceRapAngaj.EmploymentAttributesFormTitleCoensuredModify;
-                        Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow d = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow)(System.Data.DataRow)currentRow.Row;
+                        Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow d = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow)currentRow.Row;
                         // cauta randul corespzator in binding source
                         String colName = this.employeeAttributesDataSet.PERSONS_COENSURED.IDColumn.ColumnName;
                         int d1 = bindingSourceEmplList.Find(colName, d.ID);
@@ -566,7 +566,7 @@ namespace Garrirex.Applications.Generic
             int poz = this.bindingSourcePersons.Find(employeeAttributesDataSet.PERSONS.PERSON_IDColumn.ColumnName, personID);
             bindingSourcePersons.Position = poz;
             DataRowView d = bindingSourcePersons.Current as DataRowView;
-            Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONSRow r = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONSRow)(System.Data.DataRow)d.Row;
+            Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONSRow r = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONSRow)d.Row;
             this.emplPID = r.PID;
         }
 
@@ -601,7 +601,7 @@ namespace Garrirex.Applications.Generic
                         {
                             case EditEmployeeForm.AttribTypes.EmplCategories:
                                 d = this.bindingSourceEmplList.Current as DataRowView;
-                                Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PID_EMPL_CATEGORIESRow r = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PID_EMPL_CATEGORIESRow)(System.Data.DataRow)d.Row;
+                                Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PID_EMPL_CATEGORIESRow r = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PID_EMPL_CATEGORIESRow)d.Row;
                                 // The category's display text is copied into the row next to its
                                 // ID. The row keeps a readable description of the chosen category.
                                 r.CATEGORY_DESCRIPTION = dataEditorAttributeType.DisplayText;
@@ -611,7 +611,7 @@ namespace Garrirex.Applications.Generic
                                 break;
                             case EditEmployeeForm.AttribTypes.Coensured:
                                 d = this.bindingSourceEmplList.Current as DataRowView;
-                                Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow r2 = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow)(System.Data.DataRow)d.Row;
+                                Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow r2 = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow)d.Row;
                                 r2.CATEGORY = dataEditorAttributeType.DisplayText;
                                 r2.PERSON_ID = (int)dataEditorEmployee.Value;
                                 break;
@@ -776,7 +776,7 @@ namespace Garrirex.Applications.Generic
                             // The duplicate lookup gets the PID together with the ID of the row
                             // being edited.
                             DataRowView d = this.bindingSourceEmplList.Current as DataRowView;
-                            Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow r2 = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow)(System.Data.DataRow)d.Row;
+                            Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow r2 = (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.PERSONS_COENSUREDRow)d.Row;
                             if (Garrirex.Applications.Generic.Data.EmployeeAttributesDataSet.CheckExistingPID(dataEditorPID.Text, r2.ID))
                             {
                                 e.Handled = true;

@@ -163,7 +163,7 @@ namespace Garrirex.Applications.Generic
 						
 						// After the save, row 0 of the edit table is taken as the record just
 						// added; its ID is what Display() hands back to the caller.
-						Garrirex.Applications.Generic.Data.OrgUnitPhysiciansDataset.ORG_UNIT_PHYSICIANS_EditRow drv = (Applications.Generic.Data.OrgUnitPhysiciansDataset.ORG_UNIT_PHYSICIANS_EditRow) orgUnitPhysiciansDataset.ORG_UNIT_PHYSICIANS_Edit[0];
+						Garrirex.Applications.Generic.Data.OrgUnitPhysiciansDataset.ORG_UNIT_PHYSICIANS_EditRow drv = orgUnitPhysiciansDataset.ORG_UNIT_PHYSICIANS_Edit[0];
 						this.newRowID = drv.ID;
 					}
 					else

@@ -733,7 +733,7 @@ namespace Garrirex.Applications.Generic
             DataRowView newDrv = this.diagInBindingSource.AddNew() as DataRowView;
 			HospitalizationDataSet.RecDiagnosticInRow drwRecDiagIn = (HospitalizationDataSet.RecDiagnosticInRow)(newDrv.Row);
             drwRecDiagIn.REC_RECEIVED_MEDICAL_NOTE_ID = rec.ID;
-            drwRecDiagIn.DIAGNOSTIC_ID = (int)diagRow.ID;
+            drwRecDiagIn.DIAGNOSTIC_ID = diagRow.ID;
             drwRecDiagIn.CODE = diagRow.CODE;
             drwRecDiagIn.DESCRIPTION = diagRow.DESCRIPTION;
             diagInBindingSource.EndEdit();
@@ -779,7 +779,7 @@ namespace Garrirex.Applications.Generic
 			DataRowView newDrv = this.diagOutBindingSource.AddNew() as DataRowView;
 			HospitalizationDataSet.RecDiagnosticOutRow drwRecDiagOut = (HospitalizationDataSet.RecDiagnosticOutRow)(newDrv.Row);
 			drwRecDiagOut.REC_RECEIVED_MEDICAL_NOTE_ID = rec.ID;
-			drwRecDiagOut.DIAGNOSTIC_ID = (int)diagRow.ID;
+			drwRecDiagOut.DIAGNOSTIC_ID = diagRow.ID;
 			drwRecDiagOut.CODE = diagRow.CODE;
 			drwRecDiagOut.DESCRIPTION = diagRow.DESCRIPTION;
 			diagOutBindingSource.EndEdit();

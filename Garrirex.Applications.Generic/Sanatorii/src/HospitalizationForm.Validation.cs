@@ -559,7 +559,7 @@ namespace Garrirex.Applications.Generic
                         consultationRow.CONSULTATION_PHYSICIAN_ID = AuditInfo.PhysicianId; //personal stencil id 
                     }
 
-                    if ((DateTime)AuditInfo.OperateDate > DateTime.MinValue)
+                    if (AuditInfo.OperateDate > DateTime.MinValue)
                     {
                         consultationRow.CONSULTATION_DATE = AuditInfo.OperateDate;
                     }

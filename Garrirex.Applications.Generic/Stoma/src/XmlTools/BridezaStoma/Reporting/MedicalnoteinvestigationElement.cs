@@ -306,7 +306,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting {
 
                         if (!record.IsDBNull(0)) message += record.GetString(0);
                         if (!record.IsDBNull(1)) patientPID = record.GetString(1);
-                        if (!record.IsDBNull(2)) entityDate = (DateTime)record.GetDateTime(2);
+                        if (!record.IsDBNull(2)) entityDate = record.GetDateTime(2);
 
                     }
                 }

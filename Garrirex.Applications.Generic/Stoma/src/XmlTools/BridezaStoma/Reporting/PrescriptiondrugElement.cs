@@ -290,7 +290,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
                     case TAG_ATTR_APPID:
                         // The AppID attribute becomes the row key for UpdateDB. If it is missing,
                         // AppID stays null and the update matches no row.
-                        referenceItem.AppID = (Int32?)XmlConvertorUtils.ConvertToInt(reader.Value);
+                        referenceItem.AppID = XmlConvertorUtils.ConvertToInt(reader.Value);
                         break;
 
                     case (TAG_ATTR_STATE_):
