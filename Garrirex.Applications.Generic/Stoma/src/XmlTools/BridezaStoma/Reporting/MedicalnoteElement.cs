@@ -122,8 +122,8 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 			}
 
 			foreach(MedicalnoteElement el in elements)
-				el.UpdateState(el.AppID.ToString(), ((parent.isCorrection!=null) && ((bool)parent.isCorrection)) ? 9
-								: 8, connection);
+				el.UpdateState(el.AppID.ToString(), ((parent.isCorrection!=null) && ((bool)parent.isCorrection)) ? (int)Common.StatesReport.ReportedCorrection
+								: (int)Common.StatesReport.Reported, connection);
 		}
 
 		public void UpdateState(string AppId, int newState, OleDbConnection connection)

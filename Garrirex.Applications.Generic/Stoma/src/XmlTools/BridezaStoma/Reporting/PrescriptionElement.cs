@@ -143,7 +143,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting {
                 // in a correction stay eligible for later corrections.
                 c.UpdateState(c.AppID.ToString(), (((parent.isCorrection != null) 
                                 && (parent.isCorrection == true)) 
-                            ? 9 : 8), connection);
+                            ? (int)Common.StatesReport.ReportedCorrection : (int)Common.StatesReport.Reported), connection);
             }
         }
         
