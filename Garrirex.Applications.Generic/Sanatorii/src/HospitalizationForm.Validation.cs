@@ -105,7 +105,7 @@ namespace Garrirex.Applications.Generic
                     return;
                 }
 
-                if (medicalNoteRow.INVESTIGATION_TYPE == 1) // clinical or other paraclinical data
+                if (medicalNoteRow.INVESTIGATION_TYPE == Settings.Default.MedicalNoteInvestigationTypeClinic) // clinical or other paraclinical data
                 {
                     if (this.hospitalizationInvestigationBindingSource.Count != 0) // if it is not expected to have another 
                     {
@@ -129,7 +129,7 @@ namespace Garrirex.Applications.Generic
                 }
 
                 // A laboratory note (type 2) needs at least one investigation row.
-                if (medicalNoteRow.INVESTIGATION_TYPE == 2 && this.hospitalizationInvestigationBindingSource.Count == 0) // laboratory
+                if (medicalNoteRow.INVESTIGATION_TYPE == Settings.Default.MedicalNoteInvestigationTypeLaboratory && this.hospitalizationInvestigationBindingSource.Count == 0) // laboratory
                 {
                     // must have at least one laboratory
                     e.Handled = true;
