@@ -69,25 +69,25 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 			switch (reportType)
 			{
 				case ExportReportsOptions.ReportAngajCM:
-					string certificatesFileFile = null;
+					string certificatesFile = null;
 
 					// Periods up to and including April 2010 use the older layouts; May 2010
 					// onward use the 2010 ones.
 					if (this.reportYear < 2010 || this.reportYear == 2010 && this.reportMonth <= 4)
 					{
-						certificatesFileFile = CertificatesTable.Exporter(pathOutputFiles, connection, this);
+						certificatesFile = CertificatesTable.Exporter(pathOutputFiles, connection, this);
 						string declarationsFile = DeclarationsTable.Exporter(pathOutputFiles, connection, this);
 						deflatedFileNames = new string[]{
-							Path.GetFileName(certificatesFileFile),
+							Path.GetFileName(certificatesFile),
 							Path.GetFileName(declarationsFile)
 						};
 					}
 					else
 					{
-						certificatesFileFile = CertificatesTable2010.Exporter(pathOutputFiles, connection, this);
+						certificatesFile = CertificatesTable2010.Exporter(pathOutputFiles, connection, this);
 						string declarationsFile = DeclarationsTable2010.Exporter(pathOutputFiles, connection, this);
 						deflatedFileNames = new string[]{
-							Path.GetFileName(certificatesFileFile),
+							Path.GetFileName(certificatesFile),
 							Path.GetFileName(declarationsFile)
 						};
 					}

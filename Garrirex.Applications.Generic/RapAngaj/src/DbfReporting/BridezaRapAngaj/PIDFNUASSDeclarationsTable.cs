@@ -394,24 +394,24 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                 {
                     PIDFNUASSDeclarationsTable item = new PIDFNUASSDeclarationsTable();
 
-                    string aux;
+                    string employerCode;
                     // A null fiscal code falls back to the CNPA column. The other fields are
                     // tested against DBNull instead, so the two kinds of "missing" are handled
                     // differently.
                     if (reader[TAG_FISCALCODE] != null)
                     {
                         item.fiscalCode = Convert.ToString(reader[TAG_FISCALCODE]);
-                        aux = item.fiscalCode.ToString();
+                        employerCode = item.fiscalCode.ToString();
                     }
                     else
                     {
                         item.employerPID = Convert.ToInt64(reader[TAG_EMPLOYERPID]);
-                        aux = item.employerPID.ToString();
+                        employerCode = item.employerPID.ToString();
                     }
 
                     // Example: a row is kept when its CF, or its CNPA when CF is null, equals the
                     // company code. A row for any other employer is skipped without a log entry.
-                    if (aux == Properties.AuditInfo.CompanyCode)
+                    if (employerCode == Properties.AuditInfo.CompanyCode)
                     {
                         if (reader[TAG_REPORTMONTH] != DBNull.Value)
                         {
