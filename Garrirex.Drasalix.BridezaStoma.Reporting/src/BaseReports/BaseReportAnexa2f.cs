@@ -113,9 +113,9 @@ namespace Garrirex.Drasalix.BridezaStoma.Reports.BaseReports
                 // Loads the investigation lists for the range and ReportSource, then marks the
                 // form as having data regardless of row counts, unlike the date-range overload.
                 dataSetInstance.LoadInvestigationList(startDate,endDate, ReportSource);
-                (ReportForm as BaseReportForm).ReportHasData = true;
+                ReportForm.ReportHasData = true;
 
-                (ReportInstance as ReportDocument).SetDataSource(dataSetInstance);
+                ReportInstance.SetDataSource(dataSetInstance);
             }
             catch (System.Exception ex)
             {
@@ -145,7 +145,7 @@ namespace Garrirex.Drasalix.BridezaStoma.Reports.BaseReports
                     ReportHasData = dataSetInstance.InvestigationsListAmbulatoryDoctor.Count > 0 ||
                         dataSetInstance.InvestigationsListFamilyDoctor.Count > 0;
                 }
-                (ReportInstance as ReportDocument).SetDataSource(dataSetInstance);
+                ReportInstance.SetDataSource(dataSetInstance);
             }
             catch (System.Exception ex)
             {

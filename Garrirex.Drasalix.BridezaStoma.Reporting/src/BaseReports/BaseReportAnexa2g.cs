@@ -113,9 +113,9 @@ namespace Garrirex.Drasalix.BridezaStoma.Reports.BaseReports
                 // After loading the optional investigations, this path marks the form as having
                 // data whatever the lists hold, unlike the date-range overload.
                 dataSetInstance.LoadInvestigationFacultativList(startDate, endDate);
-                (ReportForm as BaseReportForm).ReportHasData = true;
+                ReportForm.ReportHasData = true;
 
-                (ReportInstance as ReportDocument).SetDataSource(dataSetInstance);
+                ReportInstance.SetDataSource(dataSetInstance);
             }
             catch (System.Exception ex)
             {
@@ -146,7 +146,7 @@ namespace Garrirex.Drasalix.BridezaStoma.Reports.BaseReports
                     ReportHasData = dataSetInstance.InvestigationsListAmbulatoryDoctorFacultativ.Count > 0 ||
                         dataSetInstance.InvestigationsListFamilyDoctorFacultativ.Count > 0;
                 }
-                (ReportInstance as ReportDocument).SetDataSource(dataSetInstance);
+                ReportInstance.SetDataSource(dataSetInstance);
             }
             catch (System.Exception ex)
             {

@@ -76,9 +76,9 @@ namespace Garrirex.Drasalix.BridezaDom.Reports.Code._2009
                 // Only ServicesPerDay decides whether the report counts as having data.
                 this.ReportHasData = ds.ServicesPerDay.Rows.Count > 0;
 
-                (this.ReportInstance as CrystalDecisions.CrystalReports.Engine.ReportDocument).SetDataSource(ds);
+                this.ReportInstance.SetDataSource(ds);
 
-                ((TextObject)(this.ReportInstance as ReportDocument).ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["txtLunaAnul"]).Text = "Luna: " +
+                ((TextObject)this.ReportInstance.ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["txtLunaAnul"]).Text = "Luna: " +
                     DateTimeFormatInfo.CurrentInfo.GetMonthName(month) + " " + year.ToString();
             }
             catch (Exception eX)

@@ -51,9 +51,9 @@ namespace Garrirex.Drasalix.BridezaDom.Reports.Code._2009
 
                 this.ReportHasData = ds.PatientsList.Rows.Count > 0;
 
-                (this.ReportInstance as CrystalDecisions.CrystalReports.Engine.ReportDocument).SetDataSource(ds);
+                this.ReportInstance.SetDataSource(ds);
 
-                ((TextObject)(this.ReportInstance as ReportDocument).ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["txtLunaAnul"]).Text = "Luna: " +
+                ((TextObject)this.ReportInstance.ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["txtLunaAnul"]).Text = "Luna: " +
                     DateTimeFormatInfo.CurrentInfo.GetMonthName(month)+" "+year.ToString();
             }
             catch (Exception eX)

@@ -77,8 +77,8 @@ namespace Garrirex.Drasalix.BridezaDom.Reports.Code._2010
                 ds.LoadServiceDays(year, month);
                 this.ReportHasData = ds.ServicesPerDay.Rows.Count > 0;
 
-                (this.ReportInstance as CrystalDecisions.CrystalReports.Engine.ReportDocument).SetDataSource(ds);
-                ((TextObject)(this.ReportInstance as ReportDocument).ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["txtLunaAnul"]).Text =
+                this.ReportInstance.SetDataSource(ds);
+                ((TextObject)this.ReportInstance.ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["txtLunaAnul"]).Text =
                     string.Format("LUNA {0} - ANUL {1}",
                         DateTimeFormatInfo.CurrentInfo.GetMonthName(month).ToUpperInvariant(),
                         year);

@@ -50,8 +50,8 @@ namespace Garrirex.Drasalix.BridezaDom.Reports.Code._2010
 
                 this.ReportHasData = ds.PatientsList.Rows.Count > 0;
 
-                (this.ReportInstance as CrystalDecisions.CrystalReports.Engine.ReportDocument).SetDataSource(ds);
-                ((TextObject)(this.ReportInstance as ReportDocument).ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["txtLunaAnul"]).Text =
+                this.ReportInstance.SetDataSource(ds);
+                ((TextObject)this.ReportInstance.ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["txtLunaAnul"]).Text =
                     string.Format("LUNA {0} - ANUL {1}",
                         DateTimeFormatInfo.CurrentInfo.GetMonthName(month).ToUpperInvariant(),
                         year);

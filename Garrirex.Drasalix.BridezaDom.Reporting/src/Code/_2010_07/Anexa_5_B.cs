@@ -52,12 +52,12 @@ namespace Garrirex.Drasalix.BridezaDom.Reports.Code._2010_07
                 // data.
                 this.ReportHasData = (ds.ANEXA_5B_2010_7_SERVICES_PER_DAY.Rows.Count > 0);
 
-                (this.ReportInstance as ReportDocument).SetDataSource(ds);
-                ((TextObject)(this.ReportInstance as ReportDocument).ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["txtLunaAnul"]).Text =
+                this.ReportInstance.SetDataSource(ds);
+                ((TextObject)this.ReportInstance.ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["txtLunaAnul"]).Text =
                     string.Format("LUNA {0} - ANUL {1}",
                         DateTimeFormatInfo.CurrentInfo.GetMonthName(month).ToUpperInvariant(),
                         year);
-                ((TextObject)(this.ReportInstance as ReportDocument).ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["subTitleReport"]).Text = subTitleReport;
+                ((TextObject)this.ReportInstance.ReportDefinition.Sections["ReportHeaderSection"].ReportObjects["subTitleReport"]).Text = subTitleReport;
             }
             catch (Exception eX)
             {

@@ -32,12 +32,12 @@ namespace Garrirex.Drasalix.ElteFen.Reports.ReportDefinitions._2008
 
                 // Only the first annex table decides whether the report counts as having data.
                 ReportHasData = dataSetReportData.ANEXA_4_DT_1.Rows.Count > 0;
-                SubreportObject subRep1 = (SubreportObject)((ReportDocument)ReportInstance).ReportDefinition.Sections["HEADER_1"].ReportObjects["ANEXA_4DT_1"];
+                SubreportObject subRep1 = (SubreportObject)ReportInstance.ReportDefinition.Sections["HEADER_1"].ReportObjects["ANEXA_4DT_1"];
                 ReportDocument subD1 = subRep1.OpenSubreport(subRep1.SubreportName);
                 // Both sub-reports are bound to the same filled dataset.
                 subD1.SetDataSource(dataSetReportData);
 
-                SubreportObject subRep2 = (SubreportObject)((ReportDocument)ReportInstance).ReportDefinition.Sections["HEADER_2"].ReportObjects["ANEXA_4DT_2"];
+                SubreportObject subRep2 = (SubreportObject)ReportInstance.ReportDefinition.Sections["HEADER_2"].ReportObjects["ANEXA_4DT_2"];
                 ReportDocument subD2 = subRep2.OpenSubreport(subRep2.SubreportName);
                 subD2.SetDataSource(dataSetReportData);
 
@@ -79,12 +79,12 @@ namespace Garrirex.Drasalix.ElteFen.Reports.ReportDefinitions._2008
             // ---------------------------------------------------------------------
 
             // get sub-report
-            SubreportObject subRep1 = (SubreportObject)((ReportDocument)ReportInstance).ReportDefinition.Sections["HEADER_1"].ReportObjects["Anexa_4DT_1"];
+            SubreportObject subRep1 = (SubreportObject)ReportInstance.ReportDefinition.Sections["HEADER_1"].ReportObjects["Anexa_4DT_1"];
             // Runs after the general FilterData call so that the quarter label replaces the
             // date-range label it set, for example "Trimestrul 2/2008".
             ReportDocument subD1 = subRep1.OpenSubreport(subRep1.SubreportName);
 
-            SubreportObject subRep2 = (SubreportObject)((ReportDocument)ReportInstance).ReportDefinition.Sections["HEADER_2"].ReportObjects["Anexa_4DT_2"];
+            SubreportObject subRep2 = (SubreportObject)ReportInstance.ReportDefinition.Sections["HEADER_2"].ReportObjects["Anexa_4DT_2"];
             ReportDocument subD2 = subRep2.OpenSubreport(subRep2.SubreportName);
 
             ((TextObject)subD1.ReportDefinition.Sections[0].ReportObjects["txtPerioada"]).Text = "Trimestrul " + trimester.ToString() + "/" + year.ToString();
