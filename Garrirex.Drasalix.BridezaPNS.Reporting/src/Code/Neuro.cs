@@ -1,7 +1,7 @@
 using Garrirex.Drasalix.BridezaPNS.Reports.Crystal;
 using crpt = global::Garrirex.Applications.Reporting.Crystal;
 using prt = global::Garrirex.Applications.Reporting;
-using book = global::Garrirex.Drasalix.BridezaPNS.Reports.Data.PNSRepDataSet;
+using PNSRepDataSet = global::Garrirex.Drasalix.BridezaPNS.Reports.Data.PNSRepDataSet;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code
 {
     [crpt.Report(IsBulkExportable = true, CanBeExportedFor = prt.ReportingEnums.CanBeExportedFor.Local)]
@@ -14,7 +14,7 @@ namespace Garrirex.Drasalix.BridezaPNS.Reports.Code
         public Neuro ( ) : base(
             Properties.Resources.NeuroReportName,
             Properties.Resources.NeuroReportDescription,
-            new NeuroReport(), new book.NEURODataTable())
+            new NeuroReport(), new PNSRepDataSet.NEURODataTable())
         {
         }
     }

@@ -1,7 +1,7 @@
 using Garrirex.Drasalix.BridezaPNS.Reports.Crystal;
 using crpt = global::Garrirex.Applications.Reporting.Crystal;
 using prt = global::Garrirex.Applications.Reporting;
-using book = global::Garrirex.Drasalix.BridezaPNS.Reports.Data.PNSRepDataSet;
+using PNSRepDataSet = global::Garrirex.Drasalix.BridezaPNS.Reports.Data.PNSRepDataSet;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace Garrirex.Drasalix.BridezaPNS.Reports.Code
         public Transplant_2 ( ) : base(
             Properties.Resources.TransplantReportName,
             Properties.Resources.TransplantReportDescription,
-            new TransplantReport_2(), new book.TRANSPLANT_2DataTable())
+            new TransplantReport_2(), new PNSRepDataSet.TRANSPLANT_2DataTable())
         {
         }
     }

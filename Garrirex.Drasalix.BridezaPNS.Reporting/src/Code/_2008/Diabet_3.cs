@@ -1,7 +1,7 @@
 using Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008;
 using crpt = global::Garrirex.Applications.Reporting.Crystal;
 using prt = global::Garrirex.Applications.Reporting;
-using book = global::Garrirex.Drasalix.BridezaPNS.Reports.Data._2008.PNSRepDataSet;
+using PNSRepDataSet = global::Garrirex.Drasalix.BridezaPNS.Reports.Data._2008.PNSRepDataSet;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code._2008
 {
     [crpt.Report(IsBulkExportable = true, CanBeExportedFor = prt.ReportingEnums.CanBeExportedFor.Local)]
@@ -14,7 +14,7 @@ namespace Garrirex.Drasalix.BridezaPNS.Reports.Code._2008
         public Diabet_3 ( ) : base(
             Properties.Resources.DiabetReportName,
             Properties.Resources.DiabetReportDescription,
-            new DiabetReport_3(), new book.DIABET_3DataTable())
+            new DiabetReport_3(), new PNSRepDataSet.DIABET_3DataTable())
         {
         }
     }

@@ -1,7 +1,7 @@
 using Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008;
 using crpt = global::Garrirex.Applications.Reporting.Crystal;
 using prt = global::Garrirex.Applications.Reporting;
-using book = global::Garrirex.Drasalix.BridezaPNS.Reports.Data._2008.PNSRepDataSet;
+using PNSRepDataSet = global::Garrirex.Drasalix.BridezaPNS.Reports.Data._2008.PNSRepDataSet;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code._2008
 {
     /// <summary>
@@ -15,7 +15,7 @@ namespace Garrirex.Drasalix.BridezaPNS.Reports.Code._2008
         public Hemofilie ( ) : base(
             Properties.Resources.HemofilieReportName,
             Properties.Resources.HemofilieReportDescription,
-            new HemofilieReport(), new book.HEMOFILIEDataTable())
+            new HemofilieReport(), new PNSRepDataSet.HEMOFILIEDataTable())
         {
         }
     }

@@ -1,7 +1,7 @@
 using Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2009;
 using crpt = global::Garrirex.Applications.Reporting.Crystal;
 using prt = global::Garrirex.Applications.Reporting;
-using book = global::Garrirex.Drasalix.BridezaPNS.Reports.Data._2009.PNSRepDataSet;
+using PNSRepDataSet = global::Garrirex.Drasalix.BridezaPNS.Reports.Data._2009.PNSRepDataSet;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code._2009
 {
     [crpt.Report(IsBulkExportable = true, CanBeExportedFor = prt.ReportingEnums.CanBeExportedFor.Local)]
@@ -14,7 +14,7 @@ namespace Garrirex.Drasalix.BridezaPNS.Reports.Code._2009
         public Neuro ( ) : base(
             Properties.Resources.NeuroReportName,
             Properties.Resources.NeuroReportDescription,
-            new NeuroReport(), new book.NEURODataTable())
+            new NeuroReport(), new PNSRepDataSet.NEURODataTable())
         {
         }
     }
