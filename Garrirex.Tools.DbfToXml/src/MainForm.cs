@@ -1515,9 +1515,9 @@ namespace Garrirex.Tools.DbfToXml
                 this.labelProgressStep.Refresh();
             }
 
-            this.labelProgressStatus.Text = ((int)(e.ProgressPercentage)).ToString() + " %";
+            this.labelProgressStatus.Text = e.ProgressPercentage.ToString() + " %";
             this.labelProgressStatus.Refresh();
-            this.progressBar.Value = ((int)(e.ProgressPercentage));
+            this.progressBar.Value = e.ProgressPercentage;
             this.progressBar.Refresh();
         }
 
