@@ -83,8 +83,7 @@ namespace System.Data.OleDb
 
         object ICloneable.Clone()
         {
-            var p = (OleDbParameter)MemberwiseClone();
-            return p;
+            return MemberwiseClone();
         }
 
         public override string ToString() => ParameterName;

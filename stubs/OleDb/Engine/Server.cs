@@ -110,8 +110,7 @@ INSERT OR IGNORE INTO syslogins (name, createdate, sysadmin) VALUES ('sa', '2000
         public string FileOf(string database)
         {
             if (string.Equals(database, "master", StringComparison.OrdinalIgnoreCase)) return MasterPath;
-            var file = Scalar("SELECT filename FROM sysdatabases WHERE name = @a0", database) as string;
-            return file;
+            return Scalar("SELECT filename FROM sysdatabases WHERE name = @a0", database) as string;
         }
 
         public bool Exists(string database) => FileOf(database) != null;
