@@ -32,7 +32,7 @@ namespace Garrirex.Tools.DbfToXml
             OleDbDataAdapter foxDA = new OleDbDataAdapter(cmd);
 
             DataTable dataTable;
-            DataTable dataTablePual = new DataTable();
+            DataTable dataTablePharmacies = new DataTable();
             DataRow newDataRow;
             DataRelation myDataRelation;
             DataSet dataSet;
@@ -45,11 +45,11 @@ namespace Garrirex.Tools.DbfToXml
             cmd.CommandText = "SELECT DISTINCT  denfarm as pharmacy,  cod_fiscal as fiscal_code,  contract as contract_no,  subunit as work_place "+
                      " FROM " + fileNameWithoutExtentionSource + " AS F "+
                      " GROUP BY  F.denfarm, F.cod_fiscal,F.contract, F.subunit";
-            foxDA.Fill(dataTablePual);
+            foxDA.Fill(dataTablePharmacies);
 
 
 
-            foreach (DataRow dataRowPaul in dataTablePual.Rows)
+            foreach (DataRow dataRowPharmacy in dataTablePharmacies.Rows)
             {
                 #region FarmacyReportHeader
                 dataTable = new DataTable("report");
@@ -74,14 +74,14 @@ namespace Garrirex.Tools.DbfToXml
 
                 newDataRow["AppKey"] = Configuration.ApplicationKey;
                 newDataRow["AppID"] = 0;
-                newDataRow["pharmacy"] = dataRowPaul["pharmacy"];
-                newDataRow["fiscalCode"] = dataRowPaul["fiscal_code"];
-                newDataRow["contractNo"] = dataRowPaul["contract_no"];
+                newDataRow["pharmacy"] = dataRowPharmacy["pharmacy"];
+                newDataRow["fiscalCode"] = dataRowPharmacy["fiscal_code"];
+                newDataRow["contractNo"] = dataRowPharmacy["contract_no"];
                 newDataRow["insuranceHouse"] = prop.InsuranceHouseCode;
                 newDataRow["reportingDate"] = XmlConvertorUtils.ConvertToString(prop.reportDate);
                 newDataRow["startFrom"] = XmlConvertorUtils.ConvertToString(prop.startDate);
                 newDataRow["endTo"] = XmlConvertorUtils.ConvertToString(prop.endDate);
-                newDataRow["workPlace"] = dataRowPaul["work_place"];
+                newDataRow["workPlace"] = dataRowPharmacy["work_place"];
                 newDataRow.AcceptChanges();
                 dataTable.AcceptChanges();
                 if (!dataSet.Tables.Contains(dataTable.TableName))
@@ -127,9 +127,9 @@ namespace Garrirex.Tools.DbfToXml
                 cmd.Parameters.Clear();
                 // The prescription query receives the fiscal code untrimmed, while the drug query
                 // below receives it trimmed.
-                cmd.Parameters.AddWithValue("?", dataRowPaul["fiscal_code"]);
-                cmd.Parameters.AddWithValue("?", dataRowPaul["contract_no"]);
-                cmd.Parameters.AddWithValue("?", dataRowPaul["work_place"]);
+                cmd.Parameters.AddWithValue("?", dataRowPharmacy["fiscal_code"]);
+                cmd.Parameters.AddWithValue("?", dataRowPharmacy["contract_no"]);
+                cmd.Parameters.AddWithValue("?", dataRowPharmacy["work_place"]);
                 foxDA.Fill(dataTable);
                 if (!dataSet.Tables.Contains(dataTable.TableName))
                 {
@@ -189,9 +189,9 @@ namespace Garrirex.Tools.DbfToXml
                     ",RETSERIE AS series, RETNUMAR AS no, CNP AS person_P_I_D" +
                     " FROM " + fileNameWithoutExtentionSource + " AS X WHERE X.cod_fiscal = ? AND X.contract = ? AND X.subunit = ? ";
                 cmd.Parameters.Clear();
-                cmd.Parameters.AddWithValue("?", Convert.ToString(dataRowPaul["fiscal_code"]).Trim());
-                cmd.Parameters.AddWithValue("?", dataRowPaul["contract_no"]);
-                cmd.Parameters.AddWithValue("?", dataRowPaul["work_place"]);
+                cmd.Parameters.AddWithValue("?", Convert.ToString(dataRowPharmacy["fiscal_code"]).Trim());
+                cmd.Parameters.AddWithValue("?", dataRowPharmacy["contract_no"]);
+                cmd.Parameters.AddWithValue("?", dataRowPharmacy["work_place"]);
 
                 try
                 {
@@ -262,11 +262,11 @@ namespace Garrirex.Tools.DbfToXml
                 dataSet.Tables[2].Columns["no"].ColumnMapping = MappingType.Hidden;
                 dataSet.Tables[2].Columns["personPID"].ColumnMapping = MappingType.Hidden;
                 #endregion mapping
-                instance.ReportProgress(65, String.Format(Resources.ProgressBuildXml, dataRowPaul["fiscal_code"].ToString().Trim()));
+                instance.ReportProgress(65, String.Format(Resources.ProgressBuildXml, dataRowPharmacy["fiscal_code"].ToString().Trim()));
                 // The file name holds the app code, the fiscal code, the report date (or today)
                 // and the current hour and minute. Two runs within the same minute produce the
                 // same name.
-                string fileName=CreateXmlFileName(prop.reportDate, appCode, dataRowPaul["fiscal_code"].ToString().Trim());
+                string fileName=CreateXmlFileName(prop.reportDate, appCode, dataRowPharmacy["fiscal_code"].ToString().Trim());
                 string strXmlFilePath=Path.Combine(fileXmlPath,fileName);
                 
                 WriteXML(ref dataSet, strXmlFilePath,xmlns);
