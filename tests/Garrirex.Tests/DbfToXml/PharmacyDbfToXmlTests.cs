@@ -212,7 +212,7 @@ namespace Garrirex.Tests.DbfToXml
                     Generic.ProgramDatabase.Field<WizardControl>(form, "wizardControl").Next();   // the reporting page
                     System.Windows.Forms.Application.DoEvents();
                     var editor = Generic.ProgramDatabase.Field<DataEditor>(form, "dataEditorInsuranceHouse");
-                    // Issue 33: the page shows the empty setting; the box left so writes nothing into the list
+                    // the page shows the empty setting; the box left so writes nothing into the list
                     Assert.Equal("", editor.Text);
                     form.ValidateChildren();
                     editor.ListSelectedIndex = 0;
@@ -229,7 +229,7 @@ namespace Garrirex.Tests.DbfToXml
             }
         }
 
-        /// <summary>Issue 30: the reporting date emptied keeps the period it gave (was a NullReferenceException that ended the program).</summary>
+        /// <summary>The reporting date emptied keeps the period it gave (was a NullReferenceException that ended the program).</summary>
         [Fact]
         public void EmptyingTheReportingDateKeepsThePeriod()
         {

@@ -10,7 +10,7 @@ using Xunit;
 namespace Garrirex.Tests.Generic
 {
     /// <summary>
-    /// File ▸ Persons, Enlisteds and Chronics (issue 11) through the datasets their screens use, on the database as
+    /// File ▸ Persons, Enlisteds and Chronics through the datasets their screens use, on the database as
     /// activation leaves it (plus the catalogue rows the screens pick from), and the checks they make.
     /// </summary>
     public class PatientsTests : IClassFixture<ProgramDatabase>

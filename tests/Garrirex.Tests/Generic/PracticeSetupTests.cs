@@ -11,7 +11,7 @@ using Xunit;
 namespace Garrirex.Tests.Generic
 {
     /// <summary>
-    /// Issue 15: the practice setup of the Tools menu (company, physicians, contracts, conventions, working days,
+    /// The practice setup of the Tools menu (company, physicians, contracts, conventions, working days,
     /// catagraph numbers, document series, classified lists), each screen opened as MainForm opens it and driven in
     /// code. The catalogues the screens read come with the insurer's catalogue update; the test writes the few rows
     /// it needs.

@@ -13,7 +13,7 @@ using Xunit;
 namespace Garrirex.Tests.Generic
 {
     /// <summary>
-    /// Issue 13: File ▸ Prescriptions (PrescriptionsForm 005 with PrescriptionDialog and the printed form
+    /// File ▸ Prescriptions (PrescriptionsForm 005 with PrescriptionDialog and the printed form
     /// DefaultPrescriptionReport), driven in code as the form joins them. The catalogues the dialog reads come
     /// with the insurer's catalogue update; the test writes the few rows it needs.
     /// </summary>
@@ -101,7 +101,7 @@ namespace Garrirex.Tests.Generic
         }
 
         /// <summary>
-        /// Issue 26: the drug dialog's diagnostic types, a list that loads as it opens, are picked with the keyboard
+        /// The drug dialog's diagnostic types, a list that loads as it opens, are picked with the keyboard
         /// alone (F4 opens the list never opened with its items and closes it, Down picks), and the dialog opened again
         /// for the prescription's second drug (on the prescription's dataset) lists each type once.
         /// </summary>
@@ -210,7 +210,7 @@ namespace Garrirex.Tests.Generic
         }
 
         /// <summary>
-        /// Issue 30: File ▸ Prescriptions ▸ Edit on a prescription whose diagnostic its drugs make (autocomplete ticked)
+        /// File ▸ Prescriptions ▸ Edit on a prescription whose diagnostic its drugs make (autocomplete ticked)
         /// shows the saved diagnostic and its drug's name; the register number changed there is saved with OK.
         /// </summary>
         [Fact]
@@ -229,7 +229,7 @@ namespace Garrirex.Tests.Generic
                 if (form is PrescriptionDialog)
                 {
                     shown = ProgramDatabase.Field<DataEditor>(form, "dataEditorDiagnostic").Text;
-                    // issue 33: the drug, given by its active substance (no copayment drug), is named in the grid
+                    // the drug, given by its active substance (no copayment drug), is named in the grid
                     drugName = ProgramDatabase.Field<DataGridView>(form, "gridControlDrugs").Rows[0].Cells["columnDRUG_NAME"].Value as string;
                     ProgramDatabase.Field<DataEditor>(form, "dataEditorRegNo").Text = "126";
                     ((Button)form.AcceptButton).PerformClick();
@@ -269,7 +269,7 @@ namespace Garrirex.Tests.Generic
         }
 
         /// <summary>
-        /// Issue 30: the issue date emptied (the box left empty), the other fields filled in, OK ends on the validator's
+        /// The issue date emptied (the box left empty), the other fields filled in, OK ends on the validator's
         /// message with the dialog still open (was a NullReferenceException in the date's handler that closed every window).
         /// </summary>
         [Fact]

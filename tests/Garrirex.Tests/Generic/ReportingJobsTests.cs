@@ -438,7 +438,7 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(1, ReportingDatabase.Scalar<int>("SELECT COUNT(*) FROM [PID_SERVICES] WHERE [ID] = ? AND [VALIDATE] = ?", service, false));
         }
 
-        /// <summary>Issue 30: View Errors with the period's start emptied lists from an open start (was an error message, NullReferenceException).</summary>
+        /// <summary>View Errors with the period's start emptied lists from an open start (was an error message, NullReferenceException).</summary>
         [Fact]
         public void ViewErrorsRefreshesWithThePeriodStartEmptied()
         {

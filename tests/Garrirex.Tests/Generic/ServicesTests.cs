@@ -331,7 +331,7 @@ namespace Garrirex.Tests.Generic
             }
         }
 
-        /// <summary>Issue 30: with the period's start emptied another tab is shown (was a NullReferenceException that ended the program).</summary>
+        /// <summary>With the period's start emptied another tab is shown (was a NullReferenceException that ended the program).</summary>
         [Fact]
         public void AnotherTabIsShownWithThePeriodStartEmptied()
         {

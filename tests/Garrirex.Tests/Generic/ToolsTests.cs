@@ -13,7 +13,7 @@ using Xunit;
 namespace Garrirex.Tests.Generic
 {
     /// <summary>
-    /// The Tools and Help jobs of MainForm 019 (issue 16): users and passwords, persons import/export,
+    /// The Tools and Help jobs of MainForm 019: users and passwords, persons import/export,
     /// backup and restore, compact/repair, version update, activation, the operating date, About.
     /// </summary>
     public class ToolsTests : IClassFixture<ProgramDatabase>, IDisposable
