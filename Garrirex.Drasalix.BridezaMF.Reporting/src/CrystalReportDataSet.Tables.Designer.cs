@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
-    // Members of CrystalReportDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of CrystalReportDataSet, written from its callers and the other fragments
     public partial class CrystalReportDataSet : global::System.Data.DataSet {
         public CrystalReportDataSet() {
             this.BeginInit(); this.InitClass();

@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
-    // Typed dataset ImunizationsCatagraphsDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset ImunizationsCatagraphsDataSet, written from its callers
     public partial class ImunizationsCatagraphsDataSet : global::System.Data.DataSet {
         private IMUNIZATIONS_CATAGRAPHSDataTable tableIMUNIZATIONS_CATAGRAPHS;
         private MEDICAL_SERVICESDataTable tableMEDICAL_SERVICES;

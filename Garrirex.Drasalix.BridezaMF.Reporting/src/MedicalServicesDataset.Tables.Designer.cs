@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaMF.Reports.Data {
-    // Members of MedicalServicesDataset that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of MedicalServicesDataset, written from its callers and the other fragments
     public partial class MedicalServicesDataset : global::System.Data.DataSet {
         private PHYSICIANSDataTable tablePHYSICIANS;
         private ReportHeaderDataTable tableReportHeader;

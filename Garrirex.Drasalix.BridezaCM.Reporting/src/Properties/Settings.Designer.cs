@@ -1,7 +1,7 @@
 namespace Garrirex.Drasalix.BridezaCM.Reports.Properties {
     
     
-    // The settings the table adapters read (no settings file came with the first commit). The adapters
+    // The settings the table adapters read. The adapters
     // are handed the program's open connection (Database.Connection) before they fill; this default is used
     // only by an adapter nobody hands one.
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]

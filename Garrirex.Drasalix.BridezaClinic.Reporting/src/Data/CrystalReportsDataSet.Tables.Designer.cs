@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaClinic.Reports.Data {
-    // Members of CrystalReportsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of CrystalReportsDataSet, written from its callers and the other fragments
     public partial class CrystalReportsDataSet : global::System.Data.DataSet {
         public CrystalReportsDataSet() {
             this.BeginInit(); this.InitClass();

@@ -1,7 +1,7 @@
 namespace Garrirex.Drasalix.BridezaClinic.Reports.Properties {
     
     
-    // The settings the part reads (no settings file came with the first commit): the connection strings
+    // The settings the part reads: the connection strings
     // the table adapters read, all the program's database (the loaders hand the adapters the program's open
     // connection, Database.Connection), and the service codes of the consultations for an urgency (2A), for
     // a disease with endemo-epidemic potential (2B) and for an intercurrent disease (3D), as the reports' queries name them.

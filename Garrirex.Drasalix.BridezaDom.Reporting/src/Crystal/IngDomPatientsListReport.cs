@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaDom.Reports.Crystal
 {
     /// <summary>
-    /// Typed wrapper over IngDomPatientsListReport.rpt (the home-care patients list), which no file of the first commit holds; written like
+    /// Typed wrapper over IngDomPatientsListReport.rpt (the home-care patients list); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class IngDomPatientsListReport : ReportClass

@@ -4,7 +4,7 @@ using Garrirex.Applications.Framework;
 namespace Garrirex.Drasalix.BridezaDom.Reports.Data
 {
     /// <summary>
-    /// The loaders the home-care reports call (no file of the first commit holds them). They read the
+    /// The loaders the home-care reports call. They read the
     /// services given (REPORTING_SERVICES) on the home-care decisions (RESOLUTIONS) through the program's open
     /// connection (Database.Connection); services the insurer did not approve (IS_VALID false) are counted
     /// only in the list of services not approved. Each fills the provider's lines (Contact) as well.

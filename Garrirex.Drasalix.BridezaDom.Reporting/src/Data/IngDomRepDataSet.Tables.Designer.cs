@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaDom.Reports.Data {
-    // Members of IngDomRepDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of IngDomRepDataSet, written from its callers and the other fragments
     public partial class IngDomRepDataSet : global::System.Data.DataSet {
         private ServicesPerDayDataTable tableServicesPerDay;
         private PatientsListDataTable tablePatientsList;

@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaFarmCD.Reports.Data {
-    // Members of BorderouBLDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of BorderouBLDataSet, written from its callers and the other fragments
     public partial class BorderouBLDataSet : global::System.Data.DataSet {
         private ORG_UNITSDataTable tableORG_UNITS;
         private CSAJFarmacyDataTable tableCSAJFarmacy;

@@ -6,8 +6,8 @@ using Garrirex.Drasalix.BridezaFarmCD.Reports.Data.BorderouBLDataSetTableAdapter
 namespace Garrirex.Drasalix.BridezaFarmCD.Reports.Data
 {
     /// <summary>
-    /// The loaders the slip reports of the disease categories (BorderouBL) and of the national programmes (BorderouP600) call; no file of the first commit holds
-    /// them. The table adapters work on the program's open connection.
+    /// The loaders the slip reports of the disease categories (BorderouBL) and of the national programmes (BorderouP600) call.
+    /// The table adapters work on the program's open connection.
     /// </summary>
     public partial class BorderouBLDataSet
     {

@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaFarmCD.Reports.Data {
-    // Members of BorderouDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of BorderouDataSet, written from its callers and the other fragments
     public partial class BorderouDataSet : global::System.Data.DataSet {
         private ORG_UNITSDataTable tableORG_UNITS;
         private CSAJFarmacyDataTable tableCSAJFarmacy;

@@ -6,8 +6,8 @@ using Garrirex.Drasalix.BridezaFarmCD.Reports.Data.BorderouDataSetTableAdapters;
 namespace Garrirex.Drasalix.BridezaFarmCD.Reports.Data
 {
     /// <summary>
-    /// The loaders the slip reports (Borderou, BorderouSintetic) call; no file of the first commit holds
-    /// them. The table adapters work on the program's open connection.
+    /// The loaders the slip reports (Borderou, BorderouSintetic) call.
+    /// The table adapters work on the program's open connection.
     /// </summary>
     public partial class BorderouDataSet
     {

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaFarmCD.Reports.Reports
 {
     /// <summary>
-    /// Typed wrapper over BorderouBL.rpt (the slip of the drugs released for psychic and neurological diseases), which no file of the first commit holds; written like
+    /// Typed wrapper over BorderouBL.rpt (the slip of the drugs released for psychic and neurological diseases); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class BorderouBL : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaFarmCD.Reports.Reports
 {
     /// <summary>
-    /// Typed wrapper over BorderouSintetic.rpt (the summary slip of the compensated prescriptions), which no file of the first commit holds; written like
+    /// Typed wrapper over BorderouSintetic.rpt (the summary slip of the compensated prescriptions); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class BorderouSintetic : ReportClass

@@ -5,7 +5,7 @@ using Garrirex.Drasalix.BridezaHemodializa.Reports.Data.CrystalReportsDataSetTab
 namespace Garrirex.Drasalix.BridezaHemodializa.Reports.Data
 {
     /// <summary>
-    /// The loader the services centralizer calls (no file of the first commit holds it): the centre's header,
+    /// The loader the services centralizer calls: the centre's header,
     /// the haemodialysis of the period per patient (all, constant and temporarily transferred patients), the notes
     /// and the peritoneal dialysis, read on the program's open connection.
     /// </summary>

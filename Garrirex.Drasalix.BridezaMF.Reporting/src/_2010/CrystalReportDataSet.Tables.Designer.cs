@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaMF.Reports.Data._2010 {
-    // Members of CrystalReportDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of CrystalReportDataSet, written from its callers and the other fragments
     public partial class CrystalReportDataSet : global::System.Data.DataSet {
         private CONVENTIONSDataTable tableCONVENTIONS;
         private AGE_GROUPSDataTable tableAGE_GROUPS;

@@ -8,7 +8,7 @@ using Garrirex.Applications.Reporting.Crystal.Filters;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Code
 {
     /// <summary>
-    /// The base of the national health programme (PNS) reports, which no file of the first commit holds.
+    /// The base of the national health programme (PNS) reports.
     /// A report is its Crystal layout and its typed table, whose columns are the programme's indicators (a
     /// column's name is the indicator's code; the typed dataset prefixes a code that begins with a digit with
     /// an underscore). Filtering a period fills the table with one row: the sum of the values each indicator

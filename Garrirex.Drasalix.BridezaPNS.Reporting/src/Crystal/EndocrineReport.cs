@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal
 {
     /// <summary>
-    /// Typed wrapper over EndocrineReport.rpt (the national health programme report Endocrine), which no file of the first commit holds; written like
+    /// Typed wrapper over EndocrineReport.rpt (the national health programme report Endocrine); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class EndocrineReport : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal
 {
     /// <summary>
-    /// Typed wrapper over HemofilieReport.rpt (the national health programme report Hemofilie), which no file of the first commit holds; written like
+    /// Typed wrapper over HemofilieReport.rpt (the national health programme report Hemofilie); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class HemofilieReport : ReportClass

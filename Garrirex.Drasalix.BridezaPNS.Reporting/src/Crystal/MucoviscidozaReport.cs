@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal
 {
     /// <summary>
-    /// Typed wrapper over MucoviscidozaReport.rpt (the national health programme report Mucoviscidoza), which no file of the first commit holds; written like
+    /// Typed wrapper over MucoviscidozaReport.rpt (the national health programme report Mucoviscidoza); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class MucoviscidozaReport : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal
 {
     /// <summary>
-    /// Typed wrapper over OncologieReport_2.rpt (the national health programme report Oncologie_2), which no file of the first commit holds; written like
+    /// Typed wrapper over OncologieReport_2.rpt (the national health programme report Oncologie_2); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class OncologieReport_2 : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal
 {
     /// <summary>
-    /// Typed wrapper over OrtopedieReport.rpt (the national health programme report Ortopedie), which no file of the first commit holds; written like
+    /// Typed wrapper over OrtopedieReport.rpt (the national health programme report Ortopedie); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class OrtopedieReport : ReportClass

@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Data {
-    // Members of PNSRepDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PNSRepDataSet, written from its callers and the other fragments
     public partial class PNSRepDataSet : global::System.Data.DataSet {
         private CARDIODataTable tableCARDIO;
         private DIABETDataTable tableDIABET;

@@ -6,7 +6,7 @@ using Garrirex.Drasalix.BridezaParaClinic.Reports.Data.CrystalReportsDataSetTabl
 namespace Garrirex.Drasalix.BridezaParaClinic.Reports.Data
 {
     /// <summary>
-    /// The loaders the ParaClinic reports call (no file of the first commit holds them), written as the
+    /// The loaders the ParaClinic reports call, written as the
     /// Clinic reports' (008) are: each fills the report header of the physician (-1: of every physician) and
     /// the lists of the period, through the program's open connection (Database.Connection). Investigations
     /// made under a national health programme are left out (withNHP false), as they are reported apart.

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaParaClinic.Reports.Reports
 {
     /// <summary>
-    /// Typed wrapper over rptAnexa2f.rpt (Anexa 2f, 2007: the base package's paraclinic investigations), which no file of the first commit holds; written like
+    /// Typed wrapper over rptAnexa2f.rpt (Anexa 2f, 2007: the base package's paraclinic investigations); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class rptAnexa2f : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaParaClinic.Reports.Reports
 {
     /// <summary>
-    /// Typed wrapper over rptAnexa2g.rpt (Anexa 2g, 2007: the paraclinic investigations for those insured by option), which no file of the first commit holds; written like
+    /// Typed wrapper over rptAnexa2g.rpt (Anexa 2g, 2007: the paraclinic investigations for those insured by option); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class rptAnexa2g : ReportClass

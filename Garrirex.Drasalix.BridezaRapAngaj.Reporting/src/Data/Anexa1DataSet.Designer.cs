@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaRapAngaj.Reports.Data {
-    // Typed dataset Anexa1DataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset Anexa1DataSet, written from its callers
     public partial class Anexa1DataSet : global::System.Data.DataSet {
         private Anexa1DataTable tableAnexa1;
         public Anexa1DataSet() {

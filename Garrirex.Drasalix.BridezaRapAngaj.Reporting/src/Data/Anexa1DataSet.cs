@@ -5,7 +5,7 @@ using Garrirex.Drasalix.BridezaRapAngaj.Reports.Data.Anexa1DataSetTableAdapters;
 namespace Garrirex.Drasalix.BridezaRapAngaj.Reports.Data
 {
     /// <summary>
-    /// The loaders the Anexa 1 report calls (no file of the first commit holds them): the employer's
+    /// The loaders the Anexa 1 report calls: the employer's
     /// declarations (SICK_LEAVES_DECLARATION) with the company's name, read on the program's open connection.
     /// </summary>
     public partial class Anexa1DataSet

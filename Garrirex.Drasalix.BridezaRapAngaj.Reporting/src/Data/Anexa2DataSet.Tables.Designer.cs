@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaRapAngaj.Reports.Data {
-    // Members of Anexa2DataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of Anexa2DataSet, written from its callers and the other fragments
     public partial class Anexa2DataSet : global::System.Data.DataSet {
         private SickLeavesDataTable tableSickLeaves;
         private SickLeavesIndemnificationsDataTable tableSickLeavesIndemnifications;

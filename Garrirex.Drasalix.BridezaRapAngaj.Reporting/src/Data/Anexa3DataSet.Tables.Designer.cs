@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaRapAngaj.Reports.Data {
-    // Members of Anexa3DataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of Anexa3DataSet, written from its callers and the other fragments
     public partial class Anexa3DataSet : global::System.Data.DataSet {
         private Anexa3aDataTable tableAnexa3a;
         private ReportsHeaderDataTable tableReportsHeader;

@@ -1,7 +1,7 @@
 namespace Garrirex.Drasalix.BridezaRapAngaj.Reports.Properties {
     
     
-    // The settings the table adapters read (no settings file came with the first commit): the program's
+    // The settings the table adapters read: the program's
     // database. The loaders hand the adapters the program's open connection (Database.Connection).
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "8.0.0.0")]

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaRapAngaj.Reports.Reports
 {
     /// <summary>
-    /// Typed wrapper over Anexa1.rpt (the employer's declaration of the sick-leave payment obligations to FNUASS), which no file of the first commit holds; written like
+    /// Typed wrapper over Anexa1.rpt (the employer's declaration of the sick-leave payment obligations to FNUASS); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class Anexa1 : ReportClass

@@ -8,7 +8,7 @@ using Garrirex.Drasalix.BridezaRecuperare.Reports.Properties;
 namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Code
 {
     /// <summary>
-    /// The list of the recovery patients of a month (no file of the first commit holds it); each version
+    /// The list of the recovery patients of a month; each version
     /// (Code._2008.RecAmbPatientsList) loads its data in FillData. Written like the part's monthly sheet
     /// (Code._2010.RecAmbDesfasuratorLunar).
     /// </summary>

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Crystal
 {
     /// <summary>
-    /// Typed wrapper over RecAmbPatientsListReport.rpt (the recovery patients list), which no file of the first commit holds; written like the
+    /// Typed wrapper over RecAmbPatientsListReport.rpt (the recovery patients list); written like the
     /// wrappers the other report parts have.
     /// </summary>
     public class RecAmbPatientsListReport : ReportClass

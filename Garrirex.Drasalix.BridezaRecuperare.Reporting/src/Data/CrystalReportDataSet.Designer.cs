@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Data {
-    // Typed dataset CrystalReportDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset CrystalReportDataSet, written from its callers
     public partial class CrystalReportDataSet : global::System.Data.DataSet {
         private Q_SickLeaveCertificatesDataTable tableQ_SickLeaveCertificates;
         public CrystalReportDataSet() {

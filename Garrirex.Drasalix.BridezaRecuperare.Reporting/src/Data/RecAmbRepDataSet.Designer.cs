@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Data {
-    // Typed dataset RecAmbRepDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset RecAmbRepDataSet, written from its callers
     public partial class RecAmbRepDataSet : global::System.Data.DataSet {
         private PatientsListDataTable tablePatientsList;
         public RecAmbRepDataSet() {

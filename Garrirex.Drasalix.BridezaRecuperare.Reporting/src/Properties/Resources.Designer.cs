@@ -2,7 +2,7 @@ namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Properties {
     using System;
     
     
-    // The resources the part reads (no .resx came with the first commit); each value a plain phrase.
+    // The resources the part reads; each value a plain phrase.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaSanatorii.Reports.Crystal
 {
     /// <summary>
-    /// Typed wrapper over Anexa11.rpt (the sick-leave certificates centralizer), which no file of the first commit holds; written like
+    /// Typed wrapper over Anexa11.rpt (the sick-leave certificates centralizer); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class Anexa11 : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaSanatorii.Reports.Crystal
 {
     /// <summary>
-    /// Typed wrapper over RecSanPatientsListReport.rpt (the list of the sanatorium patients of the month), which no file of the first commit holds; written like
+    /// Typed wrapper over RecSanPatientsListReport.rpt (the list of the sanatorium patients of the month); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class RecSanPatientsListReport : ReportClass

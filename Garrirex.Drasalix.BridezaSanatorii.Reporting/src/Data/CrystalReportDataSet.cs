@@ -5,7 +5,7 @@ using Garrirex.Drasalix.BridezaSanatorii.Reports.Data.CrystalReportDataSetTableA
 namespace Garrirex.Drasalix.BridezaSanatorii.Reports.Data
 {
     /// <summary>
-    /// The loaders the Anexa 11 report calls (no file of the first commit holds them). The table adapters
+    /// The loaders the Anexa 11 report calls. The table adapters
     /// work on the program's open connection.
     /// </summary>
     public partial class CrystalReportDataSet

@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaSanatorii.Reports.Data {
-    // Typed dataset RecSanRepDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset RecSanRepDataSet, written from its callers
     public partial class RecSanRepDataSet : global::System.Data.DataSet {
         private DesfasuratorDataTable tableDesfasurator;
         private PatientsListDataTable tablePatientsList;

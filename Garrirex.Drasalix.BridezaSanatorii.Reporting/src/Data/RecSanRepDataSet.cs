@@ -5,7 +5,7 @@ using Garrirex.Drasalix.BridezaSanatorii.Reports.Data.RecSanRepDataSetTableAdapt
 namespace Garrirex.Drasalix.BridezaSanatorii.Reports.Data
 {
     /// <summary>
-    /// The loaders the sanatorium reports call (no file of the first commit holds them): the stays
+    /// The loaders the sanatorium reports call: the stays
     /// (REC_HOSPITALIZATION) of the received notes, of every person category or of one (PERSON_TYPES code), read on
     /// the program's open connection.
     /// </summary>

@@ -6,7 +6,7 @@ using Garrirex.Drasalix.BridezaStoma.Reports.Data.CrystalReportsDataSetTableAdap
 namespace Garrirex.Drasalix.BridezaStoma.Reports.Data
 {
     /// <summary>
-    /// The loaders the Stoma reports call (no file of the first commit holds them). They read the
+    /// The loaders the Stoma reports call. They read the
     /// program's database through its open connection (Database.Connection).
     /// </summary>
     public partial class CrystalReportsDataSet

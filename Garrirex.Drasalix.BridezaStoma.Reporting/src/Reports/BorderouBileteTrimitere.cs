@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaStoma.Reports.Reports
 {
     /// <summary>
-    /// Typed wrapper over BorderouBileteTrimitere.rpt (the list of the referral notes collected), which no file of the first commit holds; written like
+    /// Typed wrapper over BorderouBileteTrimitere.rpt (the list of the referral notes collected); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class BorderouBileteTrimitere : ReportClass

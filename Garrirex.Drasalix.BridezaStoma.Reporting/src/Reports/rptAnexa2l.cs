@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaStoma.Reports.Reports
 {
     /// <summary>
-    /// Typed wrapper over rptAnexa2l.rpt (Anexa 2l, 2007), which no file of the first commit holds; written like
+    /// Typed wrapper over rptAnexa2l.rpt (Anexa 2l, 2007); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class rptAnexa2l : ReportClass

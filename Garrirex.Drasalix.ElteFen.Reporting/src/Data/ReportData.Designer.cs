@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.ElteFen.Reports.Data {
-    // Typed dataset ReportData, which no file of the first commit holds, written from its callers
+    // Typed dataset ReportData, written from its callers
     public partial class ReportData : global::System.Data.DataSet {
         private ANEXA_4_D_1DataTable tableANEXA_4_D_1;
         public ReportData() {

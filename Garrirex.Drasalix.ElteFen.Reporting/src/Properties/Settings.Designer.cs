@@ -1,7 +1,7 @@
 namespace Garrirex.Drasalix.ElteFen.Reports.Properties {
     
     
-    // The settings the part reads (no settings file came with the first commit): the table adapter's connection
+    // The settings the part reads: the table adapter's connection
     // string (the loaders hand it the program's open connection) and the codes of the person types (PERSON_TYPES.CODE)
     // the Anexa 4D reports are made for.
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]

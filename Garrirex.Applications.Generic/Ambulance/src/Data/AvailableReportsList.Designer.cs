@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of AvailableReportsList that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of AvailableReportsList, written from its callers and the other fragments
     public partial class AvailableReportsList : global::System.Data.DataSet {
         private ReportsListDataTable tableReportsList;
         public AvailableReportsList() {

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of CanceledDocsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of CanceledDocsDataSet, written from its callers and the other fragments
     public partial class CanceledDocsDataSet : global::System.Data.DataSet {
         private CanceledDocsDataTable tableCanceledDocs;
         private PhysiciansDataTable tablePhysicians;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of ForeignPersonsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of ForeignPersonsDataSet, written from its callers and the other fragments
     public partial class ForeignPersonsDataSet : global::System.Data.DataSet {
         private ForeignPersonsDataTable tableForeignPersons;
         private CountriesDataTable tableCountries;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of InvalidSeriesDataset that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of InvalidSeriesDataset, written from its callers and the other fragments
     public partial class InvalidSeriesDataset : global::System.Data.DataSet {
         private INVALID_SERIESDataTable tableINVALID_SERIES;
         public InvalidSeriesDataset() {

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of PrescriptionReportDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PrescriptionReportDataSet, written from its callers and the other fragments
     public partial class PrescriptionReportDataSet : global::System.Data.DataSet {
         private PrescriptionDataTable tablePrescription;
         private ReportHeaderDataTable tableReportHeader;

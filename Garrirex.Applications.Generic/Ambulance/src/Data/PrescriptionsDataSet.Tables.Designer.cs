@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of PrescriptionsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PrescriptionsDataSet, written from its callers and the other fragments
     public partial class PrescriptionsDataSet : global::System.Data.DataSet {
         private PrescriptionsDataTable tablePrescriptions;
         private PrescriptionDrugsDataTable tablePrescriptionDrugs;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of PrescriptionsListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PrescriptionsListDataSet, written from its callers and the other fragments
     public partial class PrescriptionsListDataSet : global::System.Data.DataSet {
         private PrescriptionsListDataTable tablePrescriptionsList;
         public PrescriptionsListDataSet() {

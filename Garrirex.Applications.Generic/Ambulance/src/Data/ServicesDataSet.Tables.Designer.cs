@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of ServicesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of ServicesDataSet, written from its callers and the other fragments
     public partial class ServicesDataSet : global::System.Data.DataSet {
         private SolvingModeDataTable tableSolvingMode;
         private CitiesDataTable tableCities;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of ServicesListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of ServicesListDataSet, written from its callers and the other fragments
     public partial class ServicesListDataSet : global::System.Data.DataSet {
         private ServicesListDataTable tableServicesList;
         public ServicesListDataSet() {

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of SickLeaveDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of SickLeaveDataSet, written from its callers and the other fragments
     public partial class SickLeaveDataSet : global::System.Data.DataSet {
         private SickLeavesDataTable tableSickLeaves;
         private SickLeavesIndemnificationsDataTable tableSickLeavesIndemnifications;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of SickLeavePrintDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of SickLeavePrintDataSet, written from its callers and the other fragments
     public partial class SickLeavePrintDataSet : global::System.Data.DataSet {
         private SickLeaveDataTable tableSickLeave;
         public SickLeavePrintDataSet() {

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of VehiclesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of VehiclesDataSet, written from its callers and the other fragments
     public partial class VehiclesDataSet : global::System.Data.DataSet {
         private VehiclesDataTable tableVehicles;
         private StationsDataTable tableStations;

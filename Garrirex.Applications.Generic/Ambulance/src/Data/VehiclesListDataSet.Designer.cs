@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of VehiclesListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of VehiclesListDataSet, written from its callers and the other fragments
     public partial class VehiclesListDataSet : global::System.Data.DataSet {
         private VehiclesListDataTable tableVehiclesList;
         public VehiclesListDataSet() {

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of WaitingTimesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of WaitingTimesDataSet, written from its callers and the other fragments
     public partial class WaitingTimesDataSet : global::System.Data.DataSet {
         private WaitingTimesListDataTable tableWaitingTimesList;
         private WaitingTimesDataTable tableWaitingTimes;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset DailyServicesDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset DailyServicesDataSet, written from its callers
     public partial class DailyServicesDataSet : global::System.Data.DataSet {
         private PID_DAILY_SERVICESDataTable tablePID_DAILY_SERVICES;
         private PID_DAILY_SERVICES_LISTDataTable tablePID_DAILY_SERVICES_LIST;

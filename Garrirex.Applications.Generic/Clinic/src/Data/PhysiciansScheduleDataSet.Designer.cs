@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset PhysiciansScheduleDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset PhysiciansScheduleDataSet, written from its callers
     public partial class PhysiciansScheduleDataSet : global::System.Data.DataSet {
         private PHYSICIANS_SCHEDULEDataTable tablePHYSICIANS_SCHEDULE;
         private PHYSICIANSDataTable tablePHYSICIANS;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset PhysiciansScheduleListDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset PhysiciansScheduleListDataSet, written from its callers
     public partial class PhysiciansScheduleListDataSet : global::System.Data.DataSet {
         private PHYSICIANS_SCHEDULE_LISTDataTable tablePHYSICIANS_SCHEDULE_LIST;
         public PhysiciansScheduleListDataSet() {

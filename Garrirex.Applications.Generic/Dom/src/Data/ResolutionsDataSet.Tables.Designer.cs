@@ -1,5 +1,5 @@
 ﻿namespace Garrirex.Applications.Generic.Data {
-    // Members of ResolutionsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of ResolutionsDataSet, written from its callers and the other fragments
     public partial class ResolutionsDataSet : global::System.Data.DataSet {
         private ResolutionsDataTable tableResolutions;
         private RESOLUTIONS_LISTDataTable tableRESOLUTIONS_LIST;

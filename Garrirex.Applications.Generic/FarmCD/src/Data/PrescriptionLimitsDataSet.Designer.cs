@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of PrescriptionLimitsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PrescriptionLimitsDataSet, written from its callers and the other fragments
     public partial class PrescriptionLimitsDataSet : global::System.Data.DataSet {
         private PrescriptionLimitsDataTable tablePrescriptionLimits;
         private PrescriptionLimitsTypeDataTable tablePrescriptionLimitsType;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of PrescriptionLimitsListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PrescriptionLimitsListDataSet, written from its callers and the other fragments
     public partial class PrescriptionLimitsListDataSet : global::System.Data.DataSet {
         private PrescriptionLimitsListDataTable tablePrescriptionLimitsList;
         private OrgUnitsDataTable tableOrgUnits;

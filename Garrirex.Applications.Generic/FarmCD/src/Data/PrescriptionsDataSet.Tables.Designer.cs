@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of FarmCDPrescriptionsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of FarmCDPrescriptionsDataSet, written from its callers and the other fragments
     public partial class FarmCDPrescriptionsDataSet : global::System.Data.DataSet {
         private FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTypesTableAdapter prescriptionsTypesTableAdapter = new FarmCDPrescriptionsDataSetTableAdapters.PrescriptionsTypesTableAdapter();
         private FarmCDPrescriptionsDataSetTableAdapters.NhpsTableAdapter nhpsTableAdapter = new FarmCDPrescriptionsDataSetTableAdapters.NhpsTableAdapter();

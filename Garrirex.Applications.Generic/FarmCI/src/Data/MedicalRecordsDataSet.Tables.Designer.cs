@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // members of MedicalRecordsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of MedicalRecordsDataSet, written from its callers and the other fragments
     public partial class MedicalRecordsDataSet : global::System.Data.DataSet {
         private MedicalRecordsDataTable tableMedicalRecords;
         private MedicalRecordsDrugsDataTable tableMedicalRecordsDrugs;

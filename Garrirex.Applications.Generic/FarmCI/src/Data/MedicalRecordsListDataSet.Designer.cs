@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset MedicalRecordsListDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset MedicalRecordsListDataSet, written from its callers
     public partial class MedicalRecordsListDataSet : global::System.Data.DataSet {
         private MedicalRecordsListDataTable tableMedicalRecordsList;
         public MedicalRecordsListDataSet() {

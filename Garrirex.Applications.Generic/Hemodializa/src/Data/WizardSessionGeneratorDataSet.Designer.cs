@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset WizardSessionGeneratorDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset WizardSessionGeneratorDataSet, written from its callers
     public partial class WizardSessionGeneratorDataSet : global::System.Data.DataSet {
         private WIZARD_SESSION_GENERATORDataTable tableWIZARD_SESSION_GENERATOR;
         public WizardSessionGeneratorDataSet() {

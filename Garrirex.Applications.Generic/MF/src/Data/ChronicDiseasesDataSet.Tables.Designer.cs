@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of ChronicDiseasesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of ChronicDiseasesDataSet, written from its callers and the other fragments
     public partial class ChronicDiseasesDataSet : global::System.Data.DataSet {
         private PersonsDataTable tablePersons;
         private PidChronicDiseasesDataTable tablePidChronicDiseases;

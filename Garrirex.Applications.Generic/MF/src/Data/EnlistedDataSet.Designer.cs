@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of EnlistedDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of EnlistedDataSet, written from its callers and the other fragments
     public partial class EnlistedDataSet : global::System.Data.DataSet {
         private EnlistedDataTable tableEnlisted;
         private EventsDataTable tableEvents;

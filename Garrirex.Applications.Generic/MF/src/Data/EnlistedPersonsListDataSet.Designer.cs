@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of EnlistedPersonsListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of EnlistedPersonsListDataSet, written from its callers and the other fragments
     public partial class EnlistedPersonsListDataSet : global::System.Data.DataSet {
         private EnlistedPersonsListDataTable tableEnlistedPersonsList;
         private PersonCategoriesListDataTable tablePersonCategoriesList;

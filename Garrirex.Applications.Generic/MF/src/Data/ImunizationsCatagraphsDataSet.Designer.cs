@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of ImunizationsCatagraphsDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of ImunizationsCatagraphsDataSet, written from its callers and the other fragments
     public partial class ImunizationsCatagraphsDataSet : global::System.Data.DataSet {
         private IMUNIZATIONS_CATAGRAPHSDataTable tableIMUNIZATIONS_CATAGRAPHS;
         private ImmunizationsCatagraphsListDataTable tableImmunizationsCatagraphsList;

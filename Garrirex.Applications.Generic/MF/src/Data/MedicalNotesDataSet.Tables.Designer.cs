@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of MedicalNotesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of MedicalNotesDataSet, written from its callers and the other fragments
     public partial class MedicalNotesDataSet : global::System.Data.DataSet {
         private Medical_NotesDataTable tableMedical_Notes;
         private MedicalNotesInvestigationsDataTable tableMedicalNotesInvestigations;

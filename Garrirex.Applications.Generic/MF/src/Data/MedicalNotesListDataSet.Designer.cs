@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset MedicalNotesListDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset MedicalNotesListDataSet, written from its callers
     public partial class MedicalNotesListDataSet : global::System.Data.DataSet {
         private MedicalNotesListDataTable tableMedicalNotesList;
         private MedicalNotesInvestigationsDataTable tableMedicalNotesInvestigations;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of MedicalServiceDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of MedicalServiceDataSet, written from its callers and the other fragments
     public partial class MedicalServiceDataSet : global::System.Data.DataSet {
         public enum CategoryCode { Imunization, SchoolImunization, BalanceExam, Pregnant, TBC, Permanency, PerCapita, Other }
         public partial class PIDMedicalServicesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {

@@ -3,8 +3,8 @@ using Garrirex.Applications.Generic.Data.MedicalServiceDataSetTableAdapters;
 
 namespace Garrirex.Applications.Generic.Data {
 
-    // The members of MedicalServiceDataSet that its callers use (EditServiceForm, MedicalNotesDataSet) and no
-    // file of the first commit holds; each one hands the work to the ValidationRules queries or the table adapters,
+    // The members of MedicalServiceDataSet that its callers use (EditServiceForm, MedicalNotesDataSet), written
+    // from them; each one hands the work to the ValidationRules queries or the table adapters,
     // in the manner of the members in MedicalServiceDataSet.cs.
     public partial class MedicalServiceDataSet {
 

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of MedicalServicesListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of MedicalServicesListDataSet, written from its callers and the other fragments
     public partial class MedicalServicesListDataSet : global::System.Data.DataSet {
         private MedicalServicesListDataTable tableMedicalServicesList;
         private PID_PERMANENCE_SERVICESDataTable tablePID_PERMANENCE_SERVICES;

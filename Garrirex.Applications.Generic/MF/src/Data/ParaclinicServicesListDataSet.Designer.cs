@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset ParaclinicServicesListDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset ParaclinicServicesListDataSet, written from its callers
     public partial class ParaclinicServicesListDataSet : global::System.Data.DataSet {
         private ParaclinicServicesDataTable tableParaclinicServices;
         public ParaclinicServicesListDataSet() {

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset ParaclinicServicesReportDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset ParaclinicServicesReportDataSet, written from its callers
     public partial class ParaclinicServicesReportDataSet : global::System.Data.DataSet {
         private ParaclinicServicesReportDataTable tableParaclinicServicesReport;
         public ParaclinicServicesReportDataSet() {

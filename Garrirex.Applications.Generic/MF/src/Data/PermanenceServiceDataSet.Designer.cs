@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of PermanenceServiceDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PermanenceServiceDataSet, written from its callers and the other fragments
     public partial class PermanenceServiceDataSet : global::System.Data.DataSet {
         private PID_PERMANENCE_SERVICESDataTable tablePID_PERMANENCE_SERVICES;
         private PhysiciansDataTable tablePhysicians;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of PermanentCenterDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PermanentCenterDataSet, written from its callers and the other fragments
     public partial class PermanentCenterDataSet : global::System.Data.DataSet {
         private PermanentContractsDataTable tablePermanentContracts;
         private PermanentCenterListDataTable tablePermanentCenterList;

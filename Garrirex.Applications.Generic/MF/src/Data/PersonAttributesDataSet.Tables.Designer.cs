@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of PersonAttributesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of PersonAttributesDataSet, written from its callers and the other fragments
     public partial class PersonAttributesDataSet : global::System.Data.DataSet {
         public partial class PersonCategoriesDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             private global::System.Data.DataColumn columnID;

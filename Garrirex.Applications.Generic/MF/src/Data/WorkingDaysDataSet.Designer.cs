@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of WorkingDaysDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of WorkingDaysDataSet, written from its callers and the other fragments
     public partial class WorkingDaysDataSet : global::System.Data.DataSet {
         private WorkingDaysDataTable tableWorkingDays;
         public WorkingDaysDataSet() {

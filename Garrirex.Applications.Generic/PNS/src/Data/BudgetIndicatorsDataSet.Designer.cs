@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset BudgetIndicatorsDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset BudgetIndicatorsDataSet, written from its callers
     public partial class BudgetIndicatorsDataSet : global::System.Data.DataSet {
         private CALENDARDataTable tableCALENDAR;
         public BudgetIndicatorsDataSet() {

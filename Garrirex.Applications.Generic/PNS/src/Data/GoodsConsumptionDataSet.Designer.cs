@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset GoodsConsumptionDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset GoodsConsumptionDataSet, written from its callers
     public partial class GoodsConsumptionDataSet : global::System.Data.DataSet {
         private GOODS_CONSUMPTIONDataTable tableGOODS_CONSUMPTION;
         private GOODS_CONSUMPTIONS_DETAILSDataTable tableGOODS_CONSUMPTIONS_DETAILS;

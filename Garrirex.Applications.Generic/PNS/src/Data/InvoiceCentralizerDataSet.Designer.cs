@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset InvoiceCentralizerDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset InvoiceCentralizerDataSet, written from its callers
     public partial class InvoiceCentralizerDataSet : global::System.Data.DataSet {
         private NHP_INVOICE_CENTRALIZERDataTable tableNHP_INVOICE_CENTRALIZER;
         private NHPSDataTable tableNHPS;

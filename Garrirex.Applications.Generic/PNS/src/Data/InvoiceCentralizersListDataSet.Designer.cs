@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset InvoiceCentralizersListDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset InvoiceCentralizersListDataSet, written from its callers
     public partial class InvoiceCentralizersListDataSet : global::System.Data.DataSet {
         private NHPCentralizersDataTable tableNHPCentralizers;
         public InvoiceCentralizersListDataSet() {

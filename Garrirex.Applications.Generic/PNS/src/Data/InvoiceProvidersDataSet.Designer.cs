@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset InvoiceProvidersDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset InvoiceProvidersDataSet, written from its callers
     public partial class InvoiceProvidersDataSet : global::System.Data.DataSet {
         private InvoiceProviderDataTable tableInvoiceProvider;
         private CountiesDataTable tableCounties;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // members of NHPDrugOrdersDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of NHPDrugOrdersDataSet, written from its callers and the other fragments
     public partial class NHPDrugOrdersDataSet : global::System.Data.DataSet {
         private VIEW_NHP_ORDERSDataTable tableVIEW_NHP_ORDERS;
         private NHPSDataTable tableNHPS;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // members of NHPDrugOrdersListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of NHPDrugOrdersListDataSet, written from its callers and the other fragments
     public partial class NHPDrugOrdersListDataSet : global::System.Data.DataSet {
         private NHP_ORDERSDataTable tableNHP_ORDERS;
         private NHP_ORDER_DRUGSDataTable tableNHP_ORDER_DRUGS;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset NHPIndicatorsSetDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset NHPIndicatorsSetDataSet, written from its callers
     public partial class NHPIndicatorsSetDataSet : global::System.Data.DataSet {
         private NHP_INDICATORS_SETSDataTable tableNHP_INDICATORS_SETS;
         public NHPIndicatorsSetDataSet() {

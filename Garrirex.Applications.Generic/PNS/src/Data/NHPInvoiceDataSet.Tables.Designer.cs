@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // members of NHPInvoiceDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of NHPInvoiceDataSet, written from its callers and the other fragments
     public partial class NHPInvoiceDataSet : global::System.Data.DataSet {
         private NHPInvoicesDataTable tableNHPInvoices;
         private InvoiceProvidersDataTable tableInvoiceProviders;

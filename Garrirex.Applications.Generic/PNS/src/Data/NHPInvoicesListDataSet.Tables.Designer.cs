@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // members of NHPInvoicesListDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of NHPInvoicesListDataSet, written from its callers and the other fragments
     public partial class NHPInvoicesListDataSet : global::System.Data.DataSet {
         private NHPInvoicesDataTable tableNHPInvoices;
         private NHPInvoiceDrugsDataTable tableNHPInvoiceDrugs;

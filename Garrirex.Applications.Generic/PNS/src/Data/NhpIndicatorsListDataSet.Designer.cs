@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset NhpIndicatorsListDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset NhpIndicatorsListDataSet, written from its callers
     public partial class NhpIndicatorsListDataSet : global::System.Data.DataSet {
         private NHPSDataTable tableNHPS;
         private NhpCalendarDataTable tableNhpCalendar;

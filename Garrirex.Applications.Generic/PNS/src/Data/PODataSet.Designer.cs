@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset PODataSet, which no file of the first commit holds, written from its callers
+    // typed dataset PODataSet, written from its callers
     public partial class PODataSet : global::System.Data.DataSet {
         private PAYMENT_ORDERSDataTable tablePAYMENT_ORDERS;
         private NHPInvoiceCentralizerDataTable tableNHPInvoiceCentralizer;

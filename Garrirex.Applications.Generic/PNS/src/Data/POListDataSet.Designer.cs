@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset POListDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset POListDataSet, written from its callers
     public partial class POListDataSet : global::System.Data.DataSet {
         private PAYMENT_ORDERSDataTable tablePAYMENT_ORDERS;
         public POListDataSet() {

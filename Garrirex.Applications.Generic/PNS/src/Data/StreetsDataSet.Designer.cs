@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset StreetsDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset StreetsDataSet, written from its callers
     public partial class StreetsDataSet : global::System.Data.DataSet {
         private StreetsDataTable tableStreets;
         public StreetsDataSet() {

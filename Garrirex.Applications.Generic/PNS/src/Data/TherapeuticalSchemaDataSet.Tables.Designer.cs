@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // members of TherapeuticalSchemaDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of TherapeuticalSchemaDataSet, written from its callers and the other fragments
     public partial class TherapeuticalSchemaDataSet : global::System.Data.DataSet {
         private NHP_THERAPEUTIC_SCHEMADataTable tableNHP_THERAPEUTIC_SCHEMA;
         private THERAPEUTIC_SCHEMA_DRUGSDataTable tableTHERAPEUTIC_SCHEMA_DRUGS;

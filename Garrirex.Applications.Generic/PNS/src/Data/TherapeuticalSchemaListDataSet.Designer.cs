@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset TherapeuticalSchemaListDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset TherapeuticalSchemaListDataSet, written from its callers
     public partial class TherapeuticalSchemaListDataSet : global::System.Data.DataSet {
         private NHP_THERAPEUTIC_SCHEMADataTable tableNHP_THERAPEUTIC_SCHEMA;
         private THERAPEUTIC_SCHEMA_DRUGSDataTable tableTHERAPEUTIC_SCHEMA_DRUGS;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // typed dataset TherapeuticalSchema_DrugsDataSet, which no file of the first commit holds, written from its callers
+    // typed dataset TherapeuticalSchema_DrugsDataSet, written from its callers
     public partial class TherapeuticalSchema_DrugsDataSet : global::System.Data.DataSet {
         private ACTIVE_SUBSTANCESDataTable tableACTIVE_SUBSTANCES;
         public TherapeuticalSchema_DrugsDataSet() {

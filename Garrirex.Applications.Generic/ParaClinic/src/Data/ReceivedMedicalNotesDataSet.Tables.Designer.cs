@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of ReceivedMedicalNotesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of ReceivedMedicalNotesDataSet, written from its callers and the other fragments
     public partial class ReceivedMedicalNotesDataSet : global::System.Data.DataSet {
         public override global::System.Data.DataSet Clone() { ReceivedMedicalNotesDataSet cln = ((ReceivedMedicalNotesDataSet)(base.Clone())); cln.InitVars(); return cln; }
         internal void InitVars() { this.InitVars(true); }

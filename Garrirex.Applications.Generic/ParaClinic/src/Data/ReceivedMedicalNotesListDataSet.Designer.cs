@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset ReceivedMedicalNotesListDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset ReceivedMedicalNotesListDataSet, written from its callers
     public partial class ReceivedMedicalNotesListDataSet : global::System.Data.DataSet {
         private ReceivedMedicalNotesDataTable tableReceivedMedicalNotes;
         public ReceivedMedicalNotesListDataSet() {

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset ServicesOffersDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset ServicesOffersDataSet, written from its callers
     public partial class ServicesOffersDataSet : global::System.Data.DataSet {
         private SERVICES_OFFERSDataTable tableSERVICES_OFFERS;
         private SERVICES_OFFERS_ITEMSDataTable tableSERVICES_OFFERS_ITEMS;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset ThirdPartyNewPhysicianDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset ThirdPartyNewPhysicianDataSet, written from its callers
     public partial class ThirdPartyNewPhysicianDataSet : global::System.Data.DataSet {
         private THIRD_PARTY_PHYSICIANSDataTable tableTHIRD_PARTY_PHYSICIANS;
         public ThirdPartyNewPhysicianDataSet() {

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of EmployeeAttributesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of EmployeeAttributesDataSet, written from its callers and the other fragments
     public partial class EmployeeAttributesDataSet : global::System.Data.DataSet {
         private PID_EMPL_CATEGORIESDataTable tablePID_EMPL_CATEGORIES;
         private EMPLOYEE_CATEGORIESDataTable tableEMPLOYEE_CATEGORIES;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of FNUASSDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of FNUASSDataSet, written from its callers and the other fragments
     public partial class FNUASSDataSet : global::System.Data.DataSet {
         private FNUASSDeclarationsDataTable tableFNUASSDeclarations;
         private FNUASSEmployerDeclarationsDataTable tableFNUASSEmployerDeclarations;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset CanceledDocsListDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset CanceledDocsListDataSet, written from its callers
     public partial class CanceledDocsListDataSet : global::System.Data.DataSet {
         private CanceledDocsListDataTable tableCanceledDocsList;
         public CanceledDocsListDataSet() {

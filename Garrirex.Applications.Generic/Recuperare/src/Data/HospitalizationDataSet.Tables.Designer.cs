@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of HospitalizationDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of HospitalizationDataSet, written from its callers and the other fragments
     public partial class HospitalizationDataSet : global::System.Data.DataSet {
         private HospitalizationDataSetTableAdapters.RecReceivedMedicalNotesTableAdapter medicalNotesTableAdapter = new HospitalizationDataSetTableAdapters.RecReceivedMedicalNotesTableAdapter();
         private HospitalizationDataSetTableAdapters.RecReceivedMedicalNotesInvestigationsTableAdapter medNoteInvestigationTableAdapter = new HospitalizationDataSetTableAdapters.RecReceivedMedicalNotesInvestigationsTableAdapter();

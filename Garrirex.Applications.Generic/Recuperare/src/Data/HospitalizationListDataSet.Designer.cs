@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset HospitalizationListDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset HospitalizationListDataSet, written from its callers
     public partial class HospitalizationListDataSet : global::System.Data.DataSet {
         private HospitalizationListDataTable tableHospitalizationList;
         public HospitalizationListDataSet() {

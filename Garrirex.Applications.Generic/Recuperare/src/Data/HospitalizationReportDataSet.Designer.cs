@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset HospitalizationReportDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset HospitalizationReportDataSet, written from its callers
     public partial class HospitalizationReportDataSet : global::System.Data.DataSet {
         private HospitalizationReportDataTable tableHospitalizationReport;
         public HospitalizationReportDataSet() {

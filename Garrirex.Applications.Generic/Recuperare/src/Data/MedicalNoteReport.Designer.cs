@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset MedicalNoteReport, which no file of the first commit holds, written from its callers
+    // Typed dataset MedicalNoteReport, written from its callers
     public partial class MedicalNoteReport : global::System.Data.DataSet {
         private MedicalNotesReportDataTable tableMedicalNotesReport;
         public MedicalNoteReport() {

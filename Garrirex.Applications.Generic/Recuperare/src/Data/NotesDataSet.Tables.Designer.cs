@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of NotesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of NotesDataSet, written from its callers and the other fragments
     public partial class NotesDataSet : global::System.Data.DataSet {
         public PhysiciansDataTable Physicians { get { return this.tablePhysicians; } }
         public PERSON_TYPESDataTable PERSON_TYPES { get { return this.tablePERSON_TYPES; } }

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset SectionsDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset SectionsDataSet, written from its callers
     public partial class SectionsDataSet : global::System.Data.DataSet {
         private SECTIONSDataTable tableSECTIONS;
         private HEALTH_DEPARTMENTSDataTable tableHEALTH_DEPARTMENTS;

@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset SectionsList, which no file of the first commit holds, written from its callers
+    // Typed dataset SectionsList, written from its callers
     public partial class SectionsList : global::System.Data.DataSet {
         private SECTIONSDataTable tableSECTIONS;
         public SectionsList() {

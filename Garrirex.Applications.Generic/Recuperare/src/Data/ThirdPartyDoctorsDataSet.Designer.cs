@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Typed dataset ThirdPartyDoctorsDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset ThirdPartyDoctorsDataSet, written from its callers
     public partial class ThirdPartyDoctorsDataSet : global::System.Data.DataSet {
         private ThirdPartyPhysiciansListDataTable tableThirdPartyPhysiciansList;
         private ThirdPartyPhysiciansDataTable tableThirdPartyPhysicians;

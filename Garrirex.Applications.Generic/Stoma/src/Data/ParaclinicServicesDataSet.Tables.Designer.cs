@@ -1,5 +1,5 @@
 namespace Garrirex.Applications.Generic.Data {
-    // Members of ParaclinicServicesDataSet that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of ParaclinicServicesDataSet, written from its callers and the other fragments
     public partial class ParaclinicServicesDataSet : global::System.Data.DataSet {
         private NHPSDataTable tableNHPS;
         public NHPSDataTable NHPS { get { return this.tableNHPS; } }

@@ -1,4 +1,4 @@
-// The table adapters the dataset's loaders call that no file of the first commit holds; their queries are worked out from the loaders, the tables' columns and the Generic schema (Jet SQL, as the adapters of the first commit).
+// The table adapters the dataset's loaders call; their queries are worked out from the loaders, the tables' columns and the Generic schema (Jet SQL, as the part's other adapters).
 namespace Garrirex.Drasalix.BridezaClinic.Reports.Data.CrystalReportsDataSetTableAdapters {
     // the physicians' specialities
     [global::System.ComponentModel.DesignerCategoryAttribute("code")] [global::System.ComponentModel.ToolboxItem(true)]

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaDom.Reports.Crystal._2009
 {
     /// <summary>
-    /// Typed wrapper over Anexa_5_A.rpt (Anexa 5 A, April 2009 - March 2010: the monthly home-care services sheet), which no file of the first commit holds; written like
+    /// Typed wrapper over Anexa_5_A.rpt (Anexa 5 A, April 2009 - March 2010: the monthly home-care services sheet); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class Anexa_5_A : ReportClass

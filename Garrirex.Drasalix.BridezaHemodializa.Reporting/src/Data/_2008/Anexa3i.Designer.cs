@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaHemodializa.Reports.Data._2008 {
-    // Typed dataset Anexa3i, which no file of the first commit holds, written from its callers
+    // Typed dataset Anexa3i, written from its callers
     public partial class Anexa3i : global::System.Data.DataSet {
         private CAZURIDataTable tableCAZURI;
         private SEDINTEDataTable tableSEDINTE;

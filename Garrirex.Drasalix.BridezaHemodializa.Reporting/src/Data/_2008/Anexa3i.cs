@@ -5,7 +5,7 @@ using Garrirex.Drasalix.BridezaHemodializa.Reports.Data._2008.Anexa3iTableAdapte
 namespace Garrirex.Drasalix.BridezaHemodializa.Reports.Data._2008
 {
     /// <summary>
-    /// The loader the Anexa 3i report calls (no file of the first commit holds it): the haemodialysis cases of
+    /// The loader the Anexa 3i report calls: the haemodialysis cases of
     /// the period per contract category, and the sessions of each patient (of each month of it, for a quarter).
     /// </summary>
     public partial class Anexa3i

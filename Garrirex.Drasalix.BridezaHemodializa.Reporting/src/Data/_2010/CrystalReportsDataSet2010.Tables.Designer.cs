@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaHemodializa.Reports.Data._2010 {
-    // Members of CrystalReportsDataSet2010 that no fragment of the first commit holds (written from its callers and fragments)
+    // Members of CrystalReportsDataSet2010, written from its callers and the other fragments
     public partial class CrystalReportsDataSet2010 : global::System.Data.DataSet {
         private HemodializaDataTable tableHemodializa;
         private HemodializaTemporarDataTable tableHemodializaTemporar;

@@ -5,7 +5,7 @@ using Garrirex.Drasalix.BridezaHemodializa.Reports.Data._2010.CrystalReportsData
 namespace Garrirex.Drasalix.BridezaHemodializa.Reports.Data._2010
 {
     /// <summary>
-    /// The loader the services breakdown calls (no file of the first commit holds it): the haemodialysis
+    /// The loader the services breakdown calls: the haemodialysis
     /// (conventional and on-line haemodiafiltration) of the period per patient, the temporarily transferred patients,
     /// and the peritoneal dialysis (continuous and automated), read on the program's open connection.
     /// </summary>

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
 {
     /// <summary>
-    /// Typed wrapper over HivSidaReport_2.rpt (the national health programme report HivSida_2), which no file of the first commit holds; written like
+    /// Typed wrapper over HivSidaReport_2.rpt (the national health programme report HivSida_2); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class HivSidaReport_2 : ReportClass

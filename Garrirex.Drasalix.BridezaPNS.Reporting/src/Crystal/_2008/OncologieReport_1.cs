@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
 {
     /// <summary>
-    /// Typed wrapper over OncologieReport_1.rpt (the national health programme report Oncologie_1), which no file of the first commit holds; written like
+    /// Typed wrapper over OncologieReport_1.rpt (the national health programme report Oncologie_1); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class OncologieReport_1 : ReportClass

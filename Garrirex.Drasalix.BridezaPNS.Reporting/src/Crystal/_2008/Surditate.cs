@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
 {
     /// <summary>
-    /// Typed wrapper over Surditate.rpt (the national health programme report Surditate), which no file of the first commit holds; written like
+    /// Typed wrapper over Surditate.rpt (the national health programme report Surditate); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class Surditate : ReportClass

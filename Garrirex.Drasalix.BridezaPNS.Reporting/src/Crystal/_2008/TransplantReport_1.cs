@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2008
 {
     /// <summary>
-    /// Typed wrapper over TransplantReport_1.rpt (the national health programme report Transplant_1), which no file of the first commit holds; written like
+    /// Typed wrapper over TransplantReport_1.rpt (the national health programme report Transplant_1); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class TransplantReport_1 : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2009
 {
     /// <summary>
-    /// Typed wrapper over CardioReport.rpt (the national health programme report Cardio), which no file of the first commit holds; written like
+    /// Typed wrapper over CardioReport.rpt (the national health programme report Cardio); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class CardioReport : ReportClass

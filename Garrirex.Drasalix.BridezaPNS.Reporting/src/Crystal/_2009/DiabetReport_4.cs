@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2009
 {
     /// <summary>
-    /// Typed wrapper over DiabetReport_4.rpt (the national health programme report Diabet_4), which no file of the first commit holds; written like
+    /// Typed wrapper over DiabetReport_4.rpt (the national health programme report Diabet_4); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class DiabetReport_4 : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2009
 {
     /// <summary>
-    /// Typed wrapper over NeuroReport.rpt (the national health programme report Neuro), which no file of the first commit holds; written like
+    /// Typed wrapper over NeuroReport.rpt (the national health programme report Neuro); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class NeuroReport : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaPNS.Reports.Crystal._2009
 {
     /// <summary>
-    /// Typed wrapper over TransplantReport_2.rpt (the national health programme report Transplant_2), which no file of the first commit holds; written like
+    /// Typed wrapper over TransplantReport_2.rpt (the national health programme report Transplant_2); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class TransplantReport_2 : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaParaClinic.Reports.Reports._2009
 {
     /// <summary>
-    /// Typed wrapper over rptAnexa2f.rpt (Anexa 2f, from April 2009), which no file of the first commit holds; written like
+    /// Typed wrapper over rptAnexa2f.rpt (Anexa 2f, from April 2009); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class rptAnexa2f : ReportClass

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Crystal._2010
 {
     /// <summary>
-    /// Typed wrapper over RecAmbDesfasuratorLunarReport.rpt (the monthly sheet of the recovery services), which no file of the first commit holds; written like the
+    /// Typed wrapper over RecAmbDesfasuratorLunarReport.rpt (the monthly sheet of the recovery services); written like the
     /// wrappers the other report parts have.
     /// </summary>
     public class RecAmbDesfasuratorLunarReport : ReportClass

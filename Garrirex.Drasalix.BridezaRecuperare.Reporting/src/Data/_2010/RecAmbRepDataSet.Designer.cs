@@ -1,5 +1,5 @@
 namespace Garrirex.Drasalix.BridezaRecuperare.Reports.Data._2010 {
-    // Typed dataset RecAmbRepDataSet, which no file of the first commit holds, written from its callers
+    // Typed dataset RecAmbRepDataSet, written from its callers
     public partial class RecAmbRepDataSet : global::System.Data.DataSet {
         private RECURDataTable tableRECUR;
         public RecAmbRepDataSet() {

@@ -3,7 +3,7 @@ using CrystalDecisions.CrystalReports.Engine;
 namespace Garrirex.Drasalix.BridezaStoma.Reports.Reports._2010
 {
     /// <summary>
-    /// Typed wrapper over rptAnexa2j.rpt (Anexa 2j, from April 2010), which no file of the first commit holds; written like
+    /// Typed wrapper over rptAnexa2j.rpt (Anexa 2j, from April 2010); written like
     /// the wrappers the report parts have.
     /// </summary>
     public class rptAnexa2j : ReportClass
