@@ -254,7 +254,7 @@ namespace Garrirex.Drasalix.AccessWebService
                 Log.WriteError("Errors ocured durring operation: " + e.Error);
                 commandStatus = WSStatus.ERROR_OCCURED;
             }
-            if (e.Cancelled == true)
+            else if (e.Cancelled == true)
             {
                 Log.WriteWarning("Operation canceled by user");
                 commandStatus = WSStatus.CANCELLED;

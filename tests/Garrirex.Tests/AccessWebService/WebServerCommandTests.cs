@@ -78,6 +78,18 @@ namespace Garrirex.Tests.AccessWebService
         }
 
         [Fact]
+        public void CatalogueThatIsNoZipEndsInError()
+        {
+            string zip = Path.Combine(server.DownloadsFolder, "catalogues", "MF.zip");
+            Directory.CreateDirectory(Path.GetDirectoryName(zip));
+            File.WriteAllText(zip, "not a zip archive");
+
+            WebServerCommand command = Command();
+            command.GetCatalogues(Client, Client, "MF", new DateTime(2000, 1, 1));
+            Assert.Equal(WSStatus.ERROR_OCCURED, Wait(command));
+        }
+
+        [Fact]
         public void DownloadRetriedAfterAFailedAttemptRuns()
         {
             byte[] archive = Enumerable.Range(0, 5000).Select(i => (byte)(i * 31)).ToArray();
