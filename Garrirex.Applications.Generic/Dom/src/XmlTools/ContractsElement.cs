@@ -116,8 +116,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 			this.categoryCode = categoryCode;
 			this.specialtyCode = specialtyCode;
 
-			// Passes no import process, so reading importProcess.companyId in Importer throws on
-			// this path.
+			// Passes no import process, so the contract is stored with no company.
 			Importer(connection, null);
 		}
 
@@ -135,6 +134,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 
 				OleDbCommand dbCmd = connection.CreateCommand();
 				Database.SetupTransaction(dbCmd);
+				object companyId = importProcess != null ? (object)importProcess.companyId : null;
 
 				try
 				{
@@ -151,7 +151,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 						+ " , [COMPANY_ID] = ? " +
 						" , [VALID_FROM] = ? , [VALID_TO] = ? WHERE [CONTRACT_NO] = ? AND [ISSUE_DATE] = ? ";
 					dbCmd.Parameters.AddWithValue("ORG_UNIT_ID", orgUnitId);
-					dbCmd.Parameters.AddWithValue("COMPANY_ID", XmlConvertorUtils.ConvertToDBValue(importProcess.companyId));
+					dbCmd.Parameters.AddWithValue("COMPANY_ID", XmlConvertorUtils.ConvertToDBValue(companyId));
 					dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
 					dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
 					dbCmd.Parameters.AddWithValue("CONTRACT_NO", XmlConvertorUtils.ConvertToDBValue(contractNo));
@@ -165,7 +165,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 							+ "values( ?, ?, ?, ?, ?, ? )";
 						dbCmd.Parameters.AddWithValue("CONTRACT_NO", XmlConvertorUtils.ConvertToDBValue(contractNo));
 						dbCmd.Parameters.AddWithValue("ORG_UNIT_ID", orgUnitId);
-						dbCmd.Parameters.AddWithValue("COMPANY_ID", XmlConvertorUtils.ConvertToDBValue(importProcess.companyId));
+						dbCmd.Parameters.AddWithValue("COMPANY_ID", XmlConvertorUtils.ConvertToDBValue(companyId));
 						dbCmd.Parameters.AddWithValue("ISSUE_DATE", XmlConvertorUtils.ConvertToDBValue(contractDate));
 						dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
 						dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
