@@ -301,6 +301,14 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void AnInsuranceReasonGivenOutsideAFileIsStoredForThePatient()
+        {
+            data.Db.Execute("INSERT INTO PERSON_CATEGORIES (CODE, DESCRIPTION) VALUES (?, ?)", "ASIG", "Insured");
+            new Garrirex.Applications.Generic.XmlTools.Custom.EnsuredReasonsElement().InsertOrUpdate(Database.Connection, ReportingDatabase.Patient, "ASIG", new DateTime(2010, 1, 1), null);
+            Assert.Equal(1, ReportingDatabase.Scalar<int>("SELECT COUNT(*) FROM [PID_INSURED_HISTORY] H INNER JOIN [PERSONS] P ON P.[PERSON_ID] = H.[PERSON_ID] WHERE P.[PID] = ?", ReportingDatabase.Patient));
+        }
+
+        [Fact]
         public void TheExportFoldersButtonOpensTheFolderDialogAndKeepsTheFolderChosen()
         {
             var settings = Garrirex.Applications.Generic.Properties.Settings.Default;

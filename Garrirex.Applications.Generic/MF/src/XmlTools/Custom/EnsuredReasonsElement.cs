@@ -16,6 +16,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
         private DateTime? validTo = null;
 
         private string category;
+        private string pid;
 
         /// <summary>
         /// Skips to the next start element and reads its CATEGORY, VALIDFROM and VALIDTO
@@ -49,13 +50,13 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
             }
             element.Importer(connection, parent);
         }
-        public void InsertOrUpdate(OleDbConnection connection, string category, DateTime? validFrom, DateTime? validTo)
+        public void InsertOrUpdate(OleDbConnection connection, string pid, string category, DateTime? validFrom, DateTime? validTo)
         {
+            this.pid = pid;
             this.category = category;
             this.validFrom = validFrom;
             this.validTo = validTo;
-            // Passing a null parent makes Importer dereference null at parent.PID, so this path
-            // throws.
+            // With no parent, Importer looks the person up by the pid given here.
             Importer(connection, null);
         }
         /// <summary>
@@ -71,7 +72,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                 command.CommandText = "INSERT INTO [PID_INSURED_HISTORY]([PERSON_ID], [CATEGORY_ID],[VALID_FROM], [VALID_TO], [VALIDATE] ) " +
                                 "values( DLookUp( \"[PERSON_ID]\", \"[PERSONS]\", \"[PID] = '\" & ? & \"'\"), " +
                                 "DLookUp( \"[ID]\", \"[PERSON_CATEGORIES]\", \"[CODE] = '\" & ? & \"'\"), ?, ?, 1 )";
-                command.Parameters.AddWithValue("PID", XmlConvertorUtils.ConvertToDBValue(EscapeCriteriaValue(parent.PID)));
+                command.Parameters.AddWithValue("PID", XmlConvertorUtils.ConvertToDBValue(EscapeCriteriaValue(parent != null ? parent.PID : pid)));
                 command.Parameters.AddWithValue("CATEGORY", XmlConvertorUtils.ConvertToDBValue(EscapeCriteriaValue(category)));
                 command.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom));
                 command.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo));
