@@ -408,6 +408,20 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void AJustifyingDocumentOfAnEnlistmentIsLinkedToIt()
+        {
+            data.Db.Execute("INSERT INTO [EVENTS] ([CODE], [DESCRIPTION], [EVENT_IN]) VALUES ('1', 'Enlisted', 1)");
+            var file = Path.Combine(data.Db.Folder, "personalized.xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><provider xmlns=\"http://localhost\"><physicians><physician stencil=\"" + ProgramDatabase.PhysicianStencilNo + "\" isNewCommer=\"false\"><enlisteds>"
+                + "<enlisted pid=\"1800202123458\" firstName=\"Dan\" lastName=\"Mihai\" birthDate=\"1980-02-02\"><operations><operation moveType=\"1\" date=\"2011-06-01\" event=\"1\"><justifyDoc docNo=\"J-77\" /></operation></operations></enlisted>"
+                + "</enlisteds></physician></physicians></provider>");
+            using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadPersonalizedFile, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
+            Assert.Equal(ReportingDatabase.Scalar<int>("SELECT [ID] FROM [PID_DOCUMENTS] WHERE [SERIAL_NO] = 'J-77'").ToString(),
+                ReportingDatabase.Scalar<string>("SELECT [JUSTIFY_DOC_ID_IN] FROM [PID_ENLISTED] WHERE [DATE_IN] = ?", new DateTime(2011, 6, 1)));
+        }
+
+        [Fact]
         public void AFeedbackRefusingAnIdentityCardMarksTheCardNotValidated()
         {
             data.Db.Execute("INSERT INTO [PID_ID_CARDS] ([PERSON_ID], [SERIAL_CODE], [SERIAL_NO], [VALIDATE]) SELECT [PERSON_ID], 'CJ', '777001', 1 FROM [PERSONS] WHERE [PID] = ?", ReportingDatabase.Patient);

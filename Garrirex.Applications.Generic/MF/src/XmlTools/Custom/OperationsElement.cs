@@ -76,7 +76,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                                         if (temp.HasValue)
                                         {
                                             operation.justifyDocId = temp;
-                                            CategoriesElement.UpdateJustifyDocId(connection, parent.PID, operation.eventCode, operation.justifyDocId);
+                                            UpdateJustifyDocId(connection, parent.PID, operation.eventCode, parent.PhysicianId, operation.justifyDocId, operation.moveType, operation.date);
                                         }
                                         break;
                                 }
@@ -379,7 +379,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
             }
         }
 
-        public static void UpdateJustifyDocId(OleDbConnection connection, string pid, string eventCode, int? physicianId, int? justifyDocId, short? moveType)
+        public static void UpdateJustifyDocId(OleDbConnection connection, string pid, string eventCode, int? physicianId, int? justifyDocId, short? moveType, DateTime? eventDate)
         {
             using (OleDbCommand command = connection.CreateCommand())
             {
@@ -404,6 +404,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                 command.Parameters.AddWithValue("JUSTIFY_DOC_ID", XmlConvertorUtils.ConvertToDBValue(justifyDocId));
                 command.Parameters.AddWithValue("PID", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaValue(pid)));
                 command.Parameters.AddWithValue("PHYSICIAN_ID", XmlConvertorUtils.ConvertToDBValue(physicianId));
+                command.Parameters.AddWithValue("EVENT_DATE", XmlConvertorUtils.ConvertToDBValue(eventDate));
                 command.Parameters.AddWithValue("EVENT_CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaValue(eventCode)));
 
                 command.ExecuteNonQuery();
