@@ -152,10 +152,9 @@ namespace Garrirex.Applications.Generic.XmlTools
             if (this.attributes[i].IsFK == true)
             {
                // A foreign key is stored as an id looked up by its code through the Access DLookUp
-               // function. The parameter is the code, concatenated into quotes, so a code that
-               // contains a quote breaks the lookup.
+               // function. The parameter is the code, put into quotes with its own quotes doubled.
                vals += del + string.Format(
-                           " DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & ? & \"'\") ",
+                           " DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & Replace(?, \"'\", \"''\") & \"'\") ",
                            this.attributes[i].FkDBColumn,
                            this.attributes[i].FkTable,
                            this.attributes[i].FkColumn
@@ -218,7 +217,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             {
                if (this.attributes[i].IsFK == true)
                {
-                  attrVal += del + this.attributes[i].Target + string.Format(" = DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & ? & \"'\") ",
+                  attrVal += del + this.attributes[i].Target + string.Format(" = DLookUp( \"{0}\", \"{1}\", \"{2} = '\" & Replace(?, \"'\", \"''\") & \"'\") ",
                                                                                 this.attributes[i].FkDBColumn,
                                                                                 this.attributes[i].FkTable,
                                                                                 this.attributes[i].FkColumn);
