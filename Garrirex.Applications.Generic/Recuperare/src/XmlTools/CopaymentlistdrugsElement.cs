@@ -150,13 +150,14 @@ namespace Garrirex.Applications.Generic.XmlTools
 			dbCmd.CommandText = query;
 
 			//params     
-			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaText(copaymentListType))); 
+			// ConvertToDBValue doubles the quotes of a code (O'X) for the '...' literal of the criteria.
+			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_CODE", XmlConvertorUtils.ConvertToDBValue(copaymentListType)); 
 			// Both date bounds of a lookup receive the record's validFrom, so the linked row must
 			// be valid on the day this record starts.
 			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom))); 
 			dbCmd.Parameters.AddWithValue("COPAYMENT_LIST_TYPE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom))); 
 
-			dbCmd.Parameters.AddWithValue("DRUG_CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaText(drug))); 
+			dbCmd.Parameters.AddWithValue("DRUG_CODE", XmlConvertorUtils.ConvertToDBValue(drug)); 
 			dbCmd.Parameters.AddWithValue("DRUG_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom))); 
 			dbCmd.Parameters.AddWithValue("DRUG_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom))); 
 
@@ -169,11 +170,11 @@ namespace Garrirex.Applications.Generic.XmlTools
 			dbCmd.Parameters.AddWithValue("VALID_FROM", XmlConvertorUtils.ConvertToDBValue(validFrom)); 
 			dbCmd.Parameters.AddWithValue("VALID_TO", XmlConvertorUtils.ConvertToDBValue(validTo)); 
 
-			dbCmd.Parameters.AddWithValue("NHPS_CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaText(nhpCode))); 
+			dbCmd.Parameters.AddWithValue("NHPS_CODE", XmlConvertorUtils.ConvertToDBValue(nhpCode)); 
 			dbCmd.Parameters.AddWithValue("NHP_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
 			dbCmd.Parameters.AddWithValue("NHP_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
 
-			dbCmd.Parameters.AddWithValue("DISEASE_CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaText(diseaseCode))); 
+			dbCmd.Parameters.AddWithValue("DISEASE_CODE", XmlConvertorUtils.ConvertToDBValue(diseaseCode)); 
 			dbCmd.Parameters.AddWithValue("DISEASE_VALID_FROM", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
 			dbCmd.Parameters.AddWithValue("DISEASE_VALID_TO", XmlConvertorUtils.ConvertToDBValue(CriteriaDateText(validFrom)));
 		}
