@@ -370,19 +370,19 @@ namespace Garrirex.Applications.Generic
 			}
 			using (DailyServicesDataSet d = new DailyServicesDataSet())
 			{
-				d.LoadDailyServicesList(dateStart, dateEnd);
-
-				// The export loads its own DataSet for the same range, so the on-screen tables,
-				// their positions and any edits are left untouched.
-				BindingSource master = new BindingSource(d, "PID_DAILY_SERVICES");
-				// The grid's DataSource must be a BindingSource, or this cast throws. Copying its
-				// Filter makes the exported master rows match what the grid shows.
-				BindingSource ms = (BindingSource)gridDailyServices.DataSource;
-				master.Filter = ms.Filter;
-
-				BindingSource detail = new BindingSource(d, "PID_DAILY_SERVICES_LIST_View");
 				try
 				{
+					d.LoadDailyServicesList(dateStart, dateEnd);
+
+					// The export loads its own DataSet for the same range, so the on-screen tables,
+					// their positions and any edits are left untouched.
+					BindingSource master = new BindingSource(d, "PID_DAILY_SERVICES");
+					// The grid's DataSource must be a BindingSource, or this cast throws. Copying its
+					// Filter makes the exported master rows match what the grid shows.
+					BindingSource ms = (BindingSource)gridDailyServices.DataSource;
+					master.Filter = ms.Filter;
+
+					BindingSource detail = new BindingSource(d, "PID_DAILY_SERVICES_LIST_View");
 					// The two arrays are parallel: header i is written from source column i, so
 					// they must keep the same length and order.
 					string[] detailFields = new string[] { "Cod", "Descriere", "Data", "Observatii", "Cantitate", "Tarif" };

@@ -303,6 +303,28 @@ namespace Garrirex.Tests.Generic
             }
         }
 
+        /// <summary>The daily services' Excel export whose load fails (its table renamed away) reports it as the other buttons do, not out of the click.</summary>
+        [Fact]
+        public void AFailedLoadForTheDailyServicesExportIsReported()
+        {
+            var messages = new List<string>();
+            using (var form = new DailyServicesList())
+            {
+                form.Show();
+                services.Db.Execute("EXEC sp_rename 'PID_DAILY_SERVICES', 'PID_DAILY_SERVICES_OFF'");
+                try
+                {
+                    using (ProgramDatabase.OnForms(f => { if (f != form) { messages.Add(ProgramDatabase.Texts(f)); f.Close(); } }))
+                        ProgramDatabase.Field<Button>(form, "buttonExportExcel").PerformClick();
+                }
+                finally
+                {
+                    services.Db.Execute("EXEC sp_rename 'PID_DAILY_SERVICES_OFF', 'PID_DAILY_SERVICES'");
+                }
+            }
+            Assert.Single(messages);
+        }
+
         [Fact]
         public void TheServicesPeriodTakesADateOnlyWhenItIsTypedWholeOrEmptied()
         {
