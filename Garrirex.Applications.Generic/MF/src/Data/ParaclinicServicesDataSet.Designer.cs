@@ -586,7 +586,7 @@ namespace Garrirex.Applications.Generic.Data {
                 using (new Garrirex.Applications.Framework.WaitCursor()) {
                     laboratoriesServicesTableAdapter.Connection = Framework.Database.Connection;
                     laboratoriesServicesTableAdapter.ClearBeforeFill = true;
-                    laboratoriesServicesTableAdapter.FillByMedicalPackageId(LaboratoriesServices, serviceDate, serviceDate, serviceDate, serviceDate);
+                    laboratoriesServicesTableAdapter.FillByMedicalPackageId(LaboratoriesServices, packageId, serviceDate, serviceDate, serviceDate, serviceDate);
                 }
 
             }
