@@ -441,6 +441,7 @@ namespace Garrirex.Applications.Generic.Data
         {
             using (WaitCursor wait = new WaitCursor())
             {
+                bool committed = false;
                 Garrirex.Applications.Framework.Database.BeginTransaction();
                 try
                 {
@@ -464,9 +465,10 @@ namespace Garrirex.Applications.Generic.Data
                         adapter.Update(PrescriptionDrugs);
                     }
                     Garrirex.Applications.Framework.Database.CommitTransaction();
+                    committed = true;
                     // Medical services are updated only for the "BAZA" pack and only after the
-                    // commit, so they run outside the transaction. A failure here still reaches
-                    // the catch below, which rolls back a transaction that is already committed.
+                    // commit, so they run outside the transaction. A failure here is reported by
+                    // the catch below, which rolls back only a transaction not yet committed.
                     if(packCode != null && packCode == "BAZA")
                     {
                         foreach (PrescriptionsRow row in Prescriptions)
@@ -480,7 +482,8 @@ namespace Garrirex.Applications.Generic.Data
                 }
                 catch (Exception ex)
                 {
-                    Garrirex.Applications.Framework.Database.RollbackTransaction();
+                    if (!committed)
+                        Garrirex.Applications.Framework.Database.RollbackTransaction();
                     Garrirex.Applications.Framework.Err.Handle(ex, true);
                 }
             }
