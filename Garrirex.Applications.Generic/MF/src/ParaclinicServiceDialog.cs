@@ -495,7 +495,7 @@ namespace Garrirex.Applications.Generic
             if (serviceView != null)
             {
                 int? criteria;
-                criteria = null;
+                criteria = serviceView.Row.IsNull("SERVICE_TYPE") ? (int?)null : ((ParaclinicServicesDataSet.LaboratoriesServicesRow)serviceView.Row).SERVICE_TYPE;
                 bool maxIntervalOverflow = paraclinicServicesDataSet.CheckMaxValueOverflow(unsavedValue, serviceDate, criteria, serviceId);
 
                 // A category is returned only when the data set reports an overflow. Otherwise the

@@ -263,6 +263,26 @@ namespace Garrirex.Tests.Generic
             new ParaclinicServicesDataSet().DeleteService(Database.ExecuteScalar<int>("SELECT ID FROM PID_PARACLINIC_SERVICES WHERE REGISTER_NO = 'L7'"));
         }
 
+        /// <summary>A new laboratory service that takes the month's investigations past their contracted value is warned of (the check was given no service type and never warned).</summary>
+        [Fact]
+        public void ALaboratoryServicePastTheMonthsContractedValueIsWarnedOf()
+        {
+            services.Db.Execute("INSERT INTO LABORATORIES_SERVICES_MAXVALUES (ANALYSIS_VALUE, VALID_FROM) VALUES (?, ?)", 20m, ServicesDatabase.From);
+            services.Db.Execute("INSERT INTO PID_PARACLINIC_SERVICES (PID, LABORATORY_SERVICE_ID, LABORATORY_SERVICE_TARIFF, QUANTITY, SERVICE_DATE, REGISTER_NO) SELECT ?, ID, 12.5, 1, ?, 'L8' FROM LABORATORIES_SERVICES", ServicesDatabase.Pid, Today);
+            try
+            {
+                var enlisted = new EnlistedPersonsListDataSet();
+                enlisted.LoadDataSet(Today, AuditInfoPhysicianId(), true);
+                var asked = Answer<ParaclinicServiceDialog>(() => ParaclinicServiceDialog.Display(enlisted.EnlistedPersonsList[0]), form => FillLaboratoryService(form, "L9"), DialogResult.Cancel);
+                Assert.Contains(Garrirex.Applications.Generic.Properties.Resources.MessageParaclinicInvestigationOverflow, Assert.Single(asked));
+            }
+            finally
+            {
+                services.Db.Execute("DELETE FROM LABORATORIES_SERVICES_MAXVALUES");
+                services.Db.Execute("DELETE FROM PID_PARACLINIC_SERVICES WHERE REGISTER_NO IN ('L8', 'L9')");
+            }
+        }
+
         [Fact]
         public void APermanentCentreDutyIsRecordedEditedAndALeftOutPhysicianGivesTheFormsMessage()
         {
