@@ -180,13 +180,6 @@ namespace Garrirex.Applications.Generic
         	{
 				Text = ResourcesMF.MedicalServiceFormEditText;
 
-				// The current contract number replaces the stored one whenever it is known and
-				// differs.
-				if ((dataEditorContract.Text != AuditInfo.ContractNo) && !String.IsNullOrEmpty(AuditInfo.ContractNo))
-					dataEditorContract.Text = AuditInfo.ContractNo;
-				if (dataEditorContract.Text.Length == 0)
-					dataEditorContract.Text = Generic.Properties.Resources.UnknownPersonInputText;
-
 				try
 				{
 					permanenceServiceDataSet.LoadDataSet(databaseId);
@@ -206,6 +199,13 @@ namespace Garrirex.Applications.Generic
 				{
 					Log.WriteError(ex);
 				}
+
+				// The current contract number replaces the stored one whenever it is known and
+				// differs.
+				if ((dataEditorContract.Text != AuditInfo.ContractNo) && !String.IsNullOrEmpty(AuditInfo.ContractNo))
+					dataEditorContract.Text = AuditInfo.ContractNo;
+				if (dataEditorContract.Text.Length == 0)
+					dataEditorContract.Text = Generic.Properties.Resources.UnknownPersonInputText;
         	}
 
 			// The suffix is added in both add and edit mode.

@@ -323,6 +323,16 @@ namespace Garrirex.Tests.Generic
             }
         }
 
+        /// <summary>A permanence service opened for edit is saved with the current contract (it was set before the record loaded over it).</summary>
+        [Fact]
+        public void APermanenceServiceOpenedForEditTakesTheCurrentContract()
+        {
+            services.Db.Execute("INSERT INTO PID_PERMANENCE_SERVICES (CONTRACT_NO, ISSUE_DATE, PACKAGE_CODE, QUANTITY, SERVICE_CODE, STENCIL_NO) VALUES (?, ?, ?, ?, ?, ?)", "1/2009", ServicesDatabase.From, "BAZA", 12, "S1.01", ProgramDatabase.PhysicianStencilNo);
+            int id = Database.ExecuteScalar<int>("SELECT MAX(ID) FROM PID_PERMANENCE_SERVICES");
+            Assert.Empty(Answer<PermanenceServiceDialog>(() => PermanenceServiceDialog.Display(id), form => { }));
+            Assert.Equal(ProgramDatabase.ContractNo, Database.ExecuteScalar<string>("SELECT CONTRACT_NO FROM PID_PERMANENCE_SERVICES WHERE ID = {0}", id));
+        }
+
         /// <summary>The daily services' Excel export whose load fails (its table renamed away) reports it as the other buttons do, not out of the click.</summary>
         [Fact]
         public void AFailedLoadForTheDailyServicesExportIsReported()
