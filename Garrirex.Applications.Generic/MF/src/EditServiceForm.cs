@@ -733,13 +733,6 @@ namespace Garrirex.Applications.Generic
 			else
 			{
 				Text = Properties.ResourcesMF.MedicalServiceFormEditText;
-				// For existing records the contract number is replaced by the current one whenever
-				// a current one is set.
-				if (dataEditorContract.Text != Properties.AuditInfo.ContractNo &&
-					!String.IsNullOrEmpty(Properties.AuditInfo.ContractNo))
-				{
-					dataEditorContract.Text = Properties.AuditInfo.ContractNo;
-				}
 				try
 				{
 					medicalServiceDataSet.LoadDataSet(databaseId, CategoryCode, Properties.AuditInfo.OperateDate);
@@ -798,6 +791,14 @@ namespace Garrirex.Applications.Generic
 				catch(Exception ex)
 				{
 					Log.WriteError(ex);
+				}
+
+				// For existing records the contract number is replaced by the current one whenever
+				// a current one is set.
+				if (dataEditorContract.Text != Properties.AuditInfo.ContractNo &&
+					!String.IsNullOrEmpty(Properties.AuditInfo.ContractNo))
+				{
+					dataEditorContract.Text = Properties.AuditInfo.ContractNo;
 				}
 			}
 

@@ -333,6 +333,24 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(ProgramDatabase.ContractNo, Database.ExecuteScalar<string>("SELECT CONTRACT_NO FROM PID_PERMANENCE_SERVICES WHERE ID = {0}", id));
         }
 
+        /// <summary>A service opened for edit is saved with the current contract (it was set before the record loaded over it).</summary>
+        [Fact]
+        public void AServiceOpenedForEditTakesTheCurrentContract()
+        {
+            Assert.Empty(Answer<EditServiceForm>(() => EditServiceForm.Display(Patient(), MedicalServiceDataSet.CategoryCode.Other, Today, Today), form =>
+            {
+                Editor(form, "dataEditorMedicalCode").Value = "S1.02";
+                Editor(form, "dataEditorDiagnostic").Value = Database.ExecuteScalar<int>("SELECT ID FROM ICD10S");
+                Editor(form, "dataEditorDiagType").Value = "P";
+            }));
+            int id = Database.ExecuteScalar<int>("SELECT ID FROM PID_SERVICES");
+            services.Db.Execute("UPDATE PID_SERVICES SET CONTRACT_NO = ? WHERE ID = ?", "1/2009", id);
+            Assert.Empty(Answer<EditServiceForm>(() => EditServiceForm.Display(id, MedicalServiceDataSet.CategoryCode.Other, Today, Today), form => { }));
+            var contract = Database.ExecuteScalar<string>("SELECT CONTRACT_NO FROM PID_SERVICES WHERE ID = {0}", id);
+            new MedicalServicesListDataSet().DeleteService(id);
+            Assert.Equal(ProgramDatabase.ContractNo, contract);
+        }
+
         /// <summary>The daily services' Excel export whose load fails (its table renamed away) reports it as the other buttons do, not out of the click.</summary>
         [Fact]
         public void AFailedLoadForTheDailyServicesExportIsReported()
