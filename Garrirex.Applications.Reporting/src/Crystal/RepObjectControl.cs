@@ -220,14 +220,14 @@ namespace Garrirex.Applications.Reporting.Crystal
                                 isSelec |= (cs as RepObjectControl).Selectat;
                             }
                         }
-                        repOldDsgn.Add(new ReportObjectDesign(repObj));
                         SelectedControlsDsgn = new ReportObjectDesign[] { };
                         newSelectedControlsOldDsgn = new ReportObjectDesign[] { };
                         newSelectedControls = new RepObjectControl[] { };
                         // If the clicked control is not selected, ClearCollection is called
-                        // instead of starting a group move.
+                        // instead of starting a group move, and no history step is opened.
                         if (isSelec)
                         {
+                            repOldDsgn.Add(new ReportObjectDesign(repObj));
                             Cursor = Cursors.SizeAll;
                             foreach (Control cI in Parent.Controls)
                             {

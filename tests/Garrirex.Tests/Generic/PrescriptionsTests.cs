@@ -357,6 +357,40 @@ namespace Garrirex.Tests.Generic
             layouts.ForEach(File.Delete);
         }
 
+        /// <summary>
+        /// In the prescription layout editor, with one field selected, a click on another field unselects it; that
+        /// field dragged twice and Undo pressed goes back to where the second drag started.
+        /// </summary>
+        [Fact]
+        public void UndoAfterAClickThatUnselectsUndoesTheLatestDrag()
+        {
+            ProgramDatabase.LogIn();
+            var settings = Garrirex.Applications.Generic.Properties.Settings.Default;
+            // the preview lays out the default layout the editor opens
+            new CustomPrescriptionPrintPreview(0, DateUtils.OperateDate).Dispose();
+            using (var editor = new Garrirex.Applications.Reporting.Crystal.ReportEditor(new DefaultPrescriptionReport(), Garrirex.Applications.Reporting.Crystal.ReportEditor.StandardFormTypes.PrescriptionReport, settings.DefaultPrescriptionReportPath, settings.CustomPrescriptionReportPath))
+            {
+                editor.Show();
+                var field = editor.Controls.Find("PERSON_LAST_NAME", true).OfType<Garrirex.Applications.Reporting.Crystal.RepObjectControl>().Single();
+                var section = (Garrirex.Applications.Reporting.Crystal.SecObjectControl)field.Parent;
+                // another field of the section selected, as a drag over it selects it
+                section.Controls.OfType<Garrirex.Applications.Reporting.Crystal.RepObjectControl>().First(c => c != field).Selectat = true;
+                section.selectedControlsNo = 1;
+                Mouse(field, "OnMouseDown", 10, 10);
+                Mouse(field, "OnMouseUp", 10, 10);
+                int afterFirstDrag = 0;
+                for (int drag = 0; drag < 2; drag++)
+                {
+                    afterFirstDrag = field.RepObj.Left;
+                    Mouse(field, "OnMouseDown", 10, 10);
+                    Mouse(field, "OnMouseMove", 30, 10);
+                    Mouse(field, "OnMouseUp", 30, 10);
+                }
+                ProgramDatabase.Field<Button>(editor, "buttonUndo").PerformClick();
+                Assert.Equal(afterFirstDrag, field.RepObj.Left);
+            }
+        }
+
         private static void Mouse(Control control, string handler, int x, int y)
         {
             typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
