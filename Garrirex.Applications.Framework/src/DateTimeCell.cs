@@ -26,11 +26,10 @@ namespace Garrirex.Applications.Framework
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
-            // The editing control belongs to the grid, but this cell also disposes it, even when
-            // disposing is false.
+            // The editing control belongs to the grid, which shares it among its cells and
+            // disposes it; this cell only lets go of it.
             if (editingControl != null)
             {
-                editingControl.Dispose();
                 editingControl = null;
             }
         }
