@@ -26,11 +26,10 @@ namespace Garrirex.Applications.Framework
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);
-            // Unlike DateTimeCell, the editing control is disposed only on an explicit Dispose
-            // call, not from a finalizer.
+            // As in DateTimeCell, the editing control belongs to the grid, which shares it among
+            // its cells and disposes it; this cell only lets go of it.
             if (disposing && (editingControl != null))
             {
-                editingControl.Dispose();
                 editingControl = null;
             }
         }
