@@ -146,10 +146,10 @@ namespace Garrirex.Applications.Framework
         {
             // A new client is built on every call. Port 587 with EnableSsl uses STARTTLS. Timeout
             // is in milliseconds, so 500000 is about 8.3 minutes, long enough for large
-            // attachments.
+            // attachments. The password is a setting, so the program's configuration can give it.
             return new SmtpClient("smtp.gmail.com", 587)
             {
-                Credentials = new NetworkCredential("error.reports@mail.example", "<smtp-password>"),
+                Credentials = new NetworkCredential("error.reports@mail.example", Properties.Settings.Default.ErrorReportSmtpPassword),
                 DeliveryMethod = SmtpDeliveryMethod.Network,
                 EnableSsl = true,
                 Timeout = 500000

@@ -338,6 +338,15 @@ namespace Garrirex.Applications.Framework.Properties {
                 return ((string)(this["TelephoneFormat"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("<smtp-password>")]
+        public string ErrorReportSmtpPassword {
+            get {
+                return ((string)(this["ErrorReportSmtpPassword"]));
+            }
+        }
 
     }
 }
