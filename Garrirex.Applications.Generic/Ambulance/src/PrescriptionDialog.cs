@@ -2411,8 +2411,9 @@ namespace Garrirex.Applications.Generic
 		/// <summary>
 		/// Each prescription type sets its own serial lengths and series name. Switching to a
 		/// different series clears the code and number so a value from the old series is not kept,
-		/// then loads the next number from the new series. A code not listed leaves the limits
-		/// unchanged but still reloads the series.
+		/// then, for a new or copied prescription, loads the next number from the new series (editing
+		/// uses up no number, so an edited prescription takes none from the series and keeps the one
+		/// it shows). A code not listed leaves the limits unchanged but still reloads the series there.
 		/// </summary>
 		private void dataEditorPrescType_TextChanged(object sender, EventArgs e)
 		{
@@ -2466,7 +2467,10 @@ namespace Garrirex.Applications.Generic
 					break;
 			}
 
-			LoadSeries();
+			if (this.databaseId == 0 || copyPrescription)
+			{
+				LoadSeries();
+			}
 		}
 	}
 

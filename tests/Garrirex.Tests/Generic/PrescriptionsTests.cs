@@ -250,6 +250,40 @@ namespace Garrirex.Tests.Generic
             Assert.Equal("126 " + diagnostic, ReportingDatabase.Scalar<string>("SELECT MEDICAL_EXAMINATION_REGISTER_NO & ' ' & DIAGNOSTIC FROM PRESCRIPTIONS WHERE ID = ?", id));
         }
 
+        /// <summary>
+        /// File ▸ Prescriptions ▸ Edit on a prescription with a number of its own, outside the physician's series (typed at
+        /// issue and confirmed): OK saves it, number unchanged, without asking of the series (opening it takes no number).
+        /// </summary>
+        [Fact]
+        public void AReopenedPrescriptionWithANumberOfItsOwnIsSavedWithoutTheSeriesQuestion()
+        {
+            ProgramDatabase.LogIn();
+            if (Database.ExecuteScalar<int>("SELECT COUNT(*) FROM ICD10S WHERE CODE = 'J06'") == 0)
+                db.Execute("INSERT INTO ICD10S (CODE, DESCRIPTION, VALID_FROM) VALUES ('J06', 'Infectie acuta a cailor respiratorii', ?)", new DateTime(2000, 1, 1));
+            DialogResult result;
+            var messages = Issue(null, out result);
+            var id = Database.ExecuteScalar<int>("SELECT MAX(ID) FROM PRESCRIPTIONS");
+            db.Execute("UPDATE PRESCRIPTIONS SET SERIAL_NO = '0000900' WHERE ID = ?", id);
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is PrescriptionDialog)
+                {
+                    ((Button)form.AcceptButton).PerformClick();
+                    if (form.Visible)
+                        form.Close();
+                }
+                else
+                {
+                    messages.Add(ProgramDatabase.Texts(form));
+                    form.Close();
+                }
+            }))
+                result = PrescriptionDialog.Display(id);
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal("CJAB/0000900", ReportingDatabase.Scalar<string>("SELECT SERIAL_CODE & '/' & SERIAL_NO FROM PRESCRIPTIONS WHERE ID = ?", id));
+        }
+
         [Fact]
         public void ASeriesNumberAlreadyUsedGivesTheFormsMessageAndIsNotSaved()
         {
