@@ -683,12 +683,13 @@ namespace Garrirex.Applications.Generic
                 if (EditSickLeaveForm.Display(selectedRow, reportSequence) == DialogResult.OK)
                 {
                     // After saving, the selectors jump to the operate date's month and year so the
-                    // new certificate is in view. RefreshSequenceData must run before RefreshData
-                    // because the load reads the capped Sequence.
-                    this.numericUpDownSequence.Value = reportSequence;
+                    // new certificate is in view. RefreshSequenceData sets that month's Maximum
+                    // before the sequence is set, and runs before RefreshData because the load
+                    // reads the capped Sequence.
                     this.numericUpDownMonth.Value = ValidMonth;
                     this.numericUpDownYear.Value = ValidYear;
                     RefreshSequenceData();
+                    this.numericUpDownSequence.Value = reportSequence;
                     RefreshData();
                 }
             }

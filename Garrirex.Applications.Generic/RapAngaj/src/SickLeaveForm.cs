@@ -104,10 +104,10 @@ namespace Garrirex.Applications.Generic
       {
         if (EditSickLeaveForm.Display(EmployeeRow, Convert.ToInt32(numericUpDownMonth.Value), Convert.ToInt32(numericUpDownYear.Value), CurrentReportSequence) == DialogResult.OK)
         {
-          // After a successful add, the selector jumps to the open revision and its bounds and
-          // button text are refreshed before the reload.
-          numericUpDownSequence.Value = CurrentReportSequence;
+          // After a successful add, the selector's bounds and button text are refreshed, so that
+          // it can jump to the open revision, before the reload.
           RefreshSequenceData();
+          numericUpDownSequence.Value = CurrentReportSequence;
           RefreshData();
         }//if
       }

@@ -638,6 +638,53 @@ namespace Garrirex.Tests.Generic
         }
 
         /// <summary>
+        /// File ▸ Sick Leaves ▸ Add while the selectors show the month before, whose open report sequence is lower than the
+        /// operating date's month's: once the certificate dialog closes with OK (its field checks aside, a number of its own),
+        /// the selectors show the operating date's month and its open sequence, where the certificate went.
+        /// </summary>
+        [Fact]
+        public void ASickLeaveAddedWhileTheMonthBeforeIsShownMovesTheSelectorsToItsMonth()
+        {
+            ProgramDatabase.LogIn();
+            var day = DateUtils.OperateDate.Date;
+            if (Database.ExecuteScalar<int>("SELECT COUNT(*) FROM CONVENTIONS") == 0)
+                db.Execute("INSERT INTO CONVENTIONS (ISSUE_DATE, ORG_UNIT_ID, SERIAL_NO, VALID_FROM) SELECT ?, ID, 'CV-7', ? FROM ORG_UNITS WHERE CODE = 'CJ'", new DateTime(2010, 1, 1), new DateTime(2010, 1, 1));
+            // the operating date's month has its first report closed
+            db.Execute("INSERT INTO REPORT_SEQUENCES (REPORT_MONTH, REPORT_YEAR, SEQUENCE) VALUES (?, ?, 1)", day.Month, day.Year);
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is SelectorDialog)
+                    ProgramDatabase.Field<Button>(form, "buttonSelect").PerformClick();
+                else if (form is EditSickLeaveForm)
+                {
+                    ProgramDatabase.Field<DataEditor>(form, "serialCodeDataEditor").Text = "CCMAZ";
+                    ProgramDatabase.Field<DataEditor>(form, "serialNumberDataEditor").Text = "9000001";
+                    ProgramDatabase.Field<DataValidator>(form, "dataValidator").ValidateOnFormClosing = false;
+                    form.DialogResult = DialogResult.OK;
+                }
+                else if (!(form is SickLeaveForm))
+                {
+                    // a number outside the series is confirmed
+                    var yes = Descendants(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                    if (yes != null)
+                        yes.PerformClick();
+                    else
+                        form.Close();
+                }
+            }))
+            using (var list = new SickLeaveForm())
+            {
+                list.Show();
+                var selectors = new[] { "numericUpDownYear", "numericUpDownMonth", "numericUpDownSequence" }.Select(n => ProgramDatabase.Field<NumericUpDown>(list, n)).ToArray();
+                selectors[0].Value = day.AddMonths(-1).Year;
+                selectors[1].Value = day.AddMonths(-1).Month;
+                ProgramDatabase.Field<Button>(list, "buttonRefresh").PerformClick();
+                ProgramDatabase.Field<Button>(list, "buttonAdd").PerformClick();
+                Assert.Equal(new decimal[] { day.Year, day.Month, 1 }, selectors.Select(s => s.Value));
+            }
+        }
+
+        /// <summary>
         /// The series button of the prescription, sick-leave and medical-note dialogs: a series picked from
         /// SeriesListDialog (which gives its counter, the last number used) offers the number after it, as a series
         /// loaded when the dialog opens does.
