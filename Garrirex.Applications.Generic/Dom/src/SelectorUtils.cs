@@ -56,17 +56,17 @@ namespace Garrirex.Applications.Generic {
 
 				DataRow foundRow = null;
 				if ( nullable ) {
+					bool unknownPerson = false;
 					foundRow = SelectorDialog.Display(
 						personsListDataSet.PersonsList,
 						GetPersonsColumns( personsListDataSet ),
 						null,
 						Properties.Resources.SelectorPersonsTitle,
 						Properties.Resources.UnknownPersonCheckBoxText,
-						ref nullable,
+						ref unknownPerson,
 						new SelectorDialog.AddNewRowEventHandler( AddNewRowPersons ) );
-					// Reset after the dialog: the caller always sees false, whatever the check box
-					// state the dialog wrote back.
-					nullable = false;
+					// The check box opens unticked; the caller sees the state the dialog wrote back.
+					nullable = unknownPerson;
 				} else {
 					// Builds a DataView row filter such as "[PID] <> '0000000000000'", hiding the
 					// row with that placeholder PID.
@@ -89,17 +89,17 @@ namespace Garrirex.Applications.Generic {
 
 				DataRow foundRow = null;
 				if ( nullable ) {
+					bool unknownPerson = false;
 					foundRow = SelectorDialog.Display(
 						personsListDataSet.PersonsList,
 						GetPersonsColumns( personsListDataSet ),
 						null,
 						selectorTitle,
 						Properties.Resources.UnknownPersonCheckBoxText,
-						ref nullable,
+						ref unknownPerson,
 						new SelectorDialog.AddNewRowEventHandler( AddNewRowPersons ) );
-					// Same reset as the title-less overload: the dialog's check box result never
-					// reaches the caller.
-					nullable = false;
+					// As in the title-less overload, the caller sees the check box state.
+					nullable = unknownPerson;
 				} else {
 					string filter = string.Format( "[{0}] <> '{1}'", personsListDataSet.PersonsList.PIDColumn.ColumnName, "0000000000000" );
 					foundRow = SelectorDialog.Display(

@@ -59,12 +59,13 @@ namespace Garrirex.Applications.Generic
                 DataRow selectedRow = null;
                 if (nullable)
                 {
+                    bool unknownPerson = false;
                     selectedRow = Garrirex.Applications.Framework.SelectorDialog.Display(personsListTable.PersonsList, GetPersonsColumns(personsListTable), null,
                                                                                         Generic.Properties.Resources.SelectorPersonsTitle,
                                                                                         Generic.Properties.Resources.UnknownPersonCheckBoxText,
-                                                                                        ref nullable, new Garrirex.Applications.Framework.SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
-                    // nullable is reset to false after the dialog, whatever the dialog left in it.
-                    nullable = false;
+                                                                                        ref unknownPerson, new Garrirex.Applications.Framework.SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
+                    // The checkbox opens unticked; nullable gets the state the dialog left in it.
+                    nullable = unknownPerson;
                 }
                 else
                 {
@@ -90,11 +91,12 @@ namespace Garrirex.Applications.Generic
                 DataRow selectedRow = null;
                 if (nullable)
                 {
+                    bool unknownPerson = false;
                     selectedRow = Garrirex.Applications.Framework.SelectorDialog.Display(personsListTable.PersonsList, GetPersonsColumns(personsListTable), null,
                                                                                         selectorTitle,
                                                                                         Generic.Properties.Resources.UnknownPersonCheckBoxText,
-                                                                                        ref nullable, new Garrirex.Applications.Framework.SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
-                    nullable = false;
+                                                                                        ref unknownPerson, new Garrirex.Applications.Framework.SelectorDialog.AddNewRowEventHandler(AddNewRowPersons));
+                    nullable = unknownPerson;
                 }
                 else
                 {
