@@ -200,7 +200,7 @@ namespace Garrirex.Tests.Generic
         [Fact]
         public void LaboratoryServicesAreExportedAndSentToTheInsurer()
         {
-            data.Db.Execute("INSERT INTO [LABORATORIES_SERVICES] ([CODE], [NAME], [SERVICE_TYPE], [VALID_FROM]) VALUES (?, ?, 1, ?)", "2101", "Blood count", new DateTime(2009, 1, 1));
+            data.Db.Execute("INSERT INTO [LABORATORIES_SERVICES] ([CODE], [NAME], [SERVICE_TYPE], [VALID_FROM]) VALUES (?, ?, 2, ?)", "2101", "Chest X-ray", new DateTime(2009, 1, 1));
             data.Db.Execute("INSERT INTO [PID_PARACLINIC_SERVICES] ([PID], [DOCTOR_STENCIL_NO], [QUANTITY], [SERVICE_DATE], [LABORATORY_SERVICE_ID], [LABORATORY_SERVICE_TARIFF], [MEDICAL_PACKAGE_ID], [PERSON_TYPE_ID], [MEDICAL_NOTE_STENCIL_NO], [MEDICAL_NOTE_SERIAL_NO], [MEDICAL_NOTE_DATA]) "
                 + "SELECT ?, ?, 2, ?, MAX([ID]), 12.5, 1, 1, ?, ?, ? FROM [LABORATORIES_SERVICES]", ReportingDatabase.Patient, ProgramDatabase.PhysicianStencilNo, new DateTime(2010, 4, 6), "B777", "123", new DateTime(2010, 4, 5));
             var wp = new WorkerProperties
@@ -219,6 +219,15 @@ namespace Garrirex.Tests.Generic
             Assert.Contains("refferedByStencilNo=\"B777\"", report);
             Assert.Contains("totalRadiologyValue=\"25\"", report);
             Assert.Single(Directory.GetFiles(Path.Combine(data.Insurer.DataFolder, "reports"), "LAB_201004*.zip"));
+        }
+
+        [Fact]
+        public void TheRadiologyTotalLeavesOutTheAnalyses()
+        {
+            data.Db.Execute("INSERT INTO [LABORATORIES_SERVICES] ([CODE], [NAME], [SERVICE_TYPE], [VALID_FROM]) VALUES (?, ?, 1, ?)", "2102", "Blood count", new DateTime(2009, 1, 1));
+            data.Db.Execute("INSERT INTO [PID_PARACLINIC_SERVICES] ([PID], [QUANTITY], [SERVICE_DATE], [LABORATORY_SERVICE_ID], [LABORATORY_SERVICE_TARIFF]) SELECT ?, 1, ?, MAX([ID]), 8 FROM [LABORATORIES_SERVICES]", ReportingDatabase.Patient, new DateTime(2010, 7, 6));
+            Assert.Equal(8.0, Garrirex.Applications.Generic.XmlTools.Reporting.LabsServicesElement.GetValues(Database.Connection, new DateTime(2010, 7, 1), new DateTime(2010, 7, 31), 1));
+            Assert.Equal(0.0, Garrirex.Applications.Generic.XmlTools.Reporting.LabsServicesElement.GetValues(Database.Connection, new DateTime(2010, 7, 1), new DateTime(2010, 7, 31), 2));
         }
 
         [Fact]

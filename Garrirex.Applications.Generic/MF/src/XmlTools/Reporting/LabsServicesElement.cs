@@ -24,9 +24,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         }
 
         /// <summary>
-        /// Sums tariff times quantity for services dated between the two dates, both ends included,
-        /// that have no NHP_ID. A missing tariff counts as 0, and no matching rows gives 0.0. For
-        /// example, 12.5 × 2 plus a null tariff × 3 yields 25.
+        /// Sums tariff times quantity for services of the given service type dated between the two
+        /// dates, both ends included, that have no NHP_ID. A missing tariff counts as 0, and no
+        /// matching rows gives 0.0. For example, 12.5 × 2 plus a null tariff × 3 yields 25.
         /// </summary>
         public static double GetValues(OleDbConnection connection, DateTime startDate, DateTime endDate, int serviceType)
         {
@@ -36,10 +36,11 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 Database.SetupTransaction(cmd);
                 cmd.CommandText = "SELECT SUM(iif(isnull(LABORATORY_SERVICE_TARIFF),0,LABORATORY_SERVICE_TARIFF) * QUANTITY) AS totalAnalisysValue " +
                                     "FROM PID_PARACLINIC_SERVICES INNER JOIN LABORATORIES_SERVICES ON PID_PARACLINIC_SERVICES.LABORATORY_SERVICE_ID = LABORATORIES_SERVICES.ID " +
-                                    "WHERE SERVICE_DATE >= ? AND SERVICE_DATE <= ? AND PID_PARACLINIC_SERVICES.NHP_ID IS NULL";
+                                    "WHERE SERVICE_DATE >= ? AND SERVICE_DATE <= ? AND PID_PARACLINIC_SERVICES.NHP_ID IS NULL AND LABORATORIES_SERVICES.SERVICE_TYPE = ?";
 
                 cmd.Parameters.AddWithValue("startDate", startDate);
                 cmd.Parameters.AddWithValue("endDate", endDate);
+                cmd.Parameters.AddWithValue("serviceType", serviceType);
 
                 object val = cmd.ExecuteScalar();
                 if (!DBNull.Value.Equals(val))
