@@ -160,6 +160,16 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void AMappingFileKeepsItsTablesInDependencyOrder()
+        {
+            var file = Path.Combine(data.Db.Folder, "mapper.xml");
+            File.WriteAllText(file, "<mapper><table source=\"cities\" target=\"CITIES\"><field target=\"COUNTY_ID\"><fk table=\"COUNTIES\" /></field></table><table source=\"counties\" target=\"COUNTIES\"></table>"
+                + "<table source=\"streets\" target=\"STREETS\"><field target=\"CITY_ID\"><fk table=\"CITIES\" /></field></table><table source=\"countries\" target=\"COUNTRIES\"></table></mapper>");
+            var mapper = new Garrirex.Applications.Generic.XmlTools.MapperClass(file);
+            Assert.Equal(new[] { "counties", "countries", "cities", "streets" }, mapper.elements.Values.Cast<Garrirex.Applications.Generic.XmlTools.MapperElement>().Select(e => e.XmlSource));
+        }
+
+        [Fact]
         public void TheCatalogueUpdateImportsTheXmlFileItsManifestNames()
         {
             var updates = Directory.CreateDirectory(Path.Combine(data.Db.Folder, "catalogue-updates")).FullName;

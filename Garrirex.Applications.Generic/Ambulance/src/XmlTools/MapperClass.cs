@@ -1,5 +1,6 @@
 using System.Xml;
 using System.Collections;
+using System.Collections.Specialized;
 using System.Data.OleDb;
 using System.Windows.Forms;
 
@@ -12,11 +13,11 @@ namespace Garrirex.Applications.Generic.XmlTools
 	/// </summary>
 	public class MapperClass
 	{
-		public Hashtable elements;
+		public OrderedDictionary elements;
 
 		public MapperClass(string xmlFileName)
 		{
-			elements = new Hashtable();
+			elements = new OrderedDictionary();
 
 			XmlTextReader reader = new XmlTextReader(xmlFileName);
 			reader.XmlResolver = null;
@@ -52,7 +53,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 		/// </summary>
 		private void SortByDependencies()
 		{
-			Hashtable sorted = new Hashtable();
+			OrderedDictionary sorted = new OrderedDictionary();
 			bool finished = false;
 			int repetitionSafetyCounter = 0;
 
@@ -63,7 +64,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 
 				foreach (MapperElement m in elements.Values)
 				{
-					if (!sorted.ContainsKey(m.XmlSource))
+					if (!sorted.Contains(m.XmlSource))
 					{
 						allFinished = false;
 						bool ok = false;
@@ -90,7 +91,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 
 			foreach (MapperElement m in elements.Values)
 			{
-				if (!sorted.ContainsKey(m.XmlSource))
+				if (!sorted.Contains(m.XmlSource))
 					sorted.Add(m.XmlSource, m);
 			}
 

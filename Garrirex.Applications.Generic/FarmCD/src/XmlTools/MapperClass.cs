@@ -18,7 +18,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
     /// <param name="xmlFileName">Numele fisierului ce contine MAPPER-ul in XML</param>
     public MapperClass(string xmlFileName){
       // Keys are the XML source tag names. A duplicate "table" tag makes Hashtable.Add throw.
-      elements = new Hashtable();
+      elements = new OrderedHashtable();
 
       XmlTextReader r = new XmlTextReader(xmlFileName);
       while(r.Read()){

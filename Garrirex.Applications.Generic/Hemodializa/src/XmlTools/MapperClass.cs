@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Specialized;
 using System.Xml;
 using Garrirex.Applications.Framework;
 
@@ -13,14 +14,14 @@ namespace Garrirex.Applications.Generic.XmlTools
 		/// <summary>
 		/// Keyed by each mapper element's XmlSource.
 		/// </summary>
-		public Hashtable elements;
+		public OrderedDictionary elements;
 
 		/// <summary>
 		/// Constructor
 		/// </summary>
 		public MapperClass(string xmlFileName)
 		{
-			this.elements = new Hashtable();
+			this.elements = new OrderedDictionary();
 
 			#region Xml file reading
 			XmlTextReader read = new XmlTextReader(xmlFileName);
@@ -39,7 +40,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 						{
 							MapperElement mapperElement = new MapperElement(read);
 
-							// A second table with the same XmlSource makes Hashtable.Add throw
+							// A second table with the same XmlSource makes Add throw
 							// ArgumentException.
 							this.elements.Add(mapperElement.XmlSource, mapperElement);
 
@@ -71,7 +72,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 		/// </summary>
 		private void SortByDependencies()
 		{
-			Hashtable tempCollection = new Hashtable();
+			OrderedDictionary tempCollection = new OrderedDictionary();
 
 			bool bContinue  = true;
 			Int32 breaking  = 0;
@@ -81,7 +82,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 			{
 				foreach(MapperElement mapperElement in this.elements.Values)
 				{
-					if (!tempCollection.ContainsKey(mapperElement.XmlSource))
+					if (!tempCollection.Contains(mapperElement.XmlSource))
 					{
 						bool hasDependency = false;
 						foreach(MapperAttribute fkElement in mapperElement.attributes)
@@ -114,7 +115,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 			// extreme cases add the remaining
 			foreach(MapperElement item in this.elements.Values)
 			{
-				if(!tempCollection.ContainsKey(item.XmlSource))
+				if(!tempCollection.Contains(item.XmlSource))
 				{
 					tempCollection.Add(item.XmlSource, item);
 				}

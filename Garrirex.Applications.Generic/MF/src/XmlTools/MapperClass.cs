@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Xml;
 using System.Collections;
+using System.Collections.Specialized;
 using System.Data.OleDb;
 using Garrirex.Applications.Framework;
 
@@ -12,11 +13,11 @@ namespace Garrirex.Applications.Generic.XmlTools
     /// </summary>
     public class MapperClass
     {
-        public Hashtable elements;
+        public OrderedDictionary elements;
 
         public MapperClass( string xmlFileName )
         {
-            elements = new Hashtable();
+            elements = new OrderedDictionary();
             
             // Setting XmlResolver to null stops external entities and DTDs referenced by the file
             // from being fetched.
@@ -30,7 +31,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                     {
                         case "table":
                             MapperElement elem = new MapperElement(reader);
-                            // A duplicate XmlSource makes Hashtable.Add throw ArgumentException,
+                            // A duplicate XmlSource makes Add throw ArgumentException,
                             // and loading stops.
                             elements.Add(elem.XmlSource, elem);
                             break;
@@ -57,7 +58,7 @@ namespace Garrirex.Applications.Generic.XmlTools
         {
             // In each pass, an element not yet taken is added once none of its foreign keys points
             // to another table. A foreign key to its own DbTarget is ignored.
-            Hashtable toSort = new Hashtable();
+            OrderedDictionary toSort = new OrderedDictionary();
 
             bool ok = false;
             int counter = 0;
@@ -71,7 +72,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 while (enumarator.MoveNext())
                 {
                     MapperElement mElem = (MapperElement)enumarator.Current;
-                    if (!toSort.ContainsKey(mElem.XmlSource))
+                    if (!toSort.Contains(mElem.XmlSource))
                     {
                         haveDependencies = false;
                         bool haveUnsortedDependencies = false;
@@ -103,7 +104,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             while (orderedEnumarator.MoveNext())
             {
                 MapperElement mElem = (MapperElement)orderedEnumarator.Current;
-                if (!toSort.ContainsKey(mElem.XmlSource))
+                if (!toSort.Contains(mElem.XmlSource))
                 {
                     toSort.Add(mElem.XmlSource, mElem);
                 }

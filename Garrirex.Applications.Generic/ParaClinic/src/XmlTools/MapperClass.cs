@@ -1,6 +1,7 @@
 using System.Xml;
 using System.Collections.Generic;
 using System.Collections;
+using System.Collections.Specialized;
 
 namespace Garrirex.Applications.Generic.XmlTools
 {
@@ -9,11 +10,11 @@ namespace Garrirex.Applications.Generic.XmlTools
     /// </summary>
     public class MapperClass
     {
-        public Hashtable elements;
+        public OrderedDictionary elements;
 
         public MapperClass(string xmlFileName)
         {
-            elements = new Hashtable();
+            elements = new OrderedDictionary();
             XmlTextReader reader = new XmlTextReader(xmlFileName);
             while (reader.Read())
             {
@@ -23,7 +24,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                     {
                         case "table":
                             MapperElement element = new MapperElement(reader);
-                            // Hashtable.Add throws when two table elements share an XML source.
+                            // Add throws when two table elements share an XML source.
                             elements.Add(element.XmlSource, element);
                             break;
                     }
@@ -45,7 +46,7 @@ namespace Garrirex.Applications.Generic.XmlTools
         /// </summary>
         private void SortByDependencies()
         {
-            Hashtable sortedByDependencies = new Hashtable();
+            OrderedDictionary sortedByDependencies = new OrderedDictionary();
 
             int retry = 0;
             bool finish = false;
@@ -56,7 +57,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                 while (items.MoveNext())
                 {
                     MapperElement item = (MapperElement)items.Current;
-                    if (!sortedByDependencies.ContainsKey(item.XmlSource))
+                    if (!sortedByDependencies.Contains(item.XmlSource))
                     {
                         select = false;
                         bool rejected = false;
@@ -90,14 +91,13 @@ namespace Garrirex.Applications.Generic.XmlTools
             while (lastItems.MoveNext())
             {
                 MapperElement item = (MapperElement)lastItems.Current;
-                if (!sortedByDependencies.ContainsKey(item.XmlSource))
+                if (!sortedByDependencies.Contains(item.XmlSource))
                 {
                     sortedByDependencies.Add(item.XmlSource, item);
                 }
             }
 
-            // The result is again a Hashtable, and enumerating it does not follow the order in
-            // which items were added.
+            // Enumerating the result follows the order in which items were added.
             elements = sortedByDependencies;
         }
     }

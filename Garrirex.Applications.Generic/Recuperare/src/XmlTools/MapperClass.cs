@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Specialized;
 using System.Xml;
 using Garrirex.Applications.Framework;
 using System.Data.OleDb;
@@ -12,7 +13,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 	public class MapperClass
 	{
 
-        public Hashtable elements;
+        public OrderedDictionary elements;
 			
 		/// <summary>
 		/// Constructor ce va incarca informatiile de mapare din fisierul specificat.
@@ -20,7 +21,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 		/// <param name="xmlFileName">Numele fisierului ce corespondenta.</param>
 		public MapperClass(string xmlFileName)
 		{
-			elements = new Hashtable();
+			elements = new OrderedDictionary();
 			XmlTextReader reader = new XmlTextReader(xmlFileName);
 			while( reader.Read() )
 			{
@@ -31,7 +32,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 						case "table" :
 							MapperElement me2 = new MapperElement(reader);
 							// Keys are the XML source names. A second table entry with the same
-							// source makes Hashtable.Add throw ArgumentException.
+							// source makes Add throw ArgumentException.
 							elements.Add(me2.XmlSource, me2);
 							break;
 					}
@@ -54,7 +55,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 		/// </remarks>
 		private void SortByDependencies()
 		{
-			Hashtable copyElements = new Hashtable();
+			OrderedDictionary copyElements = new OrderedDictionary();
 			bool arrayChanged = false;
 			int safeGuard=0;
 			IDictionaryEnumerator eElements;
@@ -72,7 +73,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 				while( eElements.MoveNext() )
 				{
 					MapperElement mapperElement = (MapperElement)eElements.Value;
-					if ( ! copyElements.ContainsKey(mapperElement.XmlSource))
+					if ( ! copyElements.Contains(mapperElement.XmlSource))
 					{
 						pass = false;
 						// is there a foreign key to another table?
@@ -104,7 +105,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 			while( eElements.MoveNext() )
 			{
 				MapperElement mapperElement = (MapperElement)eElements.Value;
-				if ( ! copyElements.ContainsKey( mapperElement.XmlSource))
+				if ( ! copyElements.Contains( mapperElement.XmlSource))
 				{
 					copyElements.Add(mapperElement.XmlSource, mapperElement);
 				}
