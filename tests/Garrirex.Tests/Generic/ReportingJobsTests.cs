@@ -241,6 +241,17 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void ALaboratoryFeedbackMarksTheServiceItRefusesAsNotValid()
+        {
+            data.Db.Execute("INSERT INTO [PID_PARACLINIC_SERVICES] ([PID], [QUANTITY], [SERVICE_DATE], [IS_VALID]) VALUES (?, 1, ?, 1)", ReportingDatabase.Patient, new DateTime(2010, 8, 9));
+            int service = ReportingDatabase.Scalar<int>("SELECT MAX([ID]) FROM [PID_PARACLINIC_SERVICES]");
+            var file = Path.Combine(data.Db.Folder, "LAB_201008_feedback.xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><report AppID=\"0\" xmlns=\"http://localhost\"><services><service AppID=\"" + service + "\" state=\"false\"></service></services></report>");
+            new Garrirex.Applications.Generic.XmlTools.Reporting.LabsReportElement(ReportingDatabase.Worker()).GetFeedback(file, Database.Connection);
+            Assert.False(ReportingDatabase.Scalar<bool>("SELECT [IS_VALID] FROM [PID_PARACLINIC_SERVICES] WHERE [ID] = ?", service));
+        }
+
+        [Fact]
         public void PermanentCentreDutiesAreExportedUnderItsContract()
         {
             data.Db.Execute("INSERT INTO [CONTRACTS] ([CONTRACT_NO], [COMPANY_ID], [ISSUE_DATE], [VALID_FROM], [VALID_TO], [CONTRACT_TYPE]) VALUES (?, ?, ?, ?, ?, ?)",

@@ -66,7 +66,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                     {
                         switch (reader.Name.ToUpper())
                         {
-                            case LabsServiceElement.TAG_NAME:
+                            case "SERVICE":
                                 // Relies on LabsServiceElement.GetFeedback moving the reader
                                 // forward. It is called again until an end tag or the end of input
                                 // is reached.
