@@ -231,6 +231,30 @@ namespace Garrirex.Tests.Generic
             Assert.Single(Directory.GetFiles(Path.Combine(data.Insurer.DataFolder, "reports"), "LAB_201004*.zip"));
         }
 
+        /// <summary>An employer declarations file (1C) with a record per insurance house gives each house its own sums (each record updated every house's).</summary>
+        [Fact]
+        public void AnEmployerDeclarationsFileUpdatesEachHousesOwnDeclaration()
+        {
+            var file = Path.Combine(data.Db.Folder, "1C_0310.DBF");
+            using (var writer = new DbfWriter(file))
+            {
+                writer.Open("LN AN RN RA SDLA SVTA".Split(' ').Select(f => new DbfField(f, DbfFieldTypes.Numeric, 12)).Concat("CF RJ CAS_ASIG NREP PREP".Split(' ')
+                    .Select(f => new DbfField(f, DbfFieldTypes.Character, 13))).Concat(new[] { new DbfField("DLICH", DbfFieldTypes.Date) }).ToArray());
+                foreach (var house in new[] { "AB", "CJ" })
+                {
+                    data.Db.Execute("INSERT INTO [ORG_UNITS] ([CODE], [NAME]) VALUES (?, ?)", "CAS-" + house, house);
+                    data.Db.Execute("INSERT INTO [FNUASS_EMPLOYER_DECLARATIONS] ([ORG_UNIT_ID], [VALID_MONTH], [VALID_YEAR]) SELECT MAX([ID]), 3, 2010 FROM [ORG_UNITS]");
+                    writer.AddField("LN", 3); writer.AddField("AN", 2010); writer.AddField("RN", 1); writer.AddField("RA", 2010); writer.AddField("RJ", "J40");
+                    writer.AddField("CF", Garrirex.Applications.Generic.Properties.AuditInfo.CompanyCode ?? ProgramDatabase.FiscalCode); writer.AddField("CAS_ASIG", house);
+                    writer.AddField("SDLA", house == "AB" ? 100 : 200); writer.AddField("SVTA", 0); writer.AddField("NREP", "Pop"); writer.AddField("PREP", "Ana"); writer.AddField("DLICH", new DateTime(2010, 4, 25));
+                    writer.WriteRecord(true);
+                }
+            }
+            Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj.CompanyFNUASSDeclarationsTable.Importer(file, Database.Connection, new Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj.DbfReportArchive(null));
+            Assert.Equal(100m, ReportingDatabase.Scalar<decimal>("SELECT [D].[OWE_SUM_CURRENT_MONTH] FROM [FNUASS_EMPLOYER_DECLARATIONS] D INNER JOIN [ORG_UNITS] U ON U.[ID] = D.[ORG_UNIT_ID] WHERE U.[CODE] = 'CAS-AB'"));
+            Assert.Equal(200m, ReportingDatabase.Scalar<decimal>("SELECT [D].[OWE_SUM_CURRENT_MONTH] FROM [FNUASS_EMPLOYER_DECLARATIONS] D INNER JOIN [ORG_UNITS] U ON U.[ID] = D.[ORG_UNIT_ID] WHERE U.[CODE] = 'CAS-CJ'"));
+        }
+
         [Fact]
         public void TheRadiologyTotalLeavesOutTheAnalyses()
         {

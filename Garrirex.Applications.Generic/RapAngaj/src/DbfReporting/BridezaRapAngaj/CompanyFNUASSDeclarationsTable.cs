@@ -286,6 +286,8 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                             anexa1bFNUASS.registerNumber = Convert.ToInt32(dbfReader[TAG_REGISTERNUMBER]);
                         if (dbfReader[TAG_REGNOYEAR] != DBNull.Value)
                             anexa1bFNUASS.regNoYear = Convert.ToInt32(dbfReader[TAG_REGNOYEAR]);
+                        if (dbfReader[TAG_ORG_UNIT_ASIG] != DBNull.Value)
+                            anexa1bFNUASS.orgUnitAsig = Convert.ToString(dbfReader[TAG_ORG_UNIT_ASIG]);
                         if (dbfReader[TAG_PAYDATE] != DBNull.Value)
                             anexa1bFNUASS.employerPayDate = new Nullable<DateTime>(Convert.ToDateTime(dbfReader[TAG_PAYDATE]));
                         if (dbfReader[TAG_OWESUMCURRENTMONTH] != DBNull.Value)
@@ -331,7 +333,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
         }
 
         /// <summary>
-        /// Updates the row for this month and year, inserting it when no row matches.
+        /// Updates the row for this month, year and unit, inserting it when no row matches.
         /// </summary>
         private void UpdateDB(OleDbConnection connection, DbfReportArchive parent)
         {
@@ -350,11 +352,20 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
 
             try
             {
+                // The unit whose code the exporter writes in CAS_ASIG: its last two characters,
+                // '-' turned into '_'.
+                cmd.CommandText = @"SELECT TOP 1 [ORG_UNITS].[ID] FROM ORG_UNITS
+                                      LEFT JOIN ORG_UNITS_MAPPINGS ON [ORG_UNITS].[CODE]= [ORG_UNITS_MAPPINGS].[ORG_UNIT_CODE]
+                                      WHERE Replace(Right(IIf(IsNull([ORG_UNITS_MAPPINGS].[REPORTING_CODE]), [ORG_UNITS].[CODE], [ORG_UNITS_MAPPINGS].[REPORTING_CODE]), 2), '-', '_') = ?";
+                cmd.Parameters.AddWithValue("CAS_ASIG", DbfGeneral.ConvertToDBValue(this.orgUnitAsig));
+                object orgUnitId = cmd.ExecuteScalar() ?? DBNull.Value;
+                cmd.Parameters.Clear();
+
                 //actualizare campuri text
                 cmd.CommandText = @"UPDATE [FNUASS_EMPLOYER_DECLARATIONS] SET
                                       TOTAL_OWE_SUM= ?, OWE_SUM_CURRENT_MONTH= ?, TOTAL_TRANSFER_SUM= ?, 
                                       TOTAL_TRANSFER_SUM_CURRENT_MONTH= ?, PAY_DATE= ?
-                                      WHERE VALID_MONTH = ? AND VALID_YEAR= ?";
+                                      WHERE VALID_MONTH = ? AND VALID_YEAR= ? AND ORG_UNIT_ID = ?";
 
                 // Both totals and current-month sums receive the same file values.
                 cmd.Parameters.AddWithValue("TOTAL_OWE_SUM", DbfGeneral.ConvertToDBValue(this.oweSumCurrentMonth));
@@ -364,9 +375,10 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                 cmd.Parameters.AddWithValue("PAY_DATE", DbfGeneral.ConvertToDBValue(this.employerPayDate));
                 cmd.Parameters.AddWithValue("VALID_MONTH", DbfGeneral.ConvertToDBValue(this.reportMonth));
                 cmd.Parameters.AddWithValue("VALID_YEAR", DbfGeneral.ConvertToDBValue(this.reportYear));
+                cmd.Parameters.AddWithValue("ORG_UNIT_ID", orgUnitId);
 
-                // No matching row for the month and year means the declaration is new, so it is
-                // inserted instead.
+                // No matching row for the month, year and unit means the declaration is new, so it
+                // is inserted instead.
                 if (cmd.ExecuteNonQuery() == 0)
                 {
                     // Parameters are rebuilt because the INSERT lists its columns in a different
@@ -374,8 +386,8 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                     cmd.Parameters.Clear();
                     cmd.CommandText = @"INSERT INTO FNUASS_EMPLOYER_DECLARATIONS( TOTAL_OWE_SUM, 
                                          OWE_SUM_CURRENT_MONTH, TOTAL_TRANSFER_SUM, 
-                                         TOTAL_TRANSFER_SUM_CURRENT_MONTH, VALID_MONTH, VALID_YEAR, PAY_DATE) 
-                                         VALUES (?, ?, ?, ?, ?, ?, ? )";
+                                         TOTAL_TRANSFER_SUM_CURRENT_MONTH, VALID_MONTH, VALID_YEAR, PAY_DATE, ORG_UNIT_ID) 
+                                         VALUES (?, ?, ?, ?, ?, ?, ?, ? )";
 
                     cmd.Parameters.AddWithValue("TOTAL_OWE_SUM", DbfGeneral.ConvertToDBValue(this.oweSumCurrentMonth));
                     cmd.Parameters.AddWithValue("OWE_SUM_CURRENT_MONTH", DbfGeneral.ConvertToDBValue(this.oweSumCurrentMonth));
@@ -384,6 +396,7 @@ namespace Garrirex.Applications.Generic.DbfReporting.BridezaRapAngaj
                     cmd.Parameters.AddWithValue("VALID_MONTH", DbfGeneral.ConvertToDBValue(this.reportMonth));
                     cmd.Parameters.AddWithValue("VALID_YEAR", DbfGeneral.ConvertToDBValue(this.reportYear));
                     cmd.Parameters.AddWithValue("PAY_DATE", DbfGeneral.ConvertToDBValue(this.employerPayDate));
+                    cmd.Parameters.AddWithValue("ORG_UNIT_ID", orgUnitId);
                     
                     //daca nu executa cu succes
                     if (cmd.ExecuteNonQuery() == 0)
