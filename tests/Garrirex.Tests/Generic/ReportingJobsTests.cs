@@ -231,6 +231,13 @@ namespace Garrirex.Tests.Generic
             Assert.Single(Directory.GetFiles(Path.Combine(data.Insurer.DataFolder, "reports"), "LAB_201004*.zip"));
         }
 
+        /// <summary>A schedule query that fails reaches the schedules' export (it was logged only: the physician's schedule left empty).</summary>
+        [Fact]
+        public void AScheduleQueryThatFailsStopsTheExport()
+        {
+            Assert.ThrowsAny<Exception>(() => Garrirex.Applications.Generic.XmlTools.Schedule.ScheduleElement.GetCollectionFromDB(new System.Data.OleDb.OleDbConnection(), new DateTime(2010, 4, 1), new DateTime(2010, 4, 30), ProgramDatabase.PhysicianStencilNo));
+        }
+
         /// <summary>An employer declarations file (1C) with a record per insurance house gives each house its own sums (each record updated every house's).</summary>
         [Fact]
         public void AnEmployerDeclarationsFileUpdatesEachHousesOwnDeclaration()

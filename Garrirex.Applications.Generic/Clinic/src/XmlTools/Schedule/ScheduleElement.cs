@@ -87,9 +87,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Schedule
 
         /// <summary>
         /// Returns the schedule rows for stencilNo that are in force on dataExport: started on or
-        /// before it and ending on or after it, or open-ended. Any error is logged and the rows
-        /// read so far are returned, so a failure yields a short or empty array rather than an
-        /// exception.
+        /// before it and ending on or after it, or open-ended. Any error is logged and passed on,
+        /// so a failed read never yields a short or empty schedule.
         /// </summary>
         public static ScheduleElement[] GetCollectionFromDB(OleDbConnection connection, DateTime dataExport, DateTime endDate, string stencilNo)
         {
@@ -164,6 +163,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Schedule
             catch (Exception ex)
             {
                 Log.WriteError(ex.Message);
+                throw;
             }
             finally
             {
