@@ -231,6 +231,13 @@ namespace Garrirex.Tests.Generic
             Assert.Single(Directory.GetFiles(Path.Combine(data.Insurer.DataFolder, "reports"), "LAB_201004*.zip"));
         }
 
+        /// <summary>A laboratory services query that fails reaches the export (it was logged only: an empty report written as if complete).</summary>
+        [Fact]
+        public void ALaboratoryServicesQueryThatFailsStopsTheExport()
+        {
+            Assert.ThrowsAny<Exception>(() => Garrirex.Applications.Generic.XmlTools.Reporting.LabsServiceElement.GetCollectionFromDB(new System.Data.OleDb.OleDbConnection(), new DateTime(2010, 4, 1), new DateTime(2010, 4, 30), null));
+        }
+
         /// <summary>A schedule query that fails reaches the schedules' export (it was logged only: the physician's schedule left empty).</summary>
         [Fact]
         public void AScheduleQueryThatFailsStopsTheExport()

@@ -136,9 +136,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         }
 
         /// <summary>
-        /// Loads services with SERVICE_DATE between startDate and endDate, both ends included. On a
-        /// query error the error is logged and the rows read so far are returned; a null connection
-        /// gives an empty array.
+        /// Loads services with SERVICE_DATE between startDate and endDate, both ends included. A
+        /// query error is logged and passed on; a null connection gives an empty array.
         /// </summary>
         public static LabsServiceElement[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate, LabsReportElement parent)
         {
@@ -262,9 +261,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
                 }
                 catch (Exception e)
                 {
-                    // Errors are only logged, so the caller gets a partial list rather than an
-                    // exception.
+                    // Errors are logged and passed on, so the caller never gets a partial list.
                     Log.WriteError(e.Message);
+                    throw;
                 }
                 finally
                 {
