@@ -629,6 +629,10 @@ namespace Garrirex.Drasalix.AccessWebService
                                     webServerClient.operationTimeOut = true;
                                     return;
                                 default: //wsCommandStatusOK
+                                    // The first file downloaded; blank when there was none, the
+                                    // catalogues being up to date already.
+                                    string[] fileNames = webServerClient.webServerCommand.GetResultFileNames();
+                                    webServerClient.fileName = fileNames != null && fileNames.Length > 0 ? fileNames[0] : string.Empty;
                                     successTerminatedWithProperFlag = true;
                                     break;
                             }

@@ -77,6 +77,31 @@ namespace Garrirex.Tests.AccessWebService
             Assert.Contains(server.Requests, r => r.StartsWith("GET " + BridezaWSServer.DownloadPath) && r.EndsWith("bytes=" + half + "-"));
         }
 
+        /// <summary>WebServerClient's catalogue download names the file it got (it reported an import error).</summary>
+        [Fact]
+        public void ClientCatalogueDownloadNamesTheFile()
+        {
+            string zip = Path.Combine(server.DownloadsFolder, "catalogues", "MF.zip");
+            Directory.CreateDirectory(Path.GetDirectoryName(zip));
+            using (ZipOutputStream z = new ZipOutputStream(File.Create(zip)))
+                z.PutNextEntry(new ZipEntry("MF.xml"));
+            Assert.True(WebServerClient.LockWebServiceClient(server.BaseUrl + BridezaWSMethods.ServicePath, "C1_CAS-B", "secret"));
+            try
+            {
+                var field = typeof(WebServerClient).GetField("webServerClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                WebServerClient client = (WebServerClient)field.GetValue(null);
+                Assert.True(WebServerClient.GetCatalogues(Client, Client, "MF", new DateTime(2000, 1, 1)));
+                while ((bool)typeof(WebServerClient).GetField("isRunning", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null)) Thread.Sleep(100);
+                Assert.True(WebServerClient.IsOperationSuccessed());
+                Assert.Null(client.exception);
+                Assert.Equal("MF.xml", client.fileName);
+            }
+            finally
+            {
+                WebServerClient.ReleaseWebServiceClient();
+            }
+        }
+
         [Fact]
         public void CatalogueThatIsNoZipEndsInError()
         {
