@@ -1806,10 +1806,6 @@ namespace Garrirex.Applications.Generic
 					orgUnitsLoaded = true;
 
 					DisablePersonEdit();
-
-					// personId holds the foreign person's id here, and the birth and decease date
-					// lookups later use it as a person id.
-					personId = foreignPersonListRow.ID;
 				}
 
 				if (prescriptionsRow.IsORG_UNIT_IDNull())
@@ -1864,7 +1860,9 @@ namespace Garrirex.Applications.Generic
 				}
 				else if (!prescriptionsRow.IsFOREIGN_PERSON_IDNull())
 				{
-					personId = prescriptionsRow.FOREIGN_PERSON_ID;
+					ForeignPersonsListDataSet foreignPersons = new ForeignPersonsListDataSet();
+					foreignPersons.LoadDataSet(prescriptionsRow.FOREIGN_PERSON_ID);
+					foreignPersonListRow = foreignPersons.ForeignPersonsList.Count > 0 ? foreignPersons.ForeignPersonsList[0] : null;
 				}
 
 				if (!prescriptionsRow.IsPERSON_STATE_IDNull())
@@ -2378,6 +2376,10 @@ namespace Garrirex.Applications.Generic
 			if (personsListRow != null && !personsListRow.IsBIRTH_DATENull())
 			{
 				birthDate = personsListRow.BIRTH_DATE;
+			}
+			else if (foreignPersonListRow != null && !foreignPersonListRow.IsBIRTH_DATENull())
+			{
+				birthDate = foreignPersonListRow.BIRTH_DATE;
 			}
 			else if (personId != null)
 			{

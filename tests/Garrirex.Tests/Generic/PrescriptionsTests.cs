@@ -50,7 +50,7 @@ namespace Garrirex.Tests.Generic
         /// state, register number, diagnostic) and one drug line as the drug dialog adds it, presses OK;
         /// returns the messages shown.
         /// </summary>
-        private static List<string> Issue(string serialNo, out DialogResult result)
+        private static List<string> Issue(string serialNo, out DialogResult result, Func<DialogResult> display = null)
         {
             var messages = new List<string>();
             using (ProgramDatabase.OnForms(form =>
@@ -88,7 +88,7 @@ namespace Garrirex.Tests.Generic
                     form.Close();
                 }
             }))
-                result = PrescriptionDialog.Display(Patient());
+                result = (display ?? (() => PrescriptionDialog.Display(Patient())))();
             return messages;
         }
 
@@ -154,6 +154,25 @@ namespace Garrirex.Tests.Generic
             }))
                 PrescriptionDialog.Display(Patient());
             Assert.Equal(new[] { "True Acut,Cronic", "A", "True Acut,Cronic" }, shown);
+        }
+
+        /// <summary>
+        /// File ▸ Prescriptions ▸ Add for a foreign person whose id a deceased national person also has: the issue date
+        /// is checked against the foreign person's own dates, not that person's, and the prescription is saved.
+        /// </summary>
+        [Fact]
+        public void APrescriptionForAForeignPersonIsCheckedAgainstTheirOwnDates()
+        {
+            ProgramDatabase.LogIn();
+            db.Execute("INSERT INTO PERSONS (PID, LAST_NAME, FIRST_NAME, BIRTH_DATE, DECEASE_DATE) VALUES ('1500101123451', 'Vasile', 'Ion', ?, ?)", new DateTime(1950, 1, 1), new DateTime(2005, 1, 1));
+            db.Execute("INSERT INTO COUNTRIES (CODE, NAME) VALUES ('DE', 'Germania')");
+            db.Execute("INSERT INTO FOREIGN_PERSONS (ID, PID, LAST_NAME, FIRST_NAME, GENDER, BIRTH_DATE, COUNTRY_ID) SELECT MAX(PERSON_ID), 'X123', 'Muller', 'Hans', 'M', ?, (SELECT MAX(ID) FROM COUNTRIES) FROM PERSONS", new DateTime(1980, 1, 1));
+            var foreign = new ForeignPersonsListDataSet();
+            foreign.LoadDataSet();
+            DialogResult result;
+            var messages = Issue(null, out result, () => PrescriptionDialog.Display(foreign.ForeignPersonsList[0]));
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            Assert.Equal(DialogResult.OK, result);
         }
 
         [Fact]
