@@ -369,6 +369,18 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void AVehicleTakesASecondValidityPeriodInTheTableItsImporterCreates()
+        {
+            Garrirex.Applications.Generic.XmlTools.VehiclesElement.CreateTable(Database.Connection, true);
+            var shown = new System.Collections.Generic.List<string>();
+            using (ProgramDatabase.OnForms(form => { shown.Add(ProgramDatabase.Texts(form)); form.Close(); }))
+                foreach (var from in new[] { new DateTime(2009, 1, 1), new DateTime(2010, 1, 1) })
+                    new Garrirex.Applications.Generic.XmlTools.VehiclesElement().InsertOrUpdate(Database.Connection, "AB1", "Ambulance", null, null, null, from, null);
+            Assert.True(shown.Count == 0, string.Join(" | ", shown));
+            Assert.Equal(2, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [VEHICLES] WHERE [CODE] = 'AB1'"));
+        }
+
+        [Fact]
         public void AnInsuranceReasonGivenOutsideAFileIsStoredForThePatient()
         {
             data.Db.Execute("INSERT INTO PERSON_CATEGORIES (CODE, DESCRIPTION) VALUES (?, ?)", "ASIG", "Insured");

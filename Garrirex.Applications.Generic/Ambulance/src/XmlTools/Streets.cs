@@ -323,7 +323,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 					, [STATION_ID] NUMBER 
 					, [VALID_FROM] DATETIME 
 					, [VALID_TO] DATETIME , 
-					CONSTRAINT UNIQUE_VEHICLE UNIQUE ([CODE]) 
+					CONSTRAINT UNIQUE_VEHICLE UNIQUE ([CODE], [VALID_FROM]) 
 				)";
 
 				command.ExecuteNonQuery();
