@@ -610,7 +610,7 @@ namespace Garrirex.Applications.Generic
 					}
 
 					//Load data
-					this.prescriptionsDataSet.LoadPhysicians((DateTime)this.dataEditorPrescriptionDate.Value);
+					this.prescriptionsDataSet.LoadPhysicians((DateTime)this.dataEditorPrescriptionDate.Value, physiciansOrgUnitID);
 				}
 				catch (Exception x)
 				{
