@@ -80,9 +80,9 @@ namespace Garrirex.Applications.Generic.XmlTools
                 // OleDb parameters are positional, so the same stencil number and code are bound
                 // twice, in the order the placeholders appear.
                 dbCmd.CommandText = "UPDATE PHYSICIAN_SPECIALITIES " +
-                                    " SET [PHYSICIAN_ID] = ( select [ID] from [PHYSICIANS] where [STENCIL_NO] = ? ) " +
+                                    " SET [PHYSICIAN_ID] = ( select MIN([ID]) from [PHYSICIANS] where [STENCIL_NO] = ? ) " +
                                     ", [SPECIALITY_ID] = ( select [ID] from [SPECIALITIES] where [CODE] = ? ) " +
-                                    " WHERE [PHYSICIAN_ID] = ( select [ID] from [PHYSICIANS] where [STENCIL_NO] = ? ) " +
+                                    " WHERE [PHYSICIAN_ID] = ( select MIN([ID]) from [PHYSICIANS] where [STENCIL_NO] = ? ) " +
                                     " AND [SPECIALITY_ID] = ( select [ID] from [SPECIALITIES] where [CODE] = ? ) ";
                 dbCmd.Parameters.AddWithValue("STENCIL_NO", parentEmployee.stencilNo.ConvertToDBValue());
                 dbCmd.Parameters.AddWithValue("SPECIALITY_CODE", this.specialityCode.ConvertToDBValue());
@@ -100,7 +100,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                     // yields NULL ids rather than no row.
                     dbCmd.CommandText = "INSERT INTO [PHYSICIAN_SPECIALITIES]( [PHYSICIAN_ID], [SPECIALITY_ID] ) " +
                                         " select " +
-                                        "( select [ID] from [PHYSICIANS] where [STENCIL_NO] = ? ), " +
+                                        "( select MIN([ID]) from [PHYSICIANS] where [STENCIL_NO] = ? ), " +
                                         "( select [ID] from [SPECIALITIES] where [CODE] = ? )";
 
                     dbCmd.Parameters.AddWithValue("STENCIL_NO", parentEmployee.stencilNo.ConvertToDBValue());
