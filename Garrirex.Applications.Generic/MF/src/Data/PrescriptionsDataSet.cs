@@ -562,6 +562,7 @@ namespace Garrirex.Applications.Generic.Data
             BindingSource prescriptionsBinding = new BindingSource(this, Prescriptions.TableName);
             BindingSource prescriptionDrugsBinding = new BindingSource(this, PrescriptionDrugs.TableName);
             CanceledDocsDataSet canceledDocsDataSet = new CanceledDocsDataSet();
+            Dictionary<int, String> serviceCodes = new Dictionary<int, String>();
             try
             {
                 // Sterge toate retetele
@@ -593,10 +594,11 @@ namespace Garrirex.Applications.Generic.Data
                         PrescriptionsRow prescriptionsRow = prescriptionRowView.Row as PrescriptionsRow;
                         DateTime? issueDate = presAdapter.GetIssueDate(prescriptionsRow.ID);
                         // Same date rule as DeletePrescription(int): before 1 April 2010 gives
-                        // "B19", otherwise "S3.05". These service deletes run before
-                        // BeginTransaction below, so a later rollback does not restore them.
+                        // "B19", otherwise "S3.05". The services run on a connection of their own,
+                        // outside the transaction below, so they are deleted only once the
+                        // prescriptions' deletes have gone through.
                         String serviceCode = issueDate < new DateTime(2010, 4, 1) ? "B19" : "S3.05";
-                        MedicalServiceDataSet.DeleteService(prescriptionsRow.ID, serviceCode);
+                        serviceCodes[prescriptionsRow.ID] = serviceCode;
                     }
                     
                     // The row must be read through List[i] before this RemoveAt, because removal
@@ -622,6 +624,10 @@ namespace Garrirex.Applications.Generic.Data
                         adapter.Connection = Garrirex.Applications.Framework.Database.Connection;
                         adapter.SetupActiveTransaction();
                         adapter.Update(Prescriptions);
+                    }
+                    foreach (KeyValuePair<int, String> service in serviceCodes)
+                    {
+                        MedicalServiceDataSet.DeleteService(service.Key, service.Value);
                     }
                     // Terminarea tranzactiei
                     canceledDocsDataSet.SaveDataSet();
