@@ -371,6 +371,7 @@ namespace Garrirex.Tests.Generic
         [Fact]
         public void AVehicleTakesASecondValidityPeriodInTheTableItsImporterCreates()
         {
+            Database.Open();
             Garrirex.Applications.Generic.XmlTools.VehiclesElement.CreateTable(Database.Connection, true);
             var shown = new System.Collections.Generic.List<string>();
             using (ProgramDatabase.OnForms(form => { shown.Add(ProgramDatabase.Texts(form)); form.Close(); }))
