@@ -216,7 +216,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             bool answer = false;
             try
             {
-                cmd.CommandText = "SELECT count( * ) FROM [PHYSICIANS]";
+                cmd.CommandText = "SELECT count( * ) FROM [HOSPITAL_DEPARTMENTS]";
                 using (OleDbDataReader reader = cmd.ExecuteReader())
                 {
                     if (reader != null && reader.Read() && !reader.IsDBNull(0))
@@ -266,10 +266,10 @@ namespace Garrirex.Applications.Generic.XmlTools
             Database.SetupTransaction(cmd);
             try
             {
-                // PID is unique, and COMPANY_ID references COMPANIES. The COMPANIES table must
-                // therefore already exist when this runs.
+                // The columns Importer writes; the two health department columns hold the IDs it
+                // looks up by code.
                 cmd.CommandText =
-                    " CREATE TABLE [PHYSICIANS] ( [ID] INT identity NOT NULL PRIMARY KEY , [PID] TEXT NOT NULL , [NAME] TEXT NOT NULL , [STENCIL_NO] TEXT , [VALID_FROM] DATETIME , [VALID_TO] DATETIME , [COMPANY_ID] NUMBER , [PARENT_ID] NUMBER , [IS_MEDIC] YESNO , FOREIGN KEY ([COMPANY_ID]) REFERENCES [COMPANIES]([ID]) , CONSTRAINT UNIQUE_EMPLOYEE UNIQUE ([PID]) )";
+                    " CREATE TABLE [HOSPITAL_DEPARTMENTS] ( [ID] INT identity NOT NULL PRIMARY KEY , [NAME] TEXT , [DEPARTMENT_CODE] TEXT , [VALID_FROM] DATETIME , [VALID_TO] DATETIME , [HEALTH_DEPARTMENT_ID] NUMBER , [HEALTH_DEPARTMENT_TYPE_ID] NUMBER , [CLINIC] YESNO )";
                 cmd.ExecuteNonQuery();
             }
             finally
@@ -287,7 +287,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             Database.SetupTransaction(cmd);
             try
             {
-                cmd.CommandText = "DROP TABLE PHYSICIANS";
+                cmd.CommandText = "DROP TABLE HOSPITAL_DEPARTMENTS";
                 cmd.ExecuteNonQuery();
             }
             finally
