@@ -146,13 +146,14 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         public const string TAG_ATTR_TARIFF = "tariff";
         public const string TAG_ATTR_REPORTEDPRICE = "reportedPrice";
 
-        public static void Exporter(XmlWriter reportWriter, OleDbConnection connection, int medicalNoteId, DateTime from, DateTime to, ReportElement parent)
+        public static void Exporter(XmlWriter reportWriter, OleDbConnection connection, int medicalNoteId, DateTime from, DateTime to, ReportElement parent, RecoveryambserviceElement parentChart)
         {
             ServiceElement[] serviceItems = GetCollectionFromDB(connection, medicalNoteId, from, to, parent, Garrirex.Applications.Generic.Properties.Settings.Default.ServiceCodeMedicalConsultation);
             Exporter(serviceItems, reportWriter, parent);
 
             serviceItems = GetCollectionFromDB(connection, medicalNoteId, from, to, parent, Garrirex.Applications.Generic.Properties.Settings.Default.ServiceCodeMedicalRecovery);
-            ExportCures(serviceItems, reportWriter, parent, null);
+            if (serviceItems.Length > 0)
+                ExportCures(serviceItems, reportWriter, parent, parentChart);
         }
 
 
