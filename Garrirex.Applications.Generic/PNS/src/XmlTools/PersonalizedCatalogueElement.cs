@@ -183,6 +183,32 @@ namespace Garrirex.Applications.Generic.XmlTools
                                     this.importProgress++;
                                     this.ReportProgress(string.Format(Resources.WizardMessageEndUpdatingTable, tag));
                                     break;
+
+                                case "LABSERVICES":
+                                    // Services left out of the file do not stay marked as contracted.
+                                    CustomLaboratoriesServicesElement.ResetContractedServices(connection);
+                                    this.ReportProgress(string.Format(Resources.WizardMessageStartUpdatingTable, tag));
+                                    this.ReportProgress(string.Format(Resources.WizardMessageUpdatingTable, tag, this.LaboratoriesServices_updates, this.LaboratoriesServices_records - this.LaboratoriesServices_updates));
+                                    while ((XmlNodeType.EndElement != xmlReader.NodeType) && !xmlReader.EOF)
+                                    {
+                                        CustomLaboratoriesServicesElement.Reader(xmlReader, connection, this);
+                                        this.ReportProgress(string.Format(Resources.WizardMessageUpdatingTable, tag, this.LaboratoriesServices_updates, this.LaboratoriesServices_records - this.LaboratoriesServices_updates));
+                                    }
+                                    this.importProgress++;
+                                    this.ReportProgress(string.Format(Resources.WizardMessageEndUpdatingTable, tag));
+                                    break;
+
+                                case "DAILYSERVICES":
+                                    this.ReportProgress(string.Format(Resources.WizardMessageStartUpdatingTable, tag));
+                                    this.ReportProgress(string.Format(Resources.WizardMessageUpdatingTable, tag, this.DailyServices_updates, this.DailyServices_records - this.DailyServices_updates));
+                                    while ((XmlNodeType.EndElement != xmlReader.NodeType) && !xmlReader.EOF)
+                                    {
+                                        DailyServicesElement.Reader(xmlReader, connection, this);
+                                        this.ReportProgress(string.Format(Resources.WizardMessageUpdatingTable, tag, this.DailyServices_updates, this.DailyServices_records - this.DailyServices_updates));
+                                    }
+                                    this.importProgress++;
+                                    this.ReportProgress(string.Format(Resources.WizardMessageEndUpdatingTable, tag));
+                                    break;
                             }
                         }
                     }

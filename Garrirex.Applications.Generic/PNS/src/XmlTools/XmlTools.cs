@@ -295,7 +295,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 			}
 
 			if(importProcess != null)
-				importProcess.LaboratoriesServices_records++;
+				importProcess.DailyServices_records++;
 
 			element.Importer(connection, importProcess);
 		}
@@ -347,7 +347,7 @@ namespace Garrirex.Applications.Generic.XmlTools
 					{
 						// Only updates are counted here; inserts are counted just by the record
 						// counter in Reader.
-						if (importProcess != null) importProcess.LaboratoriesServices_updates++;
+						if (importProcess != null) importProcess.DailyServices_updates++;
 					}
 				}
                 catch(Exception ex)
