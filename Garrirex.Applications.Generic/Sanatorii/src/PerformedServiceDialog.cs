@@ -729,6 +729,8 @@ namespace Garrirex.Applications.Generic
             servicesLoaded = false;
 
             DataRowView drv = (DataRowView)servicesBindingSource.Current;
+            if (drv == null)
+                return;
 
             HospitalizationDataSet.ServicesRow row
                 = (HospitalizationDataSet.ServicesRow)drv.Row;
@@ -740,13 +742,15 @@ namespace Garrirex.Applications.Generic
         /// </summary>
         private void dataEditorService_TextChanged(object sender, EventArgs e)
         {
-            // Assumes a current service row exists; Current is null on an empty list and the cast
-            // to the row would then throw.
+            // Current is null on an empty list, and the tariff is then left as it is.
             DataRowView drv = (DataRowView)servicesBindingSource.Current;
-            HospitalizationDataSet.ServicesRow row
-                  = (HospitalizationDataSet.ServicesRow)drv.Row;
+            if (drv != null)
+            {
+                HospitalizationDataSet.ServicesRow row
+                      = (HospitalizationDataSet.ServicesRow)drv.Row;
 
-            dataEditorPatientTariff.Value = row.TARIFF;
+                dataEditorPatientTariff.Value = row.TARIFF;
+            }
 
             CheckPerformers();
         }
