@@ -153,13 +153,12 @@ namespace Garrirex.Applications.Generic
         /// </summary>
         void AddInvestigationToExclude(bool modify)
         {
-            // With an empty list the method returns before clearing the field, so this.filter
-            // keeps whatever the previous call built.
+            // The field is cleared first, so an empty list leaves no investigation excluded.
+            this.filter = "";
             if (this.hospitalizationInvestigationListBindingSource.Count == 0)
             {
                 return;
             }
-            this.filter = "";
             System.Text.StringBuilder builder = new System.Text.StringBuilder();
             HospitalizationDataSet.RecReceivedMedicalNotesInvestigationsListRow currentHospRow = 
                 (HospitalizationDataSet.RecReceivedMedicalNotesInvestigationsListRow)((DataRowView)this.hospitalizationInvestigationListBindingSource.Current).Row;

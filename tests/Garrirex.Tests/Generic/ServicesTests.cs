@@ -458,6 +458,25 @@ namespace Garrirex.Tests.Generic
             Assert.DoesNotContain(messages, m => m.Contains(Garrirex.Applications.Generic.Properties.ResourcesRec.Error_MoreThan4ServicesPerDay));
         }
 
+        /// <summary>With the last investigation removed from a stay's list, the next one added may pick any investigation (the old exclusion was kept).</summary>
+        [Fact]
+        public void AnInvestigationRemovedFromTheStayIsNoLongerExcluded()
+        {
+            using (var form = new HospitalizationForm())
+            {
+                var list = ProgramDatabase.Field<HospitalizationDataSet>(form, "hospitalizationDataSet").RecReceivedMedicalNotesInvestigationsList;
+                var row = list.NewRecReceivedMedicalNotesInvestigationsListRow();
+                row.INVESTIGATION_ID = 4;
+                list.AddRecReceivedMedicalNotesInvestigationsListRow(row);
+                var exclude = typeof(HospitalizationForm).GetMethod("AddInvestigationToExclude", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                exclude.Invoke(form, new object[] { false });
+                Assert.Equal("ID <> 4 ", ProgramDatabase.Field<string>(form, "filter"));
+                row.Delete();
+                exclude.Invoke(form, new object[] { false });
+                Assert.Equal("", ProgramDatabase.Field<string>(form, "filter"));
+            }
+        }
+
         private static int AuditInfoPhysicianId()
         {
             return Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId;
