@@ -100,8 +100,8 @@ namespace Garrirex.Applications.Generic
 			// the operating date. Any other value loads that record for editing.
 			if (this.newRowID == 0) 
 			{
-				this.dataEditorValidFrom.Value = Applications.Generic.Properties.AuditInfo.OperateDate;
 				this.bindingSourceOrgUnitPhysicians.AddNew();
+				this.dataEditorValidFrom.Value = Applications.Generic.Properties.AuditInfo.OperateDate;
 			}
 			else
 			{

@@ -477,6 +477,16 @@ namespace Garrirex.Tests.Generic
             }
         }
 
+        /// <summary>An org unit's physician added from a service screen opens valid from the operating date (the new row blanked it).</summary>
+        [Fact]
+        public void ANewOrgUnitPhysicianOpensValidFromTheOperatingDate()
+        {
+            object validFrom = null;
+            Answer<OrgUnitPhisiciansDialog>(() => OrgUnitPhisiciansDialog.Display() == 0 ? DialogResult.Cancel : DialogResult.OK,
+                form => validFrom = Editor(form, "dataEditorValidFrom").Value, DialogResult.Cancel);
+            Assert.Equal(Garrirex.Applications.Generic.Properties.AuditInfo.OperateDate.Date, validFrom);
+        }
+
         private static int AuditInfoPhysicianId()
         {
             return Garrirex.Applications.Generic.Properties.AuditInfo.PhysicianId;
