@@ -329,14 +329,15 @@ namespace Garrirex.Applications.Generic
 				}
 			}
 
-			if(e.IsValid)
+			// Only an entry repeated over the period (as FormClosing copies it) is held to its interval.
+			if(e.IsValid && databaseId == 0 && dataEditorExtendForPeriod.HasValue && Convert.ToBoolean(dataEditorExtendForPeriod.Value))
 			{
 				int interval = (int)nudInterval.Value;
 				TherapeuticalSchemaDataSet.NHP_THERAPEUTIC_SCHEMARow schemaRowView = (TherapeuticalSchemaDataSet.NHP_THERAPEUTIC_SCHEMARow)((DataRowView)bindingSourceSchema.Current).Row;
 
-					// The interval must fit the schema even when the entry is not repeated. The
-					// date plus one interval must also stay within VALID_TO. For example, an entry
-					// 3 days before VALID_TO is rejected with an interval of 5.
+					// The interval must fit the schema, and the date plus one interval must stay
+					// within VALID_TO. For example, an entry 3 days before VALID_TO is rejected
+					// with an interval of 5.
 					if (interval > (schemaRowView.VALID_TO - schemaRowView.VALID_FROM).Days
 						|| Convert.ToDateTime(dataEditorDate.Value).AddDays(interval) > schemaRowView.VALID_TO)
 					{
