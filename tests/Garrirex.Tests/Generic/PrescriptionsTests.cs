@@ -723,6 +723,49 @@ namespace Garrirex.Tests.Generic
         }
 
         /// <summary>
+        /// A health programme's therapeutic schema (PNS): a drug added as EditTherapeuticalSchema's Add adds it, dated on
+        /// the schema's last day and not repeated (interval left at 1), is taken and saved as the schema's OK saves it.
+        /// </summary>
+        [Fact]
+        public void ASchemaDrugOnTheSchemasLastDayIsSaved()
+        {
+            ProgramDatabase.LogIn();
+            var from = new DateTime(2000, 1, 1);
+            var last = DateUtils.OperateDate.Date.AddDays(9);
+            db.Execute("INSERT INTO NHPS (CODE, DESCRIPTION, VALID_FROM) VALUES ('P3', 'Oncologie', ?)", from);
+            db.Execute("INSERT INTO ACTIVE_SUBSTANCES (CODE, DESCRIPTION, VALID_FROM) VALUES ('L02', 'Tamoxifenum', ?)", from);
+            db.Execute("INSERT INTO CONCENTRATIONS (CONCENTRATION, VALID_FROM) VALUES ('20mg', ?)", from);
+            db.Execute("INSERT INTO DRUGS (CODE, NAME, ACTIVE_SUBSTANCE_ID, CONCENTRATION_ID, VALID_FROM) SELECT 'W1', 'Tamoxifen', A.ID, C.ID, ? FROM ACTIVE_SUBSTANCES A, CONCENTRATIONS C WHERE A.CODE = 'L02' AND C.CONCENTRATION = '20mg'", from);
+            db.Execute("INSERT INTO NHP_DRUGS (CODE, NHP_ID, VALID_FROM) SELECT 'W1', ID, ? FROM NHPS WHERE CODE = 'P3'", from);
+            db.Execute("INSERT INTO THRERAPEUTIC_SCHEMA (PERSON_ID, NHP_ID, PHYSICIAN_ID, VALID_FROM, VALID_TO) SELECT P.PERSON_ID, N.ID, ?, ?, ? FROM PERSONS P, NHPS N WHERE N.CODE = 'P3'", db.PhysicianId, DateUtils.OperateDate.Date, last);
+            var schema = new TherapeuticalSchemaDataSet();
+            schema.LoadDataSet(Database.ExecuteScalar<int>("SELECT MAX(ID) FROM THRERAPEUTIC_SCHEMA"));
+            var messages = new List<string>();
+            DialogResult result;
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is EditTherapeuticalSchema_Drugs)
+                {
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorDrug").Value = Database.ExecuteScalar<int>("SELECT ID FROM DRUGS WHERE CODE = 'W1'");
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorDose").Value = 2m;
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorDate").Value = last;
+                    ((Button)form.AcceptButton).PerformClick();
+                }
+                else
+                    messages.Add(ProgramDatabase.Texts(form));
+                if (form.Visible)
+                    form.Close();
+            }))
+                result = EditTherapeuticalSchema_Drugs.Display(schema, 0, schema.NHP_THERAPEUTIC_SCHEMA[0].ID, schema.NHP_THERAPEUTIC_SCHEMA[0].NHP_ID);
+            Assert.True(messages.Count == 0, string.Join(" | ", messages));
+            Assert.Equal(DialogResult.OK, result);
+            schema.SaveSchema();
+            var saved = new TherapeuticalSchemaDataSet();
+            saved.LoadDataSet(schema.NHP_THERAPEUTIC_SCHEMA[0].ID);
+            Assert.Equal(last, saved.THERAPEUTIC_SCHEMA_DRUGS.Cast<TherapeuticalSchemaDataSet.THERAPEUTIC_SCHEMA_DRUGSRow>().Single().issue_date);
+        }
+
+        /// <summary>
         /// Opens the dialog, presses its series button and picks the series of that code from the list; returns the
         /// number the dialog then shows (and the texts of any other form that opened).
         /// </summary>
