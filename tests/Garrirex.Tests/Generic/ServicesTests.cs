@@ -69,6 +69,7 @@ namespace Garrirex.Tests.Generic
         {
             var messages = new List<string>();
             var result = DialogResult.None;
+            var pending = new List<Timer>();
             using (ProgramDatabase.OnForms(form =>
             {
                 var dialog = form as T;
@@ -87,6 +88,7 @@ namespace Garrirex.Tests.Generic
                     messages.Add(text);
                     // the dialog stays open after the form's message: once the message is gone it is closed
                     var later = new Timer { Interval = 300 };
+                    pending.Add(later);
                     later.Tick += delegate
                     {
                         later.Dispose();
@@ -103,6 +105,8 @@ namespace Garrirex.Tests.Generic
                 ((Button)dialog.AcceptButton).PerformClick();
             }))
                 result = show();
+            // a dialog that closed by itself leaves its closing timer unfired: it must not close the next dialog
+            pending.ForEach(t => t.Dispose());
             Assert.True(expected == result, result + ": " + string.Join(" | ", messages));
             return messages;
         }
