@@ -46,6 +46,8 @@ namespace Garrirex.Tools.DbfToXml
                      " FROM " + fileNameWithoutExtentionSource + " AS F "+
                      " GROUP BY  F.denfarm, F.cod_fiscal,F.contract, F.subunit";
             foxDA.Fill(dataTablePharmacies);
+            // The names written so far in this run (see the file name below).
+            ArrayList fileNames = new ArrayList();
 
 
 
@@ -265,8 +267,14 @@ namespace Garrirex.Tools.DbfToXml
                 instance.ReportProgress(65, String.Format(Resources.ProgressBuildXml, dataRowPharmacy["fiscal_code"].ToString().Trim()));
                 // The file name holds the app code, the fiscal code, the report date (or today)
                 // and the current hour and minute. Two runs within the same minute produce the
-                // same name.
+                // same name; within one run, a further row of a fiscal code that gets a name
+                // already written takes its row number after it, so it does not overwrite that file.
                 string fileName=CreateXmlFileName(prop.reportDate, appCode, dataRowPharmacy["fiscal_code"].ToString().Trim());
+                if (fileNames.Contains(fileName))
+                {
+                    fileName = Path.GetFileNameWithoutExtension(fileName) + "_" + (dataTablePharmacies.Rows.IndexOf(dataRowPharmacy) + 1) + ".xml";
+                }
+                fileNames.Add(fileName);
                 string strXmlFilePath=Path.Combine(fileXmlPath,fileName);
                 
                 WriteXML(ref dataSet, strXmlFilePath,xmlns);

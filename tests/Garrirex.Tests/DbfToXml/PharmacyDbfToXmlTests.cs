@@ -105,6 +105,24 @@ namespace Garrirex.Tests.DbfToXml
             Assert.Equal(2, prescription.Elements(Ns + "prescriptionDrugs").Count());
         }
 
+        /// <summary>Bulk: a fiscal code under two contracts, converted within a minute, keeps both reports (the second overwrote the first).</summary>
+        [Fact]
+        public void BulkPharmacyDbf_KeepsEachContractOfAFiscalCode()
+        {
+            WritePharmacyTable("FARMBULK", false, true);
+            var prop = Header();
+            var connection = new FoxProConnection(folder);
+            var worker = new BackgroundWorker { WorkerReportsProgress = true };
+            string output = Path.Combine(folder, "out");
+            Directory.CreateDirectory(output);
+
+            ExportFarmacyBulk.BuildDataSet(new[] { Path.Combine(folder, "FARMBULK.DBF") }, ref connection, ref worker, ref prop,
+                DbfToXmlSettings.Default.XmlnsFarmacy, DbfToXmlSettings.Default.XmlCodeForFarmacy, output);
+
+            var contracts = Directory.GetFiles(output, "FARM_RO111_*").Select(f => (string)XDocument.Load(f).Root.Attribute("contractNo")).OrderBy(c => c);
+            Assert.Equal(new[] { "C-11", "C-12" }, contracts);
+        }
+
         /// <summary>Pharmacy drug register (ExportFarmCI): the header's dates are the quoted texts the query names, not dates.</summary>
         [Fact]
         public void DrugRegisterHeaderDates_StayAsTheQueryWritesThem()
@@ -291,9 +309,10 @@ namespace Garrirex.Tests.DbfToXml
         /// <summary>
         /// Two pharmacies: RO111 with one prescription of two drug lines, RO222 with one of one
         /// line; with <paramref name="repeatKey"/> a third line repeats the first prescription's key
-        /// with another issue date.
+        /// with another issue date; with <paramref name="secondContract"/> RO111 has one more
+        /// prescription under contract C-12.
         /// </summary>
-        private void WritePharmacyTable(string name, bool repeatKey)
+        private void WritePharmacyTable(string name, bool repeatKey, bool secondContract = false)
         {
             var c = DbfFieldTypes.Character;
             var n = DbfFieldTypes.Numeric;
@@ -318,6 +337,8 @@ namespace Garrirex.Tests.DbfToXml
                 Line(writer, "Farmacia Doi", "RO222", "C-22", "CD", "2001", "2900202334455", "AOPSNA", "12", new DateTime(2024, 2, 20), 1, "2", 3, 4m, "N", 0);
                 if (repeatKey)
                     Line(writer, "Farmacia Unu", "RO111", "C-11", "AB", "1001", "1800101223344", "CJ", "11", new DateTime(2024, 2, 13), 3, "1", 1, 5m, "N", 0);
+                if (secondContract)
+                    Line(writer, "Farmacia Unu", "RO111", "C-12", "EF", "3001", "1800101223344", "CJ", "11", new DateTime(2024, 2, 14), 1, "1", 1, 5m, "N", 0);
             }
         }
 
