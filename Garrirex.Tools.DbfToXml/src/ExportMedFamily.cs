@@ -185,10 +185,9 @@ namespace Garrirex.Tools.DbfToXml
                 if (strFileN3 != "")
                 {
                     if (strFileN2 != "") { aCommand.CommandText += " UNION ALL "; };
-                    // PACHMIN rows have no year or day, so the current year and day 1 are used. A
-                    // report run in January for December would therefore date those rows a year
-                    // late.
-                    aCommand.CommandText += " SELECT DISTINCT 0 AS AppID, CODMED AS stencil, CCNP AS pid, COD AS [code], " + DateTime.Now.Year + " AS ANUL, LUNA, 1 AS ZIUA, 1 as quantity FROM PACHMIN ";
+                    // PACHMIN rows have no year or day, so the year of the report period's start
+                    // and day 1 are used.
+                    aCommand.CommandText += " SELECT DISTINCT 0 AS AppID, CODMED AS stencil, CCNP AS pid, COD AS [code], " + prop.startDate.Year + " AS ANUL, LUNA, 1 AS ZIUA, 1 as quantity FROM PACHMIN ";
                 }
 
                 // Rows with no catalogue match pass the null test, so unmatched codes appear both
@@ -215,7 +214,7 @@ namespace Garrirex.Tools.DbfToXml
                 if (strFileN3 != "")
                 {
                     if (strFileN2 != "") { aCommand.CommandText += " UNION ALL "; };
-                    aCommand.CommandText += " SELECT DISTINCT 0 AS AppID, CODMED AS stencil, CCNP AS pid, COD AS [code], " + DateTime.Now.Year + " AS ANUL, LUNA, 1 AS ZIUA, 1 as quantity FROM PACHMIN ";
+                    aCommand.CommandText += " SELECT DISTINCT 0 AS AppID, CODMED AS stencil, CCNP AS pid, COD AS [code], " + prop.startDate.Year + " AS ANUL, LUNA, 1 AS ZIUA, 1 as quantity FROM PACHMIN ";
                 }
 
                 aCommand.CommandText += ") AS X LEFT JOIN SIUIMEDS S ON X.[code] = S.DBF_CODE) WHERE S.SRV_TYPE IS NULL OR S.SRV_TYPE = 'IMUNIZARI'";
@@ -241,7 +240,7 @@ namespace Garrirex.Tools.DbfToXml
                 if (strFileN3 != "")
                 {
                     if (strFileN2 != "") { aCommand.CommandText += " UNION ALL "; };
-                    aCommand.CommandText += " SELECT DISTINCT 0 AS AppID, CODMED AS stencil, CCNP AS pid, COD AS [code], " + DateTime.Now.Year + " AS ANUL, LUNA, 1 AS ZIUA, 1 as quantity FROM PACHMIN ";
+                    aCommand.CommandText += " SELECT DISTINCT 0 AS AppID, CODMED AS stencil, CCNP AS pid, COD AS [code], " + prop.startDate.Year + " AS ANUL, LUNA, 1 AS ZIUA, 1 as quantity FROM PACHMIN ";
                 }
 
                 // Only matched codes typed 'GRAVIDE' are kept; unmatched codes never reach
