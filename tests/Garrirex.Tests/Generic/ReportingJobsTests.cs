@@ -278,6 +278,16 @@ namespace Garrirex.Tests.Generic
             Assert.Equal(0.0, Garrirex.Applications.Generic.XmlTools.Reporting.LabsServicesElement.GetValues(Database.Connection, new DateTime(2010, 7, 1), new DateTime(2010, 7, 31), 2));
         }
 
+        /// <summary>A laboratory service without a tariff adds nothing to the dental report's laboratory total (the total failed).</summary>
+        [Fact]
+        public void ADentalLaboratoryServiceWithoutATariffAddsNothingToTheTotal()
+        {
+            Database.Open();
+            data.Db.Execute("INSERT INTO [PID_PARACLINIC_SERVICES] ([PID], [QUANTITY], [SERVICE_DATE], [LABORATORY_SERVICE_TARIFF]) VALUES (?, 2, ?, 12.5)", ReportingDatabase.Patient, new DateTime(2010, 9, 6));
+            data.Db.Execute("INSERT INTO [PID_PARACLINIC_SERVICES] ([PID], [QUANTITY], [SERVICE_DATE]) VALUES (?, 1, ?)", ReportingDatabase.Patient, new DateTime(2010, 9, 7));
+            Assert.Equal(25m, Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting.LaboratoriesServiceElement.GetTotalValue(Database.Connection, new DateTime(2010, 9, 1), new DateTime(2010, 9, 30), null));
+        }
+
         [Fact]
         public void ALaboratoryFeedbackMarksTheServiceItRefusesAsNotValid()
         {

@@ -87,7 +87,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
         /// <summary>
         /// Sums quantity times tariff. Each line is rounded to 2 decimals before it is added, so
         /// the total matches the per-line amounts. For example, 3 x 12.345 = 37.035 rounds to
-        /// 37.04. A null quantity or tariff throws InvalidOperationException at the cast.
+        /// 37.04. A null quantity or tariff adds nothing, as the exporter leaves it out.
         /// </summary>
         public static decimal GetTotalValue(OleDbConnection connection, DateTime startDate, DateTime endDate, ReportElement parent)
         {
@@ -98,7 +98,7 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
             {
                 // Rounding happens per line, not on the total. Rounding only the sum could differ
                 // by cents from the values in the exported lines.
-                totalValue += Math.Round((decimal)collection[i].quantity * (decimal)collection[i].reportedTarrif, 2);
+                totalValue += Math.Round((collection[i].quantity ?? 0) * (collection[i].reportedTarrif ?? 0), 2);
             }
             return totalValue;
         }

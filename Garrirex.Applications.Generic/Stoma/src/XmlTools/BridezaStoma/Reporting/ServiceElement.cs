@@ -91,9 +91,8 @@ namespace Garrirex.Applications.Generic.XmlTools.BridezaStoma.Reporting
 			decimal totalValue = 0;
 			for( int i = 0; i < items.Length; i++ )
 			{
-                // Reads quantity and tariff through .Value, so a row with either column null makes
-                // this throw instead of adding zero.
-                totalValue += Math.Round(items[i].quantity.Value * items[i].tariff.Value, 2);
+                // A row with either column null adds zero, as the exporter leaves that attribute out.
+                totalValue += Math.Round((items[i].quantity ?? 0) * (items[i].tariff ?? 0), 2);
 			}
 
 			return totalValue;
