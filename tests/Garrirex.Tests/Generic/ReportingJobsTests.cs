@@ -392,6 +392,25 @@ namespace Garrirex.Tests.Generic
         }
 
         [Fact]
+        public void AContractTakesASecondIssueDateInTheTableItsImporterCreates()
+        {
+            Database.Open();
+            // in a transaction rolled back at the end, which brings back the program's own CONTRACTS
+            Database.BeginTransaction();
+            try
+            {
+                Garrirex.Applications.Generic.XmlTools.Custom.ContractsElement.CreateTable(Database.Connection, true);
+                foreach (var issued in new[] { new DateTime(2030, 1, 1), new DateTime(2031, 1, 1) })
+                    new Garrirex.Applications.Generic.XmlTools.Custom.ContractsElement().InsertOrUpdate(Database.Connection, "C-9", issued, issued, null, null, null, null, null);
+                Assert.Equal(2, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [CONTRACTS] WHERE [CONTRACT_NO] = 'C-9'"));
+            }
+            finally
+            {
+                Database.RollbackTransaction();
+            }
+        }
+
+        [Fact]
         public void AnInsuranceReasonGivenOutsideAFileIsStoredForThePatient()
         {
             data.Db.Execute("INSERT INTO PERSON_CATEGORIES (CODE, DESCRIPTION) VALUES (?, ?)", "ASIG", "Insured");

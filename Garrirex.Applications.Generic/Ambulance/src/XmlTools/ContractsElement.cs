@@ -364,8 +364,7 @@ namespace Garrirex.Applications.Generic.XmlTools
             Database.SetupTransaction(dbCmd);
             try
             {
-                // CONTRACT_NO is unique, so two issue dates of the same number cannot both be
-                // inserted.
+                // The number and issue date are unique together, the key the upsert uses.
                 dbCmd.CommandText = " CREATE TABLE [CONTRACTS] ("
                     + " ID identity NOT NULL PRIMARY KEY"
                     + " , [CONTRACT_NO] TEXT NOT NULL"
@@ -375,7 +374,7 @@ namespace Garrirex.Applications.Generic.XmlTools
                     + " , [VALID_FROM] DATETIME"
                     + " , [VALID_TO] DATETIME"
                     + " , FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID])"
-                    + " , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO])"
+                    + " , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO], [ISSUE_DATE])"
                     + " )";
                 dbCmd.ExecuteNonQuery();
             }

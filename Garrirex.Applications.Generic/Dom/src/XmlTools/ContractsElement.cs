@@ -253,9 +253,8 @@ namespace Garrirex.Applications.Generic.XmlTools
 
 			try
 			{
-				// CONTRACT_NO is unique on its own, although imports match on number plus issue
-				// date; a second issue date for the same number fails the insert.
-				dbCmd.CommandText = " CREATE TABLE [CONTRACTS] ( ID identity NOT NULL PRIMARY KEY , [CONTRACT_NO] TEXT NOT NULL , [ORG_UNIT_ID] NUMBER , [COMPANY_ID] NUMBER , [ISSUE_DATE] DATETIME , [VALID_FROM] DATETIME , [VALID_TO] DATETIME , FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID]) , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO]) )";
+				// The number and issue date are unique together, the key the imports match on.
+				dbCmd.CommandText = " CREATE TABLE [CONTRACTS] ( ID identity NOT NULL PRIMARY KEY , [CONTRACT_NO] TEXT NOT NULL , [ORG_UNIT_ID] NUMBER , [COMPANY_ID] NUMBER , [ISSUE_DATE] DATETIME , [VALID_FROM] DATETIME , [VALID_TO] DATETIME , FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID]) , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO], [ISSUE_DATE]) )";
 				dbCmd.ExecuteNonQuery();
 			}
 			finally

@@ -384,11 +384,12 @@ namespace Garrirex.Applications.Generic.XmlTools
             try
             {
                 // This schema has the HDO/DPA, COMPANY_ID and CATEGORY_CODE columns that Importer
-                // writes, and it requires CONTRACT_NO to be unique.
+                // writes, and it requires number, issue date and category to be unique together,
+                // the key by which Importer reads the contract back.
                 dbCmd.CommandText = " CREATE TABLE [CONTRACTS] ( ID identity NOT NULL PRIMARY KEY , [CONTRACT_NO] TEXT NOT NULL , [ORG_UNIT_ID] NUMBER , [COMPANY_ID] NUMBER , " +
                     "[ISSUE_DATE] DATETIME , [VALID_FROM] DATETIME , [VALID_TO] DATETIME , [HD_TARIFF] DOUBLE, [DP_TARIFF] DOUBLE, [NO_CONTRACTED_PERS_HD] SHORT, " +
                     "[NO_CONTRACTED_PERS_DP] SHORT , [NO_CONTRACTED_SESSIONS_HD] INT, [SUPERVISOR_STENCIL_NO] TEXT(10) , [CATEGORY_CODE] TEXT , [HDO_TARIFF] DOUBLE, [DPA_TARIFF] DOUBLE, " +
-                    "[NO_CONTRACTED_PERS_HDO] SHORT , [NO_CONTRACTED_PERS_DPA] SHORT , [NO_CONTRACTED_SESSIONS_HDO] INT, FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID]) , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO]) )";
+                    "[NO_CONTRACTED_PERS_HDO] SHORT , [NO_CONTRACTED_PERS_DPA] SHORT , [NO_CONTRACTED_SESSIONS_HDO] INT, FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID]) , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO], [ISSUE_DATE], [CATEGORY_CODE]) )";
 
                 dbCmd.ExecuteNonQuery();
 

@@ -270,13 +270,13 @@ namespace Garrirex.Applications.Generic.XmlTools
             Database.SetupTransaction(cmd);
             try
             {
-                // CONTRACT_NO is unique here, so two contracts with the same number but different
-                // issue dates cannot both be stored.
+                // The number, issue date and provider type are unique together, the key the upsert
+                // uses.
                 cmd.CommandText = " CREATE TABLE [CONTRACTS] ( [ID] INT identity NOT NULL PRIMARY KEY , [CONTRACT_NO] TEXT NOT NULL "
                                 + " , [ORG_UNIT_ID] NUMBER , [COMPANY_ID] NUMBER , [PROVIDER_TYPE_CODE] TEXT , [ISSUE_DATE] DATETIME "
                                 + " , [VALID_FROM] DATETIME , [VALID_TO] DATETIME "
                                 + " , FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID]) "
-                                + " , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO]) )";
+                                + " , CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO], [ISSUE_DATE], [PROVIDER_TYPE_CODE]) )";
                 cmd.ExecuteNonQuery();
             }
             finally

@@ -297,7 +297,7 @@ namespace Garrirex.Applications.Generic.XmlTools {
 					" [VALID_FROM] DATETIME ," +
 					" [VALID_TO] DATETIME ," +
 					" FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID]) ," +
-					" CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO]) )";
+					" CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO], [ISSUE_DATE]) )";
 
 				dbCmd.ExecuteNonQuery();
 			} finally {

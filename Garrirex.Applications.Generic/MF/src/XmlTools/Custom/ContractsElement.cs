@@ -533,8 +533,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
             Garrirex.Applications.Framework.Database.SetupTransaction(dbCmd);
             try
             {
-                // The ORG_UNITS table must already exist for the foreign key. CONTRACT_NO is
-                // unique here, while the upsert keys on number, issue date and type.
+                // The ORG_UNITS table must already exist for the foreign key. Number, issue date
+                // and type are unique together, the key the upsert uses.
                 dbCmd.CommandText = " CREATE TABLE [CONTRACTS] ( " +
                                     " ID identity NOT NULL PRIMARY KEY , " +
                                     "[CONTRACT_NO] TEXT NOT NULL , " +
@@ -545,7 +545,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                                     "[VALID_FROM] DATETIME , " +
                                     "[VALID_TO] DATETIME , " +
                                     "FOREIGN KEY ([ORG_UNIT_ID]) REFERENCES [ORG_UNITS]([ID]) , " +
-                                    "CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO]) )";
+                                    "CONSTRAINT UNIQUE_CONTRACTNO UNIQUE ([CONTRACT_NO], [ISSUE_DATE], [CONTRACT_TYPE]) )";
                 dbCmd.ExecuteNonQuery();
             }
             finally
