@@ -245,6 +245,13 @@ namespace Garrirex.Tests.Generic
             Assert.ThrowsAny<Exception>(() => Garrirex.Applications.Generic.XmlTools.Schedule.ScheduleElement.GetCollectionFromDB(new System.Data.OleDb.OleDbConnection(), new DateTime(2010, 4, 1), new DateTime(2010, 4, 30), ProgramDatabase.PhysicianStencilNo));
         }
 
+        /// <summary>A recovery stays query that fails reaches the export (it was logged only: no stay written, as if complete).</summary>
+        [Fact]
+        public void ARecoveryStaysQueryThatFailsStopsTheExport()
+        {
+            Assert.ThrowsAny<Exception>(() => Garrirex.Applications.Generic.XmlTools.Reporting.RecoveryprevserviceElement.GetCollectionFromDB(new System.Data.OleDb.OleDbConnection(), new DateTime(2010, 4, 1), new DateTime(2010, 4, 30), null));
+        }
+
         /// <summary>An employer declarations file (1C) with a record per insurance house gives each house its own sums (each record updated every house's).</summary>
         [Fact]
         public void AnEmployerDeclarationsFileUpdatesEachHousesOwnDeclaration()

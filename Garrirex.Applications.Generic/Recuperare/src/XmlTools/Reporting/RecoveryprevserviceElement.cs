@@ -171,8 +171,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
 
         /// <summary>
         /// Loads the stays that overlap the period from startDate to endDate. A null connection
-        /// gives an empty array. Errors while reading are logged and swallowed, so a failed query
-        /// returns whatever rows were read before the failure, possibly none.
+        /// gives an empty array. Errors while reading are logged and passed on, so a failed query
+        /// never yields a short or empty list.
         /// </summary>
         public static RecoveryprevserviceElement[] GetCollectionFromDB(OleDbConnection connection, DateTime startDate, DateTime endDate, ReportElement parent)
         {
@@ -329,7 +329,7 @@ LEFT JOIN (SELECT SUM(HOSPITALIZATION_DAYS) AS HDS, HOSPITALIZATION_ID, [DATE], 
                                 currentElement.refferedBySpecialty = reader.GetString(reader.GetOrdinal("SPECIALITY"));
 
                             // This column is read without a DBNull check; a NULL here throws, and
-                            // the catch below ends the read loop at that row.
+                            // the catch below passes the error on.
                             currentElement.receivedMedicalNoteId = reader.GetInt32(reader.GetOrdinal("REC_RECEIVED_MEDICAL_NOTE_ID"));
 
                             // Each row grows the array by one. For n rows this copies 0 + 1 + ...
@@ -342,6 +342,7 @@ LEFT JOIN (SELECT SUM(HOSPITALIZATION_DAYS) AS HDS, HOSPITALIZATION_ID, [DATE], 
                 catch (Exception exc)
                 {
                     Log.WriteError(exc.Message);
+                    throw;
                 }
                 finally
                 {
