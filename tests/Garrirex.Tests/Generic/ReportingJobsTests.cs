@@ -553,6 +553,26 @@ namespace Garrirex.Tests.Generic
             Assert.False(ReportingDatabase.Scalar<bool>("SELECT [VALIDATE] FROM [PID_ID_CARDS] WHERE [ID] = ?", card));
         }
 
+        /// <summary>A reply to a permanence service marks that service, not the general service that has the same id.</summary>
+        [Fact]
+        public void AFeedbackRefusingAPermanenceServiceMarksItAndNotTheServiceOfTheSameId()
+        {
+            data.RecordConsultations(new DateTime(2010, 7, 6));
+            int service = ReportingDatabase.Scalar<int>("SELECT [ID] FROM [PID_SERVICES] WHERE [ISSUE_DATE] = ?", new DateTime(2010, 7, 6));
+            data.Db.Execute("UPDATE [PID_SERVICES] SET [VALIDATE] = 1 WHERE [ID] = ?", service);
+            data.Db.Execute("INSERT INTO [PID_PERMANENCE_SERVICES] ([ID], [SERVICE_CODE], [ISSUE_DATE], [VALIDATE]) VALUES (?, 'CONS', ?, 1)", service, new DateTime(2010, 7, 6));
+            var file = Path.Combine(data.Db.Folder, "MF_201007_feedback.xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><report AppID=\"0\" xmlns=\"http://localhost\">"
+                + "<physician stencil=\"" + ProgramDatabase.PhysicianStencilNo + "\" fiscalCode=\"" + ProgramDatabase.FiscalCode + "\"><services>"
+                + "<permanence AppID=\"" + service + "\" state=\"false\"><errors><error code=\"E101\">Not covered in July</error></errors></permanence>"
+                + "</services></physician></report>");
+            using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                Assert.NotNull(ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadReportFeedBack, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
+            Assert.False(ReportingDatabase.Scalar<bool>("SELECT [VALIDATE] FROM [PID_PERMANENCE_SERVICES] WHERE [ID] = ?", service));
+            Assert.True(ReportingDatabase.Scalar<bool>("SELECT [VALIDATE] FROM [PID_SERVICES] WHERE [ID] = ?", service));
+            Assert.Equal("Serviciu Permanenta cod serviciu efectuatCONS", ReportingDatabase.Scalar<string>("SELECT [ENTITY_DESCRIPTION] FROM [REPORTING_ERRORS] WHERE [ENTITY_TABLE_NAME] = 'PERMANENCE' AND [ENTITY_ID] = ?", service));
+        }
+
         [Fact]
         public void AFeedbackFileMarksTheServiceItRefusesAsNotValid()
         {

@@ -270,9 +270,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
           }
         }
       }
-      // The stored state is written under "PID_SERVICES" while the errors were read under
-      // "PERMANENCE".
-      errorReader.Update(connection, "PID_SERVICES", "VALIDATE", element);
+      // The stored state is written to "PID_PERMANENCE_SERVICES", the table the AppID was
+      // exported from, while the errors were read under "PERMANENCE".
+      errorReader.Update(connection, "PID_PERMANENCE_SERVICES", "VALIDATE", element);
     }
 
     #region IErrorDescriptor Members
@@ -290,7 +290,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
       OleDbDataReader reader = null;
       try
       {
-        command.CommandText = "SELECT 'pentru pacientul ' & [PID_SERVICES].[LAST_NAME] & [PID_SERVICES].[FIRST_NAME] & ', '\r\n                                    & 'cu CNP ' & [PID_SERVICES].[PID] & ', '                                      \r\n                                    & 'cod serviciu efectuat' & [PID_SERVICES].[SERVICE_CODE]   AS entityDesc,\r\n                                    [PID_SERVICES].[PID],\r\n                                    [PID_SERVICES].[ISSUE_DATE]\r\n                                      FROM [PID_SERVICES] WHERE [PID_SERVICES].[ID] = ? ";
+        // The AppID is a PID_PERMANENCE_SERVICES id. Those services carry no patient, so the
+        // null PID column keeps the ordinals 0-2 below and PatientPID stays null.
+        command.CommandText = "SELECT 'cod serviciu efectuat' & [PID_PERMANENCE_SERVICES].[SERVICE_CODE]   AS entityDesc,\r\n                                    null AS PID,\r\n                                    [PID_PERMANENCE_SERVICES].[ISSUE_DATE]\r\n                                      FROM [PID_PERMANENCE_SERVICES] WHERE [PID_PERMANENCE_SERVICES].[ID] = ? ";
         command.Parameters.AddWithValue("ID", XmlConvertorUtils.ConvertToDBValue(AppID));
         try
         {
