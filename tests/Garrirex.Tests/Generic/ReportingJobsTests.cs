@@ -538,6 +538,21 @@ namespace Garrirex.Tests.Generic
                 ReportingDatabase.Scalar<string>("SELECT [JUSTIFY_DOC_ID_IN] FROM [PID_ENLISTED] WHERE [DATE_IN] = ?", new DateTime(2011, 6, 1)));
         }
 
+        /// <summary>An operation whose event is named, not coded, imported again: its justifying document is found and updated, not added twice.</summary>
+        [Fact]
+        public void AJustifyingDocumentOfAnEnlistmentUnderANamedEventIsKeptWhenImportedAgain()
+        {
+            data.Db.Execute("INSERT INTO [EVENTS] ([CODE], [DESCRIPTION], [EVENT_IN]) VALUES ('7', 'Transfer in', 1)");
+            var file = Path.Combine(data.Db.Folder, "personalized-named.xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><provider xmlns=\"http://localhost\"><physicians><physician stencil=\"" + ProgramDatabase.PhysicianStencilNo + "\" isNewCommer=\"false\"><enlisteds>"
+                + "<enlisted pid=\"1800303123452\" firstName=\"Radu\" lastName=\"Dinu\" birthDate=\"1980-03-03\"><operations><operation moveType=\"1\" date=\"2011-07-01\" event=\"Transfer in\"><justifyDoc docNo=\"J-78\" /></operation></operations></enlisted>"
+                + "</enlisteds></physician></physicians></provider>");
+            for (var i = 0; i < 2; i++)
+                using (var wizard = new ImportWizard(DataProcessorFactory.CreateDataProcessor()))
+                    Assert.NotNull(ReportingDatabase.Work(wizard, new WorkerProperties { operation = CommandTypes.DownloadPersonalizedFile, workOffline = true, fileFolder = data.Db.Folder, fileName = Path.GetFileName(file) }));
+            Assert.Equal(1, ReportingDatabase.Scalar<int>("SELECT COUNT(*) FROM [PID_DOCUMENTS] WHERE [SERIAL_NO] = 'J-78'"));
+        }
+
         [Fact]
         public void AFeedbackRefusingAnIdentityCardMarksTheCardNotValidated()
         {

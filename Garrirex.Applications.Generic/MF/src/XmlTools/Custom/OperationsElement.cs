@@ -50,12 +50,12 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                         }
                     }
                     
-                    // Looks up an already stored justifying document using the event code as read.
-                    // Importer may rewrite the code afterwards, so this lookup runs first.
-                    operation.justifyDocId = GetJustifyDocId(connection, parent.PID, operation.eventCode, parent.PhysicianId, operation.moveType, operation.date);
                     // The row is written before the child tags are read, so a JustifyDoc child
                     // updates the row just stored.
                     operation.Importer(connection, parent);
+                    // Looks up an already stored justifying document using the event code as
+                    // Importer rewrote and stored it, so this lookup runs after it.
+                    operation.justifyDocId = GetJustifyDocId(connection, parent.PID, operation.eventCode, parent.PhysicianId, operation.moveType, operation.date);
                     
                     if (!isEmptyElement)
                     {//parse details elements if exists
@@ -365,9 +365,9 @@ namespace Garrirex.Applications.Generic.XmlTools.Custom
                     command.Parameters.AddWithValue("EVENT_CODE", XmlConvertorUtils.ConvertToDBValue(QuoteCriteriaValue(eventCode)));
 
                     object objectResult = command.ExecuteScalar();
-                    // DBNull becomes null. When no row matches, ExecuteScalar returns null, which
-                    // the cast also turns into null.
-                    return System.DBNull.Value.Equals(objectResult) ? null : (int?)objectResult;
+                    // DBNull becomes null, and so does the null ExecuteScalar returns when no row
+                    // matches. The id is converted, as the column may hold it as text.
+                    return (objectResult == null || System.DBNull.Value.Equals(objectResult)) ? null : (int?)Convert.ToInt32(objectResult);
                 }
                 catch (Exception ex)
                 {
