@@ -483,7 +483,7 @@ namespace Garrirex.Applications.Generic
                 if (dataEditorDate.HasValue)
                 {
                     if (enlistedOperation == EnlistedTypes.EnlistedOut
-                        || (enlistedOperation == EnlistedTypes.Enlisted && operationMode == OperationMode.Remove))
+                        || ((enlistedOperation == EnlistedTypes.Enlisted || enlistedOperation == EnlistedTypes.EnlistedIn) && operationMode == OperationMode.Remove))
                     {
                         // Leaving a list is only allowed when the person is enlisted with this
                         // physician on the chosen date.
@@ -499,7 +499,7 @@ namespace Garrirex.Applications.Generic
 
                 if (dataEditorDate.HasValue)
                 {
-                    if (enlistedOperation == EnlistedTypes.EnlistedIn
+                    if ((enlistedOperation == EnlistedTypes.EnlistedIn && operationMode != OperationMode.Remove)
                         || (enlistedOperation == EnlistedTypes.Enlisted && operationMode == OperationMode.Add))
                     {
                         // Joining a list is refused when the person is already enlisted with this

@@ -110,6 +110,39 @@ namespace Garrirex.Tests.Generic
             Assert.False(EnlistedDataSet.CanEnlistPersonIn(0, id, db.PhysicianId, DateTime.Today));
         }
 
+        /// <summary>OperationDialog removing an entry enrolment edits its exit: an exit date before the entry is refused.</summary>
+        [Fact]
+        public void RemovingAnEntryEnrolmentRefusesAnExitBeforeItsEntry()
+        {
+            db.Execute("INSERT INTO [EVENTS] ([CODE], [DESCRIPTION], [EVENT_IN], [EVENT_OUT], [ISSUE_DATE]) VALUES (?, ?, ?, ?, ?)", "3", "Transfer", false, true, ProgramDatabase.ContractFrom);
+            var id = AddPerson("1820707400015", "Toma", "Vasile");
+            Enlist(id);
+            var enlisted = Database.ExecuteScalar<int>("SELECT [ID] FROM [PID_ENLISTED] WHERE [PERSON_ID] = " + id);
+            var messages = new List<string>();
+            using (ProgramDatabase.OnForms(form =>
+            {
+                if (form is OperationDialog)
+                {
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorEvents").Value = Database.ExecuteScalar<int>("SELECT [ID] FROM [EVENTS] WHERE [CODE] = '3'");
+                    ProgramDatabase.Field<DataEditor>(form, "dataEditorDate").Value = DateTime.Today.AddDays(-10);
+                    ((Button)form.AcceptButton).PerformClick();
+                    form.DialogResult = DialogResult.Cancel;
+                }
+                else
+                {
+                    messages.Add(ProgramDatabase.Texts(form));
+                    var yes = Controls(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                    if (yes != null)
+                        yes.PerformClick();
+                    else
+                        form.Close();
+                }
+            }))
+                OperationDialog.Display(enlisted, id, OperationMode.Remove, EnlistedTypes.EnlistedIn, db.PhysicianId);
+            Assert.Contains(Garrirex.Applications.Generic.Properties.ResourcesMF.MessageInvalidOutOperationPersonIsNotEnlisted, messages.First());
+            Assert.Equal(0, Database.ExecuteScalar<int>("SELECT COUNT(*) FROM [PID_ENLISTED] WHERE [PERSON_ID] = " + id + " AND [DATE_OUT] IS NOT NULL"));
+        }
+
         [Fact]
         public void AChronicDiseaseRecordedForAPatientIsListedForThePhysician()
         {
