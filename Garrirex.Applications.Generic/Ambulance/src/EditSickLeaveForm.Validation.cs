@@ -858,6 +858,8 @@ namespace Garrirex.Applications.Generic
                         }
                         catch (Exception ex)
                         {
+                            // A failed save cancels the close, so the dialog stays open with the user's input.
+                            e.Cancel = true;
                             aborted = true;
                             Err.Handle(ex);
                         }

@@ -657,6 +657,28 @@ namespace Garrirex.Tests.Generic
         }
 
         /// <summary>
+        /// File ▸ Sick Leaves ▸ Modify of a certificate another window removed meanwhile: the save fails, and the form stays
+        /// open with the user's input (it closed with OK, the edit lost).
+        /// </summary>
+        [Fact]
+        public void ASickLeaveWhoseSaveFailsStaysOpen()
+        {
+            ProgramDatabase.LogIn();
+            var day = DateUtils.OperateDate.Date;
+            db.Execute("INSERT INTO PID_SICK_LEAVES (COMPANY_ID, PERSON_ID, STENCIL_NO, SERIAL_CODE, SERIAL_NO, VALID_MONTH, VALID_YEAR, REPORT_SEQUENCE, AMB_ISSUE_DATE, AMB_VALID_FROM, AMB_VALID_TO, AMB_DIAG_CODE) " +
+                "SELECT ?, PERSON_ID, ?, 'CCMAR', '7000701', ?, ?, 1, ?, ?, ?, '879' FROM PERSONS WHERE PID = ?",
+                db.CompanyId, ProgramDatabase.PhysicianStencilNo, day.Month, day.Year, day, day, day.AddDays(4), Patient().PID);
+            var id = Database.ExecuteScalar<int>("SELECT ID FROM PID_SICK_LEAVES WHERE SERIAL_NO = '7000701'");
+
+            var messages = ServicesTests.Answer<EditSickLeaveForm>(() => EditSickLeaveForm.Display(id, 1, 1), form =>
+            {
+                db.Execute("DELETE FROM PID_SICK_LEAVES WHERE ID = ?", id);
+                ProgramDatabase.Field<DataValidator>(form, "dataValidator").ValidateOnFormClosing = false;
+            }, DialogResult.Cancel);
+            Assert.Contains("Concurrency violation", Assert.Single(messages));
+        }
+
+        /// <summary>
         /// File ▸ Sick Leaves ▸ Add while the selectors show the month before, whose open report sequence is lower than the
         /// operating date's month's: once the certificate dialog closes with OK (its field checks aside, a number of its own),
         /// the selectors show the operating date's month and its open sequence, where the certificate went.

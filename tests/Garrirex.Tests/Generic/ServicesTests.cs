@@ -65,7 +65,7 @@ namespace Garrirex.Tests.Generic
 
         /// <summary>Shows a dialog; its first form gets <paramref name="fill"/> and OK, every other form (a message) is noted and closed.</summary>
         /// <param name="next">given: a question is answered yes, and the dialog still open after it gets this before it is closed</param>
-        private static List<string> Answer<T>(Func<DialogResult> show, Action<T> fill, DialogResult expected = DialogResult.OK, Action<T> next = null) where T : Form
+        internal static List<string> Answer<T>(Func<DialogResult> show, Action<T> fill, DialogResult expected = DialogResult.OK, Action<T> next = null) where T : Form
         {
             var messages = new List<string>();
             var result = DialogResult.None;
