@@ -252,6 +252,13 @@ namespace Garrirex.Tests.Generic
             Assert.ThrowsAny<Exception>(() => Garrirex.Applications.Generic.XmlTools.Reporting.RecoveryprevserviceElement.GetCollectionFromDB(new System.Data.OleDb.OleDbConnection(), new DateTime(2010, 4, 1), new DateTime(2010, 4, 30), null));
         }
 
+        /// <summary>A home care services query that fails reaches the report's export (it was logged only: the report exported without its services).</summary>
+        [Fact]
+        public void AHomeCareServicesQueryThatFailsStopsTheExport()
+        {
+            Assert.ThrowsAny<Exception>(() => Garrirex.Applications.Generic.XmlTools.Reporting.HomecareserviceElement.GetCollectionFromDB(new System.Data.OleDb.OleDbConnection(), new DateTime(2010, 4, 1), new DateTime(2010, 4, 30), null));
+        }
+
         /// <summary>An employer declarations file (1C) with a record per insurance house gives each house its own sums (each record updated every house's).</summary>
         [Fact]
         public void AnEmployerDeclarationsFileUpdatesEachHousesOwnDeclaration()

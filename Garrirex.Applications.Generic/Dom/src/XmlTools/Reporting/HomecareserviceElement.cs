@@ -51,8 +51,8 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
     /// <param name="endDate"></param>
     public static void Exporter(XmlWriter reportWriter, OleDbConnection connection, DateTime startDate, DateTime endDate, ReportElement parent)    
     {
-      // On a null connection or a query error, this is an empty or partial array, and an empty
-      // array writes nothing.
+      // On a null connection this is an empty array, which writes nothing; a query error is
+      // passed on.
       HomecareserviceElement[] collection = GetCollectionFromDB(connection, startDate, endDate, parent);
 
       for (int i = 0; i < collection.Length; i++)
@@ -196,6 +196,7 @@ namespace Garrirex.Applications.Generic.XmlTools.Reporting
         catch (Exception exc)
         {
           Log.WriteError(exc.Message + "\r\t" + exc.StackTrace);
+          throw;
         }
         finally
         {
