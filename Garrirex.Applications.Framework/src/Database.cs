@@ -796,12 +796,23 @@ namespace Garrirex.Applications.Framework
 			IsInitilized = !String.IsNullOrEmpty(cnnString);
 			if (IsInitilized)
 			{
+				isSqlServer = cnnString.ToUpper().Contains("PROVIDER=SQLOLEDB");
+
 				cnnString = cnnString.Replace(passwordWildchar, Encryption.Scramble(passwordSeed));
 				cnnString = cnnString.Replace(datasourceWildchar, dataSource);
 				cnnString = cnnString.Replace(databaseWildchar, Configuration.ApplicationDatabaseName);
+				cnnString = cnnString.Replace("Persist Security Info=False", "Persist Security Info=True");
+
+				if (connection != null)
+				{
+					Close();
+					connection.Dispose();
+					connection = null;
+				}
+				Configuration.ApplicationDataSource = dataSource;
+				FixNetworkLibrary(ref cnnString);
 
 				connection = new OleDbConnection(cnnString);
-				Configuration.ApplicationDataSource = dataSource;
 			}
 		}
 
