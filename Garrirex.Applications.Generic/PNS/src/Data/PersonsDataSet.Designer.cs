@@ -301,8 +301,8 @@ namespace Garrirex.Applications.Generic.Data {
                 this.addressesTableAdapter.Fill(Addresses);
                 this.orgUnitsTableAdapter.Fill(OrgUnits);
                 this.personsTableAdapter.Fill(Persons);
-                this.idCardsTableAdapter.Fill(IdCards);
                 this.cardTypesTableAdapter.Fill(CardTypes);
+                this.idCardsTableAdapter.Fill(IdCards);
             }
         }
 
