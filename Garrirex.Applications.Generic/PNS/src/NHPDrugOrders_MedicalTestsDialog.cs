@@ -89,9 +89,12 @@ namespace Garrirex.Applications.Generic
                 // Loading the test list can move the current position, so it is set again before
                 // the row's test is looked up.
                 bindingSourceOrderMedicalTests.Position = currentOrder;
-                // If the line's test is not among the loaded tests, Find returns -1 and the cast
-                // of Current below fails.
-                bindingSourceMedicalTests.Position = bindingSourceMedicalTests.Find(nhpDrugOrdersDataSet.MEDICAL_TESTS.IDColumn.ColumnName, dataRow.MEDICAL_TEST_ID);
+                // If the line's test is not among the loaded tests, Find returns -1 and the test
+                // list is left as loaded.
+                int testPosition = bindingSourceMedicalTests.Find(nhpDrugOrdersDataSet.MEDICAL_TESTS.IDColumn.ColumnName, dataRow.MEDICAL_TEST_ID);
+                if (testPosition < 0)
+                    return;
+                bindingSourceMedicalTests.Position = testPosition;
 
                 NHPDrugOrdersDataSet.MEDICAL_TESTSRow medRow = (NHPDrugOrdersDataSet.MEDICAL_TESTSRow)((DataRowView)bindingSourceMedicalTests.Current).Row;
                 // Setting the editor text to the test ID makes the selector show the test already

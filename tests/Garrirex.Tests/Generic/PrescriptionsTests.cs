@@ -788,6 +788,32 @@ namespace Garrirex.Tests.Generic
         }
 
         /// <summary>
+        /// A health programme's drug order (PNS): a medical test line whose test the programme no longer lists on the order's
+        /// issue date opens for editing as NHPDrugOrdersForm's edit opens it (was a NullReferenceException in the dialog's Load).
+        /// </summary>
+        [Fact]
+        public void AnOrderedMedicalTestNoLongerListedOpensForEditing()
+        {
+            var from = new DateTime(2000, 1, 1);
+            db.Execute("INSERT INTO NHPS (CODE, DESCRIPTION, VALID_FROM) VALUES ('P4', 'Diabet', ?)", from);
+            db.Execute("INSERT INTO MEDICAL_TESTS (CODE, DESCRIPTION, VALID_FROM, VALID_TO) VALUES ('T1', 'Hemoglobina glicata', ?, ?)", from, new DateTime(2009, 12, 31));
+            db.Execute("INSERT INTO NHP_ORDERS (ISSUE_DATE, NHP_ID, ORDER_NO) SELECT ?, ID, '1' FROM NHPS WHERE CODE = 'P4'", new DateTime(2011, 3, 1));
+            db.Execute("INSERT INTO NHP_ORDER_MEDICAL_TESTS (ORDER_ID, MEDICAL_TEST_ID, QUANTITY, EXISTING) SELECT O.ID, T.ID, 2, 0 FROM NHP_ORDERS O, MEDICAL_TESTS T WHERE T.CODE = 'T1'");
+            var order = new NHPDrugOrdersDataSet();
+            order.LoadOrder(Database.ExecuteScalar<int>("SELECT MAX(ID) FROM NHP_ORDERS"));
+            var shown = new List<string>();
+            DialogResult result;
+            using (ProgramDatabase.OnForms(form =>
+            {
+                shown.Add(form is NHPDrugOrders_MedicalTestsDialog ? "dialog" : ProgramDatabase.Texts(form));
+                form.Close();
+            }))
+                result = NHPDrugOrders_MedicalTestsDialog.Display(order, (int)order.NHP_ORDER_MEDICAL_TESTS[0].ID, order.VIEW_NHP_ORDERS[0].NHP_ID);
+            Assert.Equal(new[] { "dialog" }, shown);
+            Assert.Equal(DialogResult.Cancel, result);
+        }
+
+        /// <summary>
         /// Opens the dialog, presses its series button and picks the series of that code from the list; returns the
         /// number the dialog then shows (and the texts of any other form that opened).
         /// </summary>
