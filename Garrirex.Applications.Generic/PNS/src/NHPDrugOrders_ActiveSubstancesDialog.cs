@@ -68,7 +68,10 @@ namespace Garrirex.Applications.Generic
 
                 // Restores the line position in case loading the substances moved it.
                 bindingSourceOrderActiveSubstances.Position = position;
-                bindingSourceActiveSubstances.Position = bindingSourceActiveSubstances.Find( nhpDrugOrdersDataSet.ACTIVE_SUBSTANCES.IDColumn.ColumnName, orderSubstanceRow.ACTIVE_SUBSTANCE_ID );
+                int substancePosition = bindingSourceActiveSubstances.Find( nhpDrugOrdersDataSet.ACTIVE_SUBSTANCES.IDColumn.ColumnName, orderSubstanceRow.ACTIVE_SUBSTANCE_ID );
+                if ( substancePosition < 0 )
+                    return;
+                bindingSourceActiveSubstances.Position = substancePosition;
 
                 NHPDrugOrdersDataSet.ACTIVE_SUBSTANCESRow substanceRow = (NHPDrugOrdersDataSet.ACTIVE_SUBSTANCESRow)( (DataRowView)bindingSourceActiveSubstances.Current ).Row;
                 // Sets the editor text directly so the combo shows the substance once its list is

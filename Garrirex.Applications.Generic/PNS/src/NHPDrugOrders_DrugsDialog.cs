@@ -306,7 +306,10 @@ namespace Garrirex.Applications.Generic
 
         bindingSourceOrderDrugs.Position = orderDrugsIndex;
 
-        bindingSourceDrugs.Position = bindingSourceDrugs.Find(this.nhpDrugOrdersDataSet.DRUGS.IDColumn.ColumnName, order_drug.DRUG_ID);
+        int drugPosition = bindingSourceDrugs.Find(this.nhpDrugOrdersDataSet.DRUGS.IDColumn.ColumnName, order_drug.DRUG_ID);
+        if (drugPosition < 0)
+          return;
+        bindingSourceDrugs.Position = drugPosition;
         NHPDrugOrdersDataSet.DRUGSRow drugs = (NHPDrugOrdersDataSet.DRUGSRow)((DataRowView)bindingSourceDrugs.Current).Row;
         // Writes the drug id to the editor so the drop-down shows the stored drug.
         dataEditorDrug.Text = drugs.ID.ToString();

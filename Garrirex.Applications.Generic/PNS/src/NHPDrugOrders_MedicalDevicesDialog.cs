@@ -315,7 +315,10 @@ namespace Garrirex.Applications.Generic
                     this.nhpDrugOrdersDataSet.LoadMedicalDevicesByNhpId(this.nhpId, nhpDrugOrdersDataSet.VIEW_NHP_ORDERS[0].ISSUE_DATE);
                     _loadedMedicalDevices = true;
                 }
-                this.bindingSourceMedicalDevices.Position = this.bindingSourceMedicalDevices.Find(nhpDrugOrdersDataSet.MEDICAL_DEVICES.IDColumn.ColumnName, drug.MEDICAL_DEVICE_ID);
+                int devicePosition = this.bindingSourceMedicalDevices.Find(nhpDrugOrdersDataSet.MEDICAL_DEVICES.IDColumn.ColumnName, drug.MEDICAL_DEVICE_ID);
+                if (devicePosition < 0)
+                    return;
+                this.bindingSourceMedicalDevices.Position = devicePosition;
                 NHPDrugOrdersDataSet.MEDICAL_DEVICESRow medicalDevice = (NHPDrugOrdersDataSet.MEDICAL_DEVICESRow)((System.Data.DataRowView)this.bindingSourceMedicalDevices.Current).Row;
                 this.dataEditorMedicalDevice.Text = medicalDevice.ID.ToString();
             }
