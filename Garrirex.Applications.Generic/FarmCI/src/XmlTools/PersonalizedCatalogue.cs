@@ -392,8 +392,8 @@ WHERE DRUGS.VALID_TO IS NULL AND OLD_DRUGS.NEW_DATE IS NOT NULL";
         }
 
         /// <summary>
-        /// The existing-row check joins on active substance alone: a substance that already has any
-        /// diagnosis link gets no new links from this query.
+        /// The existing-row check joins on active substance and diagnosis, as the update does: a
+        /// substance that already has a diagnosis link still gets its new links from this query.
         /// </summary>
         protected override void InsertQuery(OleDbCommand dbCmd, string tmpTable)
         {
@@ -401,7 +401,7 @@ WHERE DRUGS.VALID_TO IS NULL AND OLD_DRUGS.NEW_DATE IS NOT NULL";
             SELECT ACS.ID, ICD.ID, T.VALIDFROM, T.VALIDTO FROM " + tmpTable + @" AS T 
             LEFT JOIN ACTIVE_SUBSTANCES ACS ON T.ACTIVESUBSTANCE = ACS.CODE
             LEFT JOIN ICD10S ICD ON T.ICD10 = ICD.CODE
-            LEFT JOIN ACT_SUBST_ICD10S ASI ON ACS.ID = ASI.ACTIVE_SUBSTANCE
+            LEFT JOIN ACT_SUBST_ICD10S ASI ON ACS.ID = ASI.ACTIVE_SUBSTANCE AND ICD.ID = ASI.ICD_10
             WHERE ASI.ID IS NULL";
         }
 
