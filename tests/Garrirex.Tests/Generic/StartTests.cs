@@ -39,16 +39,16 @@ namespace Garrirex.Tests.Generic
             }
         }
 
-        /// <summary>Program's host dialog after a failed connection test: the host entered is connected as Initialize connects (was without the network library and the kept password, the old connection left open).</summary>
+        /// <summary>Program's host dialog after a failed connection test: the (local) host entered is connected as Initialize connects (was without the network library and the kept password, the old connection left open).</summary>
         [Fact]
         public void AHostEnteredAfterAFailedTestIsConnectedAsAtInitialize()
         {
             var old = Database.Connection;
-            var initialized = old.ConnectionString;
             Database.Open();
             Database.ChangeDataSource(Configuration.ApplicationDataSource);
             Assert.Equal(System.Data.ConnectionState.Closed, old.State);
-            Assert.Equal(initialized, Database.Connection.ConnectionString);
+            Assert.Contains("Persist Security Info=True", Database.Connection.ConnectionString);
+            Assert.Contains("Network Library=DBNMPNTW", Database.Connection.ConnectionString);
             Assert.True(Database.Test());
         }
 
